@@ -1,15 +1,6 @@
 using System;
 using Sdk.Ebx;
 using Sdk;
-using Sdk.RTTI.Attributes;
-using Sdk.RTTI.Attributes.Ebx;
-using Sdk.RTTI.Types.Ebx;
-using Sdk.RTTI.IO.Readers;
-using Sdk.RTTI.Entries;
-using Sdk.RTTI.Definitions;
-using Sdk.RTTI.Types;
-using Sdk.RTTI.Types.Primitives;
-using Sdk.Utils;
 
 namespace
 Sdk.Ebx

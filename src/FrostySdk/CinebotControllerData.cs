@@ -4,7 +4,6 @@
 //----------------------------------------------------
 
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
 using FrostySdk.IO;
 using System.Windows;
 

@@ -3,8 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Reflection;
 
 using FrostySdk.Attributes;
-using FrostySdk.Interfaces;
-using FrostySdk.FrostySdk.IO;
 using FrostySdk.Ebx;
 namespace FrostySdk
 {

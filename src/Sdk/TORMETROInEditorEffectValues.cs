@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using Sdk;
-using Sdk.Attributes;
 
 namespace Sdk
 {

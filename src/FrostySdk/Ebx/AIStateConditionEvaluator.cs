@@ -4,8 +4,6 @@ using FrostySdk;
 using FrostySdk.IO;
 using FrostySdk.Ebx;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
-using FrostySdk.Managers.Entries;
 
 namespace FrostySdk.Ebx
 {

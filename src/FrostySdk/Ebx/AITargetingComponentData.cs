@@ -4,7 +4,6 @@ using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.IO;
 using FrostySdk.Ebx;
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using FrostySdk.IO;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx
 {

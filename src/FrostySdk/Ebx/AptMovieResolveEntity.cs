@@ -2,7 +2,6 @@ using FrostySdk.Ebx;
 using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx.Reflection;
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx
 {

@@ -1,7 +1,6 @@
 using FrostySdk;
 using FrostySdk.Ebx;
 using FrostySdk.Attributes;
-using FrostySdk.Frostbite;
 using FrostySdk.IO;
 
 namespace FrostySdk.Ebx

@@ -1,5 +1,4 @@
 using FrostySdk.Attributes;
-using FrostySdk.Interfaces;
 
 namespace FrostySdk.Ebx
 {

@@ -1,5 +1,4 @@
 using FrostySdk.Attributes;
-using FrostySdk.Interfaces;
 using System.ComponentModel;
 
 namespace FrostySdk.Ebx

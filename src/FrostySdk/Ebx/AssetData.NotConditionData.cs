@@ -1,7 +1,6 @@
 using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
-using FrostySdk.Interfaces;
 using FrostySdk.IO;
 
 namespace FrostySdk.Ebx;

@@ -1,4 +1,3 @@
-using Frostbite.Serialization;
 using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using FrostySdk.Attributes;
-using FrostySdk.Resources;
 using FrostySdk.Ebx;
-using FrostySdk.Interfaces;
 using FrostySdk;
 using FrostySdk.IO;
 

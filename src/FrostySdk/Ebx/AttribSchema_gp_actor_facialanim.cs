@@ -1,7 +1,5 @@
 using FrostySdk.Attributes;
-using FrostySdk.Resources;
 using FrostySdk.Ebx;
-using FrostySdk.Interfaces;
 using FrostySdk;
 using FrostySdk.IO;
 

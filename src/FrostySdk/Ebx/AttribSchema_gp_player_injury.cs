@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using FrostySdk;
 using FrostySdk.Attributes;
-using FrostySdk.Interfaces;
 using FrostySdk.IO;
 using FrostySdk.Ebx;
-using FrostySdk.Managers;
 
 
 namespace FrostySdk.Ebx

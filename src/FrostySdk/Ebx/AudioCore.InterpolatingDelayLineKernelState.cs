@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
 using System.Resources;
 
 namespace FrostySdk.Ebx

@@ -1,9 +1,6 @@
 using System;
 using FrostySdk.Attributes;
-using FrostySdk.Interfaces;
 using FrostySdk.IO;
-using FrostySdk.Resources;
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx
 {

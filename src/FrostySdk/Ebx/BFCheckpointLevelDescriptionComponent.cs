@@ -1,9 +1,7 @@
 using System;
 using FrostySdk.Attributes;
-using FrostySdk.Interfaces;
 using FrostySdk.IO;
 using System.Collections.Generic;
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx
 {

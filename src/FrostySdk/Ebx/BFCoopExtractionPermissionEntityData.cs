@@ -1,8 +1,6 @@
 using FrostySdk.Attributes;
 using System;
-using FrostySdk.Interfaces;
 using FrostySdk.IO;
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx
 {

@@ -1,6 +1,4 @@
 using FrostySdk.Attributes;
-using FrostySdk.Interfaces;
-using FrostySdk.Managers;
 using System;
 using FrostySdk.IO;
 

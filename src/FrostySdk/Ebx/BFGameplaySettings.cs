@@ -1,6 +1,5 @@
 using Frosty.Hash;
 using FrostySdk.Attributes;
-using FrostySdk.Interfaces;
 using FrostySdk.IO;
 using System;
 

@@ -2,7 +2,6 @@ using System;
 using System.Drawing.Drawing2D;
 using FrostySdk.Attributes;
 using FrostySdk.IO;
-using FrostySdk.Managers;
 using FrostySdk.Ebx;
 
 namespace FrostySdk.Ebx

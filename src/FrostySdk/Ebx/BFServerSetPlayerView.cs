@@ -2,8 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using FrostySdk;
 using FrostySdk.IO;
-using FrostySdk.Managers;
-using FrostySdk.Resources;
 using FrostySdk.Ebx;
 using FrostySdk.Attributes;
 

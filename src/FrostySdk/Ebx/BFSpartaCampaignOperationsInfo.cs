@@ -4,8 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using FrostySdk;
 using FrostySdk.IO;
-using FrostySdk.Managers;
-using FrostySdk.Resources;
 using FrostySdk.Ebx;
 using FrostySdk.Attributes;
 

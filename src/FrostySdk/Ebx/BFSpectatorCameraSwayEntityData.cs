@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx
 {

@@ -1,7 +1,6 @@
 using System;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
-using FrostySdk.Interfaces;
 using FrostySdk;
 
 namespace FrostySdk.Ebx

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
-using FrostySdk.Interfaces;
 using FrostySdk;
 
 namespace FrostySdk.Ebx

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using FrostySdk.Managers;
 using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx

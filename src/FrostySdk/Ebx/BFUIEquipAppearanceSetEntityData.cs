@@ -1,6 +1,5 @@
 using System;
 using FrostySdk;
-using FrostySdk.Interfaces;
 using FrostySdk.Attributes;
 using FrostySdk.IO;
 using FrostySdk.Ebx;

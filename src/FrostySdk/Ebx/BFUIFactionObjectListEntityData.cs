@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using FrostySdk;
-using FrostySdk.Interfaces;
 using FrostySdk.Attributes;
 using FrostySdk.IO;
 using FrostySdk.Ebx;

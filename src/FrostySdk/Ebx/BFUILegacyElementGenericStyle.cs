@@ -1,11 +1,6 @@
 using System;
 using FrostySdk.Attributes;
-using FrostySdk.InstanceData;
 using FrostySdk.Ebx;
-using FrostySdk.Managers;
-using FrostySdk.Resources;
-using FrostySdk.Interfaces;
-using FrostySdk.Managers.Entries;
 using FrostySdk.IO;
 
 namespace FrostySdk.Ebx

@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using FrostySdk;
 using FrostySdk.Ebx;
 using FrostySdk.IO;
-using FrostySdk.Managers;
 using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx

@@ -1,9 +1,7 @@
 using System;
 using System.Reflection;
 using FrostySdk.Attributes;
-using FrostySdk.InstanceData;
 using FrostySdk.Ebx;
-using FrostySdk.Managers;
 using FrostySdk;
 using FrostySdk.IO;
 

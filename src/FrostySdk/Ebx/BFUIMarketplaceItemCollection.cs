@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using FrostySdk.Attributes;
-using FrostySdk.Interfaces;
 using FrostySdk.IO;
 
 namespace FrostySdk.Ebx

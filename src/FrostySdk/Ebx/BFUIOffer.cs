@@ -2,7 +2,6 @@ using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using FrostySdk.Attributes;
-using FrostySdk.Interfaces;
 using FrostySdk.IO;
 
 namespace FrostySdk.Ebx

@@ -1,6 +1,5 @@
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
-using FrostySdk.Managers;
 using System;
 
 namespace FrostySdk.Ebx

@@ -2,7 +2,6 @@ using System;
 using System.Reflection;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
-using FrostySdk.Interfaces;
 using FrostySdk;
 
 namespace FrostySdk.Ebx

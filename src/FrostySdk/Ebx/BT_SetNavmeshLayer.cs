@@ -1,8 +1,6 @@
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
 using FrostySdk.IO;
-using FrostySdk.Managers;
-using FrostySdk.Managers.Entries;
 
 namespace FrostySdk.Ebx
 {

@@ -2,7 +2,6 @@ using System.Windows;
 using FrostySdk.Attributes;
 using FrostySdk.IO;
 
-using Frosty.Controls;
 
 namespace FrostySdk.Ebx
 {

@@ -1,9 +1,7 @@
 using System.ComponentModel;
-using FrostySdk.Interfaces;
 using FrostySdk;
 using FrostySdk.Ebx;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
 using FrostySdk.IO;
 namespace FrostySdk.Ebx
 {

@@ -3,8 +3,6 @@ using System.Reflection;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
 using FrostySdk.IO;
-using FrostySdk.Managers;
-using FrostySdk.Managers.Entries;
 
 namespace FrostySdk.Ebx
 {

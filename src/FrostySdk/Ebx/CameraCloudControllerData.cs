@@ -4,7 +4,6 @@ using FrostySdk.Attributes;
 using FrostySdk.IO;
 using FrostySdk;
 
-using Frosty.Controls;
 
 namespace FrostySdk.Ebx
 {

@@ -2,7 +2,6 @@ using System;
 using FrostySdk.Attributes;
 using System.Reflection;
 using FrostySdk.IO;
-using FrostySdk.Resources;
 
 
 namespace FrostySdk.Ebx

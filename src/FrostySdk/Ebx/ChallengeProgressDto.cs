@@ -1,6 +1,5 @@
 using FrostySdk.Attributes;
 using System.Collections.Generic;
-using FrostySdk.Interfaces;
 
 namespace FrostySdk.Ebx
 {

@@ -1,7 +1,5 @@
 using System;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
-using FrostySdk.Resources;
 
 namespace FrostySdk.Ebx
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
-using FrostySdk.Resources;
 
 namespace FrostySdk.Ebx
 {

@@ -1,7 +1,6 @@
 using FrostySdk;
 using FrostySdk.Ebx;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
 using FrostySdk.IO;
 using System;
 using System.Collections.Generic;

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Reflection;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
-using FrostySdk.Interfaces;
 namespace FrostySdk.Ebx;
 /// <summary>
 /// Conversation data container holding an ordered list of wheel positions.

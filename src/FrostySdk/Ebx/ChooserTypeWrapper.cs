@@ -1,7 +1,5 @@
 using System.Reflection;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
-using FrostySdk.Interfaces;
 namespace FrostySdk.Ebx;
 /// <summary>
 /// Conversation data container that wraps one pointer to a ConversationChooserType.

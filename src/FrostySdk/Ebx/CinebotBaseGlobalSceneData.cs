@@ -1,6 +1,4 @@
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
-using FrostySdk.Interfaces;
 namespace FrostySdk.Ebx;
 /// <summary>
 /// Adds no fields; it exists as a distinct type in the scene hierarchy.

@@ -1,6 +1,4 @@
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
-using FrostySdk.Interfaces;
 namespace FrostySdk.Ebx;
 /// <summary>
 /// Target camera data extended with a pointer to its director data, at offset 96.

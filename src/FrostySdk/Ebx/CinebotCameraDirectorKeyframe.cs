@@ -1,6 +1,4 @@
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
-using FrostySdk.Interfaces;
 namespace FrostySdk.Ebx;
 /// <summary>
 /// Keyframe fields are listed by offset, and their field indices do not follow that order: 5, 7, 8,

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
-using FrostySdk.Interfaces;
 namespace FrostySdk.Ebx;
 /// <summary>
 /// Director track whose keyframes are pointer references to CinebotCameraDirectorKeyframe objects.

@@ -1,7 +1,5 @@
 using System.Reflection;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
-using FrostySdk.Interfaces;
 namespace FrostySdk.Ebx;
 /// <summary>
 /// Base for controller overrides: the display id plus an unsigned priority at offset 8.

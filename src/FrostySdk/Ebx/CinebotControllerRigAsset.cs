@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
-using FrostySdk.Interfaces;
 namespace FrostySdk.Ebx;
 /// <summary>
 /// Policy asset listing controller pointers, followed by one flag byte at offset 16.

@@ -1,6 +1,4 @@
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
-using FrostySdk.Interfaces;
 namespace FrostySdk.Ebx;
 /// <summary>
 /// Adds a pointer to controller data, at offset 40.

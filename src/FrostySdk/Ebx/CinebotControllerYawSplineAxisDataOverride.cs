@@ -1,6 +1,4 @@
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
-using FrostySdk.Interfaces;
 namespace FrostySdk.Ebx;
 /// <summary>
 /// Yaw variant; it adds no fields to the spline axis override.

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
-using FrostySdk.Interfaces;
 namespace FrostySdk.Ebx;
 /// <summary>
 /// Timeline track that nests child tracks as a list of pointers, making a tree.

@@ -1,7 +1,5 @@
 using System.Reflection;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
-using FrostySdk.Interfaces;
 namespace FrostySdk.Ebx;
 /// <summary>
 /// Base container for Cinebot scenes; it has no data fields, only the display id.

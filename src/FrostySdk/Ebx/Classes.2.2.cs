@@ -2,11 +2,6 @@ using System;
 using System.Collections.Generic;
 using FrostySdk.Attributes;
 using FrostySdk.IO;
-using FrostySdk.Frostbite;
-using FrostySdk.Managers;
-using FrostySdk.FrostbiteSdk.Ebx;
-using FrostySdk.FrostbiteSdk;
-using FrostySdk.FrostbiteSdk.Managers;
 
 namespace FrostySdk.Ebx
 {

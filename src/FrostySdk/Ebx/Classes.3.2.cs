@@ -1,12 +1,6 @@
 using FrostySdk.Attributes;
 using FrostySdk.IO;
-using FrostySdk.Frostbite;
-using Frostbite.Textures;
 using FrostySdk.Ebx;
-using FrostySdk.Managers;
-using FrostySdk.FrostbiteSdk.Ebx;
-using FrostySdk.FrostbiteSdk;
-using FrostySdk.FrostbiteSdk.Managers;
 
 namespace FrostySdk.Ebx
 {

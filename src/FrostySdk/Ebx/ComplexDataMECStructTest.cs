@@ -3,7 +3,6 @@ using FrostySdk;
 using FrostySdk.Ebx; 
 using FrostySdk.Attributes; 
 using FrostySdk.IO;
-using Framework;
 
 namespace FrostySdk.Ebx
 {

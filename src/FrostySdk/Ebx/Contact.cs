@@ -6,7 +6,6 @@ namespace FrostySdk.Ebx
 	using System.Reflection;
 	using FrostySdk.Attributes;
 	using FrostySdk;
-	using FrostySdk.Managers;
 	using FrostySdk.Ebx;
 	using FrostySdk.IO;
 

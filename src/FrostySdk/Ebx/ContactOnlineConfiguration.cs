@@ -1,7 +1,6 @@
 using FrostySdk.Attributes;
 using FrostySdk;
 using FrostySdk.Ebx;
-using FrostySdk.Ebx.Extensions;
 using FrostySdk.IO;
 
 #pragma warning disable 1591

@@ -1,8 +1,6 @@
 using System;
 using FrostySdk.Ebx;
-using FrostySdk.Managers;
 using FrostySdk.IO;
-using FrostySdk.Frostbite;
 using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx

@@ -3,7 +3,6 @@ using System.Windows;
 using FrostySdk.Attributes;
 using FrostySdk.IO;
 
-using Frosty.Controls;
 
 namespace FrostySdk.Ebx
 {

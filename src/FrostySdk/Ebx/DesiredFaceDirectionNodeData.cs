@@ -2,9 +2,7 @@ using System;
 using FrostySdk;
 using FrostySdk.Ebx;
 using FrostySdk.IO;
-using FrostySdk.Managers;
 using FrostySdk.Attributes;
-using FrostySdk.Interfaces;
 
 namespace FrostySdk.Ebx
 {

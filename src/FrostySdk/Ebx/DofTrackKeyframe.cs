@@ -1,5 +1,4 @@
 using System.Reflection;
-using System.Windows.Media.Media3D;
 using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;

@@ -1,5 +1,4 @@
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
 using FrostySdk.Ebx;
 namespace FrostySdk.Ebx
 {

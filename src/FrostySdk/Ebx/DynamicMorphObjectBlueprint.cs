@@ -1,4 +1,3 @@
-using System.Windows.Media.Media3D;
 using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;

@@ -1,6 +1,5 @@
 using FrostySdk;
 using FrostySdk.Attributes;
-using FrostySdk.Ebx.EbxTypes;
 
 namespace FrostySdk.Ebx
 {

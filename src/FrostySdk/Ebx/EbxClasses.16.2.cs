@@ -4,8 +4,6 @@ using FrostySdk;
 using FrostySdk.Ebx;
 using FrostySdk.Attributes;
 using FrostySdk.IO;
-using FrostySdk.Managers;
-using FrostySdk.Resources;
 
 namespace FrostySdk.Ebx
 {

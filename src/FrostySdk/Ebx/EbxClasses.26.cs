@@ -4,7 +4,6 @@ namespace FrostySdk.Ebx {
     using FrostySdk.Attributes;
     using FrostySdk.Ebx;
     using FrostySdk.IO;
-    using FrostySdk.Managers;
 
     /// <summary>
     /// Field offsets run to 84 plus a one-byte bool, padded to the declared size of 80 plus

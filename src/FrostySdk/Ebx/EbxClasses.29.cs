@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
-using FrostySdk.Resources;
 
 namespace FrostySdk.Ebx {
 	/// <summary>

@@ -1,6 +1,5 @@
 using System.Reflection.Emit;
 using FrostySdk.Attributes;
-using FrostySdk.Interfaces;
 
 namespace FrostySdk.Ebx
 {

@@ -5,8 +5,6 @@ using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.IO;
 using FrostySdk.Ebx;
-using FrostySdk.Interfaces;
-using FrostySdk.Resources;
 
 namespace FrostySdk.Ebx
 {

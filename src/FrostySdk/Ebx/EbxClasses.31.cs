@@ -5,7 +5,6 @@ using FrostySdk.Attributes;
 using FrostySdk.Ebx;
 using FrostySdk.Ebx.Reflection;
 using FrostySdk.IO;
-using FrostySdk.Resources;
 using System.Reflection;
 using System.Resources;
 namespace FrostySdk.Ebx

@@ -1,8 +1,6 @@
 using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
-using FrostySdk.Interfaces;
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FrostySdk.Managers;
 using FrostySdk.Ebx;
 using FrostySdk.Attributes;
 namespace FrostySdk.Ebx

@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using System.Security.Permissions;
 
 using FrostySdk;
-using FrostySdk.Frostbite;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
 

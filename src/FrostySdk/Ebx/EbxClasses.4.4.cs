@@ -2,7 +2,6 @@ using System.CodeDom;
 using System.Collections.Concurrent;
 
 using FrostySdk.IO;
-using FrostySdk.Managers;
 using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx

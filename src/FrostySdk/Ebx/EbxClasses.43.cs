@@ -3,9 +3,6 @@ using System.Runtime.CompilerServices;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
 using FrostySdk.IO;
-using FrostySdk.Managers;
-using FrostySdk.Managers.Entries;
-using FrostySdk.Resources;
 
 namespace FrostySdk.Ebx
 {

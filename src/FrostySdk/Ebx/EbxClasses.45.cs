@@ -2,7 +2,6 @@ using System;
 using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
-using FrostySdk.Frostbite;
 using FrostySdk.IO;
 
 namespace FrostySdk.Ebx {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using FrostySdk.Interfaces;
 using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx

@@ -1,8 +1,6 @@
 using System;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
-using FrostySdk.FrostbiteSdk;
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using FrostySdk.Attributes;
-using FrostySdk.Frostbite;
 using FrostySdk.IO;
-using FrostySdk.Managers;
 using FrostySdk.Ebx;
 
 #pragma warning disable 

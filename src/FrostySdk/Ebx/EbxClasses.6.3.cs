@@ -1,12 +1,9 @@
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using FrostySdk;
-using FrostySdk.Interfaces;
 using FrostySdk.IO;
 using FrostySdk.Ebx;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
-using FrostySdk.Resources;
 
 namespace FrostySdk.Ebx
 {

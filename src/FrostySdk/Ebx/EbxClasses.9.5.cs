@@ -1,7 +1,6 @@
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using FrostySdk.Attributes;
-using FrostySdk.Interfaces;
 
 namespace FrostySdk.Ebx;
 

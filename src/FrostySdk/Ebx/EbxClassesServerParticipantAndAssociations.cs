@@ -1,7 +1,6 @@
 using System;
 using FrostySdk;
 using FrostySdk.IO;
-using FrostySdk.Managers;
 using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using FrostySdk.Attributes;
 using FrostySdk.IO;
 using FrostySdk.Ebx;
-using FrostySdk.Interfaces;
-using FrostySdk.Managers;
 using FrostySdk;
 
 namespace FrostySdk.Ebx

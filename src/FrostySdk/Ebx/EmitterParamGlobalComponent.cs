@@ -3,8 +3,6 @@ using System;
 using FrostySdk.Attributes;
 using FrostySdk.IO;
 using FrostySdk.Ebx;
-using FrostySdk.Interfaces;
-using FrostySdk.Managers;
 using FrostySdk;
 
 namespace FrostySdk.Ebx

@@ -3,8 +3,6 @@
 using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
-using FrostySdk.Managers;
-using FrostySdk.Resources;
 using FrostySdk.IO;
 
 namespace FrostySdk.Ebx

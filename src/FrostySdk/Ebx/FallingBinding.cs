@@ -4,8 +4,6 @@ namespace FrostySdk.Ebx {
     using FrostySdk.IO;
     using FrostySdk.Attributes;
     using FrostySdk.Ebx;
-    using FrostySdk.Resources;
-    using FrostySdk.Managers;
 
     /// <summary>
     ///  C L A S S   F A L L I N G B I N D I N G . 

@@ -4,8 +4,6 @@ namespace FrostySdk.Ebx {
     using FrostySdk.IO;
     using FrostySdk.Attributes;
     using FrostySdk.Ebx;
-    using FrostySdk.Resources;
-    using FrostySdk.Managers;
 
     /// <summary>
     ///  C L A S S   F I L T E R C O V E R S B Y R A D I U S . 

@@ -5,8 +5,6 @@ namespace FrostySdk.Ebx {
     using FrostySdk.IO;
     using FrostySdk.Attributes;
     using FrostySdk.Ebx;
-    using FrostySdk.Resources;
-    using FrostySdk.Managers;
 
     /// <summary>
     ///  C L A S S   O N L I N E P R O V I D E R C O N F I G U R A T I O N . 

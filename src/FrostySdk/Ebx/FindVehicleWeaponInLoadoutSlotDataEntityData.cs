@@ -4,8 +4,6 @@ namespace FrostySdk.Ebx {
     using FrostySdk.IO;
     using FrostySdk.Attributes;
     using FrostySdk.Ebx;
-    using FrostySdk.Resources;
-    using FrostySdk.Managers;
 
     /// <summary>
     ///  C L A S S   F I N D V E H I C L E W E A P O N I N L O A D O U T S L O T D A T A E N T I T Y D A T A . 

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.Reflection;
 using FrostySdk.Attributes;
-using FrostySdk.Interfaces;
 using FrostySdk.IO;
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx
 {

@@ -3,7 +3,6 @@ using System.Reflection;
 using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
-using FrostySdk.Resources;
 
 namespace FrostySdk.Ebx
 {

@@ -1,10 +1,7 @@
 using System;
 using FrostySdk.Ebx;
 using FrostySdk;
-using FrostySdk.Managers.Entries;
-using FrostySdk.Frostbite;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
 namespace FrostySdk.Ebx
 {
 #region -- Class Definitions --

@@ -1,6 +1,4 @@
 using FrostySdk.Attributes;
-using FrostySdk.Frostbite;
-using FrostySdk.Frostbite.PluginInterfaces;
 using FrostySdk.IO;
 using System.Collections.Generic;
 

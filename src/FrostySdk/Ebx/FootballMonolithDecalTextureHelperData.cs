@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using FrostySdk.IO;
 using System.Collections.Generic;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx
 {

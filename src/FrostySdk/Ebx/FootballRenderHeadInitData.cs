@@ -5,8 +5,6 @@ namespace FrostySdk.Ebx
     using FrostySdk;
     using FrostySdk.Attributes;
     using FrostySdk.IO;
-    using FrostySdk.Managers;
-    using FrostySdk.Resources;
 
     #endregion
 

@@ -2,8 +2,6 @@ using System.Reflection;
 using System.Windows;
 using FrostySdk;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
-using FrostySdk.Managers.Entries;
 
 namespace FrostySdk.Ebx
 {

@@ -3,8 +3,6 @@ using System.Reflection;
 using System.Windows;
 using FrostySdk;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
-using FrostySdk.Managers.Entries;
 
 namespace FrostySdk.Ebx
 {

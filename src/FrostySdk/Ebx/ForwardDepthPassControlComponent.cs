@@ -1,8 +1,6 @@
 using System.Windows;
 using FrostySdk;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
-using FrostySdk.Managers.Entries;
 using System.ComponentModel;
 
 namespace FrostySdk.Ebx

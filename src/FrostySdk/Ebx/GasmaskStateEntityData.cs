@@ -1,5 +1,4 @@
 using System;
-using Frostbite.Textures;
 using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.IO;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Frostbite.Textures;
 using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.IO;

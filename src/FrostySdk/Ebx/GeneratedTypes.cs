@@ -4,7 +4,6 @@ using System.Reflection;
 using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
-using FrostySdk.Managers;
 using FrostySdk.IO;
 
 

@@ -1,6 +1,5 @@
 using System;
 using FrostySdk.Attributes;
-using System.Windows.Media.Media3D;
 
 namespace FrostySdk.Ebx
 {

@@ -1,7 +1,6 @@
 using System;
 using FrostySdk.Attributes;
 using System.Collections.Generic;
-using System.Windows.Media.Media3D;
 
 namespace FrostySdk.Ebx
 {

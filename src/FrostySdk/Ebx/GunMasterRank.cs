@@ -1,7 +1,6 @@
 using System;
 using FrostySdk.Attributes;
 using System.Reflection;
-using System.Windows.Media.Media3D;
 
 namespace FrostySdk.Ebx
 {

@@ -1,9 +1,6 @@
-using Frostbite.Textures;
 using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
-using FrostySdk.FrostySdk.Ebx;
-using FrostySdk.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.Windows;

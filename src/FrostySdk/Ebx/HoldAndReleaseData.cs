@@ -4,8 +4,6 @@ namespace FrostySdk.Ebx {
     using FrostySdk.IO;
     using FrostySdk.Attributes;
     using FrostySdk.Ebx;
-    using FrostySdk.Resources;
-    using FrostySdk.Managers;
 
     /// <summary>
     ///  C L A S S   H O L D A N D R E L E A S E D A T A . 

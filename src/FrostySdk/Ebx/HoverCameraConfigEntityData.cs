@@ -3,8 +3,6 @@ using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
 using FrostySdk.IO;
-using FrostySdk.Managers;
-using FrostySdk.Frostbite;
 
 namespace FrostySdk.Ebx
 {

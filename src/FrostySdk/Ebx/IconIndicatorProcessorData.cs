@@ -1,7 +1,5 @@
 using System;
 using FrostySdk.Attributes;
-using FrostySdk.Frostbite;
-using FrostySdk.Resources;
 
 namespace FrostySdk.Ebx
 {

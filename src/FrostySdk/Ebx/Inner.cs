@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using FrostySdk.IO;
-using FrostySdk.Interfaces;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
 using FrostySdk;
 
 namespace FrostySdk.Ebx

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using FrostySdk.Attributes;
 using FrostySdk.IO;
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx
 {

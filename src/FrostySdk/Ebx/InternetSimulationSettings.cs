@@ -1,6 +1,5 @@
 using System;
 using FrostySdk.Ebx;
-using FrostySdk.Interfaces;
 using FrostySdk.IO;
 using FrostySdk.Attributes;
 

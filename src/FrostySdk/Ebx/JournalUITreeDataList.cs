@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using FrostySdk;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
 using FrostySdk.Ebx;
 
 namespace FrostySdk.Ebx

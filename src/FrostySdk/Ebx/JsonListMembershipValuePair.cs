@@ -1,6 +1,5 @@
 using FrostySdk;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
 using FrostySdk.Ebx;
 
 namespace FrostySdk.Ebx

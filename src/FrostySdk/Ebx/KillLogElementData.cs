@@ -3,8 +3,6 @@ using FrostySdk;
 using FrostySdk.IO;
 using FrostySdk.Ebx;
 using FrostySdk.Attributes;
-using FrostySdk.Resources;
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx
 {

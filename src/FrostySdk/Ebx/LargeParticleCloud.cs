@@ -1,7 +1,6 @@
 using System;
 using FrostySdk;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
 using FrostySdk.Ebx;
 
 namespace FrostySdk.Ebx

@@ -2,7 +2,6 @@ using System;
 using FrostySdk.IO;
 using FrostySdk.Ebx;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
 using FrostySdk;
 
 namespace FrostySdk.Ebx

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using FrostySdk.Frostbite;
 using FrostySdk;
-using FrostySdk.Managers;
 using FrostySdk.IO;
 using FrostySdk.Attributes;
 

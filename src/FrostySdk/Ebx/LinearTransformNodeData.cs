@@ -1,7 +1,5 @@
 using System.Runtime.CompilerServices;
-using FrostySdk.Frostbite;
 using FrostySdk;
-using FrostySdk.Managers;
 using FrostySdk.IO;
 using FrostySdk.Attributes;
 

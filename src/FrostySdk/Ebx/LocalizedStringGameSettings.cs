@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using FrostySdk.Attributes;
 using FrostySdk;
 using FrostySdk.Ebx;
-using FrostySdk.Ebx.Extensions;
 using FrostySdk.IO;
 
 #pragma warning disable 1591

@@ -1,11 +1,8 @@
 using System;
-using Frostbite.Render;
 using FrostySdk;
 using FrostySdk.IO;
 using System.Runtime.CompilerServices;
-using System.Windows.Media.Media3D;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
 using FrostySdk.Ebx;
 
 namespace FrostySdk.Ebx

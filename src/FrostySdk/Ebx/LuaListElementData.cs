@@ -1,6 +1,5 @@
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
-using FrostySdk.Frostbite;
 using FrostySdk.IO;
 using System;
 using System.Runtime.CompilerServices;

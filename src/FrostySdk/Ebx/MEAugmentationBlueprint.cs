@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx
 {

@@ -1,9 +1,7 @@
 using FrostySdk;
 using FrostySdk.Ebx;
 using FrostySdk.IO;
-using FrostySdk.Managers;
 using FrostySdk.Attributes;
-using FrostySdk.Resources;
 
 namespace FrostySdk.Ebx
 {

@@ -1,10 +1,8 @@
 using FrostySdk;
 using FrostySdk.Ebx;
 using FrostySdk.IO;
-using FrostySdk.Managers;
 using FrostySdk.Attributes;
 using System.ComponentModel;
-using FrostySdk.Resources;
 
 namespace FrostySdk.Ebx
 {

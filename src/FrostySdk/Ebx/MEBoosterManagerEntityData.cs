@@ -2,9 +2,7 @@ using System.Collections.Generic;
 using FrostySdk;
 using FrostySdk.Ebx;
 using FrostySdk.IO;
-using FrostySdk.Managers;
 using FrostySdk.Attributes;
-using FrostySdk.Resources;
 
 namespace FrostySdk.Ebx
 {

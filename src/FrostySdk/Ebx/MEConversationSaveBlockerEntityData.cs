@@ -2,7 +2,6 @@ using FrostySdk.Attributes;
 
 using FrostySdk.IO;
 using FrostySdk.Ebx;
-using FrostySdk.Managers;
 using FrostySdk;
 
 

@@ -3,7 +3,6 @@ using FrostySdk.Attributes;
 
 using FrostySdk.IO;
 using FrostySdk.Ebx;
-using FrostySdk.Managers;
 using FrostySdk;
 
 

@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 using FrostySdk.Attributes;
-using FrostySdk.Interfaces;
 using FrostySdk.IO;
 using FrostySdk;
 

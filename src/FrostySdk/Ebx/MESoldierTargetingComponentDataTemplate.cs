@@ -1,6 +1,5 @@
 using FrostySdk.IO;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx
 {

@@ -1,8 +1,6 @@
 using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.IO;
-using FrostySdk.Managers;
-using FrostySdk.Interfaces;
 using System.Collections.Generic;
 using System.Reflection;
 

@@ -1,5 +1,4 @@
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx
 {

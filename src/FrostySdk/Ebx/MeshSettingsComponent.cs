@@ -1,6 +1,5 @@
 using System;
 using FrostySdk;
-using FrostySdk.Managers;
 using FrostySdk.Ebx;
 using FrostySdk.IO;
 using FrostySdk.Attributes;

@@ -1,5 +1,4 @@
 using FrostySdk.IO;
-using FrostySdk.Managers;
 using FrostySdk.Ebx;
 using FrostySdk.Attributes;
 

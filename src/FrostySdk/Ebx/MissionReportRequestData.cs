@@ -1,7 +1,6 @@
 namespace FrostySdk.Ebx
 {
 	using Attributes;
-	using Managers;
 
 	/// <summary>
 	/// Wraps one query-parameters object. The field starts non-null, so GetHashCode can call

@@ -2,7 +2,6 @@ namespace FrostySdk.Ebx
 {
 	using System;
 	using Attributes;
-	using Managers;
 
 	/// <summary>
 	/// Value record for a report query: equality and hashing depend only on gameId.

@@ -3,7 +3,6 @@ namespace FrostySdk.Ebx
 	using System;
 	using System.Collections.Generic;
 	using Attributes;
-	using Managers;
 
 	/// <summary>
 	/// One reward record: experience and level deltas with their final values, plus the items

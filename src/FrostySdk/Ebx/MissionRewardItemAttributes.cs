@@ -2,7 +2,6 @@ namespace FrostySdk.Ebx
 {
 	using System;
 	using Attributes;
-	using Managers;
 
 	/// <summary>
 	/// Item-instance attributes: equality and hashing depend only on itemHash.

@@ -2,7 +2,6 @@ namespace FrostySdk.Ebx
 {
 	using System;
 	using Attributes;
-	using Managers;
 
 	/// <summary>
 	/// One granted item: a definition name, a stack size and per-instance attributes.

@@ -2,7 +2,6 @@ namespace FrostySdk.Ebx
 {
 	using System;
 	using Attributes;
-	using Managers;
 
 	/// <summary>
 	/// UI row for one reward item. Its field index continues after the fields inherited from

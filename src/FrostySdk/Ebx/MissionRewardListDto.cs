@@ -3,7 +3,6 @@ namespace FrostySdk.Ebx
 	using System.Collections.Generic;
 	using System.Reflection;
 	using Attributes;
-	using Managers;
 
 	/// <summary>
 	/// Container asset holding the list of reward records.

@@ -3,7 +3,6 @@ namespace FrostySdk.Ebx
 	using System;
 	using System.Collections.Generic;
 	using Attributes;
-	using Managers;
 
 	/// <summary>
 	/// UI summary for one team's reward, including its experience and level change and the item

@@ -2,7 +2,6 @@ namespace FrostySdk.Ebx
 {
 	using System;
 	using Attributes;
-	using Managers;
 
 	/// <summary>
 	/// Start query: the match, the live mission name and the modifier request.

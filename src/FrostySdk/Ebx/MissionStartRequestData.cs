@@ -1,7 +1,6 @@
 namespace FrostySdk.Ebx
 {
 	using Attributes;
-	using Managers;
 
 	/// <summary>
 	/// Wraps one start-query object, with equality and hashing taken from it alone.

@@ -1,7 +1,6 @@
 namespace FrostySdk.Ebx
 {
 	using Attributes;
-	using Managers;
 
 	/// <summary>
 	/// Tag record: an internal name, the i18n and localized name and description, and a reference

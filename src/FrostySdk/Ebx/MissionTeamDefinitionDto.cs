@@ -1,7 +1,6 @@
 namespace FrostySdk.Ebx
 {
 	using Attributes;
-	using Managers;
 
 	/// <summary>
 	/// Team definition made of three strings, all compared by content.

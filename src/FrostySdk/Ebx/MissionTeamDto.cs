@@ -3,7 +3,6 @@ namespace FrostySdk.Ebx
 	using System;
 	using System.Reflection;
 	using Attributes;
-	using Managers;
 
 	/// <summary>
 	/// Team container asset: names, experience, level and flags.

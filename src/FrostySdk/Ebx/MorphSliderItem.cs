@@ -1,6 +1,5 @@
 using FrostySdk.IO;
 using System;
-using FrostySdk.Managers;
 using FrostySdk.Ebx;
 using FrostySdk.Attributes;
 

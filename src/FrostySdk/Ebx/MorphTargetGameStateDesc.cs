@@ -1,7 +1,6 @@
 using FrostySdk.IO;
 using System;
 using System.Collections.Generic;
-using FrostySdk.Managers;
 using FrostySdk.Ebx;
 using FrostySdk.Attributes;
 

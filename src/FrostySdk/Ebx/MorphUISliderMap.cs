@@ -1,6 +1,5 @@
 using FrostySdk.IO;
 using System.Collections.Generic;
-using FrostySdk.Managers;
 using FrostySdk.Ebx;
 using FrostySdk.Attributes;
 

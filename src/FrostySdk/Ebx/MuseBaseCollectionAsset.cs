@@ -2,7 +2,6 @@ using System;
 using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.IO;
-using FrostySdk.Interfaces;
 
 namespace FrostySdk.Ebx
 {

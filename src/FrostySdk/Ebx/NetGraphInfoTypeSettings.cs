@@ -2,9 +2,7 @@ using System.Collections.Generic;
 using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
-using FrostySdk.Interfaces;
 using FrostySdk.IO;
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FrostySdk.Interfaces;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
 

@@ -3,8 +3,6 @@ using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.IO;
 using FrostySdk.Ebx;
-using FrostySdk.Resources;
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx
 {

@@ -5,7 +5,6 @@ namespace FrostySdk.Ebx
 	using System;
 	using FrostySdk.Attributes;
 	using FrostySdk;
-	using FrostySdk.Managers;
 	using FrostySdk.Ebx;
 	using FrostySdk.IO;
 

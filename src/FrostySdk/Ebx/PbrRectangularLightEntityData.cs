@@ -1,7 +1,6 @@
 using FrostySdk.Attributes;
 using FrostySdk.IO;
 using FrostySdk.Ebx;
-using FrostySdk.Managers;
 
 
 namespace FrostySdk.Ebx

@@ -4,7 +4,6 @@ namespace FrostySdk.Ebx
     using FrostySdk;
     using FrostySdk.Attributes;
     using FrostySdk.IO;
-    using FrostySdk.Managers;
 
     #region -- Enums --
 

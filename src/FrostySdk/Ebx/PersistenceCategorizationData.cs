@@ -4,9 +4,7 @@ using System.Reflection;
 using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
-using FrostySdk.Resources;
 using FrostySdk.IO;
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx
 {

@@ -2,9 +2,7 @@ using System;
 using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
-using FrostySdk.Resources;
 using FrostySdk.IO;
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx
 {

@@ -2,7 +2,6 @@ using FrostySdk;
 using FrostySdk.Ebx;
 using FrostySdk.Attributes;
 using FrostySdk.IO;
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx
 {

@@ -1,5 +1,4 @@
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
 using System.Collections.Generic;
 using System.Reflection;
 

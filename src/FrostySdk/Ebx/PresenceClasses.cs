@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Reflection;
-using FrostySdk.Interfaces;
 using FrostySdk.IO;
 using FrostySdk.Attributes;
 

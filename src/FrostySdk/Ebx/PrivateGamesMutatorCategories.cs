@@ -1,7 +1,6 @@
 namespace FrostySdk.Ebx {
     using FrostySdk.Attributes;
     using FrostySdk.IO;
-    using FrostySdk.Managers;
     using System;
     using System.Collections.Generic;
     using System.Reflection;

@@ -1,6 +1,5 @@
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
-using FrostySdk.Resources;
 
 namespace FrostySdk.Ebx
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using FrostySdk.Attributes;
 using FrostySdk.IO;
-using FrostySdk.Managers;
 using FrostySdk;
 
 namespace FrostySdk.Ebx

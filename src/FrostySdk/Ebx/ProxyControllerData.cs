@@ -1,6 +1,5 @@
 using FrostySdk.Attributes;
 using FrostySdk.IO;
-using FrostySdk.Managers;
 using FrostySdk;
 
 namespace FrostySdk.Ebx

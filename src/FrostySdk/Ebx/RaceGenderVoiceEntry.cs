@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using FrostySdk.Attributes;
 using FrostySdk.IO;
-using FrostySdk.Managers;
 using FrostySdk;
 
 namespace FrostySdk.Ebx

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using FrostySdk;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
 using FrostySdk.IO;
 
 namespace FrostySdk.Ebx

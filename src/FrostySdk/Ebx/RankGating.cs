@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using FrostySdk;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
 using FrostySdk.IO;
 
 namespace FrostySdk.Ebx

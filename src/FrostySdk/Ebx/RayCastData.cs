@@ -1,7 +1,6 @@
 using System.Reflection;
 using FrostySdk.Attributes;
 using FrostySdk.IO;
-using FrostySdk.Managers;
 using FrostySdk;
 
 namespace FrostySdk.Ebx

@@ -1,7 +1,6 @@
 using System;
 using FrostySdk.Attributes;
 using FrostySdk.IO;
-using FrostySdk.Interfaces;
 
 #pragma warning disable 1591 // XML-Doc warnings
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
 using System.Resources;
 
 namespace FrostySdk.Ebx

@@ -1,6 +1,5 @@
 using FrostySdk.Attributes;
 using FrostySdk.IO;
-using FrostySdk.Managers;
 using System;
 
 namespace FrostySdk.Ebx

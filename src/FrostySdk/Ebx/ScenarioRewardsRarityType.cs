@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using FrostySdk.Attributes;
-using FrostySdk.Interfaces;
 using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx

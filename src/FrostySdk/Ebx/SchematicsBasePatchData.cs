@@ -3,7 +3,6 @@ using System.Reflection;
 using FrostySdk;
 using FrostySdk.IO;
 using FrostySdk.Ebx;
-using FrostySdk.Managers;
 using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx

@@ -1,7 +1,6 @@
 using FrostySdk;
 using FrostySdk.IO;
 using FrostySdk.Ebx;
-using FrostySdk.Managers;
 using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx

@@ -2,7 +2,6 @@ using System;
 using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx
 {

@@ -1,11 +1,8 @@
 using System;
-using Frostbite.Controls;
-using Frostbite.Textures;
 using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
 using FrostySdk.IO;
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx
 {

@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
-using Frostbite.Controls;
-using Frostbite.Textures;
 using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
 using FrostySdk.IO;
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx
 {

@@ -1,10 +1,7 @@
-using Frostbite.Controls;
-using Frostbite.Textures;
 using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
 using FrostySdk.IO;
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx
 {

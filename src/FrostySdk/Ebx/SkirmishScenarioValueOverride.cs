@@ -1,9 +1,7 @@
 using System;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
-using FrostySdk.Frostbite;
 using FrostySdk.IO;
-using FrostySdk.Resources;
 using System.Reflection;
 
 namespace FrostySdk.Ebx

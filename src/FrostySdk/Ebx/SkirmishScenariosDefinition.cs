@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
-using FrostySdk.Frostbite;
 using FrostySdk.IO;
-using FrostySdk.Resources;
 using System.Reflection;
 
 namespace FrostySdk.Ebx

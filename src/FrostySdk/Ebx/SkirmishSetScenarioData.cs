@@ -1,9 +1,7 @@
 using System;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
-using FrostySdk.Frostbite;
 using FrostySdk.IO;
-using FrostySdk.Resources;
 
 namespace FrostySdk.Ebx
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Reflection;
 using Frosty;
-using Frosty.Ebx;
 using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx

@@ -1,5 +1,4 @@
 using Frosty;
-using Frosty.Ebx;
 using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx

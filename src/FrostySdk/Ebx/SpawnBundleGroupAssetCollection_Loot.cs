@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Frosty;
-using Frosty.Ebx;
 using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx

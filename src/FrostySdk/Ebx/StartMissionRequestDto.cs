@@ -2,7 +2,6 @@ namespace FrostySdk.Ebx
 {
 	using System.Collections.Generic;
 	using Attributes;
-	using Managers;
 
 	/// <summary>
 	/// Start request carrying the list of live mission modifiers.

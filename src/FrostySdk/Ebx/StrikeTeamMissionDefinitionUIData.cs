@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using FrostySdk.Attributes;
-using FrostySdk.Enums;
 using FrostySdk.IO;
 namespace FrostySdk.Ebx
 {

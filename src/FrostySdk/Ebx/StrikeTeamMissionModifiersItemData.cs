@@ -1,5 +1,4 @@
 using FrostySdk.Attributes;
-using FrostySdk.Enums;
 using FrostySdk.IO;
 namespace FrostySdk.Ebx
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Reflection;
 using FrostySdk.Attributes;
-using FrostySdk.Enums;
 using FrostySdk.IO;
 namespace FrostySdk.Ebx
 {

@@ -1,6 +1,5 @@
 using System.Reflection;
 using FrostySdk.Attributes;
-using FrostySdk.Enums;
 using FrostySdk.IO;
 namespace FrostySdk.Ebx
 {

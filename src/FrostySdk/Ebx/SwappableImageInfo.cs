@@ -1,4 +1,3 @@
-using Frosty.Compilers;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
 using FrostySdk.IO;

@@ -1,8 +1,6 @@
-using FrostySdk.Interfaces;
 using FrostySdk;
 using FrostySdk.Ebx;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
 using FrostySdk.IO;
 namespace FrostySdk.Ebx
 {

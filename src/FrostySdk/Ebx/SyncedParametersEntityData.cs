@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FrostySdk.Interfaces;
 using FrostySdk.Ebx;
 using FrostySdk.Attributes;
 using FrostySdk;

@@ -1,5 +1,4 @@
 using FrostySdk;
-using FrostySdk.Interfaces;
 using FrostySdk.IO;
 using FrostySdk.Attributes;
 

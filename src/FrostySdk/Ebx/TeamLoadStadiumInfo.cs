@@ -1,10 +1,7 @@
 using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using Frostbite.Typelibrary;
 using FrostySdk.Attributes;
-using FrostySdk.FrostySdk.Ebx;
-using FrostySdk.FrostySdk.Managers;
 using FrostySdk.Ebx;
 
 namespace FrostySdk.Ebx

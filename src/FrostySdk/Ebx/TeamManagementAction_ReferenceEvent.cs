@@ -1,8 +1,5 @@
 using System;
-using Frostbite.Typelibrary;
 using FrostySdk.Attributes;
-using FrostySdk.FrostySdk.Ebx;
-using FrostySdk.FrostySdk.Managers;
 using System.Runtime.CompilerServices;
 using FrostySdk.Ebx;
 

@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using Frostbite.Typelibrary;
 using FrostySdk.Attributes;
-using FrostySdk.FrostySdk.Ebx;
-using FrostySdk.FrostySdk.Managers;
 using FrostySdk.Ebx;
 
 namespace FrostySdk.Ebx

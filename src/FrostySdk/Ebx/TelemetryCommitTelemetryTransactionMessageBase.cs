@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.IO;
-using FrostySdk.Managers;
 using FrostySdk.Ebx;
 
 namespace FrostySdk.Ebx

@@ -2,10 +2,7 @@ using System.Collections.Generic;
 using Frosty;
 using FrostySdk;
 using FrostySdk.Attributes;
-using FrostySdk.Interfaces;
 using FrostySdk.IO;
-using FrostySdk.Managers;
-using FrostySdk.Managers.Entries;
 
 namespace FrostySdk.Ebx
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using FrostySdk.Attributes;
-using FrostySdk.Interfaces;
 using FrostySdk.IO;
 
 namespace FrostySdk.Ebx

@@ -1,6 +1,5 @@
 using FrostySdk;
 using FrostySdk.Attributes;
-using FrostySdk.Interfaces;
 using FrostySdk.Ebx;
 using System.Collections.Generic;
 

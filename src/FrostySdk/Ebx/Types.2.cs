@@ -3,10 +3,8 @@ using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
 using FrostySdk.IO;
-using FrostySdk.Managers;
 using System;
 using System.Reflection;
-using System.Windows.Media.Media3D;
 
 // UICommoRoseSocialActionEntityData
 namespace FrostySdk.Ebx

@@ -1,6 +1,5 @@
 using System.Reflection;
 using FrostySdk.Ebx;
-using FrostySdk.Interfaces;
 using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx

@@ -1,4 +1,3 @@
-using FrostySdk.Interfaces;
 using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx

@@ -1,5 +1,4 @@
 using FrostySdk.Ebx;
-using FrostySdk.Interfaces;
 using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx

@@ -2,7 +2,6 @@ using System;
 using FrostySdk.Attributes;
 using FrostySdk.IO;
 using FrostySdk.Ebx;
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using FrostySdk.Attributes;
 using FrostySdk.IO;
 using FrostySdk.Ebx;
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx
 {

@@ -1,7 +1,6 @@
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
 using FrostySdk.IO;
-using FrostySdk.Managers;
 using System.Reflection;
 
 namespace FrostySdk.Ebx

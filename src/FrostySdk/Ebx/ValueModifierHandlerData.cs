@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Xml.Serialization;
 using FrostySdk;
-using FrostySdk.Interfaces;
 using FrostySdk.Attributes;
 using FrostySdk.IO;
 

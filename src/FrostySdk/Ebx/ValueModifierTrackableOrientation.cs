@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using FrostySdk;
-using FrostySdk.Interfaces;
 using FrostySdk.Attributes;
 using FrostySdk.IO;
 

@@ -1,7 +1,6 @@
 using System.Reflection;
 using System.Xml.Serialization;
 using FrostySdk;
-using FrostySdk.Interfaces;
 using FrostySdk.Attributes;
 using FrostySdk.IO;
 

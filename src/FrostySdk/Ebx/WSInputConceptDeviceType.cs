@@ -1,8 +1,6 @@
-using Frostbite.Textures;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
 using FrostySdk.IO;
-using FrostySdk.Managers;
 
 #pragma warning disable 1591
 

@@ -15,7 +15,6 @@ using FrostySdk.Ebx;
 
 using FrostySdk.IO;
 
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx
 {

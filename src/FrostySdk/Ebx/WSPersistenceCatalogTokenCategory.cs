@@ -16,7 +16,6 @@ using FrostySdk.Ebx;
 
 using FrostySdk.IO;
 
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx
 {

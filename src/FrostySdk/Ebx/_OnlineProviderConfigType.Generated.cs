@@ -1,7 +1,6 @@
 using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.IO;
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx
 {

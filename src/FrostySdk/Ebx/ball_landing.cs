@@ -1,5 +1,4 @@
 using System;
-using FrostySdk.Managers;
 using FrostySdk.Ebx;
 using FrostySdk.Attributes;
 

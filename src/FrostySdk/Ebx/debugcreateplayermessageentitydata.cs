@@ -1,6 +1,5 @@
 using Frosty.Hash;
 using FrostySdk.Attributes;
-using FrostySdk.Managers;
 using FrostySdk.IO;
 
 namespace FrostySdk.Ebx

@@ -1,5 +1,4 @@
 using System;
-using FrostySdk.Interfaces;
 using FrostySdk.IO;
 using FrostySdk.Attributes;
 

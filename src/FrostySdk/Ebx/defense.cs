@@ -1,7 +1,5 @@
-using Frostbite.Textures;
 using FrostySdk.Attributes;
 using FrostySdk.IO;
-using FrostySdk.Resources;
 using System;
 using System.Collections.Generic;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using FrostySdk.Interfaces;
 using FrostySdk.IO;
 using FrostySdk.Attributes;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using FrostySdk.Attributes;
-using FrostySdk.Ebx.EbxHelpers;
 
 namespace FrostySdk.Ebx
 {

@@ -1,8 +1,6 @@
 using FrostySdk;
 using FrostySdk.Ebx;
 using FrostySdk.IO;
-using FrostySdk.Managers;
-using FrostySdk.Resources;
 using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx

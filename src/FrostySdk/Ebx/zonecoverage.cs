@@ -4,9 +4,7 @@ using System.Runtime;
 using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
-using FrostySdk.Managers;
 using FrostySdk.IO;
-using FrostySdk.Resources;
 
 namespace FrostySdk.Ebx
 {

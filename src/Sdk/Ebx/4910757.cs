@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Sdk;
-using Sdk.Serialization;
 namespace Sdk.Ebx {
 	/// <summary>
 	/// FieldIndex does not follow the declaration or offset order. The EbxFieldMeta offsets rise

@@ -3,7 +3,6 @@ namespace Sdk.Ebx
   using FrostySdk;
   using FrostySdk.Attributes;
   using FrostySdk.Ebx;
-  using FrostySdk.Managers;
   using FrostySdk.IO;
 
   [EbxClassMeta((ushort)24709, (byte)1, (ushort)4, "FootballShared")]

@@ -4,7 +4,6 @@ using System.Numerics;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
 using Sdk;
-using Sdk.RenderInterface;
 namespace Sdk.Ebx
 {
     /// <summary>

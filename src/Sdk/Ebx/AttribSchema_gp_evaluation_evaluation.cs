@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Sdk.PropertyConnection;
 
 namespace Sdk.Ebx
 {

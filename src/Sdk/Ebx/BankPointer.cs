@@ -1,5 +1,4 @@
 using Sdk;
-using Sdk.Utility;
 
 namespace Sdk.Ebx {
     /// <summary>

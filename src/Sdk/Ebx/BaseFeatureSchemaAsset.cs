@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Sdk;
-using Sdk.Utility;
 
 namespace Sdk.Ebx {
     /// <summary>

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Sdk;
-using Sdk.Utility;
 
 namespace Sdk.Ebx {
     [GuidAttribute("f1b40808-2a1b-6b13-6469-4d56b6418865")]

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Sdk;
-using Sdk.Utility;
 
 namespace Sdk.Ebx {
     [GuidAttribute("d16b44ec-8d2b-cfc7-955e-39134b907d8f")]

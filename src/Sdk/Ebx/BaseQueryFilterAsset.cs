@@ -1,5 +1,4 @@
 using Sdk;
-using Sdk.Utility;
 
 namespace Sdk.Ebx {
     [GuidAttribute("88e6b620-f73e-1654-76fd-4f0e2bed4f3d")]

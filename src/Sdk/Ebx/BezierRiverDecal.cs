@@ -1,5 +1,4 @@
 using System;
-using YamlDotNet.Serialization;
 
 using Sdk;
 using Sdk.Ebx;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using YamlDotNet.Serialization;
 
 using Sdk;
 using Sdk.Ebx;

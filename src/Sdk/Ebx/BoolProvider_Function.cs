@@ -1,5 +1,4 @@
 using Sdk;
-using Sdk.Reflection;
 
 namespace Sdk.Ebx
 {

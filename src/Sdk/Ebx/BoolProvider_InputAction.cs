@@ -1,7 +1,6 @@
 using System;
 
 using Sdk;
-using Sdk.Reflection;
 
 namespace Sdk.Ebx
 {

@@ -1,5 +1,4 @@
 using System.Reflection;
-using Sdk.Common;
 
 namespace Sdk.Ebx
 {

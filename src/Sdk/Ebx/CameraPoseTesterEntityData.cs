@@ -1,4 +1,3 @@
-using Sdk.Common;
 
 namespace Sdk.Ebx
 {

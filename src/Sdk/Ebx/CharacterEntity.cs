@@ -1,3 +1,4 @@
+using System;
 namespace Sdk.Ebx;
 
 [EbxClassMeta((UInt16)48, (Byte)8, (UInt16)0, "ExampleGameplayCommon")]

@@ -1,6 +1,5 @@
 #pragma warning disable CS0108, CS1591, CS1573
 using System;
-using Mesh;
 using Sdk;
 using Sdk.Ebx;
 namespace Sdk.Ebx

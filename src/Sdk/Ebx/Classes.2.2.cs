@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using Sdk;
-using Sdk.TypeDatabase;
 
 namespace Sdk.Ebx
 {

@@ -1,4 +1,3 @@
-using Sdk.Core;
 using Sdk.Ebx;
 using System;
 using System.Collections.Generic;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using System.Windows.Forms.Design;
 using System.Reflection.Emit;
 
 

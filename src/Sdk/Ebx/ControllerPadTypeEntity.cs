@@ -1,7 +1,5 @@
 using System;
-using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using System.Windows.Forms.Design;
 using System.Reflection.Emit;
 
 

@@ -1,5 +1,4 @@
 using System;
-using Math;
 
 namespace Sdk.Ebx
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Sdk;
-using Sdk.Ebx.Builtins;
 
 namespace Sdk.Ebx {
     /// <summary>

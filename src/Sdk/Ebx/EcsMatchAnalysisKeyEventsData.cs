@@ -1,6 +1,5 @@
 using System;
 using Sdk;
-using Sdk.Ebx.Builtins;
 
 namespace Sdk.Ebx {
     /// <summary>

@@ -1,5 +1,3 @@
-using Render;
-using Sdk.EbxClasses.Model_v1;
 using Sdk.Ebx;
 
 namespace Sdk.Ebx;

@@ -1,4 +1,3 @@
-using Sdk.EbxClasses.Model_v1;
 using Sdk.Ebx;
 
 namespace Sdk.Ebx;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Sdk;
-using Sdk.Interop;
 using Sdk.Ebx;
 namespace Sdk.Ebx
 {

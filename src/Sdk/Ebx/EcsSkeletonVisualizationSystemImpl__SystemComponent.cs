@@ -1,6 +1,5 @@
 using System;
 using Sdk;
-using Sdk.Interop;
 using Sdk.Ebx;
 namespace Sdk.Ebx
 {

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 namespace Sdk.Ebx;
 
 [EbxClassMeta(0x0031, 0x08, 0x0018, "Ecs")]

@@ -1,7 +1,6 @@
 using System;
 using Sdk.Ebx;
 using System.Xml.Serialization;
-using static EbxClassMetaAttribute;
 
 namespace Sdk.Ebx
 {

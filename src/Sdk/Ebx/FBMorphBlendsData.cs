@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.ComponentModel;
 using System.Drawing.Design;
-using EbxGeneratorAttributes;
 namespace Sdk.Ebx
 {
 [EbxClassMeta(0x0031, 8, 16, "FBMorphShared")]

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing.Design;
-using EbxGeneratorAttributes;
 namespace Sdk.Ebx
 {
 [EbxClassMeta(0x0022, 8, 16, "FBMorphShared")]

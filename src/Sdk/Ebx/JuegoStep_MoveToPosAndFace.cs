@@ -1,6 +1,4 @@
 using System;
-using EbxClasses;
-using FMT;
 
 #pragma warning disable CS0109
 

@@ -1,5 +1,3 @@
-using Sdk.IO;
-using Sdk.Utils;
 
 namespace Sdk.Ebx
 {

@@ -1,6 +1,4 @@
 using System;
-using Sdk.IO;
-using Sdk.Utils;
 
 namespace Sdk.Ebx
 {

@@ -1,6 +1,4 @@
 using System.Reflection;
-using Sdk.IO;
-using Sdk.Utils;
 
 namespace Sdk.Ebx
 {

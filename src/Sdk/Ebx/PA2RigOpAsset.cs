@@ -1,4 +1,3 @@
-using Sdk.Rtl;
 using Sdk.Ebx;
 using System;
 

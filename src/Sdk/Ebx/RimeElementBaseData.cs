@@ -1,7 +1,6 @@
 using System;
 using Sdk;
 using Sdk.Ebx;
-using Sdk.CordaldaTix;
 
 namespace Sdk.Ebx
 {

@@ -1,5 +1,4 @@
 using System;
-using Sdk.Ebx.Collections.Generic;
 using System.Runtime.CompilerServices;
 
 namespace Sdk.Ebx

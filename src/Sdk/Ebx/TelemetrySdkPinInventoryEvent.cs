@@ -1,4 +1,3 @@
-using Dim.String;
 using Sdk;
 using System;
 

@@ -1,5 +1,3 @@
-using Dim.Number;
-using Dim.String;
 using Sdk;
 using System;
 

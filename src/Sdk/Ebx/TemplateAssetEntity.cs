@@ -1,5 +1,4 @@
 using System;
-using BitStream;
 
 namespace Sdk.Ebx
 {

@@ -1,4 +1,3 @@
-using Sdk.DbObject;
 using System.Numerics;
 using Sdk;
 

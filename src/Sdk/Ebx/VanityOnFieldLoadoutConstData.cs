@@ -1,8 +1,6 @@
 using Sdk;
 using System;
 using System.Collections.Generic;
-using TypeLibrary.Attributes;
-using TypeLibrary.Reflection;
 
 namespace Sdk.Ebx
 {

@@ -1,7 +1,6 @@
 #pragma warning disable CS0108, CS1591, CS1573
 using System;
 using System.Reflection;
-using Mesh;
 using Sdk;
 using Sdk.Ebx;
 namespace Sdk.Ebx

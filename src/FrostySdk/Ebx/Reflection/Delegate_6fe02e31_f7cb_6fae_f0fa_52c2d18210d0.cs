@@ -1,5 +1,4 @@
 using FrostySdk.Attributes;
-using FrostySdk.Interfaces;
 using FrostySdk.IO;
 
 namespace FrostySdk.Ebx.Reflection

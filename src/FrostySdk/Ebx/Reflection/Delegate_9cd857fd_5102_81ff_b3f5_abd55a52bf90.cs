@@ -1,5 +1,4 @@
 using System;
-using FrostySdk.Interfaces;
 using FrostySdk.Attributes;
 
 #pragma warning disable 1591 // XML-Doc warnings

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using FrostySdk;
 using FrostySdk.Ebx;
 using FrostySdk.Attributes;
-using FrostySdk.Interfaces;
-using FrostySdk.Managers;
-using FrostySdk.Managers.Entries;
 
 namespace FrostySdk.Ebx.Reflection
 {

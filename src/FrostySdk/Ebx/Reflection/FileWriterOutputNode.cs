@@ -2,7 +2,6 @@ using System.ComponentModel;
 using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.IO;
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx.Reflection
 {

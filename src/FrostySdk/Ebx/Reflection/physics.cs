@@ -3,7 +3,6 @@ using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
 using FrostySdk.IO;
-using FrostySdk.Managers;
 
 namespace FrostySdk.Ebx.Reflection
 {
