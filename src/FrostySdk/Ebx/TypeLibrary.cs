@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using Frosty.Hash;
 using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx
@@ -42,15 +43,15 @@ namespace FrostySdk.Ebx
                 if (typeGuid != null)
                 {
                     // The key is the FNV-1 hash of the GUID's string form, so it depends on
-                    // Guid.ToString's default format. Two types with the same GUID, or two metas
-                    // with the same Name, make Add throw and stop initialisation partway.
+                    // Guid.ToString's default format. Where two types share a GUID or a class
+                    // name, the first one found keeps the entry.
                     uint hash = Fnv1.HashString(typeGuid.GetGuid().ToString());
-                    typeTable.Add(hash, currentType);
+                    typeTable.TryAdd(hash, currentType);
                     if (classMeta != null)
                     {
-                        nameTable.Add(classMeta.Name, hash);
-                        typeSizes.Add(hash, classMeta.Size);
-                        metaTable.Add(hash, classMeta.MgrHash);
+                        nameTable.TryAdd(currentType.Name, hash);
+                        typeSizes.TryAdd(hash, classMeta.Size);
+                        metaTable.TryAdd(hash, classMeta.Flags);
                     }
                 }
             }
