@@ -16,7 +16,7 @@ namespace FrostySdk.Attributes
 		public bool IsArray { get; }
 		public ushort ArrayFlags { get; }
 
-		public EbxFieldMetaAttribute(ushort flags, uint offset, Type baseType, bool isArray, ushort arrayFlags)
+		public EbxFieldMetaAttribute(ushort flags, uint offset, Type baseType = null, bool isArray = false, ushort arrayFlags = 0)
 		{
 			Flags = flags;
 			Offset = offset;
@@ -25,17 +25,7 @@ namespace FrostySdk.Attributes
 			ArrayFlags = arrayFlags;
 		}
 
-		public EbxFieldMetaAttribute(ushort flags, uint offset)
-			: this(flags, offset, null, false, 0)
-		{
-		}
-
-		public EbxFieldMetaAttribute(ushort flags, uint offset, Type baseType)
-			: this(flags, offset, baseType, false, 0)
-		{
-		}
-
-		public EbxFieldMetaAttribute(EbxFieldType flags, uint offset, Type baseType = null, bool isArray = false, ushort arrayFlags = 0)
+		public EbxFieldMetaAttribute(EbxFieldType flags, uint offset = 0, Type baseType = null, bool isArray = false, ushort arrayFlags = 0)
 			: this((ushort)flags, offset, baseType, isArray, arrayFlags)
 		{
 		}

@@ -2,7 +2,7 @@ using System;
 
 namespace FrostySdk.Attributes
 {
-	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Enum, Inherited = false)]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Enum | AttributeTargets.Property | AttributeTargets.Field, Inherited = false)]
 	public class GuidAttribute : Attribute
 	{
 		public string Guid { get; }

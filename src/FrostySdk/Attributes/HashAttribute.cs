@@ -11,5 +11,10 @@ namespace FrostySdk.Attributes
 		{
 			Hash = hash;
 		}
+
+		public HashAttribute(uint hash)
+			: this(unchecked((int)hash))
+		{
+		}
 	}
 }
