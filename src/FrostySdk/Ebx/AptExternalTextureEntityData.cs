@@ -1,7 +1,6 @@
 using FrostySdk.Ebx;
 using FrostySdk;
 using FrostySdk.Attributes;
-using FrostySdk.Ebx.Reflection;
 
 namespace FrostySdk.Ebx
 {

@@ -562,7 +562,7 @@ namespace FrostySdk.Ebx {
         /// <summary>
         /// Magnitude starts as a new Vec3, so the property never returns null on a fresh instance.
         /// </summary>
-        protected FrostySdk.Ebx.Vec3 _Magnitude = new Vec3();
+        protected Sdk.Ebx.Vec3 _Magnitude = new Vec3();
 
 
         [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(49289)), ((uint)(20)), null, false, ((ushort)(0)))]
@@ -604,7 +604,7 @@ namespace FrostySdk.Ebx {
         /// </summary>
         [FrostySdk.Attributes.EbxFieldMetaAttribute(((ushort)(53289)), ((uint)(32)), null, false, ((ushort)(0)))]
         [FrostySdk.Attributes.FieldIndexAttribute(4)]
-        public FrostySdk.Ebx.Vec3 Magnitude {
+        public Sdk.Ebx.Vec3 Magnitude {
             get {
                 return this._Magnitude;
             }

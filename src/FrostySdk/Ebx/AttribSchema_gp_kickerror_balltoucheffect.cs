@@ -237,7 +237,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FrostySdk.Attributes.HashAttribute(-918076880)]
 		[FrostySdk.Attributes.FieldIndexAttribute(16)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, 20u, typeof(FrostySdk.Ebx.FloatCurve), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, 20u, typeof(Sdk.Ebx.FloatCurve), false, (ushort)0)]
 		public PointerRef ERROR_KickPower_PitchModifier
 		{
 			get
@@ -440,7 +440,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(17)]
 		[FrostySdk.Attributes.HashAttribute(-454174307)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, 68u, typeof(FrostySdk.Ebx.FloatCurve), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, 68u, typeof(Sdk.Ebx.FloatCurve), false, (ushort)0)]
 		public PointerRef ERROR_KickPower_RollModifier
 		{
 			get
@@ -539,7 +539,7 @@ namespace FrostySdk.Ebx
 		/// separately.
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndexAttribute(14)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, 92u, typeof(FrostySdk.Ebx.FloatCurve), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, 92u, typeof(Sdk.Ebx.FloatCurve), false, (ushort)0)]
 		[FrostySdk.Attributes.HashAttribute(935776338)]
 		public PointerRef ERROR_DeflectShot_BallBounceSpeed_Shank_Probabiliy
 		{
@@ -685,7 +685,7 @@ namespace FrostySdk.Ebx
 		/// Fourth and last FloatCurve reference, at offset 128, with FieldIndex 15, next to its
 		/// sibling at 14.
 		/// </summary>
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, 128u, typeof(FrostySdk.Ebx.FloatCurve), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, 128u, typeof(Sdk.Ebx.FloatCurve), false, (ushort)0)]
 		[FrostySdk.Attributes.HashAttribute(1871013082)]
 		[FrostySdk.Attributes.FieldIndexAttribute(15)]
 		public PointerRef ERROR_DeflectShot_BallBounceTime_Shank_Probabiliy

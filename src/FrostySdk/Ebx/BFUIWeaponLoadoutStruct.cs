@@ -12,7 +12,7 @@ namespace FrostySdk.Ebx
 	[ArrayGuid("F32165AB-C82B-BE23-DA8B-0581B41692BD")]
 	public class BFUIWeaponLoadoutStruct
 	{
-		[EbxFieldMeta(0x6156)]
+		[EbxFieldMeta(0x6156, 0)]
 		[FieldIndex(0)]
 		public Guid WeaponClassGuid
 		{

@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx
 		/// Although named for behaviour trees, each element is typed as an AssignmentMapping struct
 		/// reference; the list starts empty rather than null.
 		/// </summary>
-		[EbxFieldMeta(EbxFieldType.Array, 40, typeof(AssignmentMapping), true, EbxFieldType.Struct), Hash(1192937733)][FieldIndex(2)]
+		[EbxFieldMeta(EbxFieldType.Array, 40, typeof(AssignmentMapping), true, (ushort)EbxFieldType.Struct), Hash(1192937733)][FieldIndex(2)]
 		public List<PointerRef> BehaviorTrees { get => _BehaviorTrees; set => _BehaviorTrees = value; }
 	}
 }

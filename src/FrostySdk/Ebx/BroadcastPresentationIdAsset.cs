@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected List<PointerRef> _Identifiers = new List<PointerRef>();
 
-		[EbxFieldMeta(EbxFieldType.Array, 32, typeof(PresentationIdData), true, EbxFieldType.Struct), Hash(45944223)][FieldIndex(1)]
+		[EbxFieldMeta(EbxFieldType.Array, 32, typeof(PresentationIdData), true, (ushort)EbxFieldType.Struct), Hash(45944223)][FieldIndex(1)]
 		public List<PointerRef> Identifiers { get => _Identifiers; set => _Identifiers = value; }
 	}
 }

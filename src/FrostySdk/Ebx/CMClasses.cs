@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx {
 	[FrostySdk.Attributes.HashAttribute(-403843844)]
 	[FrostySdk.Attributes.GuidAttribute("278eec8d-3bf9-d2bc-4aac-eb9e3dff4e53")]
 	[FrostySdk.Attributes.EbxClassMetaAttribute(49, 8, 32, "TORMETROGameModesShared")]
-	public class CMNewsManagerData : FrostySdk.Ebx.DataContainer
+	public class CMNewsManagerData : Sdk.Ebx.DataContainer
 	{
 		protected CString __id;
 		protected CString _Name;
@@ -129,7 +129,7 @@ namespace FrostySdk.Ebx {
 	[FrostySdk.Attributes.HashAttribute(182107731)]
 	[FrostySdk.Attributes.GuidAttribute("cf070e82-158a-0a76-6e1f-331a849b2f53")]
 	[FrostySdk.Attributes.EbxClassMetaAttribute(49, 8, 40, "TORMETROGameModesShared")]
-	public class CMNewsPlayerData : FrostySdk.Ebx.DataContainer
+	public class CMNewsPlayerData : Sdk.Ebx.DataContainer
 	{
 		protected CString __id;
 		protected CString _Name;
@@ -266,7 +266,7 @@ namespace FrostySdk.Ebx {
 	[FrostySdk.Attributes.HashAttribute(1331868192)]
 	[FrostySdk.Attributes.GuidAttribute("9b9b1373-6fe7-be95-9ba6-5d610bdab704")]
 	[FrostySdk.Attributes.EbxClassMetaAttribute(49, 16, 80, "TORMETROGameModesShared")]
-	public class CMNewsStageData : FrostySdk.Ebx.DataContainer
+	public class CMNewsStageData : Sdk.Ebx.DataContainer
 	{
 		protected CString __id;
 		protected CString _TextCountryId;
@@ -376,7 +376,7 @@ namespace FrostySdk.Ebx {
 	[FrostySdk.Attributes.HashAttribute(-679328203)]
 	[FrostySdk.Attributes.GuidAttribute("8825e5f2-7b2b-9457-2ad6-47dae0da6943")]
 	[FrostySdk.Attributes.EbxClassMetaAttribute(49, 8, 16, "TORMETROGameModesShared")]
-	public class CMNewsSuitData : FrostySdk.Ebx.DataContainer
+	public class CMNewsSuitData : Sdk.Ebx.DataContainer
 	{
 		protected CString __id;
 		protected int _OutfitId;
@@ -432,7 +432,7 @@ namespace FrostySdk.Ebx {
 	[FrostySdk.Attributes.HashAttribute(-107654768)]
 	[FrostySdk.Attributes.GuidAttribute("4009d4b3-f129-0bc9-77e8-a410bb3f44ef")]
 	[FrostySdk.Attributes.EbxClassMetaAttribute(49, 16, 80, "TORMETROGameModesShared")]
-	public class CMNewsTeamData : FrostySdk.Ebx.DataContainer
+	public class CMNewsTeamData : Sdk.Ebx.DataContainer
 	{
 		protected CString __id;
 		protected CString _Name;
@@ -541,7 +541,7 @@ namespace FrostySdk.Ebx {
 	[FrostySdk.Attributes.HashAttribute(-1744058589)]
 	[FrostySdk.Attributes.GuidAttribute("64b8acda-06f4-aa15-56e0-c412109eef87")]
 	[FrostySdk.Attributes.EbxClassMetaAttribute(49, 8, 40, "TormetroBroadcastingShared")]
-	public class CMPlayerRecordStory : FrostySdk.Ebx.DataContainer
+	public class CMPlayerRecordStory : Sdk.Ebx.DataContainer
 	{
 		protected CString __id;
 		protected int _PlayerRecordProjectedGoals;
@@ -674,7 +674,7 @@ namespace FrostySdk.Ebx {
 	[FrostySdk.Attributes.HashAttribute(1579081811)]
 	[FrostySdk.Attributes.GuidAttribute("4c17f0d4-a1b4-d9cb-e02b-07503985c33b")]
 	[FrostySdk.Attributes.EbxClassMetaAttribute(49, 4, 0, "TORMETROGameModes")]
-	public class CMPlayerSelectCutSceneEntity : FrostySdk.Ebx.Entity
+	public class CMPlayerSelectCutSceneEntity : Sdk.Ebx.Entity
 	{
 	}
 	#endregion
@@ -683,7 +683,7 @@ namespace FrostySdk.Ebx {
 	[FrostySdk.Attributes.HashAttribute(1152182850)]
 	[FrostySdk.Attributes.GuidAttribute("d67a7f08-6f49-269e-5016-867891ea3efd")]
 	[FrostySdk.Attributes.EbxClassMetaAttribute(49, 8, 16, "TORMETROGameModesShared")]
-	public class CMPlayerSelectCutSceneEntityData : FrostySdk.Ebx.EntityData
+	public class CMPlayerSelectCutSceneEntityData : Sdk.Ebx.EntityData
 	{
 	}
 	#endregion
@@ -692,7 +692,7 @@ namespace FrostySdk.Ebx {
 	[FrostySdk.Attributes.HashAttribute(1685314468)]
 	[FrostySdk.Attributes.GuidAttribute("4ddd688a-2d2a-16c8-2dcd-3627235246e8")]
 	[FrostySdk.Attributes.EbxClassMetaAttribute(49, 8, 32, "TormetroBroadcastingShared")]
-	public class CMPlayerStatusStory : FrostySdk.Ebx.DataContainer
+	public class CMPlayerStatusStory : Sdk.Ebx.DataContainer
 	{
 		protected CString __id;
 		protected int _AdditionalPlayerDBID;
@@ -794,7 +794,7 @@ namespace FrostySdk.Ebx {
 	[FrostySdk.Attributes.HashAttribute(631389735)]
 	[FrostySdk.Attributes.GuidAttribute("3adb61ce-3743-6e7d-b305-2662738ccfa6")]
 	[FrostySdk.Attributes.EbxClassMetaAttribute(49, 4, 0, "TORMETROGameModes")]
-	public class CMScreenshotFileEntity : FrostySdk.Ebx.Entity
+	public class CMScreenshotFileEntity : Sdk.Ebx.Entity
 	{
 	}
 	#endregion
@@ -803,7 +803,7 @@ namespace FrostySdk.Ebx {
 	[FrostySdk.Attributes.HashAttribute(-554806025)]
 	[FrostySdk.Attributes.GuidAttribute("0273a86c-c937-4bd9-5609-fcc51a90e58e")]
 	[FrostySdk.Attributes.EbxClassMetaAttribute(49, 8, 16, "TORMETROGameModesShared")]
-	public class CMScreenshotFileEntityData : FrostySdk.Ebx.EntityData
+	public class CMScreenshotFileEntityData : Sdk.Ebx.EntityData
 	{
 	}
 	#endregion
@@ -812,7 +812,7 @@ namespace FrostySdk.Ebx {
 	[FrostySdk.Attributes.HashAttribute(962010062)]
 	[FrostySdk.Attributes.GuidAttribute("37f11898-8962-1800-c00e-562393fecd1b")]
 	[FrostySdk.Attributes.EbxClassMetaAttribute(49, 4, 0, "TORMETROGameModes")]
-	public class CMSelectSceneDebugDisplayEntity : FrostySdk.Ebx.Entity
+	public class CMSelectSceneDebugDisplayEntity : Sdk.Ebx.Entity
 	{
 	}
 	#endregion
@@ -825,7 +825,7 @@ namespace FrostySdk.Ebx {
 	[FrostySdk.Attributes.HashAttribute(-1692087502)]
 	[FrostySdk.Attributes.GuidAttribute("c7243af7-f095-c8ec-2e47-43919aae2f91")]
 	[FrostySdk.Attributes.EbxClassMetaAttribute(49, 4, 0, "Cameras")]
-	public class CollisionCameraController : FrostySdk.Ebx.CameraController
+	public class CollisionCameraController : Sdk.Ebx.CameraController
 	{
 	}
 	#endregion

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	/// Empty type with size 0: it declares no fields and inherits none, so it has no serialized
 	/// layout of its own.
 	/// </summary>
-	[EbxClassMetaAttribute(signature = 36, alignment = 4, size = 0, flags = 0, typeName = "MotionMachine")]
+	[EbxClassMetaAttribute(36, 4, 0, "MotionMachine")]
 	[GuidAttribute("d36dd90a-888c-85f8-e772-28e91dfb0038")]
 	[ArrayGuidAttribute("50cd8585-b693-88c7-5366-37c1d6b15000")]
 	public class CharacterStateWarpClipState

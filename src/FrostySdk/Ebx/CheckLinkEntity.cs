@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Size 0 and no fields: everything it holds comes from Entity.
 	/// </summary>
-	[EbxClassMetaAttribute(signature = 50, alignment = 4, size = 0, flags = 0, typeName = "DiceCommons")]
+	[EbxClassMetaAttribute(50, 4, 0, "DiceCommons")]
 	[GuidAttribute("cb6eab19-3945-0b8b-02ec-3ee051395cb7")]
 	[ArrayGuidAttribute("241776db-8e8f-8c07-bc7d-c1fe1c409467")]
 	public class CheckLinkEntity : Entity

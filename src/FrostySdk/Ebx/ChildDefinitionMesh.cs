@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Size 64 with alignment 16: one LinearTransform at offset 0 fills the whole type.
 	/// </summary>
-	[EbxClassMetaAttribute(signature = 16420, alignment = 16, size = 64, flags = 0, typeName = "DiceCommonsShared")]
+	[EbxClassMetaAttribute(16420, 16, 64, "DiceCommonsShared")]
 	[GuidAttribute("86eb69ee-8d63-b9ae-0b60-e519cbe6a5f5")]
 	[ArrayGuidAttribute("4748c75f-1192-b821-1432-f25a00822366")]
 	public class ChildDefinitionMesh
@@ -43,8 +43,8 @@ namespace FrostySdk.Ebx
 		/// a null field.
 		/// </summary>
 		protected LinearTransform _AttachOffset = new LinearTransform();
-		[EbxFieldMetaAttribute(type = 26660, offset = 0, bitOffset = 0)]
-		[FieldIndex(index = 0)]
+		[EbxFieldMetaAttribute(26660, 0)]
+		[FieldIndex(0)]
 		public LinearTransform AttachOffset { get { return _AttachOffset; } set { _AttachOffset = value; } }
 	
 	}

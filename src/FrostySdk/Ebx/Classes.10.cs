@@ -138,7 +138,7 @@ namespace FrostySdk.Ebx {
     }
 
     [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)16, "BTree")]
-    public class BehaviorTreeAliasData : FrostySdk.Ebx.BehaviorTreeData {
+    public class BehaviorTreeAliasData : Sdk.Ebx.BehaviorTreeData {
     }
 
     /// <summary>
@@ -146,19 +146,19 @@ namespace FrostySdk.Ebx {
     /// declared size of 96.
     /// </summary>
     [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)16, (ushort)96, "GameShared")]
-    public class BigWorldSoundEntityData : FrostySdk.Ebx.EntityData {
+    public class BigWorldSoundEntityData : Sdk.Ebx.EntityData {
         protected PointerRef _BigWorld;
         protected float _Amplitude;
         protected bool _ActivateOnCreation;
         protected bool _UseTransformOnCreation;
-        [FrostySdk.Attributes.FieldIndexAttribute(2), FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 12U, typeof(FrostySdk.Ebx.BigWorldSettingsAsset), false, (ushort)0)]
+        [FrostySdk.Attributes.FieldIndexAttribute(2), FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 12U, typeof(Sdk.Ebx.BigWorldSettingsAsset), false, (ushort)0)]
         public PointerRef BigWorld { get { return _BigWorld; } set { _BigWorld = value; } }
         /// <summary>
         /// The transform fills offsets 16 to 80, which is 64 bytes, and that is why Amplitude
         /// starts at 80.
         /// </summary>
         [FrostySdk.Attributes.FieldIndexAttribute(5), FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53289, 16U, null, false, (ushort)0)]
-        public FrostySdk.Ebx.LinearTransform Transform { get { return _Transform; } set { _Transform = value; } }
+        public Sdk.Ebx.LinearTransform Transform { get { return _Transform; } set { _Transform = value; } }
         [FrostySdk.Attributes.FieldIndexAttribute(3), FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49469, 80U, null, false, (ushort)0)]
         public float Amplitude { get { return _Amplitude; } set { _Amplitude = value; } }
         [FrostySdk.Attributes.FieldIndexAttribute(1), FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 84U, null, false, (ushort)0)]
@@ -169,7 +169,7 @@ namespace FrostySdk.Ebx {
         /// Created up front so that the Transform getter never hands out null on a freshly built
         /// object.
         /// </summary>
-        protected FrostySdk.Ebx.LinearTransform _Transform = new FrostySdk.Ebx.LinearTransform();
+        protected Sdk.Ebx.LinearTransform _Transform = new Sdk.Ebx.LinearTransform();
     }
 
     /// <summary>
@@ -177,7 +177,7 @@ namespace FrostySdk.Ebx {
     /// BlackboardElement at 24, which makes 28.
     /// </summary>
     [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)24, "BWBlackboard")]
-    public class BlackboardElementSchematicEntityData : FrostySdk.Ebx.EntityData {
+    public class BlackboardElementSchematicEntityData : Sdk.Ebx.EntityData {
         protected FrostySdk.Ebx.Realm _Realm;
         protected PointerRef _BlackboardOwnerEntityProvider;
         protected PointerRef _BlackboardElementQuery;
@@ -243,7 +243,7 @@ namespace FrostySdk.Ebx {
     }
 
     [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)8, "BWBlackboard")]
-    public class BlackboardConditionData : FrostySdk.Ebx.DataContainer {
+    public class BlackboardConditionData : Sdk.Ebx.DataContainer {
         /// <summary>
         /// Transient display Id at offset 8, listed first by index -2. The first stored field of a
         /// subclass also begins at offset 8.
@@ -325,7 +325,7 @@ namespace FrostySdk.Ebx {
     /// a size of 28.
     /// </summary>
     [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)28, "BWBlackboard")]
-    public class BlackboardElementBoolProvider : FrostySdk.Ebx.BoolProvider {
+    public class BlackboardElementBoolProvider : Sdk.Ebx.BoolProvider {
         protected PointerRef _BlackboardOwnerEntity;
         protected PointerRef _BlackboardElementQuery;
         protected PointerRef _BlackboardCondition;
@@ -352,7 +352,7 @@ namespace FrostySdk.Ebx {
     /// without being stored.
     /// </summary>
     [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)16, "BWBlackboard")]
-    public class BlackboardElementConditionalQuery : FrostySdk.Ebx.DataContainer {
+    public class BlackboardElementConditionalQuery : Sdk.Ebx.DataContainer {
         protected PointerRef _BlackboardElementQuery;
         protected PointerRef _BlackboardCondition;
         [FrostySdk.Attributes.FieldIndexAttribute(-2), FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)8310, 8U, null, false, (ushort)0), FrostySdk.Attributes.CategoryAttribute("Annotations"), FrostySdk.Attributes.IsTransientAttribute, FrostySdk.Attributes.DisplayNameAttribute("Id")]
@@ -377,7 +377,7 @@ namespace FrostySdk.Ebx {
     /// stops at 24.
     /// </summary>
     [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)24, "BWBlackboard")]
-    public class BlackboardElementEntityListProvider : FrostySdk.Ebx.EntityListProvider {
+    public class BlackboardElementEntityListProvider : Sdk.Ebx.EntityListProvider {
         protected PointerRef _BlackboardOwnerEntity;
         protected PointerRef _BlackboardElementQuery;
         protected PointerRef _BlackboardCondition;

@@ -66,7 +66,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(4)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-293555765)]
 		[EbxFieldMetaAttribute((ushort)24709, 0u, null, false, 0)]
 		public VideoBoardTransitionAsset ForegroundRightAsset
@@ -82,7 +81,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(3)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(785640289)]
 		[EbxFieldMetaAttribute((ushort)24709, 4u, null, false, 0)]
 		public VideoBoardTransitionAsset ForegroundLeftAsset
@@ -98,7 +96,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(0)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1157012035)]
 		[EbxFieldMetaAttribute((ushort)24709, 8u, null, false, 0)]
 		public VideoBoardAsset BackgroundLeftAsset
@@ -114,7 +111,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(1)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(2136134420)]
 		[EbxFieldMetaAttribute((ushort)24709, 12u, null, false, 0)]
 		public VideoBoardAsset BackgroundRightAsset
@@ -130,7 +126,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(2)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1955738561)]
 		[EbxFieldMetaAttribute((ushort)24709, 16u, null, false, 0)]
 		public VideoBoardAsset RibbonVideoAsset
@@ -193,7 +188,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(0)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1194160807)]
 		[EbxFieldMetaAttribute((ushort)8307, 0u, null, false, 0)]
 		public CString Image
@@ -209,7 +203,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(1)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(1687989751)]
 		[EbxFieldMetaAttribute((ushort)26658, 8u, null, false, 0)]
 		public Vec2 Position
@@ -225,7 +218,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(2)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-340513776)]
 		[EbxFieldMetaAttribute((ushort)26658, 16u, null, false, 0)]
 		public Vec2 Size
@@ -241,7 +233,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(3)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1152824291)]
 		[EbxFieldMetaAttribute((ushort)24739, 24u, null, false, 0)]
 		public bool FillVideoBoard
@@ -299,7 +290,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(3)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-340513776)]
 		[EbxFieldMetaAttribute((ushort)26658, 0u, null, false, 0)]
 		public Vec2 Size
@@ -315,7 +305,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(2)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(1687989751)]
 		[EbxFieldMetaAttribute((ushort)26658, 8u, null, false, 0)]
 		public Vec2 Position
@@ -331,7 +320,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(0)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-397493245)]
 		[EbxFieldMetaAttribute((ushort)24819, 16u, null, false, 0)]
 		public int Movie
@@ -347,7 +335,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(4)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1152824291)]
 		[EbxFieldMetaAttribute((ushort)24739, 20u, null, false, 0)]
 		public bool FillVideoBoard
@@ -363,7 +350,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(1)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(1396694178)]
 		[EbxFieldMetaAttribute((ushort)24739, 21u, null, false, 0)]
 		public bool ShouldLoop
@@ -419,7 +405,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(1)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1680010696)]
 		[EbxFieldMetaAttribute((ushort)34, 0u, null, false, 0)]
 		public VideoBoardImageData ImageLayer
@@ -435,7 +420,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(0)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(169139993)]
 		[EbxFieldMetaAttribute((ushort)16418, 32u, null, false, 0)]
 		public VideoBoardMovieData MovieLayer
@@ -451,7 +435,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(2)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1354166585)]
 		[EbxFieldMetaAttribute((ushort)24739, 56u, null, false, 0)]
 		public bool IsLeftVideoBoard
@@ -504,7 +487,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[IsTransientAttribute]
 		[FieldIndexAttribute(-2)]
-		[IsReadOnlyAttribute(true)]
+		[IsReadOnlyAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
 		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, 0)]
@@ -528,7 +511,6 @@ namespace FrostySdk.Ebx
 		/// ViewDescriptionGroupItem as the element type.
 		/// </summary>
 		[FieldIndexAttribute(0)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-371438712)]
 		[EbxFieldMetaAttribute((ushort)68, 24u, typeof(ViewDescriptionGroupItem), true, 34)]
 		public List<ViewDescriptionGroupItem> Views
@@ -580,7 +562,6 @@ namespace FrostySdk.Ebx
 		/// The field meta restricts this pointer to ViewSlotAsset targets.
 		/// </summary>
 		[FieldIndexAttribute(0)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1404727156)]
 		[EbxFieldMetaAttribute((ushort)49, 0u, typeof(ViewSlotAsset), false, 0)]
 		public PointerRef Slot
@@ -599,7 +580,6 @@ namespace FrostySdk.Ebx
 		/// The field meta restricts this pointer to ViewDescription targets.
 		/// </summary>
 		[FieldIndexAttribute(1)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1725884093)]
 		[EbxFieldMetaAttribute((ushort)49, 8u, typeof(ViewDescription), false, 0)]
 		public PointerRef ViewDescription
@@ -709,7 +689,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(4)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(569827558)]
 		[EbxFieldMetaAttribute((ushort)26658, 0u, null, false, 0)]
 		public Vec3 Color
@@ -725,7 +704,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(1)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(150542872)]
 		[EbxFieldMetaAttribute((ushort)26658, 16u, null, false, 0)]
 		public Vec2 Scale
@@ -741,7 +719,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(2)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(112885579)]
 		[EbxFieldMetaAttribute((ushort)26658, 24u, null, false, 0)]
 		public Vec2 Offset
@@ -757,7 +734,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(5)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(589835755)]
 		[EbxFieldMetaAttribute((ushort)24883, 32u, null, false, 0)]
 		public float Opacity
@@ -773,7 +749,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(3)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(638404859)]
 		[EbxFieldMetaAttribute((ushort)24883, 36u, null, false, 0)]
 		public float Exponent
@@ -789,7 +764,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(6)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1976579720)]
 		[EbxFieldMetaAttribute((ushort)24771, 40u, null, false, 0)]
 		public byte FieldFlagOverride0
@@ -805,7 +779,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(0)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(1827160489)]
 		[EbxFieldMetaAttribute((ushort)24739, 41u, null, false, 0)]
 		public bool Enable
@@ -821,7 +794,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(7)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-673607336)]
 		[EbxFieldMetaAttribute((ushort)24771, 42u, null, false, 0)]
 		public byte FieldFlagChanged0
@@ -849,7 +821,6 @@ namespace FrostySdk.Ebx
 		protected int _MethodIndex;
 
 		[FieldIndexAttribute(11)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-2105280091)]
 		[EbxFieldMetaAttribute((ushort)34, 88u, null, false, 0)]
 		public ClassInfoRef OwnerTypeRef
@@ -865,7 +836,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(12)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-417688073)]
 		[EbxFieldMetaAttribute((ushort)24819, 104u, null, false, 0)]
 		public int MethodIndex
@@ -905,7 +875,6 @@ namespace FrostySdk.Ebx
 		protected bool _Visible;
 
 		[FieldIndexAttribute(4)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(1306780516)]
 		[EbxFieldMetaAttribute((ushort)24883, 32u, null, false, 0)]
 		public float MoveThreshold
@@ -921,7 +890,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(2)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(1565031485)]
 		[EbxFieldMetaAttribute((ushort)24883, 36u, null, false, 0)]
 		public float StickMagnitude
@@ -937,7 +905,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(3)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(703000569)]
 		[EbxFieldMetaAttribute((ushort)24883, 40u, null, false, 0)]
 		public float StickDirection
@@ -953,7 +920,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(1)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-997037432)]
 		[EbxFieldMetaAttribute((ushort)24739, 44u, null, false, 0)]
 		public bool Visible
@@ -1008,7 +974,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(0)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1555678603)]
 		[EbxFieldMetaAttribute((ushort)26658, 0u, null, false, 0)]
 		public LinearTransform Transform
@@ -1024,7 +989,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(1)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-673607336)]
 		[EbxFieldMetaAttribute((ushort)24771, 64u, null, false, 0)]
 		public byte FieldFlagChanged0
@@ -1053,7 +1017,6 @@ namespace FrostySdk.Ebx
 		protected uint _HideTreshold;
 
 		[FieldIndexAttribute(4)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-953455126)]
 		[EbxFieldMetaAttribute((ushort)24883, 96u, null, false, 0)]
 		public float VisualCullScreenArea
@@ -1069,7 +1032,6 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(2)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-565938972)]
 		[EbxFieldMetaAttribute((ushort)24709, 100u, null, false, 0)]
 		public Realm Realm
@@ -1089,7 +1051,6 @@ namespace FrostySdk.Ebx
 		/// in HashAttribute.
 		/// </summary>
 		[FieldIndexAttribute(3)]
-		[IsReadOnlyAttribute(false)]
 		[HashAttribute(1846763063)]
 		[EbxFieldMetaAttribute((ushort)24835, 104u, null, false, 0)]
 		public uint HideTreshold

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Size 0 and no fields: any serialized data comes from BFClientWeapon.
 	/// </summary>
-	[EbxClassMetaAttribute(signature = 50, alignment = 4, size = 0, flags = 0, typeName = "Casablanca")]
+	[EbxClassMetaAttribute(50, 4, 0, "Casablanca")]
 	[GuidAttribute("fb128803-5ead-9b21-2674-e5a962d120f7")]
 	[ArrayGuidAttribute("8529d0d0-aa19-d404-8885-c5646425d3a3")]
 	public class ClientAIAntiAirWeapon : BFClientWeapon

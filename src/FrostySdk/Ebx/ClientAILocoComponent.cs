@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Size 0 and no fields: any serialized data comes from ClientGameComponent.
 	/// </summary>
-	[EbxClassMetaAttribute(signature = 50, alignment = 4, size = 0, flags = 0, typeName = "BattleAI")]
+	[EbxClassMetaAttribute(50, 4, 0, "BattleAI")]
 	[GuidAttribute("1e44a60a-1bee-6cfb-af8c-65b48578d1a7")]
 	[ArrayGuidAttribute("6e9d966a-bc46-fe28-0cb8-efd3bfcb09fc")]
 	public class ClientAILocoComponent : ClientGameComponent

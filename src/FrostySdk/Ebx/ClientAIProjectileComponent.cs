@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Size 0 and no fields: any serialized data comes from ClientGameComponent.
 	/// </summary>
-	[EbxClassMetaAttribute(signature = 50, alignment = 4, size = 0, flags = 0, typeName = "BattleAI")]
+	[EbxClassMetaAttribute(50, 4, 0, "BattleAI")]
 	[GuidAttribute("7c26c803-f0e9-7a29-545b-c69b05b68b00")]
 	[ArrayGuidAttribute("1ee9bd92-0ab7-ef61-c172-4661489ac27b")]
 	public class ClientAIProjectileComponent : ClientGameComponent

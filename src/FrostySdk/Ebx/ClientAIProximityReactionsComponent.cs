@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Size 0 and no fields: any serialized data comes from ClientGameComponent.
 	/// </summary>
-	[EbxClassMetaAttribute(signature = 50, alignment = 4, size = 0, flags = 0, typeName = "BattleAI")]
+	[EbxClassMetaAttribute(50, 4, 0, "BattleAI")]
 	[GuidAttribute("058056cb-d915-2c97-0bee-7265f291a70e")]
 	[ArrayGuidAttribute("40a3bc0f-3e33-58f1-c2f2-c6212a91f5c4")]
 	public class ClientAIProximityReactionsComponent : ClientGameComponent

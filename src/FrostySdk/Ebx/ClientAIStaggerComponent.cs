@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Size 0 and no fields: any serialized data comes from ClientGameComponent.
 	/// </summary>
-	[EbxClassMetaAttribute(signature = 50, alignment = 4, size = 0, flags = 0, typeName = "BattleAI")]
+	[EbxClassMetaAttribute(50, 4, 0, "BattleAI")]
 	[GuidAttribute("904c3b71-eee8-19a5-6907-854fab9cb7d1")]
 	[ArrayGuidAttribute("79e99f0f-b62a-e77f-9b43-94182b5f0409")]
 	public class ClientAIStaggerComponent : ClientGameComponent

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Size 0 and no fields: any serialized data comes from ClientAimInputComponent.
 	/// </summary>
-	[EbxClassMetaAttribute(signature = 50, alignment = 4, size = 0, flags = 0, typeName = "BattleAI")]
+	[EbxClassMetaAttribute(50, 4, 0, "BattleAI")]
 	[GuidAttribute("950b721d-69b4-5e02-b043-a30bc12b9483")]
 	[ArrayGuidAttribute("b094485b-61ff-14b5-4562-ded4a10d165d")]
 	public class ClientAIVehicleAimingComponent : ClientAimInputComponent

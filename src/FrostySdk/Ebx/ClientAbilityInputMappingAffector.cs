@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Size 0 and no fields: any serialized data comes from ClientAffector.
 	/// </summary>
-	[EbxClassMetaAttribute(signature = 50, alignment = 4, size = 0, flags = 0, typeName = "JalreTo")]
+	[EbxClassMetaAttribute(50, 4, 0, "JalreTo")]
 	[GuidAttribute("86716b6b-ded6-82ff-c420-a422e47026b5")]
 	[ArrayGuidAttribute("1516f461-6ddd-8807-f507-b25bd90dab50")]
 	public class ClientAbilityInputMappingAffector : ClientAffector

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Size 0 and no fields: any serialized data comes from ClientGameComponent.
 	/// </summary>
-	[EbxClassMetaAttribute(signature = 50, alignment = 4, size = 0, flags = 0, typeName = "DiceCommons")]
+	[EbxClassMetaAttribute(50, 4, 0, "DiceCommons")]
 	[GuidAttribute("425a1dd8-ff19-8d7b-0210-cbb521dc30d7")]
 	[ArrayGuidAttribute("0b74af0f-f5e5-5fec-26a5-738a360d145a")]
 	public class ClientActorCustomizationComponent : ClientGameComponent

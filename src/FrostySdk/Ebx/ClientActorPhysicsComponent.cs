@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Size 0 and no fields: any serialized data comes from ClientStaticModelPhysicsComponent.
 	/// </summary>
-	[EbxClassMetaAttribute(signature = 50, alignment = 4, size = 0, flags = 0, typeName = "DiceCommons")]
+	[EbxClassMetaAttribute(50, 4, 0, "DiceCommons")]
 	[GuidAttribute("6b8f90c3-1643-c967-6b0d-c5570ee38270")]
 	[ArrayGuidAttribute("69aa742b-4696-81d2-d619-5a2e6506178a")]
 	public class ClientActorPhysicsComponent : ClientStaticModelPhysicsComponent

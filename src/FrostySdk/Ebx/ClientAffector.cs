@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Size 0 and no fields: any serialized data comes from Affector.
 	/// </summary>
-	[EbxClassMetaAttribute(signature = 50, alignment = 4, size = 0, flags = 0, typeName = "JalreTo")]
+	[EbxClassMetaAttribute(50, 4, 0, "JalreTo")]
 	[GuidAttribute("e5e78c30-9939-38b8-7ae3-30bb32a8c356")]
 	[ArrayGuidAttribute("b87e7d91-2fbc-d452-921a-ebb5e631c665")]
 	public class ClientAffector : Affector

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Size 0 and no fields: any serialized data comes from ClientGameComponent.
 	/// </summary>
-	[EbxClassMetaAttribute(signature = 50, alignment = 4, size = 0, flags = 0, typeName = "JalreTo")]
+	[EbxClassMetaAttribute(50, 4, 0, "JalreTo")]
 	[GuidAttribute("13402197-147d-2f81-dfab-e308a5ca1830")]
 	[ArrayGuidAttribute("01414d19-68de-0b5d-fb69-8522d8e3bf4e")]
 	public class ClientAffectorComponent : ClientGameComponent

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Size 0 and no fields: any serialized data comes from ClientGameComponent.
 	/// </summary>
-	[EbxClassMetaAttribute(signature = 50, alignment = 4, size = 0, flags = 0, typeName = "Soldier")]
+	[EbxClassMetaAttribute(50, 4, 0, "Soldier")]
 	[GuidAttribute("0afadde4-70ff-c643-b646-5dedb86f5db8")]
 	[ArrayGuidAttribute("18025f52-a820-64f2-e09d-d8c77b583cfb")]
 	public class ClientAimAssistNodeComponent : ClientGameComponent

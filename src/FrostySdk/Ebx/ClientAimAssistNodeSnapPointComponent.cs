@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Size 0 and no fields: any serialized data comes from ClientGameComponent.
 	/// </summary>
-	[EbxClassMetaAttribute(signature = 50, alignment = 4, size = 0, flags = 0, typeName = "Soldier")]
+	[EbxClassMetaAttribute(50, 4, 0, "Soldier")]
 	[GuidAttribute("cc03ad5a-c8b4-5d2f-2f2a-d5e54d857b0c")]
 	[ArrayGuidAttribute("1a2e52d6-0a29-d34b-6a8d-45f10a9be67c")]
 	public class ClientAimAssistNodeSnapPointComponent : ClientGameComponent

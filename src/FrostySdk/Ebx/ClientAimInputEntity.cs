@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Size 0 and no fields: any serialized data comes from Entity.
 	/// </summary>
-	[EbxClassMetaAttribute(signature = 50, alignment = 4, size = 0, flags = 0, typeName = "JalreTo")]
+	[EbxClassMetaAttribute(50, 4, 0, "JalreTo")]
 	[GuidAttribute("3a187d72-1990-93c7-0009-b39ce8485bce")]
 	[ArrayGuidAttribute("5003307d-039a-82a3-0b30-b5d56da8a384")]
 	public class ClientAimInputEntity : Entity

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Size 0 and no fields: any serialized data comes from Entity.
 	/// </summary>
-	[EbxClassMetaAttribute(signature = 50, alignment = 4, size = 0, flags = 0, typeName = "JalreTo")]
+	[EbxClassMetaAttribute(50, 4, 0, "JalreTo")]
 	[GuidAttribute("c800402a-f48f-5e9f-4ab3-0ca6d61c770c")]
 	[ArrayGuidAttribute("9301fd65-aa86-a9ed-1549-603b0cb21e04")]
 	public class ClientAimTransformQueryEntity : Entity

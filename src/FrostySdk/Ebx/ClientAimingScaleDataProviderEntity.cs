@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Size 0 and no fields: any serialized data comes from Entity.
 	/// </summary>
-	[EbxClassMetaAttribute(signature = 50, alignment = 4, size = 0, flags = 0, typeName = "Soldier")]
+	[EbxClassMetaAttribute(50, 4, 0, "Soldier")]
 	[GuidAttribute("bbceb149-cfea-8b17-b975-03837c53aaa0")]
 	[ArrayGuidAttribute("586fb90f-c75b-7e77-f854-f4026891f501")]
 	public class ClientAimingScaleDataProviderEntity : Entity

@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Size 0 and no fields: any serialized data comes from BFClientWeapon.
 	/// </summary>
-	[EbxClassMetaAttribute(signature = 50, alignment = 4, size = 0, flags = 0, typeName = "Casablanca")]
+	[EbxClassMetaAttribute(50, 4, 0, "Casablanca")]
 	[GuidAttribute("4f6d56fd-bd14-46e5-cd12-aa2a8cae88e5")]
 	[ArrayGuidAttribute("18392166-253d-3e89-8669-629707c9012a")]
 	public class ClientAirburstWeapon : BFClientWeapon

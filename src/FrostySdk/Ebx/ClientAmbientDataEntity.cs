@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// <summary>
 	/// Size 0 and no fields: any serialized data comes from Entity.
 	/// </summary>
-	[EbxClassMetaAttribute(signature = 50, alignment = 4, size = 0, flags = 0, typeName = "Ambience")]
+	[EbxClassMetaAttribute(50, 4, 0, "Ambience")]
 	[GuidAttribute("ccbab22b-6458-484b-a440-a185e0df492a")]
 	[ArrayGuidAttribute("5df3432d-1176-96fe-3399-3cc6d01b4059")]
 	public class ClientAmbientDataEntity : Entity

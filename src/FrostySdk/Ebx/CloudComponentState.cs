@@ -321,7 +321,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.HashAttribute(94741717)]
 		[FrostySdk.Attributes.FieldIndexAttribute(26)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, (uint)264, typeof(FrostySdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, (uint)264, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
 		public PointerRef ShapeTexture
 		{
 			get
@@ -404,7 +404,7 @@ namespace FrostySdk.Ebx
 
 		protected PointerRef _CloudTypeDensityGradientTexture;
 
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, (uint)304, typeof(FrostySdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, (uint)304, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
 		[FrostySdk.Attributes.HashAttribute(290420769)]
 		[FrostySdk.Attributes.FieldIndexAttribute(35)]
 		public PointerRef CloudTypeDensityGradientTexture
@@ -440,7 +440,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(31)]
 		[FrostySdk.Attributes.HashAttribute(-204106655)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, (uint)320, typeof(FrostySdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, (uint)320, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
 		public PointerRef WeatherTexture
 		{
 			get
@@ -457,7 +457,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.HashAttribute(-209576576)]
 		[FrostySdk.Attributes.FieldIndexAttribute(29)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, (uint)328, typeof(FrostySdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, (uint)328, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
 		public PointerRef DetailTexture
 		{
 			get

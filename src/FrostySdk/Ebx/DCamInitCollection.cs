@@ -2,7 +2,6 @@ using Frosty.Hash;
 using FrostySdk.Attributes;
 using FrostySdk.IO;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Reflection;
 
 namespace FrostySdk.Ebx

@@ -1,7 +1,6 @@
 using Frosty.Hash;
 using FrostySdk.Attributes;
 using FrostySdk.IO;
-using System.ComponentModel;
 using System.Reflection;
 
 namespace FrostySdk.Ebx

@@ -41,7 +41,7 @@ namespace FrostySdk.Ebx
 		[EbxFieldMeta(0xC13D, 0x18, null, false, 0)]
 		public float DofFarEnd { get { return _DofFarEnd; } set { _DofFarEnd = value; } }
 		[FieldIndex(7)]
-		[EbxFieldMeta(0x35, 0x1c, typeof(FrostySdk.Ebx.TextureBaseAsset), false, 0)]
+		[EbxFieldMeta(0x35, 0x1c, typeof(Sdk.Ebx.TextureBaseAsset), false, 0)]
 		public PointerRef Aperture { get { return _Aperture; } set { _Aperture = value; } }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
 		/// index does not follow memory order.
 		/// </summary>
 		[FieldIndex(1)]
-		[EbxFieldMeta(0x35, 0xc, typeof(FrostySdk.Ebx.MeshBaseAsset), false, 0)]
+		[EbxFieldMeta(0x35, 0xc, typeof(Sdk.Ebx.MeshBaseAsset), false, 0)]
 		public PointerRef Mesh { get { return _Mesh; } set { _Mesh = value; } }
 		[FieldIndex(2)]
 		[EbxFieldMeta(0x35, 0x10, null, false, 0)]

@@ -511,12 +511,12 @@ namespace FrostySdk.Ebx
 		[HashAttribute(75135716)]
 		[EbxFieldMetaAttribute(24931, 80, null, false, 0)]
 		[FieldIndexAttribute(12)]
-		public Sha1 DebugData
+		public Reflection.SHA1 DebugData
 		{
 			get { return _DebugData; }
 			set { _DebugData = value; }
 		}
-		protected Sha1 _DebugData;
+		protected Reflection.SHA1 _DebugData;
 
 		[HashAttribute(1053746145)]
 		[EbxFieldMetaAttribute(16418, 100, null, false, 0)]

@@ -149,14 +149,14 @@ namespace FrostySdk.Ebx
 		protected PointerRef _ParachuteMesh;
 
 		[FieldIndex((ushort)6)]
-		[EbxFieldMeta(50, 96, typeof(FrostySdk.Ebx.MeshAsset), false, 0)]
+		[EbxFieldMeta(50, 96, typeof(Sdk.Ebx.MeshAsset), false, 0)]
 		public PointerRef StandMesh
 		{
 			get => _StandMesh;
 			set => _StandMesh = value;
 		}
 
-		[EbxFieldMeta(50, 100, typeof(FrostySdk.Ebx.MeshAsset), false, 0)]
+		[EbxFieldMeta(50, 100, typeof(Sdk.Ebx.MeshAsset), false, 0)]
 		[FieldIndex((ushort)7)]
 		public PointerRef CrouchMesh
 		{
@@ -165,7 +165,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex((ushort)8)]
-		[EbxFieldMeta(50, 104, typeof(FrostySdk.Ebx.MeshAsset), false, 0)]
+		[EbxFieldMeta(50, 104, typeof(Sdk.Ebx.MeshAsset), false, 0)]
 		public PointerRef ProneMesh
 		{
 			get => _ProneMesh;
@@ -173,7 +173,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex((ushort)9)]
-		[EbxFieldMeta(50, 108, typeof(FrostySdk.Ebx.MeshAsset), false, 0)]
+		[EbxFieldMeta(50, 108, typeof(Sdk.Ebx.MeshAsset), false, 0)]
 		public PointerRef ParachuteMesh
 		{
 			get => _ParachuteMesh;
@@ -480,7 +480,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex((ushort)5)]
-		[EbxFieldMeta(50, 380, typeof(FrostySdk.Ebx.UnlockAssetBase), false, 0)]
+		[EbxFieldMeta(50, 380, typeof(Sdk.Ebx.UnlockAssetBase), false, 0)]
 		public PointerRef BuddyReviveUnlockAsset
 		{
 			get => _BuddyReviveUnlockAsset;

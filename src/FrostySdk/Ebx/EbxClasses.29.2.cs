@@ -372,7 +372,7 @@ namespace FrostySdk.Ebx
 	public class TypeInfoFieldSHA1Value : TypeInfoFieldValue
 	{
 		[FieldIndex(1), EbxFieldMeta(24934, 12, null, false, 0)]
-		public FrostySdk.Sha1 Value
+		public FrostySdk.Ebx.Reflection.SHA1 Value
 		{
 			get
 			{
@@ -383,7 +383,7 @@ namespace FrostySdk.Ebx
 				_Value = value;
 			}
 		}
-		protected FrostySdk.Sha1 _Value;
+		protected FrostySdk.Ebx.Reflection.SHA1 _Value;
 	}
 	[EbxClassMetaAttribute(50, 8, 16, "Core")]
 	[GuidAttribute("88005b17-9b6d-7945-a863-d072add30041")]

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
-using FrostySdk.Ebx.Reflection;
 using FrostySdk.IO;
 using System.Reflection;
 using System.Resources;

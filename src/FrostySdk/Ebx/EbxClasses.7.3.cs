@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx {
 	[EbxClassMeta(50, 8, 16, "WSShared") ]
 	[Guid("8e4b119f-f056-1d2a-6245-7a0c6e383b49")]
 
-	public class MVPListData : FrostySdk.Ebx.DataContainer {
+	public class MVPListData : Sdk.Ebx.DataContainer {
 		/// <summary>
 		/// Transient and at index -2, so this id is shown in the editor's annotations but sits
 		/// outside the ordered data fields that start at index 0.
@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx {
 	[EbxClassMeta(50, 8, 24, "WSShared") ]
 	[Guid("38076e74-62e8-253d-23c5-5cc6e6649b89")]
 
-	public class NarrativeDialogEntityData : FrostySdk.Ebx.EntityData {
+	public class NarrativeDialogEntityData : Sdk.Ebx.EntityData {
 		/// <summary>
 		/// FieldIndex sets the order fields are listed in, not the byte offset: SectionCount is
 		/// index 1 at offset 12 while UseFacing is index 2 at offset 20 and OverrideDialogSettings
@@ -83,13 +83,13 @@ namespace FrostySdk.Ebx {
 	[EbxClassMeta(50, 8, 16, "WSShared") ]
 	[Guid("564f9d52-59b7-2ab4-8f6d-e050e912ddf0")]
 
-	public class NarrativeDialogSectionEntityData : FrostySdk.Ebx.EntityData {
+	public class NarrativeDialogSectionEntityData : Sdk.Ebx.EntityData {
 	}
 
 	[EbxClassMeta(50, 8, 24, "WSShared") ]
 	[Guid("8cd61ab8-1ee2-a252-d588-a7cd576127c9")]
 
-	public class NarrativeNPCControllerEntityData : FrostySdk.Ebx.EntityData {
+	public class NarrativeNPCControllerEntityData : Sdk.Ebx.EntityData {
 		[EbxFieldMeta(24714, 12, null, false, 0)]
 		[FieldIndex(1)]
 		public FrostySdk.Ebx.NarrativeNPCReactionType ReactionToPlayer { get { return _ReactionToPlayer; } set => _ReactionToPlayer = value; }
@@ -156,7 +156,7 @@ namespace FrostySdk.Ebx {
 	[EbxClassMeta(50, 8, 24, "WSShared") ]
 	[Guid("4566c0e3-90c2-de6d-a02b-01b45b7e91b8")]
 
-	public class NarrativePointOfInterestEntityData : FrostySdk.Ebx.EntityData {
+	public class NarrativePointOfInterestEntityData : Sdk.Ebx.EntityData {
 		[EbxFieldMeta(24714, 12, null, false, 0)]
 		[FieldIndex(1)]
 		public FrostySdk.Ebx.NarrativePointOfInterestType PointOfInterestType { get { return _PointOfInterestType; } set => _PointOfInterestType = value; }
@@ -236,7 +236,7 @@ namespace FrostySdk.Ebx {
 	[EbxClassMeta(50, 4, 0, "WS") ]
 	[Guid("98f8cf8e-c98c-14b3-7428-2c38d9028bda")]
 
-	public class NavigationFocusEntity : FrostySdk.Ebx.Entity {
+	public class NavigationFocusEntity : Sdk.Ebx.Entity {
 	}
 
 	[EbxClassMeta(50, 4, 0, "WS") ]
@@ -248,7 +248,7 @@ namespace FrostySdk.Ebx {
 	[EbxClassMeta(50, 8, 16, "AITools") ]
 	[Guid("dc602b79-962a-0767-a55c-036187713471")]
 
-	public class NavigationInterfaceData : FrostySdk.Ebx.EntityData {
+	public class NavigationInterfaceData : Sdk.Ebx.EntityData {
 	}
 
 	[EbxClassMeta(36, 8, 0, "WSShared") ]

@@ -117,11 +117,11 @@ namespace FrostySdk.Ebx
     /// Initialized so a freshly built component never hands a null vector to the editor or writer.
     /// Vec3 fields here take sixteen bytes each, 64 to 80, which is why Intensity sits at 80.
     /// </summary>
-    protected FrostySdk.Ebx.Vec3 _Color = new FrostySdk.Ebx.Vec3();
+    protected Sdk.Ebx.Vec3 _Color = new Sdk.Ebx.Vec3();
     [FrostySdk.Attributes.FieldIndexAttribute((int)5)]
     [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)26658, (uint)64, (System.Type)null, false, (ushort)0)]
     [FrostySdk.Attributes.HashAttribute(569827558)]
-    public FrostySdk.Ebx.Vec3 Color
+    public Sdk.Ebx.Vec3 Color
     {
       get
       {
@@ -260,11 +260,11 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Initialized for the same reason as Color; spans 112 to 128.
     /// </summary>
-    protected FrostySdk.Ebx.Vec3 _ParticleColorScale = new FrostySdk.Ebx.Vec3();
+    protected Sdk.Ebx.Vec3 _ParticleColorScale = new Sdk.Ebx.Vec3();
     [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)26658, (uint)112, (System.Type)null, false, (ushort)0)]
     [FrostySdk.Attributes.FieldIndexAttribute((int)13)]
     [FrostySdk.Attributes.HashAttribute(-1981249326)]
-    public FrostySdk.Ebx.Vec3 ParticleColorScale
+    public Sdk.Ebx.Vec3 ParticleColorScale
     {
       get
       {
@@ -535,11 +535,11 @@ namespace FrostySdk.Ebx
     /// Starts at 176, the next sixteen-byte boundary after the bool at 172; initialized so it is
     /// never null.
     /// </summary>
-    protected FrostySdk.Ebx.Vec3 _RadiosityColorScale = new FrostySdk.Ebx.Vec3();
+    protected Sdk.Ebx.Vec3 _RadiosityColorScale = new Sdk.Ebx.Vec3();
     [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)26658, (uint)176, (System.Type)null, false, (ushort)0)]
     [FrostySdk.Attributes.FieldIndexAttribute((int)29)]
     [FrostySdk.Attributes.HashAttribute(1550527633)]
-    public FrostySdk.Ebx.Vec3 RadiosityColorScale
+    public Sdk.Ebx.Vec3 RadiosityColorScale
     {
       get
       {

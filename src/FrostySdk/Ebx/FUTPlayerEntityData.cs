@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	[EbxClassMeta(49, 4, 12, "TormetroUltimateTeamShared")]
 	[Guid("e12df95e-f372-15fa-7371-9f9aad4fa33d")]
 	[HashAttribute(1618410049)]
-	public class FUTPlayerEntityData : FrostySdk.Ebx.EntityData
+	public class FUTPlayerEntityData : Sdk.Ebx.EntityData
 	{
 	}
 }

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	[EbxClassMeta(49, 4, 16, "TormetroUltimateTeamShared")]
 	[TypeInfoGuid("a07773d3-bac4-a5f4-8db2-d4af35ff6e12")]
 	[Guid("8e27c16f-1758-f8d4-8726-e7ef4de6b20a")]
-	public class FUTViewEventEntityData : FrostySdk.Ebx.EntityData
+	public class FUTViewEventEntityData : Sdk.Ebx.EntityData
 	{
 		protected CString _EventName = default(CString);
 		[EbxFieldMeta(8307, 12u, null, false, 0)]

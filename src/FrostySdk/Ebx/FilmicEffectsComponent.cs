@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.IO;

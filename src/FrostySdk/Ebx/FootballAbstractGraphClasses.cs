@@ -4,8 +4,7 @@ namespace FrostySdk.Ebx {
   /// <summary>
   /// Its field index is 1 although it is declared first; SubWorldData below has index 0.
   /// </summary>
-  [EbxClassMetaAttribute((ushort)0, (byte)0, (ushort)448, "ClientSettingsShared"), TypeInfoGuidAttribute("00198c3f-8051-4678-5955-21ce39e112c7"), GuidAttribute("21d6ca52-654f-1e90-8c48-e70fd24ab81f")]
-  public class SubWorldReferenceObjectData : ObjectBlueprint {
+  public partial class SubWorldReferenceObjectData {
     /// <summary>
     /// The getter's cast throws while _IsLevelVariation is still null.
     /// </summary>

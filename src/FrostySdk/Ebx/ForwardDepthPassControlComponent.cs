@@ -1,7 +1,6 @@
 using System.Windows;
 using FrostySdk;
 using FrostySdk.Attributes;
-using System.ComponentModel;
 
 namespace FrostySdk.Ebx
 {

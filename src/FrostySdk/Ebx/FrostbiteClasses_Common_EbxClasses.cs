@@ -122,11 +122,11 @@ namespace FrostySdk.Ebx {
     }
     [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, 4, 0, "Rime")]
     [FrostySdk.Attributes.Guid("49ac5dfd-ffc5-82c2-9dc0-a0fdacec54ca")]
-    public class RimeLayerEntity : FrostySdk.Ebx.Entity {
+    public class RimeLayerEntity : Sdk.Ebx.Entity {
     }
     [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, 4, 0, "Rime")]
     [FrostySdk.Attributes.Guid("dd387d2c-bd90-862b-188a-443b415a7026")]
-    public class RimeLayoutTrack : FrostySdk.Ebx.IPropertyTrack {
+    public class RimeLayoutTrack : Sdk.Ebx.IPropertyTrack {
     }
     [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, 4, 0, "RimeElements")]
     [FrostySdk.Attributes.Guid("a4fe501c-bd33-fe29-0880-61ef8659397e")]
@@ -291,13 +291,13 @@ namespace FrostySdk.Ebx {
     [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)16418, 16, 32, "RimeElements")]
     [FrostySdk.Attributes.Guid("1bccce10-d5e6-2284-d781-b1c9e2e09275")]
     public class RimeLineElementPoint {
-        protected FrostySdk.Ebx.Vec4 _Color = new FrostySdk.Ebx.Vec4();
-        protected FrostySdk.Ebx.Vec2 _Point = new FrostySdk.Ebx.Vec2();
+        protected Sdk.Ebx.Vec4 _Color = new Sdk.Ebx.Vec4();
+        protected Sdk.Ebx.Vec2 _Point = new Sdk.Ebx.Vec2();
         protected FrostySdk.Ebx.LineElementCornerType _CornerType;
         [FrostySdk.Attributes.FieldIndex(1)]
         [FrostySdk.Attributes.Hash(569827558)]
         [FrostySdk.Attributes.EbxFieldMeta((ushort)26658, 0, null, false, ((ushort)(0)))]
-        public FrostySdk.Ebx.Vec4 Color { get {
+        public Sdk.Ebx.Vec4 Color { get {
             return this._Color;
         } set {
             this._Color = value;
@@ -305,7 +305,7 @@ namespace FrostySdk.Ebx {
         [FrostySdk.Attributes.FieldIndex(0)]
         [FrostySdk.Attributes.Hash(650034493)]
         [FrostySdk.Attributes.EbxFieldMeta((ushort)26658, 16, null, false, ((ushort)(0)))]
-        public FrostySdk.Ebx.Vec2 Point { get {
+        public Sdk.Ebx.Vec2 Point { get {
             return this._Point;
         } set {
             this._Point = value;
@@ -351,7 +351,7 @@ namespace FrostySdk.Ebx {
     /// </summary>
     [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, 8, 32, "RimeElementsShared")]
     [FrostySdk.Attributes.Guid("bf17bea2-b333-5dca-83cb-977d0de76ddd")]
-    public class RimeListElementChannel : FrostySdk.Ebx.DataContainerPolicyAsset {
+    public class RimeListElementChannel : Sdk.Ebx.DataContainerPolicyAsset {
         /// <summary>
         /// The item and list property lists share one element type, and the event lists share
         /// another. Only the property name and its FieldIndex tell them apart, so take care not to

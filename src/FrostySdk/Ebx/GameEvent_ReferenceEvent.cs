@@ -12,7 +12,7 @@ namespace FrostySdk.Ebx
 	[TypeInfoGuid("91d003a5-7b22-c473-3cbc-a5d14f6ed15e")]
 	[EbxClassMeta(49, 4, 12, "TORMETROGameShared")]
 	[Guid("750d9c21-1b24-89cd-6d97-86f8df6c4f7f")]
-	public class GameEvent_ReferenceEvent : FrostySdk.Ebx.TelemetryLogEvent
+	public class GameEvent_ReferenceEvent : Sdk.Ebx.TelemetryLogEvent
 	{
 		/// <summary>
 		/// Here evnt is a CString, while evnt in the Sdk3 events is an int, although both share

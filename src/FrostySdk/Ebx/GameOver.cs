@@ -12,7 +12,7 @@ namespace FrostySdk.Ebx
 	[TypeInfoGuid("e473d9ae-a6c7-da8c-9045-40f773f819cd")]
 	[Guid("cfd159a8-a710-9591-d82c-8c5dc1b157e0")]
 	[EbxClassMeta(49, 4, 16, "TORMETROGameplayShared")]
-	public class GameOver : FrostySdk.Ebx.GamePlay_MessageBase
+	public class GameOver : Sdk.Ebx.GamePlay_MessageBase
 	{
 		protected int _GameType;
 		[EbxFieldMeta(24819, 12u, null, false, 0)]

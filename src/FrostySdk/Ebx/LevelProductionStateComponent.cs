@@ -95,8 +95,8 @@ namespace FrostySdk.Ebx
 		/// Ports are created up front so a fresh node always has both; assigning null through the
 		/// setter bypasses this.
 		/// </summary>
-		protected FrostySdk.Ebx.AudioGraphNodePort _Input = new FrostySdk.Ebx.AudioGraphNodePort();
-		protected FrostySdk.Ebx.AudioGraphNodePort _Output = new FrostySdk.Ebx.AudioGraphNodePort();
+		protected Sdk.Ebx.AudioGraphNodePort _Input = new Sdk.Ebx.AudioGraphNodePort();
+		protected Sdk.Ebx.AudioGraphNodePort _Output = new Sdk.Ebx.AudioGraphNodePort();
 		#endregion
 
 		#region Constructors
@@ -117,7 +117,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndex(1)]
 		[FrostySdk.Attributes.EbxFieldMeta(0x8029, 12, null, false, 0)]
-		public FrostySdk.Ebx.AudioGraphNodePort Input
+		public Sdk.Ebx.AudioGraphNodePort Input
 		{
 			get => _Input;
 			set => _Input = value;
@@ -125,7 +125,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndex(2)]
 		[FrostySdk.Attributes.EbxFieldMeta(0x8029, 20, null, false, 0)]
-		public FrostySdk.Ebx.AudioGraphNodePort Output
+		public Sdk.Ebx.AudioGraphNodePort Output
 		{
 			get => _Output;
 			set => _Output = value;

@@ -5,14 +5,14 @@ using System;
 namespace FrostySdk.Ebx
 {
     /// <summary>
-    /// Uses a different attribute form: field type, size and alignment rather than flags and
+    /// Uses a different attribute form: field type, alignment and size rather than flags and
     /// module.
     /// </summary>
-    [EbxClassMeta(EbxFieldType.Struct, 24, 4)]
+    [EbxClassMeta(EbxFieldType.Struct, 4, 24)]
     public class LoadoutItemUIEntry : UISimpleMenuChildItem
     {		// Offset: 20, Type: Integer, Flags: 49405
-		[EbxFieldMeta(EbxFieldType.Int32, 20, 49405)]
-		[FieldIndex("LoadoutItemUIEntry", "LoadoutItemScreen", 4)]
+		[EbxFieldMeta(49405, 20)]
+		[FieldIndex(4)]
 		public int LoadoutItemScreen
 		{
 			get => _LoadoutItemScreen;

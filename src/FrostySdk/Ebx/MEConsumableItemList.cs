@@ -9,7 +9,7 @@ using FrostySdk;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMeta((EbxFieldType)53, (EbxFieldCategory)4, (EbxFieldType)52, Namespace = "Contact")]
+	[EbxClassMeta((EbxFieldType)53, 4, 52, "Contact")]
 	public partial class MEConsumableItemList : DataContainerPolicyAsset
 	{
 		#region -- Fields (Public) --

@@ -8,7 +8,7 @@ using FrostySdk;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMeta((EbxFieldType)53, (EbxFieldCategory)4, (EbxFieldType)28, Namespace = "Contact")]
+	[EbxClassMeta((EbxFieldType)53, 4, 28, "Contact")]
 	public partial class MEConsumableSlotUIInfo : MEItemAttributeUIInfo
 	{
 		#region -- Fields (Public) --
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Texture shown when the slot holds nothing.
 		/// </summary>
-		[FieldIndex((Int32)4), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)24, typeof(TextureAsset), false, (EbxFieldType)0)]
+		[FieldIndex((Int32)4), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)24, typeof(TextureAsset), false, 0)]
 		public PointerRef EmptySlotTexture
 		{
 			get { return _EmptySlotTexture; }

@@ -8,7 +8,7 @@ using FrostySdk;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMeta((EbxFieldType)53, (EbxFieldCategory)4, (EbxFieldType)28, Namespace = "Contact")]
+	[EbxClassMeta((EbxFieldType)53, 4, 28, "Contact")]
 	public partial class MEConsumableTypeUIInfo : MEItemAttributeUIInfo
 	{
 		#region -- Fields (Public) --

@@ -8,7 +8,7 @@ using FrostySdk;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMeta((EbxFieldType)53, (EbxFieldCategory)16, (EbxFieldType)144, Namespace = "Contact")]
+	[EbxClassMeta((EbxFieldType)53, 16, 144, "Contact")]
 	public partial class MEConversationComponentData : ConversationComponentData
 	{
 		#region -- Fields (Public) --

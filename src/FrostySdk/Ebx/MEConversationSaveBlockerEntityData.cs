@@ -7,7 +7,7 @@ using FrostySdk;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMeta((EbxFieldType)53, (EbxFieldCategory)4, (EbxFieldType)12, Namespace = "Contact")]
+	[EbxClassMeta((EbxFieldType)53, 4, 12, "Contact")]
 	public partial class MEConversationSaveBlockerEntityData : SingletonEntityData
 	{
 	}

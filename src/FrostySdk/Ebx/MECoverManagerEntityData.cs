@@ -8,7 +8,7 @@ using FrostySdk;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMeta((EbxFieldType)53, (EbxFieldCategory)4, (EbxFieldType)60, Namespace = "Contact")]
+	[EbxClassMeta((EbxFieldType)53, 4, 60, "Contact")]
 	public partial class MECoverManagerEntityData : CoverManagerEntityData
 	{
 		#region -- Fields (Public) --

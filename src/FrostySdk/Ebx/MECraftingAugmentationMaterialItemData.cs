@@ -9,11 +9,11 @@ using FrostySdk;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMeta((EbxFieldType)53, (EbxFieldCategory)4, (EbxFieldType)92, Namespace = "Contact")]
+	[EbxClassMeta((EbxFieldType)53, 4, 92, "Contact")]
 	public partial class MECraftingAugmentationMaterialItemData : ItemData
 	{
 		#region -- Fields (Public) --
-		[FieldIndex((Int32)23), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)76, typeof(TextureAsset), false, (EbxFieldType)0)]
+		[FieldIndex((Int32)23), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)76, typeof(TextureAsset), false, 0)]
 		public PointerRef UITexture
 		{
 			get { return _UITexture; }

@@ -9,7 +9,7 @@ using FrostySdk;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMeta((EbxFieldType)53, (EbxFieldCategory)4, (EbxFieldType)128, Namespace = "Contact")]
+	[EbxClassMeta((EbxFieldType)53, 4, 128, "Contact")]
 	public partial class MECraftingDataProviderData : MeshSpawnerData
 	{
 		#region -- Fields (Public) --
@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
 			set { _CreditsName = value;}
 		}
 
-		[FieldIndex((Int32)6), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)32, typeof(TextureAsset), false, (EbxFieldType)0)]
+		[FieldIndex((Int32)6), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)32, typeof(TextureAsset), false, 0)]
 		public PointerRef CreditsTexture
 		{
 			get { return _CreditsTexture; }
@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 			set { _ReadyToResearchTitle = value;}
 		}
 
-		[FieldIndex((Int32)8), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)40, typeof(TextureAsset), false, (EbxFieldType)0)]
+		[FieldIndex((Int32)8), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)40, typeof(TextureAsset), false, 0)]
 		public PointerRef ReadyToResearchIcon
 		{
 			get { return _ReadyToResearchIcon; }
@@ -145,14 +145,14 @@ namespace FrostySdk.Ebx
 			set { _NoAugMaterialsAvailableDescription = value;}
 		}
 
-		[FieldIndex((Int32)21), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)92, typeof(TextureAsset), false, (EbxFieldType)0)]
+		[FieldIndex((Int32)21), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)92, typeof(TextureAsset), false, 0)]
 		public PointerRef NoAugMaterialsAvailableTexture
 		{
 			get { return _NoAugMaterialsAvailableTexture; }
 			set { _NoAugMaterialsAvailableTexture = value;}
 		}
 
-		[FieldIndex((Int32)22), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)96, typeof(TextureAsset), false, (EbxFieldType)0)]
+		[FieldIndex((Int32)22), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)96, typeof(TextureAsset), false, 0)]
 		public PointerRef NoAugMaterialsAvailableIcon
 		{
 			get { return _NoAugMaterialsAvailableIcon; }
@@ -213,7 +213,7 @@ namespace FrostySdk.Ebx
 			set { _CraftingUIRarity = value;}
 		}
 
-		[FieldIndex((Int32)29), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)124, typeof(TextureAsset), false, (EbxFieldType)0)]
+		[FieldIndex((Int32)29), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)124, typeof(TextureAsset), false, 0)]
 		public PointerRef DefaultCraftedItemIcon
 		{
 			get { return _DefaultCraftedItemIcon; }

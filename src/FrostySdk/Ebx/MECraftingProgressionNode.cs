@@ -8,7 +8,7 @@ using FrostySdk;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMeta((EbxFieldType)53, (EbxFieldCategory)4, (EbxFieldType)28, Namespace = "Contact")]
+	[EbxClassMeta((EbxFieldType)53, 4, 28, "Contact")]
 	public partial class MECraftingProgressionNode : DataContainerPolicyAsset
 	{
 		#region -- Fields (Public) --
@@ -43,7 +43,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Texture shown for this node in the research view.
 		/// </summary>
-		[FieldIndex((Int32)4), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)24, typeof(TextureAsset), false, (EbxFieldType)0)]
+		[FieldIndex((Int32)4), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)24, typeof(TextureAsset), false, 0)]
 		public PointerRef ResearchDisplayTexture
 		{
 			get { return _ResearchDisplayTexture; }

@@ -8,7 +8,7 @@ using FrostySdk;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMeta((EbxFieldType)53, (EbxFieldCategory)4, (EbxFieldType)36, Namespace = "Contact")]
+	[EbxClassMeta((EbxFieldType)53, 4, 36, "Contact")]
 	public partial class MECraftingProgressionRootNode : MECraftingProgressionNode
 	{
 		#region -- Fields (Public) --
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// The tree starts here; the node it points to links onward through UnlockableNodes.
 		/// </summary>
-		[FieldIndex((Int32)6), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)32, typeof(MECraftingProgressionTreeNode), false, (EbxFieldType)0)]
+		[FieldIndex((Int32)6), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)32, typeof(MECraftingProgressionTreeNode), false, 0)]
 		public PointerRef EntryNode
 		{
 			get { return _EntryNode; }

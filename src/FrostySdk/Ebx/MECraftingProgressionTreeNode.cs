@@ -9,7 +9,7 @@ using FrostySdk;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMeta((EbxFieldType)53, (EbxFieldCategory)4, (EbxFieldType)52, Namespace = "Contact")]
+	[EbxClassMeta((EbxFieldType)53, 4, 52, "Contact")]
 	public partial class MECraftingProgressionTreeNode : MECraftingProgressionNode
 	{
 		#region -- Fields (Public) --
@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
 		/// The cost comes from an IntegerProvider rather than a fixed number, so it can be worked
 		/// out at run time.
 		/// </summary>
-		[FieldIndex((Int32)6), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)32, typeof(IntegerProvider), false, (EbxFieldType)0)]
+		[FieldIndex((Int32)6), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)32, typeof(IntegerProvider), false, 0)]
 		public PointerRef UnlockCost
 		{
 			get { return _UnlockCost; }
@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Extra conditions from a BoolProvider, checked on top of the cost.
 		/// </summary>
-		[FieldIndex((Int32)7), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)36, typeof(BoolProvider), false, (EbxFieldType)0)]
+		[FieldIndex((Int32)7), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)36, typeof(BoolProvider), false, 0)]
 		public PointerRef ExtraUnlockConditions
 		{
 			get { return _ExtraUnlockConditions; }
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Visibility is also driven by a BoolProvider.
 		/// </summary>
-		[FieldIndex((Int32)9), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)44, typeof(BoolProvider), false, (EbxFieldType)0)]
+		[FieldIndex((Int32)9), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)44, typeof(BoolProvider), false, 0)]
 		public PointerRef IsNodeVisible
 		{
 			get { return _IsNodeVisible; }

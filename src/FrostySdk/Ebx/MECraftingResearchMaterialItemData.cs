@@ -8,7 +8,7 @@ using FrostySdk;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMeta((EbxFieldType)53, (EbxFieldCategory)4, (EbxFieldType)84, Namespace = "Contact")]
+	[EbxClassMeta((EbxFieldType)53, 4, 84, "Contact")]
 	public partial class MECraftingResearchMaterialItemData : ItemData
 	{
 		#region -- Fields (Public) --
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Icon for the research material.
 		/// </summary>
-		[FieldIndex((Int32)24), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)80, typeof(TextureAsset), false, (EbxFieldType)0)]
+		[FieldIndex((Int32)24), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)80, typeof(TextureAsset), false, 0)]
 		public PointerRef UITexture
 		{
 			get { return _UITexture; }

@@ -9,7 +9,7 @@ using FrostySdk;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMeta((EbxFieldType)53, (EbxFieldCategory)4, (EbxFieldType)20, Namespace = "Contact")]
+	[EbxClassMeta((EbxFieldType)53, 4, 20, "Contact")]
 	public partial class MEItemAttributeUIInfo : DataContainer
 	{
 		#region -- Fields (Public) --
@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
 			set { _Description = value;}
 		}
 
-		[FieldIndex((Int32)2), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)16, typeof(TextureAsset), false, (EbxFieldType)0)]
+		[FieldIndex((Int32)2), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)16, typeof(TextureAsset), false, 0)]
 		public PointerRef UITexture
 		{
 			get { return _UITexture; }

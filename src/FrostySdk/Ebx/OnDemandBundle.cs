@@ -1,7 +1,6 @@
 using FrostySdk.Attributes;
 using FrostySdk.IO;
 using System;
-using System.Runtime.InteropServices;
 
 namespace FrostySdk.Ebx
 {

@@ -2,7 +2,6 @@ using FrostySdk.Attributes;
 using FrostySdk.IO;
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace FrostySdk.Ebx
 {

@@ -1,6 +1,5 @@
 using FrostySdk;
 using FrostySdk.Attributes;
-using FrostySdk.Ebx.Reflection;
 using FrostySdk.IO;
 using System.Collections.Generic;
 using System.Reflection;

@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndex(35)]
 		[HashAttribute(-1596601691)]
-		[EbxFieldMeta(EbxFieldType.UInt32, 224, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.UInt32, 224, null)]
 		public uint VehicleCameraIndex
 		{
 			get
@@ -62,7 +62,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndex(32)]
 		[HashAttribute(891642926)]
-		[EbxFieldMeta(EbxFieldType.Enum, 228, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Enum, 228, null)]
 		public TargetMode SoldierTargetMode
 		{
 			get
@@ -75,7 +75,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(EbxFieldType.Float32, 232, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Float32, 232, null)]
 		[HashAttribute(2002636372)]
 		[FieldIndex(40)]
 		public float CameraSmoothingFactor
@@ -92,7 +92,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(33)]
 		[HashAttribute(-830839630)]
-		[EbxFieldMeta(EbxFieldType.UInt32, 236, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.UInt32, 236, null)]
 		public uint SoldierCameraIndex
 		{
 			get
@@ -107,7 +107,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(34)]
 		[HashAttribute(-541740173)]
-		[EbxFieldMeta(EbxFieldType.Enum, 240, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Enum, 240, null)]
 		public TargetMode VehicleTargetMode
 		{
 			get
@@ -124,7 +124,7 @@ namespace FrostySdk.Ebx
 		/// The offset follows VehicleTargetMode, which takes 4 bytes from 240, so this byte sits at
 		/// 244.
 		/// </summary>
-		[EbxFieldMeta(EbxFieldType.Boolean, 244, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Boolean, 244, null)]
 		[FieldIndex(39)]
 		[HashAttribute(112149264)]
 		public bool ShouldTargetExtraPlayerInDoublePlayerEvent
@@ -140,7 +140,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(38)]
-		[EbxFieldMeta(EbxFieldType.Boolean, 245, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Boolean, 245, null)]
 		[HashAttribute(832857156)]
 		public bool ShouldTargetVehicleDriverEntry
 		{
@@ -156,7 +156,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-152159988)]
 		[FieldIndex(36)]
-		[EbxFieldMeta(EbxFieldType.Boolean, 246, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Boolean, 246, null)]
 		public bool ReleaseControlIfTargetLost
 		{
 			get
@@ -169,7 +169,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(EbxFieldType.Boolean, 247, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Boolean, 247, null)]
 		[HashAttribute(1155156073)]
 		[FieldIndex(37)]
 		public bool ShouldTargetControllable

@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndex(1)]
 		[Hash(2120241583)]
-		[EbxFieldMeta(EbxFieldType.Pointer, 32, typeof(PlayerViewData), UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Pointer, 32, typeof(PlayerViewData))]
 		public PointerRef PlayerView
 		{
 			get

@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(35)]
 		[Hash(3546063)]
-		[EbxFieldMeta(EbxFieldType.Struct, 256, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Struct, 256, null)]
 		public Vec3 AnimationAccelerationMultiplier
 		{
 			get
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// The pointer sits at 272, after the 16-byte Vec3 that starts at 256.
 		/// </summary>
-		[EbxFieldMeta(EbxFieldType.Pointer, 272, typeof(AntEnumeration), UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Pointer, 272, typeof(AntEnumeration))]
 		[FieldIndex(34)]
 		[Hash(-1142650460)]
 		public PointerRef AntEntryEnumeration
@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// The enum sits at offset 280, straight after the 8-byte pointer at 272.
 		/// </summary>
-		[EbxFieldMeta(EbxFieldType.Enum, 280, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Enum, 280, null)]
 		[HashAttribute(1638266946)]
 		[FieldIndex(33)]
 		public AntEntryIdEnum AntEntryId

@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
 		/// derived from the field name.
 		/// </summary>
 		[FieldIndex(1)]
-		[EbxFieldMeta(EbxFieldType.Enum, 32, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Enum, 32, null)]
 		[HashAttribute(-565938972)]
 		public Realm Realm
 		{
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(EbxFieldType.Boolean, 36, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Boolean, 36, null)]
 		[HashAttribute(1815613837)]
 		[FieldIndex(3)]
 		public bool ForwardToSpectators
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(2)]
 		[HashAttribute(-1228616319)]
-		[EbxFieldMeta(EbxFieldType.Boolean, 37, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Boolean, 37, null)]
 		public bool InvertFilter
 		{
 			get

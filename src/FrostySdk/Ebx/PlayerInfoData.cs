@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
 		/// The declaration order follows byte offsets, while FieldIndex gives a separate ordering;
 		/// the two are not meant to agree.
 		/// </summary>
-		[EbxFieldMeta(EbxFieldType.CString, 0, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.CString, 0, null)]
 		[FieldIndex(9)]
 		[HashAttribute(-1010942473)]
 		public CString HighSchoolType
@@ -63,7 +63,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(0)]
 		[HashAttribute(-381963458)]
-		[EbxFieldMeta(EbxFieldType.CString, 8, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.CString, 8, null)]
 		public CString OriginalUnsanitizedFirstName
 		{
 			get
@@ -78,7 +78,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(1)]
 		[HashAttribute(1022394494)]
-		[EbxFieldMeta(EbxFieldType.CString, 16, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.CString, 16, null)]
 		public CString OriginalUnsanitizedLastName
 		{
 			get
@@ -92,7 +92,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[HashAttribute(-1541464139)]
-		[EbxFieldMeta(EbxFieldType.CString, 24, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.CString, 24, null)]
 		[FieldIndex(7)]
 		public CString HighSchoolName
 		{
@@ -106,7 +106,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(EbxFieldType.CString, 32, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.CString, 32, null)]
 		[FieldIndex(2)]
 		[HashAttribute(-371115487)]
 		public CString SanitizedFirstName
@@ -121,7 +121,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(EbxFieldType.CString, 40, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.CString, 40, null)]
 		[Hash(1502718984)]
 		[FieldIndex(4)]
 		public CString DisplayFirstName
@@ -138,7 +138,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(262455529)]
 		[FieldIndex(11)]
-		[EbxFieldMeta(EbxFieldType.CString, 48, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.CString, 48, null)]
 		public CString CityName
 		{
 			get
@@ -151,7 +151,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(EbxFieldType.CString, 56, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.CString, 56, null)]
 		[FieldIndex(3)]
 		[HashAttribute(131228040)]
 		public CString SanitizedLastName
@@ -166,7 +166,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(EbxFieldType.CString, 64, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.CString, 64, null)]
 		[HashAttribute(1675089689)]
 		[FieldIndex(5)]
 		public CString DisplayLastName
@@ -184,7 +184,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// The ints begin at 72, immediately after the last CString slot, which spans 64 to 71.
 		/// </summary>
-		[EbxFieldMeta(EbxFieldType.Int32, 72, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Int32, 72, null)]
 		[FieldIndex(12)]
 		[HashAttribute(-312937238)]
 		public int StateId
@@ -199,7 +199,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(EbxFieldType.Int32, 76, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Int32, 76, null)]
 		[Hash(1185124886)]
 		[FieldIndex(14)]
 		public int HighSchoolTeamId
@@ -214,7 +214,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(EbxFieldType.Int32, 80, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Int32, 80, null)]
 		[FieldIndex(13)]
 		[HashAttribute(152348601)]
 		public int JerseyNum
@@ -234,7 +234,7 @@ namespace FrostySdk.Ebx
 		/// two in step.
 		/// </summary>
 		[Hash(1033580345)]
-		[EbxFieldMeta(EbxFieldType.Int32, 84, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Int32, 84, null)]
 		[FieldIndex(10)]
 		public int HighSchoolTypeCharacterCount
 		{
@@ -249,7 +249,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(8)]
-		[EbxFieldMeta(EbxFieldType.Int32, 88, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Int32, 88, null)]
 		[HashAttribute(1381542842)]
 		public int HighSchoolNameCharacterCount
 		{
@@ -263,7 +263,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(EbxFieldType.Boolean, 92, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Boolean, 92, null)]
 		[HashAttribute(-395388129)]
 		[FieldIndex(6)]
 		public bool IsNameSanitized

@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx
 		/// with a name-based hash.
 		/// </summary>
 		[Hash(-565938972)]
-		[EbxFieldMeta(EbxFieldType.Enum, 32, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Enum, 32, null)]
 		[FieldIndex(1)]
 		public Realm Realm
 		{
@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[HashAttribute(-1433147282)]
-		[EbxFieldMeta(EbxFieldType.Float32, 36, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Float32, 36, null)]
 		[FieldIndex(9)]
 		public float AccumulatedValueAtStart
 		{
@@ -75,7 +75,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(8)]
 		[HashAttribute(-951378304)]
-		[EbxFieldMeta(EbxFieldType.Float32, 40, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Float32, 40, null)]
 		public float HoldDownTime
 		{
 			get
@@ -89,7 +89,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(3)]
-		[EbxFieldMeta(EbxFieldType.Float32, 44, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Float32, 44, null)]
 		[HashAttribute(1569234159)]
 		public float ValueModifier
 		{
@@ -105,7 +105,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(10)]
 		[HashAttribute(-1948574075)]
-		[EbxFieldMeta(EbxFieldType.Float32, 48, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Float32, 48, null)]
 		public float TrailingValueAtStart
 		{
 			get
@@ -119,7 +119,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(2)]
-		[EbxFieldMeta(EbxFieldType.Enum, 52, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Enum, 52, null)]
 		[HashAttribute(-297861887)]
 		public EntryInputAction EntryInputActions
 		{
@@ -134,7 +134,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(4)]
-		[EbxFieldMeta(EbxFieldType.Float32, 56, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Float32, 56, null)]
 		[HashAttribute(1883171568)]
 		public float ValueModifierForMouse
 		{
@@ -149,7 +149,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[HashAttribute(-1614819165)]
-		[EbxFieldMeta(EbxFieldType.Boolean, 60, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Boolean, 60, null)]
 		[FieldIndex(5)]
 		public bool ClampValueAfterMouseModifier
 		{
@@ -164,7 +164,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[Hash(1839080762)]
-		[EbxFieldMeta(EbxFieldType.Boolean, 61, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Boolean, 61, null)]
 		[FieldIndex(7)]
 		public bool SendTriggerEvents
 		{
@@ -178,7 +178,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(EbxFieldType.Boolean, 62, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Boolean, 62, null)]
 		[HashAttribute(137448299)]
 		[FieldIndex(6)]
 		public bool EnabledFromStart

@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(1)]
 		[HashAttribute(-565938972)]
-		[EbxFieldMeta(EbxFieldType.Enum, 32, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Enum, 32, null)]
 		public Realm Realm
 		{
 			get
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(2)]
 		[HashAttribute(101071765)]
-		[EbxFieldMeta(EbxFieldType.Enum, 36, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Enum, 36, null)]
 		public TeamId Team
 		{
 			get
@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
 		/// bit offset is used.
 		/// </summary>
 		[HashAttribute(519535375)]
-		[EbxFieldMeta(EbxFieldType.Boolean, 40, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Boolean, 40, null)]
 		[FieldIndex(5)]
 		public bool WrapOnEnd
 		{
@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx
 
 		[HashAttribute(-1685142087)]
 		[FieldIndex(4)]
-		[EbxFieldMeta(EbxFieldType.Boolean, 41, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Boolean, 41, null)]
 		public bool RandomizeFromStart
 		{
 			get
@@ -88,7 +88,7 @@ namespace FrostySdk.Ebx
 
 		[FieldIndex(3)]
 		[HashAttribute(-104506472)]
-		[EbxFieldMeta(EbxFieldType.Boolean, 42, null, UseBit = false, BitOffset = 0)]
+		[EbxFieldMeta(EbxFieldType.Boolean, 42, null)]
 		public bool Alive
 		{
 			get

@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
-using System.Runtime.CompilerServices;
 using FrostySdk;
 using FrostySdk.Attributes;
 using FrostySdk.IO;

@@ -8,7 +8,7 @@ using FrostySdk;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMeta((EbxFieldType)41, (EbxFieldCategory)4, (EbxFieldType)32, Namespace = "Contact")]
+	[EbxClassMeta((EbxFieldType)41, 4, 32, "Contact")]
 	public partial class ResearchNexusLevelRequirement
 	{
 		#region -- Fields (Public) --
@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
 			set { _Description = value;}
 		}
 
-		[FieldIndex((Int32)4), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)28, typeof(TextureAsset), false, (EbxFieldType)0)]
+		[FieldIndex((Int32)4), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)28, typeof(TextureAsset), false, 0)]
 		public PointerRef NexusIcon
 		{
 			get { return _NexusIcon; }

@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[HashAttribute(-1784481096)]
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)(49), (uint)0, (System.Type)(typeof(FrostySdk.Ebx.TextureBaseAsset)), (bool)(false), (ushort)(0))]
+		[EbxFieldMetaAttribute((ushort)(49), (uint)0, (typeof(FrostySdk.Ebx.TextureBaseAsset)), (bool)(false), (ushort)(0))]
 		public PointerRef RenderTarget { 
 			get {
 				return _RenderTarget;
@@ -60,7 +60,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Offsets 0 and 8 hold the two 8-byte references, so ScreenSamplerSettings begins at 16.
 		/// </summary>
-		[EbxFieldMetaAttribute((ushort)(49), (uint)8, (System.Type)(typeof(FrostySdk.Ebx.RimeScreenData)), (bool)(false), (ushort)(0))]
+		[EbxFieldMetaAttribute((ushort)(49), (uint)8, (typeof(FrostySdk.Ebx.RimeScreenData)), (bool)(false), (ushort)(0))]
 		[HashAttribute(916858545)]
 		[FieldIndexAttribute(13)]
 		public PointerRef ScreenData { 

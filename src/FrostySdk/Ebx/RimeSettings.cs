@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FieldIndexAttribute(7)]
 		[HashAttribute(-1459009967)]
-		[EbxFieldMetaAttribute((ushort)(49), (uint)32, (System.Type)(typeof(FrostySdk.Ebx.RimeLoadScreenConfig)), (bool)(false), (ushort)(0))]
+		[EbxFieldMetaAttribute((ushort)(49), (uint)32, (typeof(FrostySdk.Ebx.RimeLoadScreenConfig)), (bool)(false), (ushort)(0))]
 		public PointerRef LoadScreenConfig { 
 			get {
 				return _LoadScreenConfig;
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
 		
 		[HashAttribute(516693156)]
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute((ushort)(49), (uint)40, (System.Type)(typeof(FrostySdk.Ebx.RimeTextMarkupConfigAsset)), (bool)(false), (ushort)(0))]
+		[EbxFieldMetaAttribute((ushort)(49), (uint)40, (typeof(FrostySdk.Ebx.RimeTextMarkupConfigAsset)), (bool)(false), (ushort)(0))]
 		public PointerRef TextMarkupConfig { 
 			get {
 				return _TextMarkupConfig;

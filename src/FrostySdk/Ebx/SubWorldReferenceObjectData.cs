@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[EbxClassMeta(49, 16, 192, "Entity")]
 	[TypeInfoGuid("55656696-74b2-253a-591f-19b5a8ec88d2"), Guid("53a303b0-6696-5565-b274-3a25591f19b5")]
-	public class SubWorldReferenceObjectData : ReferenceObjectData
+	public partial class SubWorldReferenceObjectData : ReferenceObjectData
 	{
 		/// <summary>
 		/// This holds a list of CString, where 8307 is the same type code used by the CString

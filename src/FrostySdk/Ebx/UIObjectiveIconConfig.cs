@@ -21,27 +21,27 @@ namespace FrostySdk.Ebx
 		/// Offsets step by 4 because each float is 4 bytes. For example, index 1 is at offset 4 and
 		/// index 5 is at offset 20. A new field must get an offset that does not overlap these.
 		/// </summary>
-		[FieldIndex(0)][EbxFieldMeta(EbxFieldType.Float, 0, 24886, "CasablancaShared")]
+		[FieldIndex(0)][EbxFieldMeta(24886, 0)]
 		public float TextAlpha { get => _TextAlpha; set => _TextAlpha = value; }
 
 		protected float _DistanceOffsetY;
-		[FieldIndex(1)][EbxFieldMeta(EbxFieldType.Float, 4, 24886, "CasablancaShared")]
+		[FieldIndex(1)][EbxFieldMeta(24886, 4)]
 		public float DistanceOffsetY { get => _DistanceOffsetY; set => _DistanceOffsetY = value; }
 
 		protected float _LabelOffsetY;
-		[FieldIndex(2)][EbxFieldMeta(EbxFieldType.Float, 8, 24886, "CasablancaShared")]
+		[FieldIndex(2)][EbxFieldMeta(24886, 8)]
 		public float LabelOffsetY { get => _LabelOffsetY; set => _LabelOffsetY = value; }
 
 		protected float _HealthOffsetY;
-		[FieldIndex(3)][EbxFieldMeta(EbxFieldType.Float, 12, 24886, "CasablancaShared")]
+		[FieldIndex(3)][EbxFieldMeta(24886, 12)]
 		public float HealthOffsetY { get => _HealthOffsetY; set => _HealthOffsetY = value; }
 
 		protected float _HealthIconOffsetY;
-		[FieldIndex(4)][EbxFieldMeta(EbxFieldType.Float, 16, 24886, "CasablancaShared")]
+		[FieldIndex(4)][EbxFieldMeta(24886, 16)]
 		public float HealthIconOffsetY { get => _HealthIconOffsetY; set => _HealthIconOffsetY = value; }
 
 		protected float _HealthTextPadding;
-		[FieldIndex(5)][EbxFieldMeta(EbxFieldType.Float, 20, 24886, "CasablancaShared")]
+		[FieldIndex(5)][EbxFieldMeta(24886, 20)]
 		public float HealthTextPadding { get => _HealthTextPadding; set => _HealthTextPadding = value; }
 
 		/// <summary>
@@ -49,31 +49,31 @@ namespace FrostySdk.Ebx
 		/// offset of 24 still follows HealthTextPadding at 20 with no gap.
 		/// </summary>
 		protected float _StageIconOffsetY;
-		[FieldIndex(7)][EbxFieldMeta(EbxFieldType.Float, 24, 24886, "CasablancaShared")]
+		[FieldIndex(7)][EbxFieldMeta(24886, 24)]
 		public float StageIconOffsetY { get => _StageIconOffsetY; set => _StageIconOffsetY = value; }
 
 		protected float _LookAtFadeInStep;
-		[FieldIndex(8)][EbxFieldMeta(EbxFieldType.Float, 28, 24886, "CasablancaShared")]
+		[FieldIndex(8)][EbxFieldMeta(24886, 28)]
 		public float LookAtFadeInStep { get => _LookAtFadeInStep; set => _LookAtFadeInStep = value; }
 
 		protected float _LookAtFadeOutStep;
-		[FieldIndex(9)][EbxFieldMeta(EbxFieldType.Float, 32, 24886, "CasablancaShared")]
+		[FieldIndex(9)][EbxFieldMeta(24886, 32)]
 		public float LookAtFadeOutStep { get => _LookAtFadeOutStep; set => _LookAtFadeOutStep = value; }
 
 		protected float _LookAtGradientFadeInStep;
-		[FieldIndex(10)][EbxFieldMeta(EbxFieldType.Float, 36, 24886, "CasablancaShared")]
+		[FieldIndex(10)][EbxFieldMeta(24886, 36)]
 		public float LookAtGradientFadeInStep { get => _LookAtGradientFadeInStep; set => _LookAtGradientFadeInStep = value; }
 
 		protected float _LookAtGradientFadeOutStep;
-		[FieldIndex(11)][EbxFieldMeta(EbxFieldType.Float, 40, 24886, "CasablancaShared")]
+		[FieldIndex(11)][EbxFieldMeta(24886, 40)]
 		public float LookAtGradientFadeOutStep { get => _LookAtGradientFadeOutStep; set => _LookAtGradientFadeOutStep = value; }
 
 		protected float _LabelAndDistanceGradientOpacity;
-		[FieldIndex(12)][EbxFieldMeta(EbxFieldType.Float, 44, 24886, "CasablancaShared")]
+		[FieldIndex(12)][EbxFieldMeta(24886, 44)]
 		public float LabelAndDistanceGradientOpacity { get => _LabelAndDistanceGradientOpacity; set => _LabelAndDistanceGradientOpacity = value; }
 
 		protected float _LabelAndDistanceGradientOffset;
-		[FieldIndex(13)][EbxFieldMeta(EbxFieldType.Float, 48, 24886, "CasablancaShared")]
+		[FieldIndex(13)][EbxFieldMeta(24886, 48)]
 		public float LabelAndDistanceGradientOffset { get => _LabelAndDistanceGradientOffset; set => _LabelAndDistanceGradientOffset = value; }
 
 		/// <summary>
@@ -82,31 +82,31 @@ namespace FrostySdk.Ebx
 		/// CapturePulseRate starts at 60.
 		/// </summary>
 		protected Vec2 _LabelAndDistanceGradientSize = new Vec2();
-		[FieldIndex(14)][EbxFieldMeta(EbxFieldType.Struct, 52, 53289, "CasablancaShared")]
+		[FieldIndex(14)][EbxFieldMeta(53289, 52)]
 		public Vec2 LabelAndDistanceGradientSize { get => _LabelAndDistanceGradientSize; set => _LabelAndDistanceGradientSize = value; }
 
 		protected float _CapturePulseRate;
-		[FieldIndex(15)][EbxFieldMeta(EbxFieldType.Float, 60, 24886, "CasablancaShared")]
+		[FieldIndex(15)][EbxFieldMeta(24886, 60)]
 		public float CapturePulseRate { get => _CapturePulseRate; set => _CapturePulseRate = value; }
 
 		protected float _CapturePulseStrength;
-		[FieldIndex(16)][EbxFieldMeta(EbxFieldType.Float, 64, 24886, "CasablancaShared")]
+		[FieldIndex(16)][EbxFieldMeta(24886, 64)]
 		public float CapturePulseStrength { get => _CapturePulseStrength; set => _CapturePulseStrength = value; }
 
 		protected float _CapturePulseAlphaModifier;
-		[FieldIndex(17)][EbxFieldMeta(EbxFieldType.Float, 68, 24886, "CasablancaShared")]
+		[FieldIndex(17)][EbxFieldMeta(24886, 68)]
 		public float CapturePulseAlphaModifier { get => _CapturePulseAlphaModifier; set => _CapturePulseAlphaModifier = value; }
 
 		protected float _NoSquadOrderAlpha;
-		[FieldIndex(18)][EbxFieldMeta(EbxFieldType.Float, 72, 24886, "CasablancaShared")]
+		[FieldIndex(18)][EbxFieldMeta(24886, 72)]
 		public float NoSquadOrderAlpha { get => _NoSquadOrderAlpha; set => _NoSquadOrderAlpha = value; }
 
 		protected float _IconGradientOpacity;
-		[FieldIndex(19)][EbxFieldMeta(EbxFieldType.Float, 76, 24886, "CasablancaShared")]
+		[FieldIndex(19)][EbxFieldMeta(24886, 76)]
 		public float IconGradientOpacity { get => _IconGradientOpacity; set => _IconGradientOpacity = value; }
 
 		protected float _IconGradientScale;
-		[FieldIndex(20)][EbxFieldMeta(EbxFieldType.Float, 80, 24886, "CasablancaShared")]
+		[FieldIndex(20)][EbxFieldMeta(24886, 80)]
 		public float IconGradientScale { get => _IconGradientScale; set => _IconGradientScale = value; }
 
 		/// <summary>
@@ -115,7 +115,7 @@ namespace FrostySdk.Ebx
 		/// renumber it to match its position.
 		/// </summary>
 		protected bool _HealthNeutralTextColor;
-		[FieldIndex(6)][EbxFieldMeta(EbxFieldType.Boolean, 84, 24742, "CasablancaShared")]
+		[FieldIndex(6)][EbxFieldMeta(24742, 84)]
 		public bool HealthNeutralTextColor { get => _HealthNeutralTextColor; set => _HealthNeutralTextColor = value; }
 
 

@@ -1,6 +1,5 @@
 #pragma warning disable CS1591
 
-using System.Runtime.CompilerServices;
 
 using FrostySdk;
 using FrostySdk.Ebx;

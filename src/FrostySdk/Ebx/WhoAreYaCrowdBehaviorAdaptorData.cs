@@ -1,8 +1,6 @@
 using FrostySdk.Attributes;
 using FrostySdk.Ebx;
 using FrostySdk.IO;
-using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
 
 namespace FrostySdk.Ebx
 {

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	[EbxClassMeta(49, 4, 28, "TormetroBroadcastingShared")]
 	[TypeInfoGuid("9386f9b2-5cfc-d2d5-4d7a-764efe34c576")]
 	[Guid("31c12935-dbfc-9da4-74c2-b7d440210264")]
-	public class gameplay_cam : FrostySdk.Ebx.AttribsysDataAsset
+	public class gameplay_cam : Sdk.Ebx.AttribsysDataAsset
 	{
 		/// <summary>
 		/// camera_trail_ratio has FieldIndex 4 but sits first in memory at offset 12. Keep both

@@ -1,7 +1,6 @@
 using System;
 using System.Numerics;
 using System.Runtime;
-using System.Runtime.InteropServices;
 using Sdk;
 
 namespace Sdk.Ebx {

@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
         /// Offsets for the curve references step by 8 from 0x28, so each PointerRef occupies one
         /// 8-byte slot; inserting or resizing a field shifts every later offset.
         /// </summary>
-        [HashAttribute(955413165)][EbxFieldMetaAttribute(0x31, 0x28, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(17)]
+        [HashAttribute(955413165)][EbxFieldMetaAttribute(0x31, 0x28, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(17)]
         public PointerRef dribbleToStopThresholdBasedOnScaleDistToAttackGoal {
             get {
                 return _dribbleToStopThresholdBasedOnScaleDistToAttackGoal;
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
         /// FieldIndex values in this class run from 2 to 30 with no gaps and no repeats; a new
         /// field needs an unused index and an offset that does not overlap a neighbour.
         /// </summary>
-        [HashAttribute(-746930807)][EbxFieldMetaAttribute(0x31, 0x30, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(27)]
+        [HashAttribute(-746930807)][EbxFieldMetaAttribute(0x31, 0x30, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(27)]
         public PointerRef maxDribbleAngleError {
             get {
                 return _maxDribbleAngleError;
@@ -76,7 +76,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(983418215)][EbxFieldMetaAttribute(0x31, 0x38, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(21)]
+        [HashAttribute(983418215)][EbxFieldMetaAttribute(0x31, 0x38, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(21)]
         public PointerRef dribbleUpdateFrequencyMinCapByAttribute {
             get {
                 return _dribbleUpdateFrequencyMinCapByAttribute;
@@ -91,7 +91,7 @@ namespace Sdk.Ebx {
         /// skill, one for minimum skill, and this mapping curve, with a separate difficulty
         /// modifier at index 2.
         /// </summary>
-        [HashAttribute(-675864647)][EbxFieldMetaAttribute(0x31, 0x40, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(5)]
+        [HashAttribute(-675864647)][EbxFieldMetaAttribute(0x31, 0x40, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(5)]
         public PointerRef dribbleAggressivenessByDistFromAttackingGoalMappingCurve {
             get {
                 return _dribbleAggressivenessByDistFromAttackingGoalMappingCurve;
@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(-1159631671)][EbxFieldMetaAttribute(0x31, 0x48, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(18)]
+        [HashAttribute(-1159631671)][EbxFieldMetaAttribute(0x31, 0x48, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(18)]
         public PointerRef dribbleToStopThresholdModBasedOnSpeed {
             get {
                 return _dribbleToStopThresholdModBasedOnSpeed;
@@ -115,7 +115,7 @@ namespace Sdk.Ebx {
         /// Every PointerRef property in this class is tagged with FloatCurve as its target type, so
         /// an editor should only assign references to FloatCurve data here.
         /// </summary>
-        [HashAttribute(-268360936)][EbxFieldMetaAttribute(0x31, 0x50, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(28)]
+        [HashAttribute(-268360936)][EbxFieldMetaAttribute(0x31, 0x50, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(28)]
         public PointerRef maxDribbleRandomErrorDifficultyLevelTable {
             get {
                 return _maxDribbleRandomErrorDifficultyLevelTable;
@@ -125,7 +125,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(1863602966)][EbxFieldMetaAttribute(0x31, 0x58, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(20)]
+        [HashAttribute(1863602966)][EbxFieldMetaAttribute(0x31, 0x58, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(20)]
         public PointerRef dribbleUpdateFrequencyMaxDifficulty {
             get {
                 return _dribbleUpdateFrequencyMaxDifficulty;
@@ -135,7 +135,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(167503185)][EbxFieldMetaAttribute(0x31, 0x60, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(4)]
+        [HashAttribute(167503185)][EbxFieldMetaAttribute(0x31, 0x60, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(4)]
         public PointerRef dribbleAggressivenessByDistFromAttackingGoalForMinSkill {
             get {
                 return _dribbleAggressivenessByDistFromAttackingGoalForMinSkill;
@@ -145,7 +145,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(554070437)][EbxFieldMetaAttribute(0x31, 0x68, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(22)]
+        [HashAttribute(554070437)][EbxFieldMetaAttribute(0x31, 0x68, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(22)]
         public PointerRef dribbleUpdateFrequencyMinDifficulty {
             get {
                 return _dribbleUpdateFrequencyMinDifficulty;
@@ -155,7 +155,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(1987572909)][EbxFieldMetaAttribute(0x31, 0x70, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(14)]
+        [HashAttribute(1987572909)][EbxFieldMetaAttribute(0x31, 0x70, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(14)]
         public PointerRef dribbleTargetUpdateFrequencyMaxDifficulty {
             get {
                 return _dribbleTargetUpdateFrequencyMaxDifficulty;
@@ -165,7 +165,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(1962470849)][EbxFieldMetaAttribute(0x31, 0x78, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(3)]
+        [HashAttribute(1962470849)][EbxFieldMetaAttribute(0x31, 0x78, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(3)]
         public PointerRef dribbleAggressivenessByDistFromAttackingGoalForMaxSkill {
             get {
                 return _dribbleAggressivenessByDistFromAttackingGoalForMaxSkill;
@@ -175,7 +175,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(-1640581808)][EbxFieldMetaAttribute(0x31, 0x80, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(6)]
+        [HashAttribute(-1640581808)][EbxFieldMetaAttribute(0x31, 0x80, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(6)]
         public PointerRef dribbleAggressivenessByDistFromDefensiveLineForMaxSkill {
             get {
                 return _dribbleAggressivenessByDistFromDefensiveLineForMaxSkill;
@@ -185,7 +185,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(1496548824)][EbxFieldMetaAttribute(0x31, 0x88, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(23)]
+        [HashAttribute(1496548824)][EbxFieldMetaAttribute(0x31, 0x88, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(23)]
         public PointerRef dribblingSafetyMax {
             get {
                 return _dribblingSafetyMax;
@@ -195,7 +195,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(277266489)][EbxFieldMetaAttribute(0x31, 0x90, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(15)]
+        [HashAttribute(277266489)][EbxFieldMetaAttribute(0x31, 0x90, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(15)]
         public PointerRef dribbleTargetUpdateFrequencyMinDifficulty {
             get {
                 return _dribbleTargetUpdateFrequencyMinDifficulty;
@@ -209,7 +209,7 @@ namespace Sdk.Ebx {
         /// The defender-prediction chance follows the same min-skill, max-skill and mapping-curve
         /// pattern as the aggressiveness curves, at indices 9 to 11.
         /// </summary>
-        [HashAttribute(157299258)][EbxFieldMetaAttribute(0x31, 0x98, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(10)]
+        [HashAttribute(157299258)][EbxFieldMetaAttribute(0x31, 0x98, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(10)]
         public PointerRef dribbleSafetyChanceToPredictDefenderFuturePosDifficultyForMinSkill {
             get {
                 return _dribbleSafetyChanceToPredictDefenderFuturePosDifficultyForMinSkill;
@@ -219,7 +219,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(407166417)][EbxFieldMetaAttribute(0x31, 0xA0, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(2)]
+        [HashAttribute(407166417)][EbxFieldMetaAttribute(0x31, 0xA0, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(2)]
         public PointerRef dribbleAggressivenessByDistFromAttackingGoalDifficultyModifier {
             get {
                 return _dribbleAggressivenessByDistFromAttackingGoalDifficultyModifier;
@@ -229,7 +229,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(-1531229042)][EbxFieldMetaAttribute(0x31, 0xA8, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(25)]
+        [HashAttribute(-1531229042)][EbxFieldMetaAttribute(0x31, 0xA8, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(25)]
         public PointerRef dribblingSafetyMin {
             get {
                 return _dribblingSafetyMin;
@@ -239,7 +239,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(-1561779278)][EbxFieldMetaAttribute(0x31, 0xB0, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(9)]
+        [HashAttribute(-1561779278)][EbxFieldMetaAttribute(0x31, 0xB0, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(9)]
         public PointerRef dribbleSafetyChanceToPredictDefenderFuturePosDifficultyForMaxSkill {
             get {
                 return _dribbleSafetyChanceToPredictDefenderFuturePosDifficultyForMaxSkill;
@@ -249,7 +249,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(1841935190)][EbxFieldMetaAttribute(0x31, 0xB8, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(13)]
+        [HashAttribute(1841935190)][EbxFieldMetaAttribute(0x31, 0xB8, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(13)]
         public PointerRef dribbleTargetUpdateFrequencyDifficultyTable {
             get {
                 return _dribbleTargetUpdateFrequencyDifficultyTable;
@@ -259,7 +259,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(753060360)][EbxFieldMetaAttribute(0x31, 0xC0, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(11)]
+        [HashAttribute(753060360)][EbxFieldMetaAttribute(0x31, 0xC0, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(11)]
         public PointerRef dribbleSafetyChanceToPredictDefenderFuturePosDifficultyMappingCurve {
             get {
                 return _dribbleSafetyChanceToPredictDefenderFuturePosDifficultyMappingCurve;
@@ -269,7 +269,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(919833013)][EbxFieldMetaAttribute(0x31, 0xC8, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(30)]
+        [HashAttribute(919833013)][EbxFieldMetaAttribute(0x31, 0xC8, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(30)]
         public PointerRef maxDribbleRandomErrorMappingTableMinDifficulty {
             get {
                 return _maxDribbleRandomErrorMappingTableMinDifficulty;
@@ -279,7 +279,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(1813338682)][EbxFieldMetaAttribute(0x31, 0xD0, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(16)]
+        [HashAttribute(1813338682)][EbxFieldMetaAttribute(0x31, 0xD0, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(16)]
         public PointerRef dribbleToStopBallPosPPDribbleRatingModThreshold {
             get {
                 return _dribbleToStopBallPosPPDribbleRatingModThreshold;
@@ -289,7 +289,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(1755173492)][EbxFieldMetaAttribute(0x31, 0xD8, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(7)]
+        [HashAttribute(1755173492)][EbxFieldMetaAttribute(0x31, 0xD8, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(7)]
         public PointerRef dribbleAggressivenessByDistFromDefensiveLineForMinSkill {
             get {
                 return _dribbleAggressivenessByDistFromDefensiveLineForMinSkill;
@@ -299,7 +299,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(527517495)][EbxFieldMetaAttribute(0x31, 0xE0, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(29)]
+        [HashAttribute(527517495)][EbxFieldMetaAttribute(0x31, 0xE0, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(29)]
         public PointerRef maxDribbleRandomErrorMappingTableMaxDifficulty {
             get {
                 return _maxDribbleRandomErrorMappingTableMaxDifficulty;
@@ -313,7 +313,7 @@ namespace Sdk.Ebx {
         /// The sprint variants of safety min and max are separate curves from the plain ones at
         /// 0x88 and 0xA8, so edits to one pair leave the other pair untouched.
         /// </summary>
-        [HashAttribute(1556662736)][EbxFieldMetaAttribute(0x31, 0xE8, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(26)]
+        [HashAttribute(1556662736)][EbxFieldMetaAttribute(0x31, 0xE8, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(26)]
         public PointerRef dribblingSafetyMinSprint {
             get {
                 return _dribblingSafetyMinSprint;
@@ -323,7 +323,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(-1059604712)][EbxFieldMetaAttribute(0x31, 0xF0, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(24)]
+        [HashAttribute(-1059604712)][EbxFieldMetaAttribute(0x31, 0xF0, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(24)]
         public PointerRef dribblingSafetyMaxSprint {
             get {
                 return _dribblingSafetyMaxSprint;
@@ -333,7 +333,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(1810625898)][EbxFieldMetaAttribute(0x31, 0xF8, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(8)]
+        [HashAttribute(1810625898)][EbxFieldMetaAttribute(0x31, 0xF8, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(8)]
         public PointerRef dribbleAggressivenessByDistFromDefensiveLineMappingCurve {
             get {
                 return _dribbleAggressivenessByDistFromDefensiveLineMappingCurve;
@@ -343,7 +343,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(-176756193)][EbxFieldMetaAttribute(0x31, 0x100, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(19)]
+        [HashAttribute(-176756193)][EbxFieldMetaAttribute(0x31, 0x100, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(19)]
         public PointerRef dribbleUpdateFrequencyDifficultyTable {
             get {
                 return _dribbleUpdateFrequencyDifficultyTable;

@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         /// Indices start at 2 in every schema shown, which suggests the lower indices are taken by
         /// members outside these classes; keep new ones from 2 upward.
         /// </summary>
-        [HashAttribute(-467852615)][EbxFieldMetaAttribute(0x31, 0x28, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(2)]
+        [HashAttribute(-467852615)][EbxFieldMetaAttribute(0x31, 0x28, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(2)]
         public PointerRef fancyPassOpponentDistanceThresholdWeight {
             get {
                 return _fancyPassOpponentDistanceThresholdWeight;
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(-1757109813)][EbxFieldMetaAttribute(0x31, 0x30, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(3)]
+        [HashAttribute(-1757109813)][EbxFieldMetaAttribute(0x31, 0x30, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(3)]
         public PointerRef fancyPassOpponentDistanceWinningThresholdWeight {
             get {
                 return _fancyPassOpponentDistanceWinningThresholdWeight;

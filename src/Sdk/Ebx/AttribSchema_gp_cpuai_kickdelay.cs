@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         #endregion
         
         #region Property Declaration
-        [HashAttribute(428380038)][EbxFieldMetaAttribute(0x31, 0x28, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(6)]
+        [HashAttribute(428380038)][EbxFieldMetaAttribute(0x31, 0x28, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(6)]
         public PointerRef passDelayProbabilitySkillMapping {
             get {
                 return _passDelayProbabilitySkillMapping;
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(944989774)][EbxFieldMetaAttribute(0x31, 0x30, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(5)]
+        [HashAttribute(944989774)][EbxFieldMetaAttribute(0x31, 0x30, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(5)]
         public PointerRef passDelayProbabilityMinSkill {
             get {
                 return _passDelayProbabilityMinSkill;
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(1120885588)][EbxFieldMetaAttribute(0x31, 0x38, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(2)]
+        [HashAttribute(1120885588)][EbxFieldMetaAttribute(0x31, 0x38, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(2)]
         public PointerRef passDelayDifficultyMod {
             get {
                 return _passDelayDifficultyMod;
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(-2011180648)][EbxFieldMetaAttribute(0x31, 0x40, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(3)]
+        [HashAttribute(-2011180648)][EbxFieldMetaAttribute(0x31, 0x40, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(3)]
         public PointerRef passDelayMax {
             get {
                 return _passDelayMax;
@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [HashAttribute(1479537369)][EbxFieldMetaAttribute(0x31, 0x48, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(4)]
+        [HashAttribute(1479537369)][EbxFieldMetaAttribute(0x31, 0x48, typeof(global::Sdk.Ebx.FloatCurve), false, 0x0)][FieldIndexAttribute(4)]
         public PointerRef passDelayProbabilityMaxSkill {
             get {
                 return _passDelayProbabilityMaxSkill;

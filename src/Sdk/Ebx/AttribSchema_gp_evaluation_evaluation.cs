@@ -137,7 +137,7 @@ namespace Sdk.Ebx
         /// inline data. The curve's values live in the referenced object, so editing the curve
         /// affects every record that points at it.
         /// </summary>
-        [EbxFieldMetaAttribute(49, 48, typeof(global::FloatCurve), false, 0, null)]
+        [EbxFieldMetaAttribute(49, 48, typeof(global::Sdk.Ebx.FloatCurve), false, 0, null)]
         [FieldIndexAttribute(57)]
         [HashAttribute(-1027024498)]
         public PointerRef EVAL_XG_DistToNetPenaltyFK {
@@ -154,7 +154,7 @@ namespace Sdk.Ebx
         /// order. Tools that address fields by index must use the attribute value, not the member's
         /// position in the file.
         /// </summary>
-        [EbxFieldMetaAttribute(49, 56, typeof(global::FloatCurve), false, 0, null)]
+        [EbxFieldMetaAttribute(49, 56, typeof(global::Sdk.Ebx.FloatCurve), false, 0, null)]
         [FieldIndexAttribute(34)]
         [HashAttribute(1367565175)]
         public PointerRef EVAL_PressureMinDistVsComposure {
@@ -166,7 +166,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(49, 64, typeof(global::FloatCurve), false, 0, null)]
+        [EbxFieldMetaAttribute(49, 64, typeof(global::Sdk.Ebx.FloatCurve), false, 0, null)]
         [FieldIndexAttribute(62)]
         [HashAttribute(-1777749114)]
         public PointerRef EVAL_XG_DistToNetBonusFK {
@@ -178,7 +178,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(49, 72, typeof(global::FloatCurve), false, 0, null)]
+        [EbxFieldMetaAttribute(49, 72, typeof(global::Sdk.Ebx.FloatCurve), false, 0, null)]
         [FieldIndexAttribute(59)]
         [HashAttribute(234101111)]
         public PointerRef EVAL_XG_AngleBetweenScore {
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(49, 80, typeof(global::FloatCurve), false, 0, null)]
+        [EbxFieldMetaAttribute(49, 80, typeof(global::Sdk.Ebx.FloatCurve), false, 0, null)]
         [FieldIndexAttribute(35)]
         [HashAttribute(-1043175231)]
         public PointerRef EVAL_PressureVsNormalizedDistance {
@@ -202,7 +202,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(49, 88, typeof(global::FloatCurve), false, 0, null)]
+        [EbxFieldMetaAttribute(49, 88, typeof(global::Sdk.Ebx.FloatCurve), false, 0, null)]
         [FieldIndexAttribute(55)]
         [HashAttribute(292080456)]
         public PointerRef EVAL_XG_OpenAngleScoreFK {
@@ -214,7 +214,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(49, 96, typeof(global::FloatCurve), false, 0, null)]
+        [EbxFieldMetaAttribute(49, 96, typeof(global::Sdk.Ebx.FloatCurve), false, 0, null)]
         [FieldIndexAttribute(56)]
         [HashAttribute(-652356994)]
         public PointerRef EVAL_XG_DistToNetPenalty {
@@ -226,7 +226,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(49, 104, typeof(global::FloatCurve), false, 0, null)]
+        [EbxFieldMetaAttribute(49, 104, typeof(global::Sdk.Ebx.FloatCurve), false, 0, null)]
         [FieldIndexAttribute(61)]
         [HashAttribute(482756913)]
         public PointerRef EVAL_XG_DistToNetBonus {
@@ -270,7 +270,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(49, 128, typeof(global::FloatCurve), false, 0, null)]
+        [EbxFieldMetaAttribute(49, 128, typeof(global::Sdk.Ebx.FloatCurve), false, 0, null)]
         [FieldIndexAttribute(58)]
         [HashAttribute(567553053)]
         public PointerRef EVAL_XG_HeightPenalty {
@@ -282,7 +282,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(49, 136, typeof(global::FloatCurve), false, 0, null)]
+        [EbxFieldMetaAttribute(49, 136, typeof(global::Sdk.Ebx.FloatCurve), false, 0, null)]
         [FieldIndexAttribute(54)]
         [HashAttribute(-879818922)]
         public PointerRef EVAL_XG_OpenAngleScore {
@@ -294,7 +294,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(49, 144, typeof(global::FloatCurve), false, 0, null)]
+        [EbxFieldMetaAttribute(49, 144, typeof(global::Sdk.Ebx.FloatCurve), false, 0, null)]
         [FieldIndexAttribute(33)]
         [HashAttribute(2040208477)]
         public PointerRef EVAL_PressureMaxDistVsComposure {
@@ -340,7 +340,7 @@ namespace Sdk.Ebx
         /// other rating settings (OverTimeScale at 69, UseGeneralFieldPosition at 68) by index
         /// rather than by offset.
         /// </summary>
-        [EbxFieldMetaAttribute(49, 168, typeof(global::FloatCurve), false, 0, null)]
+        [EbxFieldMetaAttribute(49, 168, typeof(global::Sdk.Ebx.FloatCurve), false, 0, null)]
         [FieldIndexAttribute(66)]
         [HashAttribute(668135782)]
         public PointerRef EVAL_PR_CalcRating_MinimumRatingBasedOnMinutesPlayed {
@@ -352,7 +352,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(49, 176, typeof(global::FloatCurve), false, 0, null)]
+        [EbxFieldMetaAttribute(49, 176, typeof(global::Sdk.Ebx.FloatCurve), false, 0, null)]
         [FieldIndexAttribute(60)]
         [HashAttribute(804744175)]
         public PointerRef EVAL_XG_AngleBetweenScoreFK {

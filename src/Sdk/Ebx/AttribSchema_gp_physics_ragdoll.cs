@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
 		/// and not 44.
 		/// </summary>
 		[HashAttribute(1411675134)]
-		[EbxFieldMetaAttribute((ushort)49, (uint)40, typeof(global::FloatCurve), false, (ushort)0)]
+		[EbxFieldMetaAttribute((ushort)49, (uint)40, typeof(global::Sdk.Ebx.FloatCurve), false, (ushort)0)]
 		[FieldIndexAttribute(36)]
 		public PointerRef Stumble_WPAngleThreshold {
 			get {

@@ -2,6 +2,8 @@ using Sdk;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using CategoryAttribute = FrostySdk.Attributes.CategoryAttribute;
+using DisplayNameAttribute = FrostySdk.Attributes.DisplayNameAttribute;
 using System.Reflection;
 
 namespace Sdk.Ebx

@@ -10,13 +10,13 @@ namespace Sdk.Ebx
     [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
     [GuidAttribute("7e4efa66-1b5c-ca60-2dc9-834e292a6b38")]
     [HashAttribute(-1626479832)]
-    public class BaseListItemInfo : global::DataContainer
+    public class BaseListItemInfo : global::Sdk.Ebx.DataContainer
     {
         protected CString @__id;
         protected global::System.Collections.Generic.List<float> _Values = new global::System.Collections.Generic.List<float>();
         protected global::System.Collections.Generic.List<CString> _Labels = new global::System.Collections.Generic.List<CString>();
         protected global::System.Collections.Generic.List<PointerRef> _Images = new global::System.Collections.Generic.List<PointerRef>();
-        protected global::System.Collections.Generic.List<global::Vec3> _Colors = new global::System.Collections.Generic.List<global::Vec3>();
+        protected global::System.Collections.Generic.List<global::Sdk.Ebx.Vec3> _Colors = new global::System.Collections.Generic.List<global::Vec3>();
         protected bool _IsVisible = false;
         /// <summary>
         /// Transient and placed in the Annotations category with index -2, so the editor lists the
@@ -97,7 +97,7 @@ namespace Sdk.Ebx
         [HashAttribute(-1873659173)]
         [EbxFieldMetaAttribute((ushort)68, 48u, typeof(Vec3), true, (ushort)26658)]
         [FieldIndexAttribute(2)]
-        public global::System.Collections.Generic.List<global::Vec3> Colors
+        public global::System.Collections.Generic.List<global::Sdk.Ebx.Vec3> Colors
         {
             get
             {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "FootballCharacterExtensionShared")]
     [GuidAttribute("2921a4be-7cfd-a69c-d4d1-069b50baf103")]
     [HashAttribute(1103143701)]
-    public class BlueprintCreationDescription : global::Asset
+    public class BlueprintCreationDescription : global::Sdk.Ebx.Asset
     {
         protected PointerRef _CreationBlueprint;
         protected PointerRef _VisualData;
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-1919573496)]
-        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Asset), false, (ushort)0)]
+        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.Asset), false, (ushort)0)]
         [FieldIndexAttribute(1)]
         public PointerRef VisualData
         {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
     [GuidAttribute("def97c26-0ca8-adf5-5efb-9fff9829bc24")]
     [HashAttribute(528594443)]
-    public class BookmarkEntity : global::Entity
+    public class BookmarkEntity : global::Sdk.Ebx.Entity
     {
     }
 }

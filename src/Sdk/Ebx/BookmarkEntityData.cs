@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
     [GuidAttribute("26c4ec5a-f559-95ee-2318-90ef4bb174f2")]
     [HashAttribute(1571256450)]
-    public class BookmarkEntityData : global::EntityData
+    public class BookmarkEntityData : global::Sdk.Ebx.EntityData
     {
         protected CString _BookmarkName;
         protected bool _Memory = false;

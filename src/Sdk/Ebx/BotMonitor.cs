@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
     [GuidAttribute("00ba9e42-8b12-52d9-139d-19bfab2c13bf")]
     [HashAttribute(1633693663)]
-    public class BotMonitor : global::Entity
+    public class BotMonitor : global::Sdk.Ebx.Entity
     {
     }
 }

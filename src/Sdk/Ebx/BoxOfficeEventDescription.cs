@@ -39,7 +39,7 @@ namespace Sdk.Ebx
         [HashAttribute(-603670754)]
         [EbxFieldMetaAttribute((ushort)32, 24u, (global::System.Type)null, false, (ushort)0)]
         [FieldIndexAttribute(3)]
-        public global::Sdk.TypeInfoRef GlobalEventType
+        public global::Sdk.Ebx.TypeInfoRef GlobalEventType
         {
             get
             {
@@ -166,7 +166,7 @@ namespace Sdk.Ebx
 		}
 
         protected CString __id;
-        protected global::Sdk.TypeInfoRef _GlobalEventType = new global::Sdk.TypeInfoRef();
+        protected global::Sdk.Ebx.TypeInfoRef _GlobalEventType = new global::Sdk.TypeInfoRef();
         protected System.Collections.Generic.List<PointerRef> _ParameterDescriptions = new System.Collections.Generic.List<PointerRef>();
         protected System.Collections.Generic.List<CString> _ParameterNames = new System.Collections.Generic.List<CString>();
         protected CString _EventName;

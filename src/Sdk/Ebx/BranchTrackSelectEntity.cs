@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
     [GuidAttribute("dbd14c1d-bc13-4bd0-a329-e3da7d7508f5")]
     [HashAttribute(2078211198)]
-    public class BranchTrackSelectEntity : global::Entity
+    public class BranchTrackSelectEntity : global::Sdk.Ebx.Entity
     {
     }
 }

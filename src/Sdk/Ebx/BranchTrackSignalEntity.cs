@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
     [GuidAttribute("0acff478-4182-0847-cb6b-435c0dc107cf")]
     [HashAttribute(-144180992)]
-    public class BranchTrackSignalEntity : global::Entity
+    public class BranchTrackSignalEntity : global::Sdk.Ebx.Entity
     {
     }
 }

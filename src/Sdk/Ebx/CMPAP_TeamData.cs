@@ -1,7 +1,5 @@
-using System.ComponentModel;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
 using System;
 
 namespace Sdk.Ebx

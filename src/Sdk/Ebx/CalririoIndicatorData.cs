@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballPlayerIndicatorsShared")]
     [GuidAttribute("50533494-f16f-0ebf-fce3-eed2b7513d11")]
     [HashAttribute(-1666734512)]
-    public class CalririoIndicatorData : global::DataContainer
+    public class CalririoIndicatorData : global::Sdk.Ebx.DataContainer
     {
         protected CString @__id;
         protected bool _IsVisible = false;

@@ -12,9 +12,9 @@ namespace Sdk.Ebx
     [HashAttribute(1674716052)]
     public class CameraViewInfo
     {
-        protected global::Sdk.Mat4 _ViewProjMatrix = new global::Sdk.Mat4();
-        protected global::Sdk.LinearTransform _Transform = new global::Sdk.LinearTransform();
-        protected global::Sdk.Vec2 _Screen = new global::Sdk.Vec2();
+        protected global::FrostySdk.Ebx.Mat4 _ViewProjMatrix = new global::Sdk.Mat4();
+        protected global::Sdk.Ebx.LinearTransform _Transform = new global::Sdk.LinearTransform();
+        protected global::Sdk.Ebx.Vec2 _Screen = new global::Sdk.Vec2();
 
         /// <summary>
         /// Field index sets serialization order, which differs from declaration order: Screen is
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         [HashAttribute(861688380)]
         [EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)0, null, false, (global::System.UInt16)0)]
         [FieldIndexAttribute(2)]
-        public global::Sdk.Mat4 ViewProjMatrix
+        public global::FrostySdk.Ebx.Mat4 ViewProjMatrix
         {
             get => _ViewProjMatrix;
             set => _ViewProjMatrix = value;
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         [HashAttribute(-34316162)]
         [EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)64, null, false, (global::System.UInt16)0)]
         [FieldIndexAttribute(1)]
-        public global::Sdk.LinearTransform Transform
+        public global::Sdk.Ebx.LinearTransform Transform
         {
             get => _Transform;
             set => _Transform = value;
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         [HashAttribute(-408712186)]
         [EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)128, null, false, (global::System.UInt16)0)]
         [FieldIndexAttribute(0)]
-        public global::Sdk.Vec2 Screen
+        public global::Sdk.Ebx.Vec2 Screen
         {
             get => _Screen;
             set => _Screen = value;

@@ -11,7 +11,7 @@ namespace Sdk.Ebx
     [HashAttribute(2139273077)]
     public class CapsuleCollider
     {
-        protected global::Sdk.LinearTransform _Transform = new global::Sdk.LinearTransform();
+        protected global::Sdk.Ebx.LinearTransform _Transform = new global::Sdk.LinearTransform();
         /// <summary>
         /// Lists start empty so equality and hashing never meet a null list on a new object.
         /// </summary>
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         [HashAttribute(-34316162)]
         [EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)0, null, false, (global::System.UInt16)0)]
         [FieldIndexAttribute(1)]
-        public global::Sdk.LinearTransform Transform
+        public global::Sdk.Ebx.LinearTransform Transform
         {
             get => _Transform;
             set => _Transform = value;

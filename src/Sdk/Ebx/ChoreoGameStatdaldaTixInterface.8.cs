@@ -2,7 +2,7 @@
 
 namespace Sdk.Ebx
 {
-	public partial class ChoreoGameStatdaldaTixInterface : global::AntAsset
+	public partial class ChoreoGameStatdaldaTixInterface : global::Sdk.Ebx.AntAsset
 	{
 		/// <summary>
 		/// Each property here is a PointerRef described by three attributes. FieldIndex runs 470 to

@@ -12,7 +12,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Scalar fields follow the lists in memory, from offset 96 to 116.
         /// </summary>
-        protected Sdk.Ebx.ClothCollisionGeometryType _ColliderType;
+        protected FrostySdk.Ebx.ClothCollisionGeometryType _ColliderType;
         protected float _HalfLengthB;
         protected float _HalfLengthA;
         protected float _HalfLengthC;
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
             (ushort)0
         )]
         [FieldIndexAttribute((int)0)]
-        public Sdk.Ebx.ClothCollisionGeometryType ColliderType { get { return _ColliderType; } set { _ColliderType = value; } }
+        public FrostySdk.Ebx.ClothCollisionGeometryType ColliderType { get { return _ColliderType; } set { _ColliderType = value; } }
         
         /// <summary>
         /// Half lengths are stored B, A, C in memory while their field indices run A=8, B=9, C=10.

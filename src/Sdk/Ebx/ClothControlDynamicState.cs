@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         protected uint _NumShearPasses;
         protected float _PenetrationFactor;
         protected float _StaticCollisionRadius;
-        protected global::Sdk.Ebx.ClothProcessingMode _NextProcessingMode;
+        protected global::FrostySdk.Ebx.ClothProcessingMode _NextProcessingMode;
         protected float _MaximumCollisionRadius;
         protected float _TargetTimeStep;
         protected global::Sdk.Ebx.ForceFinalPassType _ForceFinalPassConfig;
@@ -409,7 +409,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-632388770)]
         [EbxFieldMetaAttribute((ushort)16517, 200u, (global::System.Type)null, false, (ushort)0)]
         [FieldIndexAttribute(5)]
-        public global::Sdk.Ebx.ClothProcessingMode NextProcessingMode {
+        public global::FrostySdk.Ebx.ClothProcessingMode NextProcessingMode {
             get {
                 return _NextProcessingMode;
             }

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "Destruction")]
     [GuidAttribute("b72348c4-c254-7a15-1ef7-e7535498c4b1")]
     [HashAttribute(1874017201)]
-    public class SupportConstraint : global::Sdk.DataContainer
+    public class SupportConstraint : global::Sdk.Ebx.DataContainer
     {
         /// <summary>
         /// Empty means "not set"; GetId then builds a name from the type.

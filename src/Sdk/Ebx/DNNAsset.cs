@@ -1,7 +1,6 @@
 using System;
 using Sdk;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Sdk.Ebx
 {

@@ -74,9 +74,9 @@ namespace Sdk.Ebx {
         /// are structured values.
         /// </summary>
         [HashAttribute(-994474416)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)72, typeof(global::Sdk.Vec3), true, (ushort)26656)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)72, typeof(global::Sdk.Ebx.Vec3), true, (ushort)26656)]
         [FieldIndexAttribute(5)]
-        public System.Collections.Generic.List<global::Sdk.Vec3> Vector3Values  {
+        public System.Collections.Generic.List<global::Sdk.Ebx.Vec3> Vector3Values  {
             get {
                 return _Vector3Values;
             }
@@ -98,9 +98,9 @@ namespace Sdk.Ebx {
         }
 
         [HashAttribute(692663135)]
-        [EbxFieldMetaAttribute((ushort)68, (uint)88, typeof(global::Sdk.Vec4), true, (ushort)26656)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)88, typeof(global::Sdk.Ebx.Vec4), true, (ushort)26656)]
         [FieldIndexAttribute(7)]
-        public System.Collections.Generic.List<global::Sdk.Vec4> Vector4Values  {
+        public System.Collections.Generic.List<global::Sdk.Ebx.Vec4> Vector4Values  {
             get {
                 return _Vector4Values;
             }
@@ -129,9 +129,9 @@ namespace Sdk.Ebx {
         protected System.Collections.Generic.List<System.UInt32> _IntDofIds = new System.Collections.Generic.List<System.UInt32>();
         protected System.Collections.Generic.List<System.Single> _FloatValues = new System.Collections.Generic.List<System.Single>();
         protected System.Collections.Generic.List<System.UInt32> _FloatDofIds = new System.Collections.Generic.List<System.UInt32>();
-        protected System.Collections.Generic.List<global::Sdk.Vec3> _Vector3Values = new System.Collections.Generic.List<global::Sdk.Vec3>();
+        protected System.Collections.Generic.List<global::Sdk.Ebx.Vec3> _Vector3Values = new System.Collections.Generic.List<global::Sdk.Vec3>();
         protected System.Collections.Generic.List<System.UInt32> _Vector3DofIds = new System.Collections.Generic.List<System.UInt32>();
-        protected System.Collections.Generic.List<global::Sdk.Vec4> _Vector4Values = new System.Collections.Generic.List<global::Sdk.Vec4>();
+        protected System.Collections.Generic.List<global::Sdk.Ebx.Vec4> _Vector4Values = new System.Collections.Generic.List<global::Sdk.Vec4>();
         protected System.Collections.Generic.List<System.UInt32> _Vector4DofIds = new System.Collections.Generic.List<System.UInt32>();
     }
 }

@@ -2,7 +2,7 @@ namespace Sdk.Ebx
 {
     /// <type name="DelegateTypeInfoAsset" guid="bb701802-6a63-750f-d957-177e4bc29e06"/>
     [EbxClassMeta((ushort)49, 8, 56, "Reflection"), Guid("bb701802-6a63-750f-d957-177e4bc29e06"), Hash(-1224135355)]
-    public class DelegateTypeInfoAsset : global::Sdk.Ebx.TypeInfoAsset
+    public class DelegateTypeInfoAsset : global::FrostySdk.Ebx.TypeInfoAsset
     {
         /// <summary>
         /// Parameters starts empty. Each entry points at a TypeInfoParameterDataContainer.

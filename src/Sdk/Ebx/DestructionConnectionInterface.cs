@@ -11,7 +11,7 @@ namespace Sdk.Ebx
         [HashAttribute(-612271407)]
         [EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, 0)]
         [FieldIndexAttribute(0)]
-        public global::Sdk.Vec3 Position
+        public global::Sdk.Ebx.Vec3 Position
         {
             get
             {
@@ -22,12 +22,12 @@ namespace Sdk.Ebx
                 _Position = value;
             }
         }
-        protected global::Sdk.Vec3 _Position = new global::Sdk.Vec3();
+        protected global::Sdk.Ebx.Vec3 _Position = new global::Sdk.Vec3();
 
         [HashAttribute(-1565515348)]
         [EbxFieldMetaAttribute((ushort)16418, (uint)16, null, false, 0)]
         [FieldIndexAttribute(1)]
-        public global::Sdk.Vec3 Normal
+        public global::Sdk.Ebx.Vec3 Normal
         {
             get
             {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
                 _Normal = value;
             }
         }
-        protected global::Sdk.Vec3 _Normal = new global::Sdk.Vec3();
+        protected global::Sdk.Ebx.Vec3 _Normal = new global::Sdk.Vec3();
 
         [HashAttribute(1663639465)]
         [EbxFieldMetaAttribute((ushort)16691, (uint)32, null, false, 0)]

@@ -18,8 +18,8 @@ namespace Sdk.Ebx
         protected PointerRef _LeftAuxJoint;
         protected PointerRef _RightAuxJoint;
         protected PointerRef _DofWeightCurvesRef;
-        protected global::Sdk.DiffTrajBlendCurveType _Curve;
-        protected global::Sdk.DiffTrajBlendMode _BlendMode;
+        protected global::Sdk.Ebx.DiffTrajBlendCurveType _Curve;
+        protected global::Sdk.Ebx.DiffTrajBlendMode _BlendMode;
         protected bool _UseSlaveInsteadOfPose;
 		[HashAttribute(2015990334)]
 		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-964337067)]
 		[EbxFieldMetaAttribute((ushort)16517, 80u, null, false, (ushort)0)]
 		[FieldIndexAttribute(7)]
-		public global::Sdk.DiffTrajBlendCurveType Curve
+		public global::Sdk.Ebx.DiffTrajBlendCurveType Curve
 		{
 			get
 			{
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-529133940)]
 		[EbxFieldMetaAttribute((ushort)16517, 84u, null, false, (ushort)0)]
 		[FieldIndexAttribute(8)]
-		public global::Sdk.DiffTrajBlendMode BlendMode
+		public global::Sdk.Ebx.DiffTrajBlendMode BlendMode
 		{
 			get
 			{

@@ -15,18 +15,18 @@ namespace Sdk.Ebx
         /// The backing fields are in offset order starting at 32, each 4 bytes wide, with the final
         /// bool at 60.
         /// </summary>
-        protected global::Sdk.Realm _Realm;
+        protected global::Sdk.Ebx.Realm _Realm;
         protected float _DilationValue;
         protected float _RealTimeDuration;
-        protected global::Sdk.TimeDeltaType _TimeDeltaType;
+        protected global::Sdk.Ebx.TimeDeltaType _TimeDeltaType;
         protected float _FadeInTime;
         protected float _FadeOutTime;
-        protected global::Sdk.DilationPriority _Priority;
+        protected global::Sdk.Ebx.DilationPriority _Priority;
         protected bool _ContinuouslyUpdateDilationValue;
 		[HashAttribute(1006414986)]
 		[EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
 		[FieldIndexAttribute(1)]
-		public global::Sdk.Realm Realm
+		public global::Sdk.Ebx.Realm Realm
 		{
 			get
 			{
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-643546515)]
 		[EbxFieldMetaAttribute((ushort)16517, 44u, null, false, (ushort)0)]
 		[FieldIndexAttribute(8)]
-		public global::Sdk.TimeDeltaType TimeDeltaType
+		public global::Sdk.Ebx.TimeDeltaType TimeDeltaType
 		{
 			get
 			{
@@ -114,7 +114,7 @@ namespace Sdk.Ebx
 		[HashAttribute(1036170159)]
 		[EbxFieldMetaAttribute((ushort)16517, 56u, null, false, (ushort)0)]
 		[FieldIndexAttribute(5)]
-		public global::Sdk.DilationPriority Priority
+		public global::Sdk.Ebx.DilationPriority Priority
 		{
 			get
 			{

@@ -1,6 +1,5 @@
 using System;
 using Sdk;
-using System.Runtime.InteropServices;
 
 namespace Sdk.Ebx
 {

@@ -1,6 +1,5 @@
 using System.Collections.Concurrent;
 using System.Linq.Expressions;
-using System.Runtime.InteropServices;
 using Sdk;
 using Sdk.Ebx;
 

@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
         
         protected float _SpriteDofFarStart;
         
-        protected global::Sdk.Ebx.BlurFilter _SimpleDofBlurFilter;
+        protected global::FrostySdk.Ebx.BlurFilter _SimpleDofBlurFilter;
         
         protected float _SpriteDofMaxBlur;
         
@@ -310,7 +310,7 @@ namespace Sdk.Ebx {
         [HashAttribute(1061618454)]
         [EbxFieldMetaAttribute((ushort)16517, 72u, null, false, 0)]
         [FieldIndexAttribute(7)]
-        public global::Sdk.Ebx.BlurFilter SimpleDofBlurFilter {
+        public global::FrostySdk.Ebx.BlurFilter SimpleDofBlurFilter {
             get {
                 return this._SimpleDofBlurFilter;
             }

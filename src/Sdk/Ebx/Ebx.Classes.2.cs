@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.ComponentModel;
+using CategoryAttribute = FrostySdk.Attributes.CategoryAttribute;
+using DisplayNameAttribute = FrostySdk.Attributes.DisplayNameAttribute;
 using Sdk;
 namespace Sdk.Ebx
 {

@@ -556,12 +556,12 @@ namespace Sdk.Ebx
         /// PlayBehaviour and JumpBehaviour use the 16517 enum type code and are stored as 4 bytes,
         /// like the ints beside them.
         /// </summary>
-        protected global::Sdk.Ebx.BookmarkPlayBehaviour _PlayBehaviour;
+        protected global::FrostySdk.Ebx.BookmarkPlayBehaviour _PlayBehaviour;
         protected float _Time;
         protected int _OutputEventPinID;
         protected int _PlayBehaviourBookmarkJumpNameID;
         protected float _PlaybackRateUponJump;
-        protected global::Sdk.Ebx.BookmarkJumpBehaviour _JumpBehaviour;
+        protected global::FrostySdk.Ebx.BookmarkJumpBehaviour _JumpBehaviour;
         protected int _NameID;
 
         [Hash(1311829619)]
@@ -599,7 +599,7 @@ namespace Sdk.Ebx
         [Hash(1201928330)]
         [EbxFieldMeta((ushort)16517, 12u, null, false, (ushort)0)]
         [FieldIndex(3)]
-        public global::Sdk.Ebx.BookmarkPlayBehaviour PlayBehaviour
+        public global::FrostySdk.Ebx.BookmarkPlayBehaviour PlayBehaviour
         {
             get
             {
@@ -679,7 +679,7 @@ namespace Sdk.Ebx
         [Hash(639797373)]
         [EbxFieldMeta((ushort)16517, 32u, null, false, (ushort)0)]
         [FieldIndex(2)]
-        public global::Sdk.Ebx.BookmarkJumpBehaviour JumpBehaviour
+        public global::FrostySdk.Ebx.BookmarkJumpBehaviour JumpBehaviour
         {
             get
             {

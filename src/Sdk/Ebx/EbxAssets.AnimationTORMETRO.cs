@@ -8,12 +8,12 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Initialised eagerly so Position is non-null on a freshly constructed tag.
 		/// </summary>
-		protected global::Vec4 _Position = new global::Vec4();
+		protected global::Sdk.Ebx.Vec4 _Position = new global::Vec4();
 
 		[Hash(-612271407)]
 		[EbxFieldMeta(0x4022, 0x30, null, false, 0x0)]
 		[FieldIndex(4)]
-		public global::Vec4 Position
+		public global::Sdk.Ebx.Vec4 Position
 		{
 			get => _Position;
 			set => _Position = value;

@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Initialised eagerly so Transform is non-null before any data is read into it.
 		/// </summary>
-		protected global::LinearTransform _Transform = new global::LinearTransform();
+		protected global::Sdk.Ebx.LinearTransform _Transform = new global::LinearTransform();
 
 		/// <summary>
 		/// FieldIndex, not declaration order, numbers the fields: Transform is index 2 although it
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		[Hash(-34316162)]
 		[EbxFieldMeta(0x4022, 0x20, null, false, 0x0)]
 		[FieldIndex(2)]
-		public global::LinearTransform Transform
+		public global::Sdk.Ebx.LinearTransform Transform
 		{
 			get => _Transform;
 			set => _Transform = value;

@@ -572,7 +572,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-1008534258)]
 		[EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
 		[FieldIndexAttribute(1)]
-		public global::Sdk.Vec2 Direction {
+		public global::Sdk.Ebx.Vec2 Direction {
 			get { return this._Direction; }
 			set { this._Direction = value; }
 		}
@@ -580,7 +580,7 @@ namespace Sdk.Ebx {
 		/// Direction starts as a new Vec2 so comparisons in Equals do not meet a null reference on
 		/// fresh records.
 		/// </summary>
-		protected global::Sdk.Vec2 _Direction = new global::Sdk.Vec2();
+		protected global::Sdk.Ebx.Vec2 _Direction = new global::Sdk.Vec2();
 		[HashAttribute(1646638844)]
 		[EbxFieldMetaAttribute((ushort)16517, 8u, null, false, (ushort)0)]
 		[FieldIndexAttribute(0)]

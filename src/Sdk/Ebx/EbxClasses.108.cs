@@ -747,7 +747,7 @@ namespace Sdk.Ebx
     [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TORMETROGameplay")]
     [GuidAttribute("6a4e0e79-879d-1571-9bef-2c390e0c0b7c")]
     [HashAttribute(-712899038)]
-    public class PlayerProxyTrack : global::Sdk.Ebx.TemplatedProxyEntityTrack
+    public class PlayerProxyTrack : global::FrostySdk.Ebx.TemplatedProxyEntityTrack
     {
         /// <summary>
         /// Adds nothing to TemplatedProxyEntityTrack. Only its metadata attributes set it apart.

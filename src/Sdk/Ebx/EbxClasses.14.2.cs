@@ -1,4 +1,3 @@
-using System.Runtime.InteropServices;
 using Sdk;
 
 #pragma warning disable CA1822

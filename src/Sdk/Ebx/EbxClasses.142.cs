@@ -1,7 +1,6 @@
 using Sdk;
 using Sdk.Ebx;
 using System;
-using System.Runtime.InteropServices;
 
 namespace Sdk.Ebx
 {

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using CategoryAttribute = FrostySdk.Attributes.CategoryAttribute;
+using DisplayNameAttribute = FrostySdk.Attributes.DisplayNameAttribute;
 using System.Reflection;
 using Sdk;
 

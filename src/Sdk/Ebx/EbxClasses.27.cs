@@ -256,7 +256,7 @@ namespace Sdk.Ebx
     [GuidAttribute("848c98db-5853-8487-7cbe-a0f73682368b")]
     [TypeInfoGuidAttribute("84875853-be7c-f7a0-3682-368b9f1ded61")]
     [HashAttribute(-388276696)]
-    public class ImageQualityExportedSettings : global::Sdk.Ebx.RenderExportedSettings
+    public class ImageQualityExportedSettings : global::FrostySdk.Ebx.RenderExportedSettings
     {
         /// <summary>
         /// This field embeds the per-platform MSAA array at offset 24 as an inline value, which is

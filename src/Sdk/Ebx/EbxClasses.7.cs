@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
 		/// under its old identity.
 		/// </summary>
 		[HashAttribute(-848655725)]
-		[EbxFieldMetaAttribute(49, 40, typeof(global::FloatCurve), false, 0)]
+		[EbxFieldMetaAttribute(49, 40, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
 		[FieldIndexAttribute(26)]
 		public PointerRef UCC_Intensity_ResultNeeded {
 			// The accessors only pass the value through. A reference assigned here is stored as
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1584558913)]
-		[EbxFieldMetaAttribute(49, 72, typeof(global::FloatCurve), false, 0)]
+		[EbxFieldMetaAttribute(49, 72, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
 		[FieldIndexAttribute(24)]
 		public PointerRef UCC_ClosestChaserSpeed {
 			get {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(909950928)]
-		[EbxFieldMetaAttribute(49, 96, typeof(global::FloatCurve), false, 0)]
+		[EbxFieldMetaAttribute(49, 96, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
 		[FieldIndexAttribute(23)]
 		public PointerRef UCC_ChaserSpeed {
 			get {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(348044772)]
 		[EbxFieldMetaAttribute(32, 120, null, false, 0)]
 		[FieldIndexAttribute(8)]
-		public global::Vec2 RBN_GC_BackPostOffset {
+		public global::Sdk.Ebx.Vec2 RBN_GC_BackPostOffset {
 			get {
 				return this._RBN_GC_BackPostOffset;
 			}
@@ -343,7 +343,7 @@ namespace Sdk.Ebx {
 		/// true flag and trailing number in its tag mark it as an array and give its element kind.
 		/// </summary>
 		[HashAttribute(1743835752)]
-		[EbxFieldMetaAttribute(68, 88, typeof(global::FloatCurve), true, 48)]
+		[EbxFieldMetaAttribute(68, 88, typeof(global::Sdk.Ebx.FloatCurve), true, 48)]
 		[FieldIndexAttribute(25)]
 		public global::System.Collections.Generic.List<PointerRef> UCC_Intensity_MD_MI {
 			get {
@@ -669,7 +669,7 @@ namespace Sdk.Ebx {
 		/// The Vec2 field is created up front so that RBN_GC_BackPostOffset never returns null on a
 		/// new instance.
 		/// </summary>
-		protected global::Vec2 _RBN_GC_BackPostOffset = new global::Vec2();
+		protected global::Sdk.Ebx.Vec2 _RBN_GC_BackPostOffset = new global::Vec2();
 	}
 
 	/// <summary>
@@ -686,7 +686,7 @@ namespace Sdk.Ebx {
 		/// one in the middle moves every later offset by eight.
 		/// </summary>
 		[HashAttribute(1926701717)]
-		[EbxFieldMetaAttribute(49, 40, typeof(global::FloatCurve), false, 0)]
+		[EbxFieldMetaAttribute(49, 40, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
 		[FieldIndexAttribute(12)]
 		public PointerRef VISIONMAP_MinRange {
 			get {
@@ -698,7 +698,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1399456264)]
-		[EbxFieldMetaAttribute(49, 48, typeof(global::FloatCurve), false, 0)]
+		[EbxFieldMetaAttribute(49, 48, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef VISIONMAP_DistractionSlowDown {
 			get {
@@ -710,7 +710,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-912924444)]
-		[EbxFieldMetaAttribute(49, 56, typeof(global::FloatCurve), false, 0)]
+		[EbxFieldMetaAttribute(49, 56, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
 		[FieldIndexAttribute(7)]
 		public PointerRef VISIONMAP_GrowthSpeed {
 			get {
@@ -722,7 +722,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-544549512)]
-		[EbxFieldMetaAttribute(49, 64, typeof(global::FloatCurve), false, 0)]
+		[EbxFieldMetaAttribute(49, 64, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
 		[FieldIndexAttribute(8)]
 		public PointerRef VISIONMAP_MaxRange {
 			get {
@@ -734,7 +734,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1194689198)]
-		[EbxFieldMetaAttribute(49, 72, typeof(global::FloatCurve), false, 0)]
+		[EbxFieldMetaAttribute(49, 72, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
 		[FieldIndexAttribute(13)]
 		public PointerRef VISIONMAP_StartRange {
 			get {
@@ -746,7 +746,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-2088648576)]
-		[EbxFieldMetaAttribute(49, 80, typeof(global::FloatCurve), false, 0)]
+		[EbxFieldMetaAttribute(49, 80, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
 		[FieldIndexAttribute(14)]
 		public PointerRef VISIONMAP_VisibleRange {
 			get {
@@ -758,7 +758,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1801793345)]
-		[EbxFieldMetaAttribute(49, 88, typeof(global::FloatCurve), false, 0)]
+		[EbxFieldMetaAttribute(49, 88, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef VISIONMAP_GrowthModifierBasedOnDeltaFaceAngle {
 			get {
@@ -770,7 +770,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1689516682)]
-		[EbxFieldMetaAttribute(49, 96, typeof(global::FloatCurve), false, 0)]
+		[EbxFieldMetaAttribute(49, 96, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
 		[FieldIndexAttribute(11)]
 		public PointerRef VISIONMAP_MemoryLength {
 			get {
@@ -782,7 +782,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1250655373)]
-		[EbxFieldMetaAttribute(49, 104, typeof(global::FloatCurve), false, 0)]
+		[EbxFieldMetaAttribute(49, 104, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
 		[FieldIndexAttribute(10)]
 		public PointerRef VISIONMAP_MemoryDecayLength {
 			get {
@@ -794,7 +794,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(483995503)]
-		[EbxFieldMetaAttribute(49, 112, typeof(global::FloatCurve), false, 0)]
+		[EbxFieldMetaAttribute(49, 112, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
 		[FieldIndexAttribute(9)]
 		public PointerRef VISIONMAP_MaxRangeNotBallHandler {
 			get {

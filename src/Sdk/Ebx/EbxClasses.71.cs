@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected List<Sdk.Ebx.TargetTrackingBones> _TargetTrackingBones = new List<Sdk.Ebx.TargetTrackingBones>();
 		protected AntRef _TemplateGamestateDef = new AntRef();
-		protected List<Sdk.Ebx.TargetTrackingPoint> _TargetTrackingPoints = new List<Sdk.Ebx.TargetTrackingPoint>();
+		protected List<FrostySdk.Ebx.TargetTrackingPoint> _TargetTrackingPoints = new List<Sdk.Ebx.TargetTrackingPoint>();
 		protected AntRef _AnimRuntimeTypeGameState = new AntRef();
 		protected CString _MorphWeightChannelName;
 		protected PlatformScalableInt _AnimationRecordFramerate = new PlatformScalableInt();
@@ -128,8 +128,8 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(1807104161)]
 		[FieldIndexAttribute(13)]
-		[EbxFieldMetaAttribute((UInt16)(68), (UInt32)(64), typeof(Sdk.Ebx.TargetTrackingPoint), true, (UInt16)(16416))]
-		public List<Sdk.Ebx.TargetTrackingPoint> TargetTrackingPoints
+		[EbxFieldMetaAttribute((UInt16)(68), (UInt32)(64), typeof(FrostySdk.Ebx.TargetTrackingPoint), true, (UInt16)(16416))]
+		public List<FrostySdk.Ebx.TargetTrackingPoint> TargetTrackingPoints
 		{
 			get
 			{

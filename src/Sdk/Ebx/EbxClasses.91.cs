@@ -114,7 +114,7 @@ namespace Sdk.Ebx
 		protected List<EntryInputAction> _AffectedInputs = new List<EntryInputAction>();
 
 		[Hash(1057151757)]
-		[EbxFieldMeta(68, 32, typeof(Sdk.Vec2), true, 26656)]
+		[EbxFieldMeta(68, 32, typeof(Sdk.Ebx.Vec2), true, 26656)]
 		[FieldIndex(1)]
 		public List<Vec2> InputModifierCurve { get { return _InputModifierCurve; } set { _InputModifierCurve = value; } }
 		protected List<Vec2> _InputModifierCurve = new List<Vec2>();

@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         [Hash(781824830)]
         [EbxFieldMeta((EbxFieldType)32, (global::System.UInt32)0, null, false, (EbxFieldFlags)0)]
         [FieldIndex(0)]
-        public global::Sdk.TypeInfoRef TypeInfoRef
+        public global::Sdk.Ebx.TypeInfoRef TypeInfoRef
         {
             get
             {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
                 this._TypeInfoRef = value;
             }
         }
-        protected global::Sdk.TypeInfoRef _TypeInfoRef = new global::Sdk.TypeInfoRef();
+        protected global::Sdk.Ebx.TypeInfoRef _TypeInfoRef = new global::Sdk.TypeInfoRef();
 
         /// <summary>
         /// TypeInfoRef is compared by reference, not by content, so two separately built refs

@@ -8,19 +8,19 @@ namespace Sdk.Ebx {
 		/// identified by its own Hash, EbxFieldMeta and FieldIndex attributes, so keep those
 		/// attributes with their property when reordering.
 		/// </summary>
-		protected global::Vec3 _OriginalBodyAngularVelocity = new global::Vec3();
-		protected global::Vec3 _OriginalBodyLinearVelocity = new global::Vec3();
+		protected global::Sdk.Ebx.Vec3 _OriginalBodyAngularVelocity = new global::Vec3();
+		protected global::Sdk.Ebx.Vec3 _OriginalBodyLinearVelocity = new global::Vec3();
 		protected PointerRef _DamageDone;
 		/// <summary>
 		/// Starts as an empty list rather than null, so GetHashCode can call
 		/// SpawnedEntities.GetHashCode without a null check unless a caller assigns null.
 		/// </summary>
-		protected global::System.Collections.Generic.List<global::EcsEntityHandle> _SpawnedEntities = new global::System.Collections.Generic.List<global::EcsEntityHandle>();
-		protected global::EcsEntityHandle _OldPartState = new global::EcsEntityHandle();
+		protected global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEntityHandle> _SpawnedEntities = new global::System.Collections.Generic.List<global::EcsEntityHandle>();
+		protected global::Sdk.Ebx.EcsEntityHandle _OldPartState = new global::EcsEntityHandle();
 		[HashAttribute(-1115744335)]
 		[EbxFieldMetaAttribute(16418, 0)]
 		[FieldIndexAttribute(4)]
-		public global::Vec3 OriginalBodyAngularVelocity {
+		public global::Sdk.Ebx.Vec3 OriginalBodyAngularVelocity {
 			get {
 				return this._OriginalBodyAngularVelocity;
 			}
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(1099402136)]
 		[EbxFieldMetaAttribute(16418, 16)]
 		[FieldIndexAttribute(3)]
-		public global::Vec3 OriginalBodyLinearVelocity {
+		public global::Sdk.Ebx.Vec3 OriginalBodyLinearVelocity {
 			get {
 				return this._OriginalBodyLinearVelocity;
 			}
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(734717251)]
-		[EbxFieldMetaAttribute(49, 32, typeof(global::EcsComputedDamage), false, 0)]
+		[EbxFieldMetaAttribute(49, 32, typeof(global::Sdk.Ebx.EcsComputedDamage), false, 0)]
 		[FieldIndexAttribute(0)]
 		public PointerRef DamageDone {
 			get {
@@ -54,9 +54,9 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-60971885)]
-		[EbxFieldMetaAttribute(68, 40, typeof(global::EcsEntityHandle), true, 16416)]
+		[EbxFieldMetaAttribute(68, 40, typeof(global::Sdk.Ebx.EcsEntityHandle), true, 16416)]
 		[FieldIndexAttribute(1)]
-		public global::System.Collections.Generic.List<global::EcsEntityHandle> SpawnedEntities {
+		public global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEntityHandle> SpawnedEntities {
 			get {
 				return this._SpawnedEntities;
 			}
@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-1801752277)]
 		[EbxFieldMetaAttribute(16418, 48)]
 		[FieldIndexAttribute(2)]
-		public global::EcsEntityHandle OldPartState {
+		public global::Sdk.Ebx.EcsEntityHandle OldPartState {
 			get {
 				return this._OldPartState;
 			}

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
 	[EbxClassMetaAttribute(49, 8, 40, "Destruction")]
 	[GuidAttribute("0eae4930-f5ff-0369-6943-54e0cfce61cc")]
 	[HashAttribute(-901352990)]
-	public class EcsDestructionSettings : global::SystemSettings {
+	public class EcsDestructionSettings : global::Sdk.Ebx.SystemSettings {
 		/// <summary>
 		/// The three float thresholds and multiplier default to 0 and the six bools default to
 		/// false until set from data.

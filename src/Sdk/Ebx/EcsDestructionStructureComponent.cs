@@ -5,6 +5,6 @@ namespace Sdk.Ebx {
 	[EbxClassMetaAttribute(49, 8, 8, "Destruction")]
 	[GuidAttribute("3afa239a-061d-4992-a777-19ef13a4122c")]
 	[HashAttribute(485890146)]
-	public class EcsDestructionStructureComponent : global::EcsComponent {
+	public class EcsDestructionStructureComponent : global::Sdk.Ebx.EcsComponent {
 	}
 }

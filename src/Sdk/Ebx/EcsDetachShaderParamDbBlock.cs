@@ -3,11 +3,11 @@ namespace Sdk.Ebx {
 	[GuidAttribute("ed211d0e-fa9a-9d0d-1891-19c92ad8b82d")]
 	[HashAttribute(81509313)]
 	public class EcsDetachShaderParamDbBlock {
-		protected global::ParamDbBlockHandle _ParamDbBlock = new global::ParamDbBlockHandle();
+		protected global::Sdk.Ebx.ParamDbBlockHandle _ParamDbBlock = new global::ParamDbBlockHandle();
 		[HashAttribute(-489119082)]
 		[EbxFieldMetaAttribute(34, 0)]
 		[FieldIndexAttribute(0)]
-		public global::ParamDbBlockHandle ParamDbBlock {
+		public global::Sdk.Ebx.ParamDbBlockHandle ParamDbBlock {
 			get {
 				return this._ParamDbBlock;
 			}

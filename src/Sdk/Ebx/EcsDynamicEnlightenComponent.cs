@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
 	[EbxClassMetaAttribute(49, 8, 24, "WorldSim")]
 	[GuidAttribute("512a588b-9c47-46d5-bbc6-3224e2c91805")]
 	[HashAttribute(2031383215)]
-	public class EcsDynamicEnlightenComponent : global::EcsComponent {
+	public class EcsDynamicEnlightenComponent : global::Sdk.Ebx.EcsComponent {
 		/// <summary>
 		/// The same Priority, ObjectLayers and Enable fields appear split across
 		/// EcsDynamicEnlightenStaticState and EcsDynamicEnlightenDynamicState, with matching field
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		protected bool _Enable;
 		protected PointerRef _EnlightenData;
 		[HashAttribute(-1342671765)]
-		[EbxFieldMetaAttribute(49, 24, typeof(global::EnlightenBaseAsset), false, 0)]
+		[EbxFieldMetaAttribute(49, 24, typeof(global::Sdk.Ebx.EnlightenBaseAsset), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef EnlightenData {
 			get {

@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected PointerRef _EnlightenData;
 		[HashAttribute(-1342671765)]
-		[EbxFieldMetaAttribute(49, 0, typeof(global::EnlightenBaseAsset), false, 0)]
+		[EbxFieldMetaAttribute(49, 0, typeof(global::Sdk.Ebx.EnlightenBaseAsset), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef EnlightenData {
 			get {

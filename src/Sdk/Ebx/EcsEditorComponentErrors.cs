@@ -7,13 +7,13 @@ namespace Sdk.Ebx {
 		/// Both lists start empty rather than null, so GetHashCode can call them without a null
 		/// check unless a caller assigns null.
 		/// </summary>
-		protected global::System.Collections.Generic.List<global::EcsKeyedValidationError> _FieldErrors = new global::System.Collections.Generic.List<global::EcsKeyedValidationError>();
-		protected global::System.Collections.Generic.List<global::EcsValidationError> _Errors = new global::System.Collections.Generic.List<global::EcsValidationError>();
+		protected global::System.Collections.Generic.List<global::Sdk.Ebx.EcsKeyedValidationError> _FieldErrors = new global::System.Collections.Generic.List<global::EcsKeyedValidationError>();
+		protected global::System.Collections.Generic.List<global::Sdk.Ebx.EcsValidationError> _Errors = new global::System.Collections.Generic.List<global::EcsValidationError>();
 		protected global::System.Guid _ComponentTypeGuid;
 		[HashAttribute(1420951176)]
-		[EbxFieldMetaAttribute(68, 0, typeof(global::EcsKeyedValidationError), true, 34)]
+		[EbxFieldMetaAttribute(68, 0, typeof(global::Sdk.Ebx.EcsKeyedValidationError), true, 34)]
 		[FieldIndexAttribute(2)]
-		public global::System.Collections.Generic.List<global::EcsKeyedValidationError> FieldErrors {
+		public global::System.Collections.Generic.List<global::Sdk.Ebx.EcsKeyedValidationError> FieldErrors {
 			get {
 				return this._FieldErrors;
 			}
@@ -23,9 +23,9 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1773474205)]
-		[EbxFieldMetaAttribute(68, 8, typeof(global::EcsValidationError), true, 34)]
+		[EbxFieldMetaAttribute(68, 8, typeof(global::Sdk.Ebx.EcsValidationError), true, 34)]
 		[FieldIndexAttribute(1)]
-		public global::System.Collections.Generic.List<global::EcsValidationError> Errors {
+		public global::System.Collections.Generic.List<global::Sdk.Ebx.EcsValidationError> Errors {
 			get {
 				return this._Errors;
 			}

@@ -8,9 +8,9 @@ namespace Sdk.Ebx {
 		/// uint values.
 		/// </summary>
 		protected global::System.Collections.Generic.List<uint> _PropertyCollections = new global::System.Collections.Generic.List<uint>();
-		protected global::System.Collections.Generic.List<global::EcsEditorValueInfo> _ValueInfos = new global::System.Collections.Generic.List<global::EcsEditorValueInfo>();
+		protected global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEditorValueInfo> _ValueInfos = new global::System.Collections.Generic.List<global::EcsEditorValueInfo>();
 		protected global::System.Guid _ComponentTypeGuid;
-		protected global::EcsVariantStatus _VariantStatus;
+		protected global::Sdk.Ebx.EcsVariantStatus _VariantStatus;
 		protected bool _OverridesComponentType;
 		[HashAttribute(-416335981)]
 		[EbxFieldMetaAttribute(68, 0, null, true, 16643)]
@@ -25,9 +25,9 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1245736329)]
-		[EbxFieldMetaAttribute(68, 8, typeof(global::EcsEditorValueInfo), true, 34)]
+		[EbxFieldMetaAttribute(68, 8, typeof(global::Sdk.Ebx.EcsEditorValueInfo), true, 34)]
 		[FieldIndexAttribute(3)]
-		public global::System.Collections.Generic.List<global::EcsEditorValueInfo> ValueInfos {
+		public global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEditorValueInfo> ValueInfos {
 			get {
 				return this._ValueInfos;
 			}
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(366817345)]
 		[EbxFieldMetaAttribute(16517, 32)]
 		[FieldIndexAttribute(1)]
-		public global::EcsVariantStatus VariantStatus {
+		public global::Sdk.Ebx.EcsVariantStatus VariantStatus {
 			get {
 				return this._VariantStatus;
 			}

@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 
         //4 - 0
         [HashAttribute(-1039943289), EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, (ushort)0), FieldIndexAttribute(4)]
-        public Sdk.Vec3 EmitterParameterVec
+        public Sdk.Ebx.Vec3 EmitterParameterVec
         {
             get
             {
@@ -108,7 +108,7 @@ namespace Sdk.Ebx
         /// The vector is created up front so comparing or hashing a new instance does not meet a
         /// null vector.
         /// </summary>
-        protected Sdk.Vec3 _EmitterParameterVec = new Vec3();
+        protected Sdk.Ebx.Vec3 _EmitterParameterVec = new Vec3();
         protected float _EmitterParameterVecDistance;
         protected float _EmitterParameter1;
         protected float _EmitterParameterVecAverage;

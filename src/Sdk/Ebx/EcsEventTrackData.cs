@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         [Hash(-1343150217)]
         [EbxFieldMeta((EbxFieldType)32, (global::System.UInt32)64, null, false, (EbxFieldFlags)0)]
         [FieldIndex(11)]
-        public global::Sdk.TypeInfoRef EventAssetRef
+        public global::Sdk.Ebx.TypeInfoRef EventAssetRef
         {
             get
             {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
                 this._EventAssetRef = value;
             }
         }
-        protected global::Sdk.TypeInfoRef _EventAssetRef = new global::Sdk.TypeInfoRef();
+        protected global::Sdk.Ebx.TypeInfoRef _EventAssetRef = new global::Sdk.TypeInfoRef();
 
         /// <summary>
         /// Defaults apply to the track. Keyframes carry their own KeyParameters to override them.

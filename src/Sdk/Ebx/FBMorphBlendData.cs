@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using System.ComponentModel;
 using System.Drawing.Design;
 namespace Sdk.Ebx
 {

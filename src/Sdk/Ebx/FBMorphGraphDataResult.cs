@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 /// Data container that holds one pointer to graph data. Its display id falls back to the type name.
 /// </summary>
 [HashAttribute(-2026797145), GuidAttribute("45a3a99f-190a-8b43-bc31-3ebaf33d532d"), EbxClassMetaAttribute(0x31, 8, 16, "FBMorphShared")]
-public class FBMorphGraphDataResult : global::DataContainer
+public class FBMorphGraphDataResult : global::Sdk.Ebx.DataContainer
 {
 	protected CString __id;	
 	protected PointerRef _GraphData;

@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
 /// Data container that holds one weight set per level of detail in the Valrono list.
 /// </summary>
 [HashAttribute(-1431099787), GuidAttribute("b8c56d6f-f988-dce6-7203-2019846137da"), EbxClassMetaAttribute(0x31, 8, 16, "FBMorphShared")]
-public class FBMorphValronoSetWeights : global::DataContainer
+public class FBMorphValronoSetWeights : global::Sdk.Ebx.DataContainer
 {
 	protected CString __id;
 	

@@ -17,7 +17,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	[HashAttribute(-274670312)]
 	[EbxFieldMetaAttribute((ushort)16418, 0u, (global::System.Type)null, false, (ushort)0)]
 	[FieldIndexAttribute(12)]
-	public global::Sdk.Vec3 Color {
+	public global::Sdk.Ebx.Vec3 Color {
 		get {
 			return this._Color;
 		}
@@ -29,7 +29,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	[HashAttribute(106569212)]
 	[EbxFieldMetaAttribute((ushort)16418, 16u, (global::System.Type)null, false, (ushort)0)]
 	[FieldIndexAttribute(20)]
-	public global::Sdk.Vec3 ParticleColorScale {
+	public global::Sdk.Ebx.Vec3 ParticleColorScale {
 		get {
 			return this._ParticleColorScale;
 		}
@@ -41,7 +41,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	[HashAttribute(-896377510)]
 	[EbxFieldMetaAttribute((ushort)16418, 32u, (global::System.Type)null, false, (ushort)0)]
 	[FieldIndexAttribute(38)]
-	public global::Sdk.Vec3 RadiosityColorScale {
+	public global::Sdk.Ebx.Vec3 RadiosityColorScale {
 		get {
 			return this._RadiosityColorScale;
 		}
@@ -1013,9 +1013,9 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// Each instance gets its own Vec3 from this initializer, so the property never starts out as
 	/// null.
 	/// </summary>
-	protected global::Sdk.Vec3 _Color = new global::Sdk.Vec3();
-	protected global::Sdk.Vec3 _ParticleColorScale = new global::Sdk.Vec3();
-	protected global::Sdk.Vec3 _RadiosityColorScale = new global::Sdk.Vec3();
+	protected global::Sdk.Ebx.Vec3 _Color = new global::Sdk.Vec3();
+	protected global::Sdk.Ebx.Vec3 _ParticleColorScale = new global::Sdk.Vec3();
+	protected global::Sdk.Ebx.Vec3 _RadiosityColorScale = new global::Sdk.Vec3();
 	/// <summary>
 	/// No initializer here, so this field holds the default PointerRef until it is set.
 	/// </summary>

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	[EbxClassMetaAttribute(49, 8, 40, "PlanarGrassShared")]
 	[GuidAttribute("3793d5dd-8cc6-c636-e858-d1688a71c27d")]
 	[HashAttribute(850561574)]
-	public class FieldInteractionDebugEntityData : global::EntityData
+	public class FieldInteractionDebugEntityData : global::Sdk.Ebx.EntityData
 	{
 		
 		/// <summary>
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-321731713)]
 		[EbxFieldMetaAttribute(16418, 32, null, false, 0)]
 		[FieldIndexAttribute(2)]
-		public global::Vec2 XZOffset
+		public global::Sdk.Ebx.Vec2 XZOffset
 		{
 			get
 			{
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 		[HashAttribute(1006414986)]
 		[EbxFieldMetaAttribute(16517, 44, null, false, 0)]
 		[FieldIndexAttribute(1)]
-		public global::Realm Realm
+		public global::Sdk.Ebx.Realm Realm
 		{
 			get
 			{
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
 		/// Starts as a new Vec2 so XZOffset is non-null on a fresh object; assigning null through
 		/// the setter is not blocked.
 		/// </summary>
-		protected global::Vec2 _XZOffset = new global::Vec2();
+		protected global::Sdk.Ebx.Vec2 _XZOffset = new global::Vec2();
 		
 		/// <summary>
 		/// Count and Frequency are uint, so a negative value cannot be stored; a zero value is kept
@@ -97,7 +97,7 @@ namespace Sdk.Ebx
 		/// Backing fields are listed in a different order from both FieldIndex and the second meta
 		/// number, so reordering them here changes nothing those attributes describe.
 		/// </summary>
-		protected global::Realm _Realm;
+		protected global::Sdk.Ebx.Realm _Realm;
 		
 		protected uint _Frequency;
 	}

@@ -13,9 +13,9 @@ namespace Sdk.Ebx
 		/// Property class for the TORMETRO EBX attribute "DynamicInteractions"
 		/// </summary>
 		[HashAttribute(-1002786187)]
-		[EbxFieldMetaAttribute(68, 0, typeof(global::InteractionDynamicData), true, 34)]
+		[EbxFieldMetaAttribute(68, 0, typeof(global::Sdk.Ebx.InteractionDynamicData), true, 34)]
 		[FieldIndexAttribute(0)]
-		public global::System.Collections.Generic.List<global::InteractionDynamicData> DynamicInteractions
+		public global::System.Collections.Generic.List<global::Sdk.Ebx.InteractionDynamicData> DynamicInteractions
 		{
 			get
 			{
@@ -135,7 +135,7 @@ namespace Sdk.Ebx
 		/// Created empty so DynamicInteractions, Equals and GetHashCode work on a new object
 		/// without a list being assigned first.
 		/// </summary>
-		protected global::System.Collections.Generic.List<global::InteractionDynamicData> _DynamicInteractions = new global::System.Collections.Generic.List<global::InteractionDynamicData>();
+		protected global::System.Collections.Generic.List<global::Sdk.Ebx.InteractionDynamicData> _DynamicInteractions = new global::System.Collections.Generic.List<global::InteractionDynamicData>();
 		
 		/// <summary>
 		/// CurrentSimTime and SnapshotTime are signed int, unlike the uint sizes and ids elsewhere,

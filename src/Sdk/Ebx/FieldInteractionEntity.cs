@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	[EbxClassMetaAttribute(49, 4, 0, "PlanarGrass")]
 	[GuidAttribute("eef8606a-f269-f583-d231-41bb364073ad")]
 	[HashAttribute(-512698643)]
-	public class FieldInteractionEntity : global::Entity
+	public class FieldInteractionEntity : global::Sdk.Ebx.Entity
 	{
 	}
 }

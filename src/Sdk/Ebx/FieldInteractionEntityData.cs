@@ -6,14 +6,14 @@ namespace Sdk.Ebx
 	[EbxClassMetaAttribute(49, 8, 48, "PlanarGrassShared")]
 	[GuidAttribute("60311105-68df-a9b9-c335-00cb3c74d0db")]
 	[HashAttribute(990223938)]
-	public class FieldInteractionEntityData : global::EntityData
+	public class FieldInteractionEntityData : global::Sdk.Ebx.EntityData
 	{
 		
 		/// <summary>
 		/// Property class for the TORMETRO EBX attribute "InitialInteractionTexture"
 		/// </summary>
 		[HashAttribute(1736506692)]
-		[EbxFieldMetaAttribute(49, 48, typeof(global::TextureAsset), false, 0)]
+		[EbxFieldMetaAttribute(49, 48, typeof(global::Sdk.Ebx.TextureAsset), false, 0)]
 		[FieldIndexAttribute(2)]
 		public PointerRef InitialInteractionTexture
 		{
@@ -49,9 +49,9 @@ namespace Sdk.Ebx
 		/// Property class for the TORMETRO EBX attribute "InteractionInfo"
 		/// </summary>
 		[HashAttribute(-1233391797)]
-		[EbxFieldMetaAttribute(68, 40, typeof(global::InteractionInfoData), true, 34)]
+		[EbxFieldMetaAttribute(68, 40, typeof(global::Sdk.Ebx.InteractionInfoData), true, 34)]
 		[FieldIndexAttribute(8)]
-		public global::System.Collections.Generic.List<global::InteractionInfoData> InteractionInfo
+		public global::System.Collections.Generic.List<global::Sdk.Ebx.InteractionInfoData> InteractionInfo
 		{
 			get
 			{
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
 		[HashAttribute(1006414986)]
 		[EbxFieldMetaAttribute(16517, 56, null, false, 0)]
 		[FieldIndexAttribute(1)]
-		public global::Realm Realm
+		public global::Sdk.Ebx.Realm Realm
 		{
 			get
 			{
@@ -162,7 +162,7 @@ namespace Sdk.Ebx
 		/// Starts as an empty list so InteractionInfo is non-null on a new object; the setter
 		/// accepts any list, including null.
 		/// </summary>
-		protected global::System.Collections.Generic.List<global::InteractionInfoData> _InteractionInfo = new global::System.Collections.Generic.List<global::InteractionInfoData>();
+		protected global::System.Collections.Generic.List<global::Sdk.Ebx.InteractionInfoData> _InteractionInfo = new global::System.Collections.Generic.List<global::InteractionInfoData>();
 		
 		/// <summary>
 		/// PointerRef field with no initializer; it stays at its default until a reference is
@@ -170,7 +170,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected PointerRef _InitialInteractionTexture;
 		
-		protected global::Realm _Realm;
+		protected global::Sdk.Ebx.Realm _Realm;
 		
 		/// <summary>
 		/// Snapshot and interaction sizes are separate uint pairs with no check tying them

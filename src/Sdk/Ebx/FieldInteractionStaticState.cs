@@ -13,9 +13,9 @@ namespace Sdk.Ebx
 		/// Property class for the TORMETRO EBX attribute "InteractionConfigs"
 		/// </summary>
 		[HashAttribute(-1795096089)]
-		[EbxFieldMetaAttribute(68, 0, typeof(global::InteractionInfoData), true, 34)]
+		[EbxFieldMetaAttribute(68, 0, typeof(global::Sdk.Ebx.InteractionInfoData), true, 34)]
 		[FieldIndexAttribute(0)]
-		public global::System.Collections.Generic.List<global::InteractionInfoData> InteractionConfigs
+		public global::System.Collections.Generic.List<global::Sdk.Ebx.InteractionInfoData> InteractionConfigs
 		{
 			get
 			{
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
 		/// Property class for the TORMETRO EBX attribute "InitialInteractionTexture"
 		/// </summary>
 		[HashAttribute(1736506692)]
-		[EbxFieldMetaAttribute(49, 16, typeof(global::TextureAsset), false, 0)]
+		[EbxFieldMetaAttribute(49, 16, typeof(global::Sdk.Ebx.TextureAsset), false, 0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef InitialInteractionTexture
 		{
@@ -206,7 +206,7 @@ namespace Sdk.Ebx
 		/// Created empty so hashing and equality work on a new object; InteractionTextureName has
 		/// no default.
 		/// </summary>
-		protected global::System.Collections.Generic.List<global::InteractionInfoData> _InteractionConfigs = new global::System.Collections.Generic.List<global::InteractionInfoData>();
+		protected global::System.Collections.Generic.List<global::Sdk.Ebx.InteractionInfoData> _InteractionConfigs = new global::System.Collections.Generic.List<global::InteractionInfoData>();
 		
 		protected CString _InteractionTextureName;
 		

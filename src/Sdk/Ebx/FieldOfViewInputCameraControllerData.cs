@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	[EbxClassMetaAttribute(49, 8, 32, "CamerasShared")]
 	[GuidAttribute("abb9a281-bbfe-89bd-ce34-87d171e4208c")]
 	[HashAttribute(-1427201212)]
-	public class FieldOfViewInputCameraControllerData : global::OneDimensionalInputCameraControllerData
+	public class FieldOfViewInputCameraControllerData : global::Sdk.Ebx.OneDimensionalInputCameraControllerData
 	{
 		
 		/// <summary>
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-170129787)]
 		[EbxFieldMetaAttribute(34, 32, null, false, 0)]
 		[FieldIndexAttribute(2)]
-		public global::DynamicCameraFloat InitialFov
+		public global::Sdk.Ebx.DynamicCameraFloat InitialFov
 		{
 			// Returns the stored instance itself, so changes made through it change this object.
 			get
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 		/// Property class for the TORMETRO EBX attribute "WriteFov"
 		/// </summary>
 		[HashAttribute(-1020497082)]
-		[EbxFieldMetaAttribute(49, 48, typeof(global::CameraFloatAsset), false, 0)]
+		[EbxFieldMetaAttribute(49, 48, typeof(global::Sdk.Ebx.CameraFloatAsset), false, 0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef WriteFov
 		{
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
 		/// Property class for the TORMETRO EBX attribute "InputController"
 		/// </summary>
 		[HashAttribute(1742747641)]
-		[EbxFieldMetaAttribute(49, 56, typeof(global::OneDimensionalInputCameraControllerData), false, 0)]
+		[EbxFieldMetaAttribute(49, 56, typeof(global::Sdk.Ebx.OneDimensionalInputCameraControllerData), false, 0)]
 		[FieldIndexAttribute(1)]
 		public PointerRef InputController
 		{
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
 		/// Created up front so InitialFov is non-null on a new object, unlike the two PointerRef
 		/// fields.
 		/// </summary>
-		protected global::DynamicCameraFloat _InitialFov = new global::DynamicCameraFloat();
+		protected global::Sdk.Ebx.DynamicCameraFloat _InitialFov = new global::DynamicCameraFloat();
 		
 		protected PointerRef _WriteFov;
 		

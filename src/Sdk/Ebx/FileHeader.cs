@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using System.Reflection;
 
 namespace Sdk.Ebx
@@ -10,7 +9,7 @@ namespace Sdk.Ebx
     [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "SavedInputsShared")]
     [GuidAttribute("0081e23a-95cc-9b6d-ca9e-421312556d4f")]
     [HashAttribute(58503334)]
-    public class FileHeader : global::DataContainer
+    public class FileHeader : global::Sdk.Ebx.DataContainer
     {
         protected CString __id;
         /// <summary>

@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using System.Reflection;
 
 namespace Sdk.Ebx
@@ -9,7 +8,7 @@ namespace Sdk.Ebx
     [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "FileSystemInitFactoryShared")]
     [GuidAttribute("f263a287-facb-6411-b6cf-54ef4d0d6b15")]
     [HashAttribute(797860684)]
-    public class FileSystemSettings : global::DataContainer
+    public class FileSystemSettings : global::Sdk.Ebx.DataContainer
     {
         protected CString __id;
         protected CString _RootPath;

@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// This is the only field typed as a texture asset reference. The others are plain values.
 		/// </summary>
-		[EbxFieldMeta(49, 128, typeof(Sdk.TextureAsset), false, 0)][FieldIndex(6)][Hash(1416820931)]
+		[EbxFieldMeta(49, 128, typeof(Sdk.Ebx.TextureAsset), false, 0)][FieldIndex(6)][Hash(1416820931)]
 		public PointerRef InitializationTexture { get { return _InitializationTexture; } set { _InitializationTexture = value; } }
 		/// <summary>
 		/// PerlinFrequency comes before PerlinRelativeAmplitude in memory, but its field index is

@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         /// Field Region.
         /// </summary>
         [Hash(-1768572964)]
-        [EbxFieldMeta(0x0031, 32, typeof(Sdk.Ebx.FootballMetaMorphRegionSlot), false, 0)]
+        [EbxFieldMeta(0x0031, 32, typeof(FrostySdk.Ebx.FootballMetaMorphRegionSlot), false, 0)]
         [FieldIndex(1)]
         public PointerRef Region { get { return _Region; } set { _Region = value; } }
 

@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected global::System.Collections.Generic.List<PointerRef> _GameplaySettings = new global::System.Collections.Generic.List<PointerRef>();
         protected global::System.Collections.Generic.List<PointerRef> _WorldSettings = new global::System.Collections.Generic.List<PointerRef>();
-        protected global::Sdk.AntRef _SpecialMomentGameState = new global::Sdk.AntRef();
+        protected global::Sdk.Ebx.AntRef _SpecialMomentGameState = new global::Sdk.AntRef();
         /// <summary>
         /// The metadata names GameplaySetting as the target type of each pointer in this list.
         /// </summary>
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
         [HashAttribute(1198526115)]
         [EbxFieldMetaAttribute((ushort)34, 48u, null, false, (ushort)0)]
         [FieldIndexAttribute(7)]
-        public global::Sdk.AntRef SpecialMomentGameState {
+        public global::Sdk.Ebx.AntRef SpecialMomentGameState {
             get {
                 return _SpecialMomentGameState;
             }

@@ -43,7 +43,7 @@ namespace Sdk.Ebx
         [HashAttribute(1447221164)]
         [EbxFieldMetaAttribute(16418, 128, null, false, 0)]
         [FieldIndexAttribute(44)]
-        public global::Sdk.Ebx.BallLandingIndicatorData BallLandingIndicator
+        public global::FrostySdk.Ebx.BallLandingIndicatorData BallLandingIndicator
         {
             get
             {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
                 _BallLandingIndicator = value;
             }
         }
-        protected global::Sdk.Ebx.BallLandingIndicatorData _BallLandingIndicator = new global::Sdk.Ebx.BallLandingIndicatorData();
+        protected global::FrostySdk.Ebx.BallLandingIndicatorData _BallLandingIndicator = new global::Sdk.Ebx.BallLandingIndicatorData();
 
         /// <summary>
         /// The two transforms at 208 and 272 are 64 bytes apart, which is the room one
@@ -331,9 +331,9 @@ namespace Sdk.Ebx
         /// Each element is stored inline, like the items in AeBoxes and PassRushImpactEffects.
         /// </summary>
         [HashAttribute(2100962497)]
-        [EbxFieldMetaAttribute(68, 544, typeof(global::Sdk.Ebx.FootballOnScreenTextBoxData), true, 34)]
+        [EbxFieldMetaAttribute(68, 544, typeof(global::FrostySdk.Ebx.FootballOnScreenTextBoxData), true, 34)]
         [FieldIndexAttribute(68)]
-        public global::System.Collections.Generic.List<global::Sdk.Ebx.FootballOnScreenTextBoxData> OnScreenTextBoxes
+        public global::System.Collections.Generic.List<global::FrostySdk.Ebx.FootballOnScreenTextBoxData> OnScreenTextBoxes
         {
             get
             {
@@ -347,7 +347,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Starts as an empty list, so there are no text boxes until entries are added.
         /// </summary>
-        protected global::System.Collections.Generic.List<global::Sdk.Ebx.FootballOnScreenTextBoxData> _OnScreenTextBoxes = new global::System.Collections.Generic.List<global::Sdk.Ebx.FootballOnScreenTextBoxData>();
+        protected global::System.Collections.Generic.List<global::FrostySdk.Ebx.FootballOnScreenTextBoxData> _OnScreenTextBoxes = new global::System.Collections.Generic.List<global::Sdk.Ebx.FootballOnScreenTextBoxData>();
 
         /// <summary>
         /// The float, int and enum members from here to offset 640 each take 4 bytes. The type code

@@ -902,7 +902,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Created up front so that Equals and GetHashCode can read Position without a null check.
         /// </summary>
-        protected global::Sdk.Vec3 _Position = new global::Sdk.Vec3();
+        protected global::Sdk.Ebx.Vec3 _Position = new global::Sdk.Vec3();
         
         protected float _LongTermFatigue;
         
@@ -937,7 +937,7 @@ namespace Sdk.Ebx
         [HashAttribute(-612271407)]
         [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
         [FieldIndexAttribute(1)]
-        public global::Sdk.Vec3 Position
+        public global::Sdk.Ebx.Vec3 Position
         {
             get
             {

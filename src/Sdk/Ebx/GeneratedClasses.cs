@@ -1,5 +1,7 @@
 using System;
 using System.ComponentModel;
+using CategoryAttribute = FrostySdk.Attributes.CategoryAttribute;
+using DisplayNameAttribute = FrostySdk.Attributes.DisplayNameAttribute;
 using System.Reflection;
 
 namespace Sdk.Ebx

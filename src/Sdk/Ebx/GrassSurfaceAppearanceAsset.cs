@@ -18,12 +18,12 @@ namespace Sdk.Ebx
         /// always has a vector here. The offsets of this field (32) and the next colour (48) are 16
         /// apart, which is the room each Vec3 takes in the layout.
         /// </summary>
-        protected global::Vec3 _SlicesSecondaryColor = new global::Vec3();
+        protected global::Sdk.Ebx.Vec3 _SlicesSecondaryColor = new global::Vec3();
         
         [HashAttribute(-1487779066)]
         [EbxFieldMetaAttribute((global::System.UInt16)32, (global::System.UInt32)32, null, false, (global::System.UInt16)0)]
         [FieldIndexAttribute(index=29)]
-        public global::Vec3 SlicesSecondaryColor
+        public global::Sdk.Ebx.Vec3 SlicesSecondaryColor
         { 
             get
             {
@@ -39,12 +39,12 @@ namespace Sdk.Ebx
         /// Stored at offset 48, directly after SlicesSecondaryColor at 32. It keeps FieldIndex 28,
         /// next to that colour's 29, even though the two are declared in the other order.
         /// </summary>
-        protected global::Vec3 _GeometrySecondaryColor = new global::Vec3();
+        protected global::Sdk.Ebx.Vec3 _GeometrySecondaryColor = new global::Vec3();
         
         [HashAttribute(-825405461)]
         [EbxFieldMetaAttribute((global::System.UInt16)32, (global::System.UInt32)48, null, false, (global::System.UInt16)0)]
         [FieldIndexAttribute(index=28)]
-        public global::Vec3 GeometrySecondaryColor
+        public global::Sdk.Ebx.Vec3 GeometrySecondaryColor
         { 
             get
             {

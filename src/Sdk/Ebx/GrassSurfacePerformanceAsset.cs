@@ -705,7 +705,7 @@ namespace Sdk.Ebx
 		/// ShaderDrawOrder fields carry flag 16517, the same value the hair tessellation field
 		/// uses, where other numeric fields here carry 16643 or 16691.
 		/// </summary>
-		protected global::Sdk.Ebx.ShaderDrawOrder _SlicesXZRMShaderDrawOrder;
+		protected global::FrostySdk.Ebx.ShaderDrawOrder _SlicesXZRMShaderDrawOrder;
 		protected uint _CollisionMaxSquareIndex;
 		protected float _PatchWidth;
 		protected uint _ProcessedDensityMapTexelsPerPatch;
@@ -714,7 +714,7 @@ namespace Sdk.Ebx
 		protected uint _TerrainTextureMipmapCount;
 		protected uint _InfSlicesMinIterCount;
 		protected uint _TerrainColorMapTexelsPerPatch;
-		protected global::Sdk.Ebx.ShaderDrawOrder _GeometryShaderDrawOrder;
+		protected global::FrostySdk.Ebx.ShaderDrawOrder _GeometryShaderDrawOrder;
 		protected uint _TerrainColorMapTileCacheSize;
 		protected uint _TerrainTextureWidth;
 		protected float _LowDensityGeomThreshold;

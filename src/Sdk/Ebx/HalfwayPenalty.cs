@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     [EbxClassMetaAttribute(49, 8, 24, "TormetroGameplayToolsShared")]
     [GuidAttribute("f2c65351-dabc-6d35-5fd8-67c0885630c8")]
     [HashAttribute(-32941356)]
-    public class HalfwayPenalty : global::GamePlay_MessageBase
+    public class HalfwayPenalty : global::Sdk.Ebx.GamePlay_MessageBase
     {
         /// <summary>
         /// Both ids are plain ints with no range check here.

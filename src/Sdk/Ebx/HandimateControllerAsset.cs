@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     [EbxClassMetaAttribute(49, 8, 40, "AnimationMotionSynthesis")]
     [GuidAttribute("fc26a3a9-78f3-b468-1ad8-16dd54be8bef")]
     [HashAttribute(199729192)]
-    public class HandimateControllerAsset : global::ControllerAsset
+    public class HandimateControllerAsset : global::Sdk.Ebx.ControllerAsset
     {
         /// <summary>
         /// PointerRef fields hold references to other assets. Their target types are given only by

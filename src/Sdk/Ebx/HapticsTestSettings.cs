@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using System.Reflection;
 
 namespace Sdk.Ebx
@@ -10,7 +9,7 @@ namespace Sdk.Ebx
     [EbxClassMetaAttribute(49, 8, 32, "TormetroGPCommonShared")]
     [GuidAttribute("b4772aa6-0c75-22d2-6eb1-c44ba819738c")]
     [HashAttribute(-2045091870)]
-    public class HapticsTestSettings : global::DataContainer
+    public class HapticsTestSettings : global::Sdk.Ebx.DataContainer
     {
         protected CString __id;
         protected int _ControllerId;

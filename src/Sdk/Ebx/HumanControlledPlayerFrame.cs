@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
 [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)832, "TormetroIndicatorSystemShared")]
 [GuidAttribute("1e1889ad-5625-41d9-2751-07b99aef838a")]
 [HashAttribute(1668512700)]
-public  class HumanControlledPlayerFrame : global::DataContainer {
+public  class HumanControlledPlayerFrame : global::Sdk.Ebx.DataContainer {
   /// <summary>
   /// The backing fields in this block start with default values: zero, false, or an unset CString.
   /// The reference-typed backing fields declared at the end of the class get fresh instances
@@ -107,72 +107,72 @@ public  class HumanControlledPlayerFrame : global::DataContainer {
   [HashAttribute(1913728736)]
   [EbxFieldMetaAttribute((ushort)16418, (uint)32, null, false, (ushort)0)]
   [FieldIndexAttribute(73)]
-  public global::LinearTransform VirtualProInidicatorWorldTransform { get { return _VirtualProInidicatorWorldTransform; } set { _VirtualProInidicatorWorldTransform=value; } }
+  public global::Sdk.Ebx.LinearTransform VirtualProInidicatorWorldTransform { get { return _VirtualProInidicatorWorldTransform; } set { _VirtualProInidicatorWorldTransform=value; } }
 
   [HashAttribute(-186998613)]
   [EbxFieldMetaAttribute((ushort)16418, (uint)96, null, false, (ushort)0)]
   [FieldIndexAttribute(11)]
-  public global::LinearTransform IndicatorWorldTransform { get { return _IndicatorWorldTransform; } set { _IndicatorWorldTransform=value; } }
+  public global::Sdk.Ebx.LinearTransform IndicatorWorldTransform { get { return _IndicatorWorldTransform; } set { _IndicatorWorldTransform=value; } }
 
   [HashAttribute(-373853236)]
   [EbxFieldMetaAttribute((ushort)16418, (uint)160, null, false, (ushort)0)]
   [FieldIndexAttribute(54)]
-  public global::LinearTransform WorldTransform_PressingIndicator_1 { get { return _WorldTransform_PressingIndicator_1; } set { _WorldTransform_PressingIndicator_1=value; } }
+  public global::Sdk.Ebx.LinearTransform WorldTransform_PressingIndicator_1 { get { return _WorldTransform_PressingIndicator_1; } set { _WorldTransform_PressingIndicator_1=value; } }
 
   [HashAttribute(-1746633550)]
   [EbxFieldMetaAttribute((ushort)16418, (uint)224, null, false, (ushort)0)]
   [FieldIndexAttribute(47)]
-  public global::LinearTransform PentaGKMovementWorldTransform { get { return _PentaGKMovementWorldTransform; } set { _PentaGKMovementWorldTransform=value; } }
+  public global::Sdk.Ebx.LinearTransform PentaGKMovementWorldTransform { get { return _PentaGKMovementWorldTransform; } set { _PentaGKMovementWorldTransform=value; } }
 
   [HashAttribute(-737969554)]
   [EbxFieldMetaAttribute((ushort)16418, (uint)288, null, false, (ushort)0)]
   [FieldIndexAttribute(10)]
-  public global::LinearTransform IndicatorTransform { get { return _IndicatorTransform; } set { _IndicatorTransform=value; } }
+  public global::Sdk.Ebx.LinearTransform IndicatorTransform { get { return _IndicatorTransform; } set { _IndicatorTransform=value; } }
 
   [HashAttribute(328556187)]
   [EbxFieldMetaAttribute((ushort)16418, (uint)352, null, false, (ushort)0)]
   [FieldIndexAttribute(12)]
-  public global::LinearTransform PlayerTrajectoryTransform { get { return _PlayerTrajectoryTransform; } set { _PlayerTrajectoryTransform=value; } }
+  public global::Sdk.Ebx.LinearTransform PlayerTrajectoryTransform { get { return _PlayerTrajectoryTransform; } set { _PlayerTrajectoryTransform=value; } }
 
   [HashAttribute(-1737826885)]
   [EbxFieldMetaAttribute((ushort)16418, (uint)416, null, false, (ushort)0)]
   [FieldIndexAttribute(13)]
-  public global::LinearTransform PlayerHeadingTransform { get { return _PlayerHeadingTransform; } set { _PlayerHeadingTransform=value; } }
+  public global::Sdk.Ebx.LinearTransform PlayerHeadingTransform { get { return _PlayerHeadingTransform; } set { _PlayerHeadingTransform=value; } }
 
   [HashAttribute(-849179915)]
   [EbxFieldMetaAttribute((ushort)16418, (uint)480, null, false, (ushort)0)]
   [FieldIndexAttribute(59)]
-  public global::LinearTransform WorldTransform_PressingIndicator_2 { get { return _WorldTransform_PressingIndicator_2; } set { _WorldTransform_PressingIndicator_2=value; } }
+  public global::Sdk.Ebx.LinearTransform WorldTransform_PressingIndicator_2 { get { return _WorldTransform_PressingIndicator_2; } set { _WorldTransform_PressingIndicator_2=value; } }
 
   [HashAttribute(1123475218)]
   [EbxFieldMetaAttribute((ushort)16418, (uint)544, null, false, (ushort)0)]
   [FieldIndexAttribute(40)]
-  public global::LinearTransform NextDefenderWorldTransform { get { return _NextDefenderWorldTransform; } set { _NextDefenderWorldTransform=value; } }
+  public global::Sdk.Ebx.LinearTransform NextDefenderWorldTransform { get { return _NextDefenderWorldTransform; } set { _NextDefenderWorldTransform=value; } }
 
   [HashAttribute(-928062770)]
   [EbxFieldMetaAttribute((ushort)16418, (uint)608, null, false, (ushort)0)]
   [FieldIndexAttribute(41)]
-  public global::Vec3 AdaptiveSwitchingStartPos { get { return _AdaptiveSwitchingStartPos; } set { _AdaptiveSwitchingStartPos=value; } }
+  public global::Sdk.Ebx.Vec3 AdaptiveSwitchingStartPos { get { return _AdaptiveSwitchingStartPos; } set { _AdaptiveSwitchingStartPos=value; } }
 
   [HashAttribute(1244102235)]
   [EbxFieldMetaAttribute((ushort)16418, (uint)624, null, false, (ushort)0)]
   [FieldIndexAttribute(42)]
-  public global::Vec3 AdaptiveSwitchingSearchPos { get { return _AdaptiveSwitchingSearchPos; } set { _AdaptiveSwitchingSearchPos=value; } }
+  public global::Sdk.Ebx.Vec3 AdaptiveSwitchingSearchPos { get { return _AdaptiveSwitchingSearchPos; } set { _AdaptiveSwitchingSearchPos=value; } }
 
   [HashAttribute(1821382475)]
   [EbxFieldMetaAttribute((ushort)16418, (uint)640, null, false, (ushort)0)]
   [FieldIndexAttribute(15)]
-  public global::Vec3 PowerBarWorldPosition { get { return _PowerBarWorldPosition; } set { _PowerBarWorldPosition=value; } }
+  public global::Sdk.Ebx.Vec3 PowerBarWorldPosition { get { return _PowerBarWorldPosition; } set { _PowerBarWorldPosition=value; } }
 
   [HashAttribute(-883002515)]
   [EbxFieldMetaAttribute((ushort)16418, (uint)656, null, false, (ushort)0)]
   [FieldIndexAttribute(16)]
-  public global::Vec3 DeviceColor { get { return _DeviceColor; } set { _DeviceColor=value; } }
+  public global::Sdk.Ebx.Vec3 DeviceColor { get { return _DeviceColor; } set { _DeviceColor=value; } }
 
   [HashAttribute(608996169)]
   [EbxFieldMetaAttribute((ushort)16418, (uint)672, null, false, (ushort)0)]
   [FieldIndexAttribute(48)]
-  public global::Vec3 PentaCaptainColor { get { return _PentaCaptainColor; } set { _PentaCaptainColor=value; } }
+  public global::Sdk.Ebx.Vec3 PentaCaptainColor { get { return _PentaCaptainColor; } set { _PentaCaptainColor=value; } }
 
   /// <summary>
   /// From here on the steps are 8 between the CString, list and pointer entries (688 to 736), then
@@ -189,7 +189,7 @@ public  class HumanControlledPlayerFrame : global::DataContainer {
   /// properties. A list changed to another element type needs both pieces updated.
   /// </summary>
   [HashAttribute(1913156864)]
-  [EbxFieldMetaAttribute((ushort)68, (uint)696, typeof(global::LinearTransform), true, (ushort)26656)]
+  [EbxFieldMetaAttribute((ushort)68, (uint)696, typeof(global::Sdk.Ebx.LinearTransform), true, (ushort)26656)]
   [FieldIndexAttribute(61)]
   public List<LinearTransform> IconSwitchWorldTransforms { get { return _IconSwitchWorldTransforms; } set { _IconSwitchWorldTransforms=value; } }
 
@@ -213,7 +213,7 @@ public  class HumanControlledPlayerFrame : global::DataContainer {
   public List<int> IconSwitchPlayerIds { get { return _IconSwitchPlayerIds; } set { _IconSwitchPlayerIds=value; } }
 
   [HashAttribute(63594863)]
-  [EbxFieldMetaAttribute((ushort)68, (uint)728, typeof(global::LinearTransform), true, (ushort)26656)]
+  [EbxFieldMetaAttribute((ushort)68, (uint)728, typeof(global::Sdk.Ebx.LinearTransform), true, (ushort)26656)]
   [FieldIndexAttribute(71)]
   public List<LinearTransform> PlayerBasedDifficultyWorldTransforms { get { return _PlayerBasedDifficultyWorldTransforms; } set { _PlayerBasedDifficultyWorldTransforms=value; } }
 
@@ -552,20 +552,20 @@ public  class HumanControlledPlayerFrame : global::DataContainer {
   /// is passed in, though, including null, so callers that assign must not rely on this.
   /// </summary>
   protected List<int> _PlayerBasedDifficultyTypes=new List<int>();
-  protected global::LinearTransform _VirtualProInidicatorWorldTransform=new global::LinearTransform();
-  protected global::LinearTransform _IndicatorWorldTransform=new global::LinearTransform();
-  protected global::LinearTransform _WorldTransform_PressingIndicator_1=new global::LinearTransform();
-  protected global::LinearTransform _PentaGKMovementWorldTransform=new global::LinearTransform();
-  protected global::LinearTransform _IndicatorTransform=new global::LinearTransform();
-  protected global::LinearTransform _PlayerTrajectoryTransform=new global::LinearTransform();
-  protected global::LinearTransform _PlayerHeadingTransform=new global::LinearTransform();
-  protected global::LinearTransform _WorldTransform_PressingIndicator_2=new global::LinearTransform();
-  protected global::LinearTransform _NextDefenderWorldTransform=new global::LinearTransform();
-  protected global::Vec3 _AdaptiveSwitchingStartPos=new global::Vec3();
-  protected global::Vec3 _AdaptiveSwitchingSearchPos=new global::Vec3();
-  protected global::Vec3 _PowerBarWorldPosition=new global::Vec3();
-  protected global::Vec3 _DeviceColor=new global::Vec3();
-  protected global::Vec3 _PentaCaptainColor=new global::Vec3();
+  protected global::Sdk.Ebx.LinearTransform _VirtualProInidicatorWorldTransform=new global::LinearTransform();
+  protected global::Sdk.Ebx.LinearTransform _IndicatorWorldTransform=new global::LinearTransform();
+  protected global::Sdk.Ebx.LinearTransform _WorldTransform_PressingIndicator_1=new global::LinearTransform();
+  protected global::Sdk.Ebx.LinearTransform _PentaGKMovementWorldTransform=new global::LinearTransform();
+  protected global::Sdk.Ebx.LinearTransform _IndicatorTransform=new global::LinearTransform();
+  protected global::Sdk.Ebx.LinearTransform _PlayerTrajectoryTransform=new global::LinearTransform();
+  protected global::Sdk.Ebx.LinearTransform _PlayerHeadingTransform=new global::LinearTransform();
+  protected global::Sdk.Ebx.LinearTransform _WorldTransform_PressingIndicator_2=new global::LinearTransform();
+  protected global::Sdk.Ebx.LinearTransform _NextDefenderWorldTransform=new global::LinearTransform();
+  protected global::Sdk.Ebx.Vec3 _AdaptiveSwitchingStartPos=new global::Vec3();
+  protected global::Sdk.Ebx.Vec3 _AdaptiveSwitchingSearchPos=new global::Vec3();
+  protected global::Sdk.Ebx.Vec3 _PowerBarWorldPosition=new global::Vec3();
+  protected global::Sdk.Ebx.Vec3 _DeviceColor=new global::Vec3();
+  protected global::Sdk.Ebx.Vec3 _PentaCaptainColor=new global::Vec3();
   /// <summary>
   /// The two IconSwitch lists are separate collections: one holds transforms, the other holds
   /// player ids. Nothing in this class keeps their lengths equal, so code that pairs them by

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Reflection;
-using System.ComponentModel;
 using Sdk;
 
 namespace Sdk.Ebx {

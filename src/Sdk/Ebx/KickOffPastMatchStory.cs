@@ -1,7 +1,5 @@
 using System;
-using System.ComponentModel;
 using System.Reflection;
-using System.Runtime.InteropServices;
 
 namespace Sdk.Ebx
 {

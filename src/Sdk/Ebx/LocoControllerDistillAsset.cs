@@ -1,4 +1,3 @@
-using System.Runtime.InteropServices;
 using Sdk;
 
 namespace Sdk.Ebx

@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         /// the C# type.
         /// </summary>
         [Hash(1006203450)]
-        [EbxFieldMeta(EbxFieldType.Array, 0x18, 1, typeof(MasterUnitSettings), true, 49)]
+        [EbxFieldMeta(EbxFieldType.Array, 0x18, typeof(MasterUnitSettings), true, 49)]
         [FieldIndex(20)]
         public List<PointerRef> Settings
         {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
         /// name, not the type.
         /// </summary>
         [Hash(-96475604)]
-        [EbxFieldMeta(EbxFieldType.Struct, 0x20, 0)]
+        [EbxFieldMeta(EbxFieldType.Struct, 0x20, null)]
         [FieldIndex(2)]
         public AudioGraphNodePort MasterGain
         {
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1160298508)]
-        [EbxFieldMeta(EbxFieldType.Struct, 0x28, 0)]
+        [EbxFieldMeta(EbxFieldType.Struct, 0x28, null)]
         [FieldIndex(19)]
         public AudioGraphNodePort ParallelDistortionGain
         {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1693704427)]
-        [EbxFieldMeta(EbxFieldType.Struct, 0x30, 0)]
+        [EbxFieldMeta(EbxFieldType.Struct, 0x30, null)]
         [FieldIndex(1)]
         public AudioGraphNodePort Amplitude
         {
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1068661547)]
-        [EbxFieldMeta(EbxFieldType.Struct, 0x38, 0)]
+        [EbxFieldMeta(EbxFieldType.Struct, 0x38, null)]
         [FieldIndex(13)]
         public AudioGraphNodePort HighShelfGain
         {
@@ -112,7 +112,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2137707140)]
-        [EbxFieldMeta(EbxFieldType.Struct, 0x40, 0)]
+        [EbxFieldMeta(EbxFieldType.Struct, 0x40, null)]
         [FieldIndex(8)]
         public AudioGraphNodePort FadeTime
         {
@@ -124,7 +124,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(383602069)]
-        [EbxFieldMeta(EbxFieldType.Struct, 0x48, 0)]
+        [EbxFieldMeta(EbxFieldType.Struct, 0x48, null)]
         [FieldIndex(18)]
         public AudioGraphNodePort DistClipLevel
         {
@@ -139,7 +139,7 @@ namespace Sdk.Ebx
         /// FieldIndex 0 puts this port first in field order even though it sits at offset 0x50.
         /// </summary>
         [Hash(-1920134615)]
-        [EbxFieldMeta(EbxFieldType.Struct, 0x50, 0)]
+        [EbxFieldMeta(EbxFieldType.Struct, 0x50, null)]
         [FieldIndex(0)]
         public AudioGraphNodePort SettingsIndex
         {
@@ -151,7 +151,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1266456424)]
-        [EbxFieldMeta(EbxFieldType.Struct, 0x58, 0)]
+        [EbxFieldMeta(EbxFieldType.Struct, 0x58, null)]
         [FieldIndex(11)]
         public AudioGraphNodePort LowShelfGain
         {
@@ -163,7 +163,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(578793725)]
-        [EbxFieldMeta(EbxFieldType.Struct, 0x60, 0)]
+        [EbxFieldMeta(EbxFieldType.Struct, 0x60, null)]
         [FieldIndex(14)]
         public AudioGraphNodePort CompThreshold
         {
@@ -175,7 +175,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1925962578)]
-        [EbxFieldMeta(EbxFieldType.Struct, 0x68, 0)]
+        [EbxFieldMeta(EbxFieldType.Struct, 0x68, null)]
         [FieldIndex(17)]
         public AudioGraphNodePort CompRelease
         {
@@ -187,7 +187,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1094466717)]
-        [EbxFieldMeta(EbxFieldType.Struct, 0x70, 0)]
+        [EbxFieldMeta(EbxFieldType.Struct, 0x70, null)]
         [FieldIndex(5)]
         public AudioGraphNodePort MainMixGain
         {
@@ -199,7 +199,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2113660163)]
-        [EbxFieldMeta(EbxFieldType.Struct, 0x78, 0)]
+        [EbxFieldMeta(EbxFieldType.Struct, 0x78, null)]
         [FieldIndex(10)]
         public AudioGraphNodePort LowShelfFreq
         {
@@ -211,7 +211,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1056298255)]
-        [EbxFieldMeta(EbxFieldType.Struct, 0x80, 0)]
+        [EbxFieldMeta(EbxFieldType.Struct, 0x80, null)]
         [FieldIndex(9)]
         public AudioGraphNodePort HighPassFreq
         {
@@ -223,7 +223,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-137514690)]
-        [EbxFieldMeta(EbxFieldType.Struct, 0x88, 0)]
+        [EbxFieldMeta(EbxFieldType.Struct, 0x88, null)]
         [FieldIndex(3)]
         public AudioGraphNodePort MasterLfeGain
         {
@@ -235,7 +235,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(69263691)]
-        [EbxFieldMeta(EbxFieldType.Struct, 0x90, 0)]
+        [EbxFieldMeta(EbxFieldType.Struct, 0x90, null)]
         [FieldIndex(6)]
         public AudioGraphNodePort PostEffectsGain
         {
@@ -247,7 +247,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(332491317)]
-        [EbxFieldMeta(EbxFieldType.Struct, 0x98, 0)]
+        [EbxFieldMeta(EbxFieldType.Struct, 0x98, null)]
         [FieldIndex(16)]
         public AudioGraphNodePort CompAttack
         {
@@ -259,7 +259,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(809684744)]
-        [EbxFieldMeta(EbxFieldType.Struct, 0xA0, 0)]
+        [EbxFieldMeta(EbxFieldType.Struct, 0xA0, null)]
         [FieldIndex(15)]
         public AudioGraphNodePort CompRatio
         {
@@ -271,7 +271,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-752212609)]
-        [EbxFieldMeta(EbxFieldType.Struct, 0xA8, 0)]
+        [EbxFieldMeta(EbxFieldType.Struct, 0xA8, null)]
         [FieldIndex(4)]
         public AudioGraphNodePort MasterDialogGain
         {
@@ -283,7 +283,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1448985812)]
-        [EbxFieldMeta(EbxFieldType.Struct, 0xB0, 0)]
+        [EbxFieldMeta(EbxFieldType.Struct, 0xB0, null)]
         [FieldIndex(7)]
         public AudioGraphNodePort ReverbGain
         {
@@ -295,7 +295,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(664652855)]
-        [EbxFieldMeta(EbxFieldType.Struct, 0xB8, 0)]
+        [EbxFieldMeta(EbxFieldType.Struct, 0xB8, null)]
         [FieldIndex(12)]
         public AudioGraphNodePort HighShelfFreq
         {

@@ -1,6 +1,5 @@
 using Sdk;
 using System;
-using System.ComponentModel;
 using System.Reflection;
 namespace Sdk.Ebx
 {
@@ -37,7 +36,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta(EbxFieldType.CString, 0x8, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 0x8, null)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -51,7 +50,7 @@ namespace Sdk.Ebx
         }
 		
         [Hash(1311829619)]
-        [EbxFieldMeta(EbxFieldType.CString, 0x18, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 0x18, null)]
         [FieldIndex(0)]
         public CString Name
         {
@@ -89,7 +88,7 @@ namespace Sdk.Ebx
         /// flag and 0 differ from the Settings array entry on MasterUnitNodeData.
         /// </summary>
         [Hash(-966581491)]
-        [EbxFieldMeta(EbxFieldType.Pointer, 0x20, 1, typeof(EqualizerSettings), false, 0)]
+        [EbxFieldMeta(EbxFieldType.Pointer, 0x20, typeof(EqualizerSettings), false, 0)]
         [FieldIndex(1)]
         public PointerRef Equalizer
         {
@@ -101,7 +100,7 @@ namespace Sdk.Ebx
         }
 		
         [Hash(-1860445741)]
-        [EbxFieldMeta(EbxFieldType.Pointer, 0x28, 1, typeof(CompressorSettings), false, 0)]
+        [EbxFieldMeta(EbxFieldType.Pointer, 0x28, typeof(CompressorSettings), false, 0)]
         [FieldIndex(2)]
         public PointerRef Compressor
         {
@@ -117,7 +116,7 @@ namespace Sdk.Ebx
         /// differs from offset order.
         /// </summary>
         [Hash(1364029060)]
-        [EbxFieldMeta(EbxFieldType.Float32, 0x30, 0)]
+        [EbxFieldMeta(EbxFieldType.Float32, 0x30, null)]
         [FieldIndex(6)]
         public float ReverbVolume
         {
@@ -129,7 +128,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-752212609)]
-        [EbxFieldMeta(EbxFieldType.Float32, 0x34, 0)]
+        [EbxFieldMeta(EbxFieldType.Float32, 0x34, null)]
         [FieldIndex(5)]
         public float MasterDialogGain
         {
@@ -141,7 +140,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(69263691)]
-        [EbxFieldMeta(EbxFieldType.Float32, 0x38, 0)]
+        [EbxFieldMeta(EbxFieldType.Float32, 0x38, null)]
         [FieldIndex(10)]
         public float PostEffectsGain
         {
@@ -153,7 +152,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-424093174)]
-        [EbxFieldMeta(EbxFieldType.Float32, 0x3C, 0)]
+        [EbxFieldMeta(EbxFieldType.Float32, 0x3C, null)]
         [FieldIndex(3)]
         public float MasterVolume
         {
@@ -165,7 +164,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1160298508)]
-        [EbxFieldMeta(EbxFieldType.Float32, 0x40, 0)]
+        [EbxFieldMeta(EbxFieldType.Float32, 0x40, null)]
         [FieldIndex(9)]
         public float ParallelDistortionGain
         {
@@ -177,7 +176,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(758696868)]
-        [EbxFieldMeta(EbxFieldType.Float32, 0x44, 0)]
+        [EbxFieldMeta(EbxFieldType.Float32, 0x44, null)]
         [FieldIndex(8)]
         public float DistortionClipLevel
         {
@@ -189,7 +188,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2137707140)]
-        [EbxFieldMeta(EbxFieldType.Float32, 0x48, 0)]
+        [EbxFieldMeta(EbxFieldType.Float32, 0x48, null)]
         [FieldIndex(11)]
         public float FadeTime
         {
@@ -201,7 +200,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-137514690)]
-        [EbxFieldMeta(EbxFieldType.Float32, 0x4C, 0)]
+        [EbxFieldMeta(EbxFieldType.Float32, 0x4C, null)]
         [FieldIndex(4)]
         public float MasterLfeGain
         {
@@ -213,7 +212,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(356277194)]
-        [EbxFieldMeta(EbxFieldType.Float32, 0x50, 0)]
+        [EbxFieldMeta(EbxFieldType.Float32, 0x50, null)]
         [FieldIndex(7)]
         public float MainMixVolume
         {

@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         /// next (offset 0x8) is index 12. Keep both when reordering members.
         /// </summary>
         [Hash(-1810216078)]
-        [EbxFieldMeta(EbxFieldType.UInt64, 0x0, 0)]
+        [EbxFieldMeta(EbxFieldType.UInt64, 0x0, null)]
         [FieldIndex(0)]
         public ulong DrcKernel
         {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
         /// name's hash here would break that match.
         /// </summary>
         [Hash(-1577335595)]
-        [EbxFieldMeta(EbxFieldType.Int32, 0x8, 0)]
+        [EbxFieldMeta(EbxFieldType.Int32, 0x8, null)]
         [FieldIndex(12)]
         public int LookAheadDelaySamplesMaximum
         {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(644500752)]
-        [EbxFieldMeta(EbxFieldType.Enum, 0xC, 0)]
+        [EbxFieldMeta(EbxFieldType.Enum, 0xC, null)]
         [FieldIndex(1)]
         public AudioSignalFormat SignalFormat
         {
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1856849704)]
-        [EbxFieldMeta(EbxFieldType.Float32, 0x10, 0)]
+        [EbxFieldMeta(EbxFieldType.Float32, 0x10, null)]
         [FieldIndex(6)]
         public float AttackTime
         {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1234573425)]
-        [EbxFieldMeta(EbxFieldType.Float32, 0x14, 0)]
+        [EbxFieldMeta(EbxFieldType.Float32, 0x14, null)]
         [FieldIndex(7)]
         public float ReleaseTime
         {
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1199006879)]
-        [EbxFieldMeta(EbxFieldType.Enum, 0x18, 0)]
+        [EbxFieldMeta(EbxFieldType.Enum, 0x18, null)]
         [FieldIndex(2)]
         public AudioSignalFormat SidechainFormat
         {
@@ -112,7 +112,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1091602630)]
-        [EbxFieldMeta(EbxFieldType.UInt32, 0x1C, 0)]
+        [EbxFieldMeta(EbxFieldType.UInt32, 0x1C, null)]
         [FieldIndex(4)]
         public uint RemainingDecaySampleCount
         {
@@ -124,7 +124,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(334088927)]
-        [EbxFieldMeta(EbxFieldType.Int32, 0x20, 0)]
+        [EbxFieldMeta(EbxFieldType.Int32, 0x20, null)]
         [FieldIndex(11)]
         public int LookAheadDelaySamples
         {
@@ -136,7 +136,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-380125184)]
-        [EbxFieldMeta(EbxFieldType.Enum, 0x24, 0)]
+        [EbxFieldMeta(EbxFieldType.Enum, 0x24, null)]
         [FieldIndex(10)]
         public DrcLookAheadMode LookAheadMode
         {
@@ -148,7 +148,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1132709384)]
-        [EbxFieldMeta(EbxFieldType.Float32, 0x28, 0)]
+        [EbxFieldMeta(EbxFieldType.Float32, 0x28, null)]
         [FieldIndex(5)]
         public float Threshold
         {
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1927882209)]
-        [EbxFieldMeta(EbxFieldType.Float32, 0x2C, 0)]
+        [EbxFieldMeta(EbxFieldType.Float32, 0x2C, null)]
         [FieldIndex(8)]
         public float MakeupGain
         {
@@ -176,7 +176,7 @@ namespace Sdk.Ebx
         /// at 0x2C.
         /// </summary>
         [Hash(-483676453)]
-        [EbxFieldMeta(EbxFieldType.Boolean, 0x30, 0)]
+        [EbxFieldMeta(EbxFieldType.Boolean, 0x30, null)]
         [FieldIndex(9)]
         public bool LookAheadDelayEnabled
         {
@@ -188,7 +188,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2063046671)]
-        [EbxFieldMeta(EbxFieldType.Boolean, 0x31, 0)]
+        [EbxFieldMeta(EbxFieldType.Boolean, 0x31, null)]
         [FieldIndex(14)]
         public bool DrcIsOn
         {
@@ -200,7 +200,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-604817623)]
-        [EbxFieldMeta(EbxFieldType.Boolean, 0x32, 0)]
+        [EbxFieldMeta(EbxFieldType.Boolean, 0x32, null)]
         [FieldIndex(13)]
         public bool GroupChannels
         {
@@ -212,7 +212,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1427098920)]
-        [EbxFieldMeta(EbxFieldType.Boolean, 0x33, 0)]
+        [EbxFieldMeta(EbxFieldType.Boolean, 0x33, null)]
         [FieldIndex(3)]
         public bool SidechainEnabled
         {

@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         protected Vec3 _yAxis = new Vec3();
         protected Vec3 _zAxis = new Vec3();
         [Hash(-424752283)]
-        [EbxFieldMeta(EbxFieldType.Struct, 0x0, 0)]
+        [EbxFieldMeta(EbxFieldType.Struct, 0x0, null)]
         [FieldIndex(0)]
         public Vec3 xAxis
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(731369352)]
-        [EbxFieldMeta(EbxFieldType.Struct, 0x10, 0)]
+        [EbxFieldMeta(EbxFieldType.Struct, 0x10, null)]
         [FieldIndex(1)]
         public Vec3 yAxis
         {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(2073518355)]
-        [EbxFieldMeta(EbxFieldType.Struct, 0x20, 0)]
+        [EbxFieldMeta(EbxFieldType.Struct, 0x20, null)]
         [FieldIndex(2)]
         public Vec3 zAxis
         {

@@ -1,6 +1,5 @@
 using System;
 using System.Drawing.Design;
-using System.Runtime.InteropServices;
 using Sdk;
 
 namespace Sdk.Ebx

@@ -10,7 +10,7 @@ namespace Sdk.Ebx;
 /// different order from the offsets, and each attribute pair must change together with the layout
 /// it describes.
 /// </summary>
-[EbxClassMeta(EbxImplementedClassType.Class, EbxClassFlags.MemoryBulkData, 104, "TormetroAudioBridgeShared")]
+[EbxClassMeta((ushort)EbxImplementedClassType.Class, (byte)EbxClassFlags.MemoryBulkData, 104, "TormetroAudioBridgeShared")]
 [HashAttribute(-2100880051)]
 [GuidAttribute("7f79cddb-d362-6e81-b97e-6404502818b6")]
 [TypeInfoGuidAttribute("6e81d362-7eb9-0464-5028-18b6d92bb008")]

@@ -7,7 +7,7 @@ namespace Sdk.Ebx;
 /// Unlike MusicInputData, this class has no Name, so its id comes from the explicit id or from the
 /// type name.
 /// </summary>
-[EbxClassMeta(EbxImplementedClassType.Class, EbxClassFlags.MemoryBulkData, 16, "AudioLegacy")]
+[EbxClassMeta((ushort)EbxImplementedClassType.Class, (byte)EbxClassFlags.MemoryBulkData, 16, "AudioLegacy")]
 [HashAttribute(-1635874329)]
 [GuidAttribute("d418038f-0a8e-c99b-30ed-0ad183d7afd1")]
 [TypeInfoGuidAttribute("c99b0a8e-ed30-d10a-83d7-afd14e762d92")]
@@ -16,7 +16,7 @@ public class MusicEventReference : DataContainer
 	[IsTransient]
 	[DisplayName("Id")]
 	[Category("Annotations")]
-	[EbxFieldMeta(EbxFieldType.CString, EbxFieldCategory.AnnotationField | EbxFieldCategory.MemberField, 0u, 8u, null, false, 0)]
+	[EbxFieldMeta(EbxFieldType.CString, 8u, null, false, 0)]
 	[FieldIndex(-2)]
 	public CString __Id
 	{

@@ -6,7 +6,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// The pointer sits at offset 32, after the base EntityData fields.
 /// </summary>
-[EbxClassMeta(EbxImplementedClassType.Class, EbxClassFlags.MemoryBulkData, 24, "AudioLegacy")]
+[EbxClassMeta((ushort)EbxImplementedClassType.Class, (byte)EbxClassFlags.MemoryBulkData, 24, "AudioLegacy")]
 [HashAttribute(-892889810)]
 [GuidAttribute("41c390e2-ba85-6bb3-43ea-ede2e575efd8")]
 [TypeInfoGuidAttribute("6bb3ba85-ea43-e2ed-e575-efd812ad46c0")]

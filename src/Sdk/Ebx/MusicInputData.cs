@@ -8,7 +8,7 @@ namespace Sdk.Ebx;
 /// Subclasses add their own fields after the Name at 24 and the NameHash at 32. For example,
 /// MusicParameterData puts its DefaultValue at 40.
 /// </summary>
-[EbxClassMeta(EbxImplementedClassType.Class, EbxClassFlags.MemoryBulkData, 16, "AudioLegacy")]
+[EbxClassMeta((ushort)EbxImplementedClassType.Class, (byte)EbxClassFlags.MemoryBulkData, 16, "AudioLegacy")]
 [HashAttribute(-125748999)]
 [GuidAttribute("23af43aa-52d7-edb7-26cf-02dac0be02df")]
 [TypeInfoGuidAttribute("edb752d7-cf26-da02-c0be-02dfd27039e2")]
@@ -21,7 +21,7 @@ public class MusicInputData : DataContainer
 	[IsTransient]
 	[DisplayName("Id")]
 	[Category("Annotations")]
-	[EbxFieldMeta(EbxFieldType.CString, EbxFieldCategory.AnnotationField | EbxFieldCategory.MemberField, 0u, 8u, null, false, 0)]
+	[EbxFieldMeta(EbxFieldType.CString, 8u, null, false, 0)]
 	[FieldIndex(-2)]
 	public CString __Id
 	{

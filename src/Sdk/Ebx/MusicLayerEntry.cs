@@ -5,7 +5,7 @@ namespace Sdk.Ebx;
 /// <summary>
 /// The two ports occupy 8-byte slots at 24 and 32.
 /// </summary>
-[EbxClassMeta(EbxImplementedClassType.Class, EbxClassFlags.MemoryBulkData, 24, "AudioLegacy")]
+[EbxClassMeta((ushort)EbxImplementedClassType.Class, (byte)EbxClassFlags.MemoryBulkData, 24, "AudioLegacy")]
 [HashAttribute(1352642936)]
 [GuidAttribute("3d7ce261-f18a-f809-e8ba-5c89ae15fea6")]
 [TypeInfoGuidAttribute("f809f18a-bae8-895c-ae15-fea687a2b334")]

@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 
 namespace Sdk.Ebx;
 
-[EbxClassMeta(EbxImplementedClassType.Class, EbxClassFlags.MemoryBulkData, 24, "AudioLegacy")]
+[EbxClassMeta((ushort)EbxImplementedClassType.Class, (byte)EbxClassFlags.MemoryBulkData, 24, "AudioLegacy")]
 [HashAttribute(-704486891)]
 [GuidAttribute("77550863-e9ef-c4aa-1e84-4ba12662c4fb")]
 [TypeInfoGuidAttribute("c4aae9ef-841e-a14b-2662-c4fba21251ba")]

@@ -1,6 +1,5 @@
 using Sdk;
 using System;
-using System.ComponentModel;
 using System.Reflection;
 
 namespace Sdk.Ebx

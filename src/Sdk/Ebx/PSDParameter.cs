@@ -1,7 +1,6 @@
 using System;
 using System.Drawing.Design;
 using System.Reflection;
-using System.Runtime.InteropServices;
 using Sdk;
 
 namespace Sdk.Ebx

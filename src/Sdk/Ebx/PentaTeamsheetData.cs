@@ -1,7 +1,6 @@
 using Sdk;
 using System;
 using System.Reflection;
-using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 

@@ -2,7 +2,6 @@ using System;
 using Sdk;
 using Sdk.Ebx;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Numerics;
 using System.Reflection;
 

@@ -1,7 +1,6 @@
 using Sdk;
 using System;
 using System.Reflection;
-using System.ComponentModel;
 using System.Runtime.CompilerServices;
 
 namespace Sdk.Ebx

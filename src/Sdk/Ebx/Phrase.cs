@@ -1,7 +1,6 @@
 using Sdk;
 using Sdk.Ebx;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Numerics;
 using System.Reflection;
 

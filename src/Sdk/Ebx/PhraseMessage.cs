@@ -1,7 +1,6 @@
 using System;
 using Sdk;
 using Sdk.Ebx;
-using System.ComponentModel;
 using System.Numerics;
 using System.Reflection;
 

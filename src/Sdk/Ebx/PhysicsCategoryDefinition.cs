@@ -12,7 +12,7 @@ namespace Sdk.Ebx
 	public class PhysicsCategoryDefinition
 	{
 		[Hash(1311829619)]
-		[EbxFieldMeta((ushort)0x0073, DataOffset = (uint)0x00000000, Type = null)]
+		[EbxFieldMeta((ushort)0x0073, (uint)0x00000000, null)]
 		[FieldIndex(0)]
 		public CString Name
 		{
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(585677261)]
-		[EbxFieldMeta((ushort)0x0073, DataOffset = (uint)0x00000008, Type = null)]
+		[EbxFieldMeta((ushort)0x0073, (uint)0x00000008, null)]
 		[FieldIndex(1)]
 		public CString Description
 		{
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(416999149)]
-		[EbxFieldMeta((ushort)0x40a3, DataOffset = (uint)0x00000010, Type = null)]
+		[EbxFieldMeta((ushort)0x40a3, (uint)0x00000010, null)]
 		[FieldIndex(2)]
 		public bool IsForcedAvailable
 		{

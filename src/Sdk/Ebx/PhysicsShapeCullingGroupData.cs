@@ -1,8 +1,5 @@
 using System;
-using System.ComponentModel;
 using System.Reflection;
-using SdkMath = Sdk.MathNamespace;
-using EbxMath = Sdk.EbxNamespace;
 
 namespace Sdk.Ebx
 {

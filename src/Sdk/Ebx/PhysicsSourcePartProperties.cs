@@ -1,6 +1,4 @@
 using System;
-using SdkMath = Sdk.MathNamespace;
-using EbxMath = Sdk.EbxNamespace;
 
 namespace Sdk.Ebx
 {

@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         protected PointerRef _ContactForce;
         protected float _SelfCollisionForceThreshold;
         [HashAttribute(1765507710)]
-        [EbxFieldMetaAttribute((ushort)49, 40, (Type)typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute((ushort)49, 40, typeof(AntAsset), false, (ushort)0)]
         [FieldIndexAttribute(1)]
         public PointerRef AngularDeviation {
             get {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-2077951571)]
-        [EbxFieldMetaAttribute((ushort)49, 48, (Type)typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute((ushort)49, 48, typeof(AntAsset), false, (ushort)0)]
         [FieldIndexAttribute(2)]
         public PointerRef ContactForce {
             get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
         /// the element type code.
         /// </summary>
         [HashAttribute(2012702749)]
-        [EbxFieldMetaAttribute((ushort)68, 56, (Type)typeof(TrackedJointAsset), true, (ushort)49)]
+        [EbxFieldMetaAttribute((ushort)68, 56, typeof(TrackedJointAsset), true, (ushort)49)]
         [FieldIndexAttribute(3)]
         public List<PointerRef> TrackedJoints {
             get {

@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         protected PointerRef _ScaleSize;
         protected PointerRef _ScaleMass;
         [HashAttribute(-1760400276)]
-        [EbxFieldMetaAttribute((ushort)49, 0, (Type)typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute((ushort)49, 0, typeof(AntAsset), false, (ushort)0)]
         [FieldIndexAttribute(0)]
         public PointerRef ScaleSize {
             get {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(713774819)]
-        [EbxFieldMetaAttribute((ushort)49, 8, (Type)typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute((ushort)49, 8, typeof(AntAsset), false, (ushort)0)]
         [FieldIndexAttribute(1)]
         public PointerRef ScaleMass {
             get {

@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
         protected PointerRef _InputValue;
         protected PointerRef _InputCurve;
         [HashAttribute(-2072462488)]
-        [EbxFieldMetaAttribute((ushort)49, 48, (Type)typeof(AntAsset), false, (ushort)0)]
+        [EbxFieldMetaAttribute((ushort)49, 48, typeof(AntAsset), false, (ushort)0)]
         [FieldIndexAttribute(1)]
         public PointerRef InputValue {
             get {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
         /// The reference must point to a PiecewiseLinearCurve, as the field meta type states.
         /// </summary>
         [HashAttribute(373488470)]
-        [EbxFieldMetaAttribute((ushort)49, 56, (Type)typeof(PiecewiseLinearCurve), false, (ushort)0)]
+        [EbxFieldMetaAttribute((ushort)49, 56, typeof(PiecewiseLinearCurve), false, (ushort)0)]
         [FieldIndexAttribute(2)]
         public PointerRef InputCurve {
             get {

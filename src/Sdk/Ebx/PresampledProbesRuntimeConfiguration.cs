@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using System.Drawing.Design;
 using System.Reflection;
 using System.Xml.Serialization;
@@ -7,7 +6,6 @@ using System.Xml.Serialization;
 
 
 
-using System.ComponentModel;
 using System.Drawing.Design;
 using System.Reflection;
 using System.Runtime.CompilerServices;

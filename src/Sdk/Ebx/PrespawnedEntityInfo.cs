@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Drawing.Design;
 using System.Xml.Serialization;
 
@@ -7,9 +6,7 @@ using System.Xml.Serialization;
 
 
 
-using System.ComponentModel;
 using System.Drawing.Design;
-using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using Sdk;
 

@@ -1,4 +1,3 @@
-using System.ComponentModel;
 namespace Sdk.Ebx
 {
     /// <summary>

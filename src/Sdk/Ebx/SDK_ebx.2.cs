@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Sdk.Ebx {
     [EbxClassMeta((ushort)48, (byte)8, (ushort)56, "AudioLegacy")]

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 /// ordering (Enable is 7, Element1 to Element5 are 8 to 12). Keep both the offset and the index
 /// when reordering or adding members.
 /// </summary>
-[EbxClassMeta(flags=(ushort)49, alignment=(byte)16, classSize=(ushort)528, assembly="VisualEnvironmentExt")]
+[EbxClassMeta(flags: (ushort)49, alignment: (byte)16, size: (ushort)528, module: "VisualEnvironmentExt")]
 [Guid("07fd01bd-c7ae-58ba-9e62-b77ae649325b")]
 [Hash(385509541)]
 public class ScreenSpaceLensFlareComponentData
@@ -18,8 +18,8 @@ public class ScreenSpaceLensFlareComponentData
     /// Element1 at 288, Element2 at 368 and Element4 at 448.
     /// </summary>
     [Hash(-1558516611)]
-    [EbxFieldMeta(category=(ushort)16418, offset=(uint)128, attrs=(ushort)0)]
-    [FieldIndex(index=(int)12)]
+    [EbxFieldMeta((ushort)16418, (uint)128)]
+    [FieldIndex(index: (int)12)]
     public ScreenSpaceLensFlareElement Element5
     {
         get
@@ -33,8 +33,8 @@ public class ScreenSpaceLensFlareComponentData
     }
 
     [Hash(-704751741)]
-    [EbxFieldMeta(category=(ushort)16418, offset=(uint)208, attrs=(ushort)0)]
-    [FieldIndex(index=(int)10)]
+    [EbxFieldMeta((ushort)16418, (uint)208)]
+    [FieldIndex(index: (int)10)]
     public ScreenSpaceLensFlareElement Element3
     {
         get
@@ -48,8 +48,8 @@ public class ScreenSpaceLensFlareComponentData
     }
 
     [Hash(526575698)]
-    [EbxFieldMeta(category=(ushort)16418, offset=(uint)288, attrs=(ushort)0)]
-    [FieldIndex(index=(int)8)]
+    [EbxFieldMeta((ushort)16418, (uint)288)]
+    [FieldIndex(index: (int)8)]
     public ScreenSpaceLensFlareElement Element1
     {
         get
@@ -63,8 +63,8 @@ public class ScreenSpaceLensFlareComponentData
     }
 
     [Hash(-1798652860)]
-    [EbxFieldMeta(category=(ushort)16418, offset=(uint)368, attrs=(ushort)0)]
-    [FieldIndex(index=(int)9)]
+    [EbxFieldMeta((ushort)16418, (uint)368)]
+    [FieldIndex(index: (int)9)]
     public ScreenSpaceLensFlareElement Element2
     {
         get
@@ -78,8 +78,8 @@ public class ScreenSpaceLensFlareComponentData
     }
 
     [Hash(1446699659)]
-    [EbxFieldMeta(category=(ushort)16418, offset=(uint)448, attrs=(ushort)0)]
-    [FieldIndex(index=(int)11)]
+    [EbxFieldMeta((ushort)16418, (uint)448)]
+    [FieldIndex(index: (int)11)]
     public ScreenSpaceLensFlareElement Element4
     {
         get
@@ -97,8 +97,8 @@ public class ScreenSpaceLensFlareComponentData
     /// takes the next byte at 529.
     /// </summary>
     [Hash(-479240043)]
-    [EbxFieldMeta(category=(ushort)16579, offset=(uint)528, attrs=(ushort)0)]
-    [FieldIndex(index=(int)13)]
+    [EbxFieldMeta((ushort)16579, (uint)528)]
+    [FieldIndex(index: (int)13)]
     public byte FieldFlagOverride0
     {
         get
@@ -112,8 +112,8 @@ public class ScreenSpaceLensFlareComponentData
     }
 
     [Hash(1801454726)]
-    [EbxFieldMeta(category=(ushort)16547, offset=(uint)529, attrs=(ushort)0)]
-    [FieldIndex(index=(int)7)]
+    [EbxFieldMeta((ushort)16547, (uint)529)]
+    [FieldIndex(index: (int)7)]
     public bool Enable
     {
         get

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 /// and each slot is 80 bytes, so the last one ends at 400. The three trailing byte-sized fields
 /// then sit at 400, 401 and 402.
 /// </summary>
-[EbxClassMeta(flags=(ushort)16418, alignment=(byte)16, classSize=(ushort)416, assembly="VisualEnvironmentExt")]
+[EbxClassMeta(flags: (ushort)16418, alignment: (byte)16, size: (ushort)416, module: "VisualEnvironmentExt")]
 [Guid("eb527cf6-d1c0-cd2d-6b9a-3b330c4a12c2")]
 [Hash(719559714)]
 public class ScreenSpaceLensFlareComponentState
@@ -17,8 +17,8 @@ public class ScreenSpaceLensFlareComponentState
     /// Hash values match the component data field for field.
     /// </summary>
     [Hash(-1558516611)]
-    [EbxFieldMeta(category=(ushort)16418, offset=(uint)0, attrs=(ushort)0)]
-    [FieldIndex(index=(int)5)]
+    [EbxFieldMeta((ushort)16418, (uint)0)]
+    [FieldIndex(index: (int)5)]
     public ScreenSpaceLensFlareElement Element5
     {
         get
@@ -32,8 +32,8 @@ public class ScreenSpaceLensFlareComponentState
     }
 
     [Hash(-704751741)]
-    [EbxFieldMeta(category=(ushort)16418, offset=(uint)80, attrs=(ushort)0)]
-    [FieldIndex(index=(int)3)]
+    [EbxFieldMeta((ushort)16418, (uint)80)]
+    [FieldIndex(index: (int)3)]
     public ScreenSpaceLensFlareElement Element3
     {
         get
@@ -47,8 +47,8 @@ public class ScreenSpaceLensFlareComponentState
     }
 
     [Hash(526575698)]
-    [EbxFieldMeta(category=(ushort)16418, offset=(uint)160, attrs=(ushort)0)]
-    [FieldIndex(index=(int)1)]
+    [EbxFieldMeta((ushort)16418, (uint)160)]
+    [FieldIndex(index: (int)1)]
     public ScreenSpaceLensFlareElement Element1
     {
         get
@@ -62,8 +62,8 @@ public class ScreenSpaceLensFlareComponentState
     }
 
     [Hash(-1798652860)]
-    [EbxFieldMeta(category=(ushort)16418, offset=(uint)240, attrs=(ushort)0)]
-    [FieldIndex(index=(int)2)]
+    [EbxFieldMeta((ushort)16418, (uint)240)]
+    [FieldIndex(index: (int)2)]
     public ScreenSpaceLensFlareElement Element2
     {
         get
@@ -77,8 +77,8 @@ public class ScreenSpaceLensFlareComponentState
     }
 
     [Hash(1446699659)]
-    [EbxFieldMeta(category=(ushort)16418, offset=(uint)320, attrs=(ushort)0)]
-    [FieldIndex(index=(int)4)]
+    [EbxFieldMeta((ushort)16418, (uint)320)]
+    [FieldIndex(index: (int)4)]
     public ScreenSpaceLensFlareElement Element4
     {
         get
@@ -92,8 +92,8 @@ public class ScreenSpaceLensFlareComponentState
     }
 
     [Hash(-479240043)]
-    [EbxFieldMeta(category=(ushort)16579, offset=(uint)400, attrs=(ushort)0)]
-    [FieldIndex(index=(int)6)]
+    [EbxFieldMeta((ushort)16579, (uint)400)]
+    [FieldIndex(index: (int)6)]
     public byte FieldFlagOverride0
     {
         get
@@ -107,8 +107,8 @@ public class ScreenSpaceLensFlareComponentState
     }
 
     [Hash(1801454726)]
-    [EbxFieldMeta(category=(ushort)16547, offset=(uint)401, attrs=(ushort)0)]
-    [FieldIndex(index=(int)0)]
+    [EbxFieldMeta((ushort)16547, (uint)401)]
+    [FieldIndex(index: (int)0)]
     public bool Enable
     {
         get
@@ -126,8 +126,8 @@ public class ScreenSpaceLensFlareComponentState
     /// both Equals and GetHashCode, so changing it alone makes two states unequal.
     /// </summary>
     [Hash(20281195)]
-    [EbxFieldMeta(category=(ushort)16579, offset=(uint)402, attrs=(ushort)0)]
-    [FieldIndex(index=(int)7)]
+    [EbxFieldMeta((ushort)16579, (uint)402)]
+    [FieldIndex(index: (int)7)]
     public byte FieldFlagChanged0
     {
         get

@@ -1,7 +1,6 @@
 using Sdk;
 using System;
 using System.Reflection;
-using System.Runtime.InteropServices;
 using System.Collections.Generic;
 
 namespace Sdk.Ebx {

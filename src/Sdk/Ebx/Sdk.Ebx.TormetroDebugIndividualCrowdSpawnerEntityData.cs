@@ -1,6 +1,5 @@
 using Sdk;
 using System;
-using System.Runtime.InteropServices;
 
 namespace Sdk.Ebx {
     /// <summary>

@@ -1,5 +1,4 @@
 using Sdk;
-using System.Runtime.InteropServices;
 
 namespace Sdk.Ebx {
     [EbxClassMetaAttribute((ushort)0x31, 0x4, 0x0, "TormetroCrowd")]

@@ -1,5 +1,4 @@
 using Sdk;
-using System.Runtime.InteropServices;
 
 namespace Sdk.Ebx {
     /// <summary>

@@ -1,5 +1,4 @@
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Reflection;
 using System;
 using System.Drawing.Design;

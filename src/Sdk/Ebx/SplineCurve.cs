@@ -1,7 +1,6 @@
 #pragma warning disable 114
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Sdk.Ebx
 {

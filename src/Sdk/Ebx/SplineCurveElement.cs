@@ -1,6 +1,5 @@
 #pragma warning disable 114
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Sdk.Ebx
 {

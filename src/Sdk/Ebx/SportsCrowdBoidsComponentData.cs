@@ -1,5 +1,4 @@
 #pragma warning disable 114
-using System.Runtime.InteropServices;
 
 namespace Sdk.Ebx
 {

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Field order here differs from the field indices; Equals and GetHashCode follow declaration
     /// order, not index order.
     /// </summary>
-    [EbxClassMetaAttribute(flags = 34, alignment = 2, type = 4, module = "WorldBase")]
+    [EbxClassMetaAttribute(flags: 34, alignment: 2, size: 4, module: "WorldBase")]
     [GuidAttribute("8470b17f-2169-4487-74be-953c8f54a093")]
     [HashAttribute(1816429931)]
     public class StaticEnlightenDynamicState
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(20281195)]
         [EbxFieldMetaAttribute(16579, 0, null, false, 0)]
-        [FieldIndexAttribute(index = 3)]
+        [FieldIndexAttribute(index: 3)]
         public byte FieldFlagChanged0
         {
             get { return _FieldFlagChanged0; }
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(1801454726)]
         [EbxFieldMetaAttribute(16547, 1, null, false, 0)]
-        [FieldIndexAttribute(index = 0)]
+        [FieldIndexAttribute(index: 0)]
         public bool Enable
         {
             get { return _Enable; }
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(568793583)]
         [EbxFieldMetaAttribute(16547, 2, null, false, 0)]
-        [FieldIndexAttribute(index = 1)]
+        [FieldIndexAttribute(index: 1)]
         public bool Mixed
         {
             get { return _Mixed; }
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-705567142)]
         [EbxFieldMetaAttribute(34, 4, null, false, 0)]
-        [FieldIndexAttribute(index = 2)]
+        [FieldIndexAttribute(index: 2)]
         public WasVisibleHandle RenderLoadedVisible
         {
             get { return _RenderLoadedVisible; }

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Holds a single flag; its hash matches the Enable field of StaticEnlightenDynamicState, so
     /// both carry the same name hash.
     /// </summary>
-    [EbxClassMetaAttribute(flags = 16418, alignment = 1, type = 1, module = "WorldSim")]
+    [EbxClassMetaAttribute(flags: 16418, alignment: 1, size: 1, module: "WorldSim")]
     [GuidAttribute("05ab2d90-e7bb-466d-9be6-14f7037eb676")]
     [HashAttribute(-2109714426)]
     public class StaticEnlightenEnable
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(1801454726)]
         [EbxFieldMetaAttribute(16547, 0, null, false, 0)]
-        [FieldIndexAttribute(index = 0)]
+        [FieldIndexAttribute(index: 0)]
         public bool Enable
         {
             get { return _Enable; }

@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     /// Offsets run 0, 8, 16, 20, 22: two 8-byte pointer refs, a 4-byte int, a 2-byte ushort and
     /// then a byte.
     /// </summary>
-    [EbxClassMetaAttribute(flags = 34, alignment = 8, type = 16, module = "WorldBase")]
+    [EbxClassMetaAttribute(flags: 34, alignment: 8, size: 16, module: "WorldBase")]
     [GuidAttribute("3654c8fc-b6f1-2568-ec51-dfed6f01039d")]
     [HashAttribute(1011894040)]
     public class StaticEnlightenStaticState
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-1342671765)]
         [EbxFieldMetaAttribute(49, 0, typeof(StaticEnlightenBaseAsset), false, 0)]
-        [FieldIndexAttribute(index = 1)]
+        [FieldIndexAttribute(index: 1)]
         public PointerRef EnlightenData
         {
             get { return _EnlightenData; }
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(1807145965)]
         [EbxFieldMetaAttribute(49, 8, typeof(EnlightenBaseAsset), false, 0)]
-        [FieldIndexAttribute(index = 2)]
+        [FieldIndexAttribute(index: 2)]
         public PointerRef DynamicEnlightenData
         {
             get { return _DynamicEnlightenData; }
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(1036170159)]
         [EbxFieldMetaAttribute(16627, 16, null, false, 0)]
-        [FieldIndexAttribute(index = 0)]
+        [FieldIndexAttribute(index: 0)]
         public int Priority
         {
             get { return _Priority; }
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-1566111378)]
         [EbxFieldMetaAttribute(16611, 20, null, false, 0)]
-        [FieldIndexAttribute(index = 3)]
+        [FieldIndexAttribute(index: 3)]
         public ushort ObjectLayers
         {
             get { return _ObjectLayers; }
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(20281195)]
         [EbxFieldMetaAttribute(16579, 22, null, false, 0)]
-        [FieldIndexAttribute(index = 4)]
+        [FieldIndexAttribute(index: 4)]
         public byte FieldFlagChanged0
         {
             get { return _FieldFlagChanged0; }

@@ -2,7 +2,7 @@ using Sdk.Ebx;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute(flags = 49, alignment = 16, type = 112, module = "GameplayWorldSim")]
+    [EbxClassMetaAttribute(flags: 49, alignment: 16, size: 112, module: "GameplayWorldSim")]
     [GuidAttribute("01a850a5-f800-b03d-cabe-eb7f41abbec8")]
     [HashAttribute(602995410)]
     public class StaticModelNetworkDestructionComponentData : GameComponentData
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(1649884282)]
         [EbxFieldMetaAttribute(16643, 112, null, false, 0)]
-        [FieldIndexAttribute(index = 6)]
+        [FieldIndexAttribute(index: 6)]
         public uint MaxNetworkId
         {
             get { return _MaxNetworkId; }
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-201687450)]
         [EbxFieldMetaAttribute(16547, 116, null, false, 0)]
-        [FieldIndexAttribute(index = 7)]
+        [FieldIndexAttribute(index: 7)]
         public bool OnlyNetworkOnTransition
         {
             get { return _OnlyNetworkOnTransition; }

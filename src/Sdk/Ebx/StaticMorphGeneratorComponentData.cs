@@ -3,7 +3,7 @@ using Sdk.Ebx;
 
 namespace Sdk.Ebx
 {
-    [EbxClassMetaAttribute(flags = 49, alignment = 16, type = 112, module = "MorphSim")]
+    [EbxClassMetaAttribute(flags: 49, alignment: 16, size: 112, module: "MorphSim")]
     [GuidAttribute("77aa4fb5-8217-89a1-65b6-80b6492d7ba6")]
     [HashAttribute(-1717852009)]
     public class StaticMorphGeneratorComponentData : GameComponentData
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(809896805)]
         [EbxFieldMetaAttribute(49, 112, typeof(MorphTargets), false, 0)]
-        [FieldIndexAttribute(index = 6)]
+        [FieldIndexAttribute(index: 6)]
         public PointerRef Targets
         {
             get { return _Targets; }
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-1822697301)]
         [EbxFieldMetaAttribute(49, 120, typeof(DataContainer), false, 0)]
-        [FieldIndexAttribute(index = 7)]
+        [FieldIndexAttribute(index: 7)]
         public PointerRef UserData
         {
             get { return _UserData; }
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-1377775483)]
         [EbxFieldMetaAttribute(16547, 128, null, false, 0)]
-        [FieldIndexAttribute(index = 9)]
+        [FieldIndexAttribute(index: 9)]
         public bool Enabled
         {
             get { return _Enabled; }
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(1646677195)]
         [EbxFieldMetaAttribute(16547, 129, null, false, 0)]
-        [FieldIndexAttribute(index = 8)]
+        [FieldIndexAttribute(index: 8)]
         public bool GenerateOnce
         {
             get { return _GenerateOnce; }

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Layout record for the physics world asset; fields 21 to 34 here follow the base type's
 	/// fields, so FieldIndex numbering must continue from the base and never restart at zero.
 	/// </summary>
-	[EbxClassMetaAttribute(48u, 16, 224, "AnimationTORMETROPhysicsBase")]
+	[EbxClassMetaAttribute(48, 16, 224, "AnimationTORMETROPhysicsBase")]
 	[GuidAttribute("cac94c78-8fc4-9630-8b1f-25303841cac7")]
 	[TypeInfoGuidAttribute("96308fc4-1f8b-3025-3841-cac70080ab99")]
 	[HashAttribute(-748810639)]

@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Record of pointer links to grouped animation assets; every field is a reference of type code
 	/// 49 to an AntAsset.
 	/// </summary>
-	[EbxClassMetaAttribute(48u, 8, 64, "AnimationTORMETROPhysicsBase")]
+	[EbxClassMetaAttribute(48, 8, 64, "AnimationTORMETROPhysicsBase")]
 	[GuidAttribute("811e507e-49aa-f60f-0707-0d5a6f944374")]
 	[TypeInfoGuidAttribute("f60f49aa-0707-5a0d-6f94-4374e01b5cfb")]
 	[HashAttribute(-316939376)]

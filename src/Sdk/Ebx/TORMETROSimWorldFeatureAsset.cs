@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Links one animatable actor to its physics simulation feature and to its controller and
 	/// trajectory sources.
 	/// </summary>
-	[EbxClassMetaAttribute(48u, 8, 64, "AnimationTORMETROPhysicsBase")]
+	[EbxClassMetaAttribute(48, 8, 64, "AnimationTORMETROPhysicsBase")]
 	[GuidAttribute("2ba36362-fd1f-4343-6ab3-f144986db76f")]
 	[TypeInfoGuidAttribute("4343fd1f-b36a-44f1-986d-b76f0f67c4f8")]
 	[HashAttribute(479523917)]

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 
 namespace Sdk.Ebx {
     [Guid("74af61f0-08ec-e782-0040-518e93b49520"), TypeInfoGuid("e78208ec-4000-8e51-93b4-9520ab1930d1"), EbxClassMeta(49, 8, 24, "FootballShared")]

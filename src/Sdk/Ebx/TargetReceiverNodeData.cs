@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 
 namespace Sdk.Ebx {
     [Guid("3caba221-0497-fea5-beec-24da39959991"), TypeInfoGuid("fea50497-ecbe-da24-3995-9991beb15f64"), EbxClassMeta(49, 8, 56, "FootballShared")]

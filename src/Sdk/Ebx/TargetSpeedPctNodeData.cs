@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 
 namespace Sdk.Ebx {
     [Guid("8dcc18ef-285b-2bad-3b4a-8cc4a42cf69c"), TypeInfoGuid("2bad285b-4a3b-c48c-a42c-f69ce8165f8d"), EbxClassMeta(49, 8, 56, "FootballShared")]

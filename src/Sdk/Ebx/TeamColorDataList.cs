@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 namespace Sdk.Ebx {
     [Guid("30842a6f-8973-fea7-b4ed-931107c20361"), TypeInfoGuid("fea78973-edb4-1193-07c2-03614e216a8f"), EbxClassMeta(34, 8, 8, "FootballShared")]

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 
 namespace Sdk.Ebx {
     [Guid("baf8f425-6855-2b1b-f2d5-f0eefd5dc3e9"), TypeInfoGuid("2b1b6855-d5f2-eef0-fd5d-c3e9841c3f6d"), EbxClassMeta(34, 8, 16, "ScenarioClientShared")]

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 
 namespace Sdk.Ebx {
     [Guid("1da8f484-d261-5b37-071f-9ffc7ac93747"), TypeInfoGuid("5b37d261-1f07-fc9f-7ac9-37478f86d3b3"), EbxClassMeta(34, 8, 8, "ScenarioClientShared")]

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 
 namespace Sdk.Ebx {
     [Guid("53177ac7-ce6a-7615-cca2-5a44f6f55c41"), TypeInfoGuid("7615ce6a-a2cc-445a-f6f5-5c41cd9346ba"), EbxClassMeta(34, 8, 16, "ScenarioClientShared")]

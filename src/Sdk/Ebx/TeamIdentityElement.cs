@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 
 namespace Sdk.Ebx {
     [Guid("3d7cd161-8ec2-dd2b-7d5c-9bc9b2ff0108"), TypeInfoGuid("dd2b8ec2-5c7d-c99b-b2ff-010842e23b6c"), EbxClassMeta(34, 8, 8, "ScenarioClientShared")]

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 
 namespace Sdk.Ebx {
     [Guid("944b6f8d-8ac0-ac2e-d481-884301057307"), TypeInfoGuid("ac2e8ac0-81d4-4388-0105-7307f517fc74"), EbxClassMeta(34, 8, 16, "ScenarioClientShared")]

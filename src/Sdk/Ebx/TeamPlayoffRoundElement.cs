@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 
 namespace Sdk.Ebx {
     [Guid("2eb7839c-cad6-0ef1-f4de-265196e67151"), TypeInfoGuid("0ef1cad6-def4-5126-96e6-715102a0f4e7"), EbxClassMeta(34, 8, 8, "ScenarioClientShared")]

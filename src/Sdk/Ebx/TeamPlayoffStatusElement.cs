@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 
 namespace Sdk.Ebx {
     [Guid("c23af795-2d48-0e79-073d-78332b2fdf2e"), TypeInfoGuid("0e792d48-3d07-3378-2b2f-df2ef215ce4b"), EbxClassMeta(34, 8, 8, "ScenarioClientShared")]

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 
 namespace Sdk.Ebx {
     [Guid("9ba3ce48-1808-c74f-9a8a-203732e572b7"), TypeInfoGuid("c74f1808-8a9a-3720-32e5-72b761e2f0b7"), EbxClassMeta(34, 8, 16, "ScenarioClientShared")]

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 
 namespace Sdk.Ebx {
     [Guid("eb62ab48-5a6f-ade0-ada8-6e7e21c18859"), TypeInfoGuid("ade05a6f-a8ad-7e6e-21c1-8859704e3c5b"), EbxClassMeta(34, 8, 16, "ScenarioClientShared")]

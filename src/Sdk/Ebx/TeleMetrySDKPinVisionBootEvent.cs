@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 
 namespace Sdk.Ebx {
     [Guid("be39547e-bb8f-c5f6-5fbd-8fcb3ef0443e"), TypeInfoGuid("c5f6bb8f-bd5f-cb8f-3ef0-443e511fd892"), EbxClassMeta(49, 8, 168, "TelemetryShared")]

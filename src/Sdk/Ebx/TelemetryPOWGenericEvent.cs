@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// telemetryStreamName begins at offset 40, so the first 40 bytes belong to the
     /// TelemetrySdk3Event base.
     /// </summary>
-    [EbxClassMeta(EbxClassMetaFlags.Real, 8, 32, "TelemetryShared")]
+    [EbxClassMeta((ushort)EbxClassMetaFlags.Real, 8, 32, "TelemetryShared")]
     [Guid("34665640-2ccf-6722-0a59-c35c32086d3d")]
     [Hash(-1610078926)]
     public class TelemetryPOWGenericEvent : TelemetrySdk3Event {
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         /// at offset 48.
         /// </summary>
         [Hash(-1016280937)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 40, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 40, null, false, 0)]
         [FieldIndex(3)]
         public CString telemetryStreamName {
             get {

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     /// So those offsets are counted from a base the EntityData layout already fills; they are not
     /// counted from inside this size.
     /// </summary>
-    [EbxClassMeta(EbxClassMetaFlags.Real, 8, 32, "TelemetryShared")]
+    [EbxClassMeta((ushort)EbxClassMetaFlags.Real, 8, 32, "TelemetryShared")]
     [Guid("50cb31a7-4aee-332f-db69-51012239d52c")]
     [Hash(1348661174)]
     public class TelemetryPinHookEntityData : EntityData {
@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         /// source does not change the binary layout.
         /// </summary>
         [Hash(36821551)]
-        [EbxFieldMeta(EbxFieldMetaType.Pointer, 32, typeof(TelemetrySDKPinEvent), false, 0)]
+        [EbxFieldMeta(EbxFieldType.Pointer, 32, typeof(TelemetrySDKPinEvent), false, 0)]
         [FieldIndex(3)]
         public PointerRef PinEvent {
             get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-287847895)]
-        [EbxFieldMeta(EbxFieldMetaType.Pointer, 40, typeof(EventStreamData), false, 0)]
+        [EbxFieldMeta(EbxFieldType.Pointer, 40, typeof(EventStreamData), false, 0)]
         [FieldIndex(2)]
         public PointerRef Stream {
             get {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         /// Realm is an enum stored at offset 48, right after the two 8-byte pointers at 32 and 40.
         /// </summary>
         [Hash(1006414986)]
-        [EbxFieldMeta(EbxFieldMetaType.Enum, 48, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.Enum, 48, null, false, 0)]
         [FieldIndex(1)]
         public Realm Realm {
             get {

@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 		protected bool _TrackChanges;
 
 		[Hash(-1344942718)]
-		[EbxFieldMeta(34, 24u, null, inherited: false, 0)]
+		[EbxFieldMeta(34, 24u, null, isArray: false, 0)]
 		[FieldIndex(1)]
 		public TelemetrySDKPinEventHeaderModifier eventHeaderModifier
 		{
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(966333535)]
-		[EbxFieldMeta(115, 240u, null, inherited: false, 0)]
+		[EbxFieldMeta(115, 240u, null, isArray: false, 0)]
 		[FieldIndex(0)]
 		public CString PinEventName
 		{
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(319520129)]
-		[EbxFieldMeta(16547, 248u, null, inherited: false, 0)]
+		[EbxFieldMeta(16547, 248u, null, isArray: false, 0)]
 		[FieldIndex(2)]
 		public bool TrackChanges
 		{

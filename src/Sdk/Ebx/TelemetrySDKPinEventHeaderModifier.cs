@@ -69,7 +69,7 @@ namespace Sdk.Ebx
 		protected uint _FieldFlagChanged0;
 
 		[Hash(-1178734064)]
-		[EbxFieldMeta(115, 0u, null, inherited: false, 0)]
+		[EbxFieldMeta(115, 0u, null, isArray: false, 0)]
 		[FieldIndex(4)]
 		public CString titleIdType
 		{
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(148854438)]
-		[EbxFieldMeta(115, 8u, null, inherited: false, 0)]
+		[EbxFieldMeta(115, 8u, null, isArray: false, 0)]
 		[FieldIndex(18)]
 		public CString isPlayer
 		{
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1476092071)]
-		[EbxFieldMeta(115, 16u, null, inherited: false, 0)]
+		[EbxFieldMeta(115, 16u, null, isArray: false, 0)]
 		[FieldIndex(19)]
 		public CString isMlu
 		{
@@ -114,7 +114,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-288798906)]
-		[EbxFieldMeta(115, 24u, null, inherited: false, 0)]
+		[EbxFieldMeta(115, 24u, null, isArray: false, 0)]
 		[FieldIndex(2)]
 		public CString playerIdType
 		{
@@ -129,7 +129,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1200488123)]
-		[EbxFieldMeta(115, 32u, null, inherited: false, 0)]
+		[EbxFieldMeta(115, 32u, null, isArray: false, 0)]
 		[FieldIndex(14)]
 		public CString clientIp
 		{
@@ -144,7 +144,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1711375717)]
-		[EbxFieldMeta(115, 40u, null, inherited: false, 0)]
+		[EbxFieldMeta(115, 40u, null, isArray: false, 0)]
 		[FieldIndex(17)]
 		public CString isSession
 		{
@@ -159,7 +159,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(179541088)]
-		[EbxFieldMeta(115, 48u, null, inherited: false, 0)]
+		[EbxFieldMeta(115, 48u, null, isArray: false, 0)]
 		[FieldIndex(20)]
 		public CString subs
 		{
@@ -178,7 +178,7 @@ namespace Sdk.Ebx
 		/// 115.
 		/// </summary>
 		[Hash(-400016936)]
-		[EbxFieldMeta(16659, 56u, null, inherited: false, 0)]
+		[EbxFieldMeta(16659, 56u, null, isArray: false, 0)]
 		[FieldIndex(1)]
 		public long gameId
 		{
@@ -193,7 +193,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1646638844)]
-		[EbxFieldMeta(115, 64u, null, inherited: false, 0)]
+		[EbxFieldMeta(115, 64u, null, isArray: false, 0)]
 		[FieldIndex(3)]
 		public CString playerId
 		{
@@ -208,7 +208,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1913828249)]
-		[EbxFieldMeta(115, 72u, null, inherited: false, 0)]
+		[EbxFieldMeta(115, 72u, null, isArray: false, 0)]
 		[FieldIndex(12)]
 		public CString experimentId
 		{
@@ -223,7 +223,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-719596382)]
-		[EbxFieldMeta(115, 80u, null, inherited: false, 0)]
+		[EbxFieldMeta(115, 80u, null, isArray: false, 0)]
 		[FieldIndex(11)]
 		public CString playerIdMap
 		{
@@ -238,7 +238,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(659818116)]
-		[EbxFieldMeta(115, 88u, null, inherited: false, 0)]
+		[EbxFieldMeta(115, 88u, null, isArray: false, 0)]
 		[FieldIndex(7)]
 		public CString currentLevel
 		{
@@ -253,7 +253,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1210971215)]
-		[EbxFieldMeta(16659, 96u, null, inherited: false, 0)]
+		[EbxFieldMeta(16659, 96u, null, isArray: false, 0)]
 		[FieldIndex(0)]
 		public long sessionId
 		{
@@ -268,7 +268,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1463179178)]
-		[EbxFieldMeta(115, 104u, null, inherited: false, 0)]
+		[EbxFieldMeta(115, 104u, null, isArray: false, 0)]
 		[FieldIndex(23)]
 		public CString modeType
 		{
@@ -283,7 +283,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-2073986119)]
-		[EbxFieldMeta(115, 112u, null, inherited: false, 0)]
+		[EbxFieldMeta(115, 112u, null, isArray: false, 0)]
 		[FieldIndex(6)]
 		public CString dateOfBirth
 		{
@@ -298,7 +298,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(49369492)]
-		[EbxFieldMeta(115, 120u, null, inherited: false, 0)]
+		[EbxFieldMeta(115, 120u, null, isArray: false, 0)]
 		[FieldIndex(10)]
 		public CString platform
 		{
@@ -313,7 +313,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1248276715)]
-		[EbxFieldMeta(115, 128u, null, inherited: false, 0)]
+		[EbxFieldMeta(115, 128u, null, isArray: false, 0)]
 		[FieldIndex(8)]
 		public CString currentLevelName
 		{
@@ -328,7 +328,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1012727659)]
-		[EbxFieldMeta(115, 136u, null, inherited: false, 0)]
+		[EbxFieldMeta(115, 136u, null, isArray: false, 0)]
 		[FieldIndex(15)]
 		public CString deviceIdMap
 		{
@@ -343,7 +343,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(745092624)]
-		[EbxFieldMeta(115, 144u, null, inherited: false, 0)]
+		[EbxFieldMeta(115, 144u, null, isArray: false, 0)]
 		[FieldIndex(13)]
 		public CString macAddress
 		{
@@ -358,7 +358,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-2126806633)]
-		[EbxFieldMeta(115, 152u, null, inherited: false, 0)]
+		[EbxFieldMeta(115, 152u, null, isArray: false, 0)]
 		[FieldIndex(24)]
 		public CString map
 		{
@@ -373,7 +373,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(361197423)]
-		[EbxFieldMeta(115, 160u, null, inherited: false, 0)]
+		[EbxFieldMeta(115, 160u, null, isArray: false, 0)]
 		[FieldIndex(25)]
 		public CString expInfo
 		{
@@ -388,7 +388,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-712189124)]
-		[EbxFieldMeta(115, 168u, null, inherited: false, 0)]
+		[EbxFieldMeta(115, 168u, null, isArray: false, 0)]
 		[FieldIndex(22)]
 		public CString gameType
 		{
@@ -403,7 +403,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-2011538562)]
-		[EbxFieldMeta(115, 176u, null, inherited: false, 0)]
+		[EbxFieldMeta(115, 176u, null, isArray: false, 0)]
 		[FieldIndex(21)]
 		public CString gameMode
 		{
@@ -418,7 +418,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1139941694)]
-		[EbxFieldMeta(115, 184u, null, inherited: false, 0)]
+		[EbxFieldMeta(115, 184u, null, isArray: false, 0)]
 		[FieldIndex(5)]
 		public CString titleId
 		{
@@ -433,7 +433,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1083468358)]
-		[EbxFieldMeta(115, 192u, null, inherited: false, 0)]
+		[EbxFieldMeta(115, 192u, null, isArray: false, 0)]
 		[FieldIndex(9)]
 		public CString releaseType
 		{
@@ -448,7 +448,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-542374977)]
-		[EbxFieldMeta(115, 200u, null, inherited: false, 0)]
+		[EbxFieldMeta(115, 200u, null, isArray: false, 0)]
 		[FieldIndex(16)]
 		public CString customEventHeader
 		{
@@ -463,7 +463,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(20281195)]
-		[EbxFieldMeta(16643, 208u, null, inherited: false, 0)]
+		[EbxFieldMeta(16643, 208u, null, isArray: false, 0)]
 		[FieldIndex(26)]
 		public uint FieldFlagChanged0
 		{

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     /// FieldFlagChanged0. A reader matches fields by hash, so these hashes must stay identical
     /// across the sibling classes.
     /// </summary>
-    [EbxClassMeta(EbxClassMetaFlags.Real, 8, 160, "TelemetryShared")]
+    [EbxClassMeta((ushort)EbxClassMetaFlags.Real, 8, 160, "TelemetryShared")]
     [Guid("d385782c-bfe0-087d-c5e1-2f2ffa885c0a")]
     [Hash(470181010)]
     public class TelemetrySdkAudioCommentaryPhraseEvent : TelemetrySDKPinEvent {
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         /// 264, commLang at 272.
         /// </summary>
         [Hash(708969799)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 256, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 256, null, false, 0)]
         [FieldIndex(3)]
         public CString mid {
             get {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(3515288)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 264, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 264, null, false, 0)]
         [FieldIndex(4)]
         public CString phraseName {
             get {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1338874339)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 272, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 272, null, false, 0)]
         [FieldIndex(5)]
         public CString commLang {
             get {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
         /// The Int32 field at 280 takes 4 bytes, so the flag byte that follows lands at 284.
         /// </summary>
         [Hash(-1559711741)]
-        [EbxFieldMeta(EbxFieldMetaType.Int32, 280, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.Int32, 280, null, false, 0)]
         [FieldIndex(6)]
         public int commentaryTeamIndex {
             get {
@@ -70,7 +70,7 @@ namespace Sdk.Ebx {
         /// more fields.
         /// </summary>
         [Hash(20281195)]
-        [EbxFieldMeta(EbxFieldMetaType.Byte, 284, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.UInt8, 284, null, false, 0)]
         [FieldIndex(7)]
         public byte FieldFlagChanged0 {
             get {

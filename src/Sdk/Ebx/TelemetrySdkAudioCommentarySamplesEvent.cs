@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// This layout matches the phrase event except that phraseName is dropped. The Int32 therefore
     /// moves to 272, and variationId takes over the next 4 bytes.
     /// </summary>
-    [EbxClassMeta(EbxClassMetaFlags.Real, 8, 160, "TelemetryShared")]
+    [EbxClassMeta((ushort)EbxClassMetaFlags.Real, 8, 160, "TelemetryShared")]
     [Guid("40d2791b-1f11-7498-a625-6c6427e7655e")]
     [Hash(2291859)]
     public class TelemetrySdkAudioCommentarySamplesEvent : TelemetrySDKPinEvent {
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         #region -------------------- Fields --------------------
 
         [Hash(708969799)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 256, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 256, null, false, 0)]
         [FieldIndex(3)]
         public CString mid {
             get {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1338874339)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 264, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 264, null, false, 0)]
         [FieldIndex(5)]
         public CString commLang {
             get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
         /// 4) in the offsets. Index and offset are independent of each other.
         /// </summary>
         [Hash(-1559711741)]
-        [EbxFieldMeta(EbxFieldMetaType.Int32, 272, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.Int32, 272, null, false, 0)]
         [FieldIndex(6)]
         public int commentaryTeamIndex {
             get {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
         /// phraseName was dropped.
         /// </summary>
         [Hash(1009356236)]
-        [EbxFieldMeta(EbxFieldMetaType.UInt32, 276, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.UInt32, 276, null, false, 0)]
         [FieldIndex(4)]
         public uint variationId {
             get {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
         /// The flag byte sits at 280, after the two 4-byte integers at 272 and 276.
         /// </summary>
         [Hash(20281195)]
-        [EbxFieldMeta(EbxFieldMetaType.Byte, 280, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.UInt8, 280, null, false, 0)]
         [FieldIndex(7)]
         public byte FieldFlagChanged0 {
             get {

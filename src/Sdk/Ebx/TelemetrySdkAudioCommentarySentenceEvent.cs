@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// This sentence event has the same shape as the samples event, with sentenceId in place of
     /// variationId at offset 276.
     /// </summary>
-    [EbxClassMeta(EbxClassMetaFlags.Real, 8, 160, "TelemetryShared")]
+    [EbxClassMeta((ushort)EbxClassMetaFlags.Real, 8, 160, "TelemetryShared")]
     [Guid("eb2a4039-59b2-d1e7-0c0e-0fe3a2c7e9f0")]
     [Hash(2134146346)]
     public class TelemetrySdkAudioCommentarySentenceEvent : TelemetrySDKPinEvent {
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         #region -------------------- Fields --------------------
 
         [Hash(708969799)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 256, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 256, null, false, 0)]
         [FieldIndex(3)]
         public CString mid {
             get {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1338874339)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 264, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 264, null, false, 0)]
         [FieldIndex(5)]
         public CString commLang {
             get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
         /// placed.
         /// </summary>
         [Hash(-1559711741)]
-        [EbxFieldMeta(EbxFieldMetaType.Int32, 272, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.Int32, 272, null, false, 0)]
         [FieldIndex(6)]
         public int commentaryTeamIndex {
             get {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
         /// Only the hash tells the two fields apart.
         /// </summary>
         [Hash(1012893842)]
-        [EbxFieldMeta(EbxFieldMetaType.UInt32, 276, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.UInt32, 276, null, false, 0)]
         [FieldIndex(4)]
         public uint sentenceId {
             get {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(20281195)]
-        [EbxFieldMeta(EbxFieldMetaType.Byte, 280, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.UInt8, 280, null, false, 0)]
         [FieldIndex(7)]
         public byte FieldFlagChanged0 {
             get {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// The context event carries four strings at 256, 264, 272 and 280 before its integer. That
     /// pushes commentaryTeamIndex to 288 and the flag byte to 292.
     /// </summary>
-    [EbxClassMeta(EbxClassMetaFlags.Real, 8, 160, "TelemetryShared")]
+    [EbxClassMeta((ushort)EbxClassMetaFlags.Real, 8, 160, "TelemetryShared")]
     [Guid("761f011a-f16b-534d-3aa9-3fe2a6578a1f")]
     [Hash(-826018240)]
     public class TelemetrySdkAudioContextEvent : TelemetrySDKPinEvent {
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         /// second at offset 264.
         /// </summary>
         [Hash(-1846192151)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 256, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 256, null, false, 0)]
         [FieldIndex(5)]
         public CString contextName {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(708969799)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 264, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 264, null, false, 0)]
         [FieldIndex(3)]
         public CString mid {
             get {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1440369565)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 272, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 272, null, false, 0)]
         [FieldIndex(4)]
         public CString contextSystemName {
             get {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1338874339)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 280, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 280, null, false, 0)]
         [FieldIndex(6)]
         public CString commLang {
             get {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
         /// With four 8-byte strings ahead of it, this Int32 starts at 256 + 4×8 = 288.
         /// </summary>
         [Hash(-1559711741)]
-        [EbxFieldMeta(EbxFieldMetaType.Int32, 288, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.Int32, 288, null, false, 0)]
         [FieldIndex(7)]
         public int commentaryTeamIndex {
             get {
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
         /// This flag byte is at FieldIndex 8, one above the commentaryTeamIndex at index 7.
         /// </summary>
         [Hash(20281195)]
-        [EbxFieldMeta(EbxFieldMetaType.Byte, 292, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.UInt8, 292, null, false, 0)]
         [FieldIndex(8)]
         public byte FieldFlagChanged0 {
             get {

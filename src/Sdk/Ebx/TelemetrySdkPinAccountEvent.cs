@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// This account event declares size 200, while its last field ends at 328 + 2 = 330. That again
     /// shows the offsets are measured from a base that this size does not include.
     /// </summary>
-    [EbxClassMeta(EbxClassMetaFlags.Real, 8, 200, "TelemetryShared")]
+    [EbxClassMeta((ushort)EbxClassMetaFlags.Real, 8, 200, "TelemetryShared")]
     [Guid("f8dfcff3-3cda-2f24-3ed8-ef527788f3db")]
     [Hash(-2146987377)]
     public class TelemetrySdkPinAccountEvent : TelemetrySDKPinEvent {
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         #region -------------------- Fields --------------------
 
         [Hash(-480573003)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 256, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 256, null, false, 0)]
         [FieldIndex(7)]
         public CString reason {
             get {
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(889753733)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 264, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 264, null, false, 0)]
         [FieldIndex(3)]
         public CString type {
             get {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-684825881)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 272, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 272, null, false, 0)]
         [FieldIndex(4)]
         public CString status_code {
             get {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-2124848162)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 280, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 280, null, false, 0)]
         [FieldIndex(11)]
         public CString fc_loyalty_status {
             get {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(2127234408)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 288, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 288, null, false, 0)]
         [FieldIndex(10)]
         public CString account_type {
             get {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx {
         /// Here it runs from 296 to 304.
         /// </summary>
         [Hash(1366015636)]
-        [EbxFieldMeta(EbxFieldMetaType.Class, 296, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.Struct, 296, null, false, 0)]
         [FieldIndex(5)]
         public RawJsonString acntid {
             get {
@@ -87,7 +87,7 @@ namespace Sdk.Ebx {
         /// offsets follow neither the type grouping nor FieldIndex.
         /// </summary>
         [Hash(-349102464)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 304, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 304, null, false, 0)]
         [FieldIndex(6)]
         public CString source {
             get {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-572359165)]
-        [EbxFieldMeta(EbxFieldMetaType.Class, 312, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.Struct, 312, null, false, 0)]
         [FieldIndex(9)]
         public RawJsonString metadata {
             get {
@@ -113,7 +113,7 @@ namespace Sdk.Ebx {
         /// The UInt32 fields begin at 320, which is after every 8-byte field has been placed.
         /// </summary>
         [Hash(-1893843763)]
-        [EbxFieldMeta(EbxFieldMetaType.UInt32, 320, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.UInt32, 320, null, false, 0)]
         [FieldIndex(12)]
         public uint fc_club_member_N {
             get {
@@ -124,7 +124,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(255643120)]
-        [EbxFieldMeta(EbxFieldMetaType.UInt32, 324, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.UInt32, 324, null, false, 0)]
         [FieldIndex(8)]
         public uint duration {
             get {
@@ -139,7 +139,7 @@ namespace Sdk.Ebx {
         /// 8 bits a single byte can hold.
         /// </summary>
         [Hash(20281195)]
-        [EbxFieldMeta(EbxFieldMetaType.UInt16, 328, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.UInt16, 328, null, false, 0)]
         [FieldIndex(13)]
         public ushort FieldFlagChanged0 {
             get {

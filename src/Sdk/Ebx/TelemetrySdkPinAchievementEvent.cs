@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// The achievement event is the largest here at size 208. Its flag field ends at 340 + 2 = 342.
     /// </summary>
-    [EbxClassMeta(EbxClassMetaFlags.Real, 8, 208, "TelemetryShared")]
+    [EbxClassMeta((ushort)EbxClassMetaFlags.Real, 8, 208, "TelemetryShared")]
     [Guid("508cffc9-258a-9ea1-9cef-bdc18807f3cb")]
     [Hash(460260277)]
     public class TelemetrySdkPinAchievementEvent : TelemetrySDKPinEvent {
@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         #region -------------------- Fields --------------------
 
         [Hash(889753733)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 256, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 256, null, false, 0)]
         [FieldIndex(3)]
         public CString type {
             get {
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-1423942898)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 264, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 264, null, false, 0)]
         [FieldIndex(4)]
         public CString achv_id {
             get {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1569446041)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 272, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 272, null, false, 0)]
         [FieldIndex(8)]
         public CString status {
             get {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1772174650)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 280, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 280, null, false, 0)]
         [FieldIndex(10)]
         public CString diff {
             get {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
         /// flag field comes after it in index order.
         /// </summary>
         [Hash(1018176308)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 288, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 288, null, false, 0)]
         [FieldIndex(15)]
         public CString achv_guid {
             get {
@@ -75,7 +75,7 @@ namespace Sdk.Ebx {
         /// them at 304.
         /// </summary>
         [Hash(-785960089)]
-        [EbxFieldMeta(EbxFieldMetaType.Class, 296, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.Struct, 296, null, false, 0)]
         [FieldIndex(6)]
         public RawJsonString reqs {
             get {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-877979160)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 304, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 304, null, false, 0)]
         [FieldIndex(5)]
         public CString instance_id {
             get {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(336282956)]
-        [EbxFieldMeta(EbxFieldMetaType.Class, 312, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.Struct, 312, null, false, 0)]
         [FieldIndex(7)]
         public RawJsonString reward {
             get {
@@ -113,7 +113,7 @@ namespace Sdk.Ebx {
         /// unsigned UInt32.
         /// </summary>
         [Hash(-934775819)]
-        [EbxFieldMeta(EbxFieldMetaType.Int32, 320, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.Int32, 320, null, false, 0)]
         [FieldIndex(9)]
         public int percent {
             get {
@@ -128,7 +128,7 @@ namespace Sdk.Ebx {
         /// index 14 at 324, and tdur is index 11 at 336.
         /// </summary>
         [Hash(1777353047)]
-        [EbxFieldMeta(EbxFieldMetaType.UInt32, 324, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.UInt32, 324, null, false, 0)]
         [FieldIndex(14)]
         public uint cdur {
             get {
@@ -139,7 +139,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(789956609)]
-        [EbxFieldMeta(EbxFieldMetaType.UInt32, 328, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.UInt32, 328, null, false, 0)]
         [FieldIndex(13)]
         public uint sdur {
             get {
@@ -150,7 +150,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1250589424)]
-        [EbxFieldMeta(EbxFieldMetaType.UInt32, 332, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.UInt32, 332, null, false, 0)]
         [FieldIndex(12)]
         public uint gdur {
             get {
@@ -161,7 +161,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-247927094)]
-        [EbxFieldMeta(EbxFieldMetaType.UInt32, 336, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.UInt32, 336, null, false, 0)]
         [FieldIndex(11)]
         public uint tdur {
             get {
@@ -176,7 +176,7 @@ namespace Sdk.Ebx {
         /// tdur ends.
         /// </summary>
         [Hash(20281195)]
-        [EbxFieldMeta(EbxFieldMetaType.UInt16, 340, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.UInt16, 340, null, false, 0)]
         [FieldIndex(16)]
         public ushort FieldFlagChanged0 {
             get {

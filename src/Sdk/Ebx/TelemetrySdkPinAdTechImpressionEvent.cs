@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     /// This ad impression event mixes strings, a list, a RawJsonString, an Int32 and a UInt16 flag.
     /// Its offsets run from 256 to 356.
     /// </summary>
-    [EbxClassMeta(EbxClassMetaFlags.Real, 8, 200, "TelemetryShared")]
+    [EbxClassMeta((ushort)EbxClassMetaFlags.Real, 8, 200, "TelemetryShared")]
     [Guid("b115e399-8e3e-b554-0f52-5166aaa1ddfe")]
     [Hash(-537987841)]
     public class TelemetrySdkPinAdTechImpressionEvent : TelemetrySDKPinEvent {
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         #region -------------------- Fields --------------------
 
         [Hash(45896303)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 256, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 256, null, false, 0)]
         [FieldIndex(3)]
         public CString ad_id {
             get {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-501003359)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 264, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 264, null, false, 0)]
         [FieldIndex(4)]
         public CString category {
             get {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-1565130403)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 272, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 272, null, false, 0)]
         [FieldIndex(8)]
         public CString response_id {
             get {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-701016415)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 280, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 280, null, false, 0)]
         [FieldIndex(10)]
         public CString state {
             get {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
         /// other field passes false and 0, and in the binary layout it takes an 8-byte slot.
         /// </summary>
         [Hash(-1688995870)]
-        [EbxFieldMeta(EbxFieldMetaType.List, 288, null, true, 115)]
+        [EbxFieldMeta(EbxFieldType.Array, 288, null, true, 115)]
         [FieldIndex(9)]
         public List<CString> source_board_ids {
             get {
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(570546288)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 296, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 296, null, false, 0)]
         [FieldIndex(15)]
         public CString game_mode {
             get {
@@ -84,7 +84,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-2134748926)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 304, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 304, null, false, 0)]
         [FieldIndex(14)]
         public CString stadium_Id {
             get {
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(564826613)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 312, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 312, null, false, 0)]
         [FieldIndex(6)]
         public CString format {
             get {
@@ -106,7 +106,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-298708245)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 320, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 320, null, false, 0)]
         [FieldIndex(13)]
         public CString ts_event {
             get {
@@ -117,7 +117,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(1716984075)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 328, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 328, null, false, 0)]
         [FieldIndex(12)]
         public CString trigger_id {
             get {
@@ -128,7 +128,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(-280085954)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 336, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 336, null, false, 0)]
         [FieldIndex(7)]
         public CString iab_session_id {
             get {
@@ -143,7 +143,7 @@ namespace Sdk.Ebx {
         /// 8-byte fields.
         /// </summary>
         [Hash(1348693807)]
-        [EbxFieldMeta(EbxFieldMetaType.Class, 344, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.Struct, 344, null, false, 0)]
         [FieldIndex(11)]
         public RawJsonString sendback_info {
             get {
@@ -158,7 +158,7 @@ namespace Sdk.Ebx {
         /// duration_ms is a signed Int32 at 352. Its value is stored as given, with no range check.
         /// </summary>
         [Hash(709220782)]
-        [EbxFieldMeta(EbxFieldMetaType.Int32, 352, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.Int32, 352, null, false, 0)]
         [FieldIndex(5)]
         public int duration_ms {
             get {
@@ -172,7 +172,7 @@ namespace Sdk.Ebx {
         /// The flag field is 2 bytes because 15 fields come before it. 356 = 352 + 4.
         /// </summary>
         [Hash(20281195)]
-        [EbxFieldMeta(EbxFieldMetaType.UInt16, 356, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.UInt16, 356, null, false, 0)]
         [FieldIndex(16)]
         public ushort FieldFlagChanged0 {
             get {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// This event derives from DevOnlyPinEvent rather than TelemetrySDKPinEvent, yet its own fields
     /// still begin at offset 256.
     /// </summary>
-    [EbxClassMeta(EbxClassMetaFlags.Real, 8, 152, "TelemetryShared")]
+    [EbxClassMeta((ushort)EbxClassMetaFlags.Real, 8, 152, "TelemetryShared")]
     [Guid("00655386-da72-a718-9608-d420e4d8ba0c")]
     [Hash(-1048061950)]
     public class TelemetrySdkPinBCAssertEvent : DevOnlyPinEvent {
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         /// byte at 272.
         /// </summary>
         [Hash(432912314)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 256, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 256, null, false, 0)]
         [FieldIndex(3)]
         public CString Message {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(2099455040)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 264, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 264, null, false, 0)]
         [FieldIndex(4)]
         public CString Location {
             get {
@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
         /// One byte is enough for the flags of the two fields above it.
         /// </summary>
         [Hash(20281195)]
-        [EbxFieldMeta(EbxFieldMetaType.Byte, 272, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.UInt8, 272, null, false, 0)]
         [FieldIndex(5)]
         public byte FieldFlagChanged0 {
             get {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// The boot-end event has two strings at 256 and 264, then sdur at 272, then the flag byte at
     /// 276.
     /// </summary>
-    [EbxClassMeta(EbxClassMetaFlags.Real, 8, 152, "TelemetryShared")]
+    [EbxClassMeta((ushort)EbxClassMetaFlags.Real, 8, 152, "TelemetryShared")]
     [Guid("d957039a-c21c-c150-b0e5-b6fad4687c20")]
     [Hash(-1182360371)]
     public class TelemetrySdkPinBootEndEvent : TelemetrySDKPinEvent {
@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         #region -------------------- Fields --------------------
 
         [Hash(-2077975125)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 256, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 256, null, false, 0)]
         [FieldIndex(3)]
         public CString end_reason {
             get {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
         /// the two as the same field name.
         /// </summary>
         [Hash(-684825881)]
-        [EbxFieldMeta(EbxFieldMetaType.String, 264, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.CString, 264, null, false, 0)]
         [FieldIndex(4)]
         public CString status_code {
             get {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
         /// and 328 there. Offsets are specific to each class.
         /// </summary>
         [Hash(789956609)]
-        [EbxFieldMeta(EbxFieldMetaType.UInt32, 272, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.UInt32, 272, null, false, 0)]
         [FieldIndex(5)]
         public uint sdur {
             get {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
             }
         }
         [Hash(20281195)]
-        [EbxFieldMeta(EbxFieldMetaType.Byte, 276, null, false, 0)]
+        [EbxFieldMeta(EbxFieldType.UInt8, 276, null, false, 0)]
         [FieldIndex(6)]
         public byte FieldFlagChanged0 {
             get {

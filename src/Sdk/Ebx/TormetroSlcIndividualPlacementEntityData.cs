@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Field indexes here are not in offset order, so writers must match each field by hash or
 	/// index, not by position.
 	/// </summary>
-	[EbxClassMetaAttribute(48u, 16, 128, "TormetroCrowdShared")]
+	[EbxClassMetaAttribute(48, 16, 128, "TormetroCrowdShared")]
 	[GuidAttribute("cc650bf8-7c3e-b9b0-4aae-82ad51a244e6")]
 	[TypeInfoGuidAttribute("b9b07c3e-ae4a-ad82-51a2-44e6dbfdeb71")]
 	[HashAttribute(942887014)]

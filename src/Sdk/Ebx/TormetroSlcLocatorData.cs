@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Locator record adding two enum fields after the base's first three indexes.
 	/// </summary>
-	[EbxClassMetaAttribute(48u, 16, 112, "TormetroCrowdShared")]
+	[EbxClassMetaAttribute(48, 16, 112, "TormetroCrowdShared")]
 	[GuidAttribute("e8965803-3e87-3b70-49e2-5a41757ecb70")]
 	[TypeInfoGuidAttribute("3b703e87-e249-415a-757e-cb70e962d896")]
 	[HashAttribute(518691220)]

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// Vector, pointer and list fields have index order differing from offset order, like the
 	/// placement record.
 	/// </summary>
-	[EbxClassMetaAttribute(48u, 16, 160, "TormetroCrowdShared")]
+	[EbxClassMetaAttribute(48, 16, 160, "TormetroCrowdShared")]
 	[GuidAttribute("06e0a0eb-d0c9-65a2-44bf-69c43f75f167")]
 	[TypeInfoGuidAttribute("65a2d0c9-bf44-c469-3f75-f1678ea3f777")]
 	[HashAttribute(-1163812105)]

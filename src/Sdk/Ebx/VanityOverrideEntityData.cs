@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
 	[TypeInfoGuid("eadb540c-5d9c-d3b3-2451-d6ca693e6141")]
 	public class VanityOverrideEntityData : EntityData {
 		[Hash(112094312)]
-		[EbxFieldMeta(EbxFieldType.TypeRef, 32, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.TypeRef, 32, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(1)]
 		public TypeRef DataType {
 			get { return _DataType; }
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(813507040)]
-		[EbxFieldMeta(EbxFieldType.CString, 40, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.CString, 40, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(2)]
 		public CString OverrideFieldName {
 			get { return _OverrideFieldName; }

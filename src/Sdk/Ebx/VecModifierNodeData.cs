@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
 		/// OutputSimVec comes first in memory at offset 72 but last in field order at index 12.
 		/// </summary>
 		[Hash(-1872993735)]
-		[EbxFieldMeta(EbxFieldType.Enum, 72, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.Enum, 72, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(12)]
 		public BlackboardSimVecId OutputSimVec {
 			get { return _OutputSimVec; }
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
 		/// written before the output.
 		/// </summary>
 		[Hash(2140810653)]
-		[EbxFieldMeta(EbxFieldType.Enum, 76, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.Enum, 76, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(9)]
 		public BtOperationType Operation {
 			get { return _Operation; }
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-249027452)]
-		[EbxFieldMeta(EbxFieldType.Enum, 80, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.Enum, 80, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(10)]
 		public BlackboardSimVecId InputA {
 			get { return _InputA; }
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1168732052)]
-		[EbxFieldMeta(EbxFieldType.Enum, 84, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.Enum, 84, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(11)]
 		public BlackboardSimVecId InputB {
 			get { return _InputB; }

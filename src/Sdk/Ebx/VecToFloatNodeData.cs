@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
 		/// ZValue sits first in memory at offset 72 but is last in field order at index 12.
 		/// </summary>
 		[Hash(1857503628)]
-		[EbxFieldMeta(EbxFieldType.Enum, 72, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.Enum, 72, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(12)]
 		public BlackboardFloatId ZValue {
 			get { return _ZValue; }
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
 		/// InputVec takes index 9, ahead of XValue (10) and YValue (11).
 		/// </summary>
 		[Hash(1549031102)]
-		[EbxFieldMeta(EbxFieldType.Enum, 76, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.Enum, 76, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(9)]
 		public BlackboardSimVecId InputVec {
 			get { return _InputVec; }
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1702734205)]
-		[EbxFieldMeta(EbxFieldType.Enum, 80, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.Enum, 80, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(10)]
 		public BlackboardFloatId XValue {
 			get { return _XValue; }
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-639036563)]
-		[EbxFieldMeta(EbxFieldType.Enum, 84, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.Enum, 84, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(11)]
 		public BlackboardFloatId YValue {
 			get { return _YValue; }

@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using System.ComponentModel;
 using Sdk;
 
 namespace Sdk.Ebx

@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         protected ViewTransitionStyle _Style;
 
         [Hash(-1008534258)]
-        [EbxFieldMeta(EbxFieldType.Enum, 0, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Enum, 0, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(0)]
         public ViewTransitionDirection Direction
         {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1824727112)]
-        [EbxFieldMeta(EbxFieldType.Enum, 4, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Enum, 4, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(1)]
         public ViewTransitionStyle Style
         {

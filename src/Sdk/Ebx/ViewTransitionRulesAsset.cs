@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         /// pointed to.
         /// </summary>
         [Hash(-656064157)]
-        [EbxFieldMeta(EbxFieldType.Array, 32, typeof(ViewTransitionRule), true, EbxFieldCategory.StructField)]
+        [EbxFieldMeta(EbxFieldType.Array, 32, typeof(ViewTransitionRule), true, (ushort)EbxFieldCategory.StructField)]
         [FieldIndex(2)]
         public List<ViewTransitionRule> Rules
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(502923214)]
-        [EbxFieldMeta(EbxFieldType.Enum, 40, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Enum, 40, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(1)]
         public ViewTransitionStyle Default
         {

@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         /// a direct object.
         /// </summary>
         [Hash(1203776178)]
-        [EbxFieldMeta(EbxFieldType.Pointer, 32, typeof(ViewSlotAsset), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Pointer, 32, typeof(ViewSlotAsset), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(1)]
         public PointerRef Slot
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1455349245)]
-        [EbxFieldMeta(EbxFieldType.Enum, 40, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Enum, 40, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(2)]
         public ViewTransitionDirection TransitionDirection
         {

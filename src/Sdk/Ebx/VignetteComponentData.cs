@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         /// 13, which is not the declaration order.
         /// </summary>
         [Hash(-274670312)]
-        [EbxFieldMeta(EbxFieldType.Struct, 128, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Struct, 128, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(11)]
         public Vec3 Color
         {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1235997583)]
-        [EbxFieldMeta(EbxFieldType.Struct, 144, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Struct, 144, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(8)]
         public Vec2 Scale
         {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1081845765)]
-        [EbxFieldMeta(EbxFieldType.Struct, 152, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Struct, 152, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(9)]
         public Vec2 Offset
         {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1275067034)]
-        [EbxFieldMeta(EbxFieldType.Float32, 160, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Float32, 160, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(12)]
         public float Opacity
         {
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-225003981)]
-        [EbxFieldMeta(EbxFieldType.Float32, 164, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Float32, 164, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(10)]
         public float Exponent
         {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-479240043)]
-        [EbxFieldMeta(EbxFieldType.UInt8, 168, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.UInt8, 168, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(13)]
         public byte FieldFlagOverride0
         {
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
         /// Enable shares the byte after the flag byte (169), so the two must keep adjacent offsets.
         /// </summary>
         [Hash(1801454726)]
-        [EbxFieldMeta(EbxFieldType.Boolean, 169, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Boolean, 169, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(7)]
         public bool Enable
         {

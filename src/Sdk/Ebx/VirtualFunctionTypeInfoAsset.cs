@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         protected int _MethodIndex;
 
         [Hash(1188617076)]
-        [EbxFieldMeta(EbxFieldType.Struct, 104, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Struct, 104, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(13)]
         public ClassInfoRef OwnerTypeRef
         {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-335143745)]
-        [EbxFieldMeta(EbxFieldType.Int32, 120, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Int32, 120, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(14)]
         public int MethodIndex
         {

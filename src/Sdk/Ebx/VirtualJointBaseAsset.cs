@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta(EbxFieldType.CString, 8, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.CString, 8, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1311829619)]
-        [EbxFieldMeta(EbxFieldType.CString, 24, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.CString, 24, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(0)]
         public CString Name
         {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-34316162)]
-        [EbxFieldMeta(EbxFieldType.Struct, 32, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Struct, 32, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(2)]
         public LinearTransform Transform
         {
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
         /// stored.
         /// </summary>
         [Hash(466972673)]
-        [EbxFieldMeta(EbxFieldType.CString, 96, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.CString, 96, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(1)]
         public CString ParentName
         {

@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         protected List<PointerRef> _Children = new List<PointerRef>();
 
         [Hash(-702851403)]
-        [EbxFieldMeta(EbxFieldType.Array, 64, typeof(TimelineScopedTrackData), true, EbxFieldCategory.PointerField)]
+        [EbxFieldMeta(EbxFieldType.Array, 64, typeof(TimelineScopedTrackData), true, (ushort)EbxFieldCategory.PointerField)]
         [FieldIndex(10)]
         public List<PointerRef> Children
         {

@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		/// the array serializer.
 		/// </summary>
 		[Hash(-1133329669)]
-		[EbxFieldMeta(EbxFieldType.Array, 32, typeof(VisionTelemetryParameterDataProperty), true, EbxFieldCategory.ArrayType)]
+		[EbxFieldMeta(EbxFieldType.Array, 32, typeof(VisionTelemetryParameterDataProperty), true, (ushort)EbxFieldCategory.ArrayType)]
 		[FieldIndex(4)]
 		public List<VisionTelemetryParameterDataProperty> Params {
 			get { return _Params; }
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
 		/// The three strings sit 8 bytes apart, at offsets 40, 48 and 56.
 		/// </summary>
 		[Hash(26336886)]
-		[EbxFieldMeta(EbxFieldType.CString, 40, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.CString, 40, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(1)]
 		public CString TelemetryModule {
 			get { return _TelemetryModule; }
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-314378141)]
-		[EbxFieldMeta(EbxFieldType.CString, 48, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.CString, 48, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(2)]
 		public CString TelemetryGroup {
 			get { return _TelemetryGroup; }
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-339116237)]
-		[EbxFieldMeta(EbxFieldType.CString, 56, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.CString, 56, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(3)]
 		public CString TelemetryString {
 			get { return _TelemetryString; }

@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         protected TimeDeltaType _TimeDeltaType;
 
         [Hash(-643546515)]
-        [EbxFieldMeta(EbxFieldType.Enum, 112, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Enum, 112, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(11)]
         public TimeDeltaType TimeDeltaType
         {

@@ -26,7 +26,7 @@ namespace Sdk.Ebx
         protected bool _ExplicitPriorityEnable;
 
         [Hash(-1814698439)]
-        [EbxFieldMeta(EbxFieldType.Enum, 128, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Enum, 128, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(14)]
         public LocalPlayerViewId ViewId
         {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-529133940)]
-        [EbxFieldMeta(EbxFieldType.Enum, 132, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Enum, 132, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(13)]
         public VisualEnvironmentBlendMode BlendMode
         {
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-887150707)]
-        [EbxFieldMeta(EbxFieldType.Enum, 136, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Enum, 136, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(11)]
         public LocalPlayerViewId LocalPlayerViewId
         {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(621624632)]
-        [EbxFieldMeta(EbxFieldType.Float32, 140, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Float32, 140, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(9)]
         public float Visibility
         {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1036170159)]
-        [EbxFieldMeta(EbxFieldType.Int32, 144, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Int32, 144, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(10)]
         public int Priority
         {
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
         /// serialization follows FieldIndex and the offset, not source order.
         /// </summary>
         [Hash(-1377775483)]
-        [EbxFieldMeta(EbxFieldType.Boolean, 148, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Boolean, 148, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(8)]
         public bool Enabled
         {
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1192237136)]
-        [EbxFieldMeta(EbxFieldType.Boolean, 149, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Boolean, 149, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(12)]
         public bool ExplicitPriorityEnable
         {

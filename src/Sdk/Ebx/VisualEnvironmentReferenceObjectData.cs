@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         protected bool _OverrideVisibility;
 
         [Hash(1036170159)]
-        [EbxFieldMeta(EbxFieldType.Int32, 208, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Int32, 208, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(19)]
         public int Priority
         {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         /// Index 21 comes after OverrideVisibility's 20 although its offset is lower.
         /// </summary>
         [Hash(-39584559)]
-        [EbxFieldMeta(EbxFieldType.Boolean, 212, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Boolean, 212, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(21)]
         public bool OwnedByLightingContextPad
         {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1311394928)]
-        [EbxFieldMeta(EbxFieldType.Boolean, 213, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Boolean, 213, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(20)]
         public bool OverrideVisibility
         {

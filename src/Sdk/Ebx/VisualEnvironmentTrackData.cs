@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         protected LocalPlayerId _LocalPlayerId;
 
         [Hash(-702851403)]
-        [EbxFieldMeta(EbxFieldType.Array, 64, typeof(TimelineTrackData), true, EbxFieldCategory.PointerField)]
+        [EbxFieldMeta(EbxFieldType.Array, 64, typeof(TimelineTrackData), true, (ushort)EbxFieldCategory.PointerField)]
         [FieldIndex(12)]
         public List<PointerRef> Children
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         /// not enforce this.
         /// </summary>
         [Hash(-1884923809)]
-        [EbxFieldMeta(EbxFieldType.Pointer, 72, typeof(VisualEnvironmentBlueprint), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Pointer, 72, typeof(VisualEnvironmentBlueprint), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(11)]
         public PointerRef VisualEnvironment
         {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         /// Selects which local player the environment applies to.
         /// </summary>
         [Hash(-1731519061)]
-        [EbxFieldMeta(EbxFieldType.Enum, 80, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Enum, 80, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(10)]
         public LocalPlayerId LocalPlayerId
         {

@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         protected int _SfxType;
 
         [Hash(-230224214)]
-        [EbxFieldMeta(EbxFieldType.Int32, 32, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Int32, 32, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(1)]
         public int SfxType
         {

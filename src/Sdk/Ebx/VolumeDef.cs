@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         protected Vec3 _Dimensions = new Vec3();
 
         [Hash(-656315265)]
-        [EbxFieldMeta(EbxFieldType.Enum, 0, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Enum, 0, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(0)]
         public VolumeDefType VolumeType
         {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-34316162)]
-        [EbxFieldMeta(EbxFieldType.Struct, 16, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Struct, 16, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(1)]
         public LinearTransform Transform
         {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1234192038)]
-        [EbxFieldMeta(EbxFieldType.Float32, 80, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Float32, 80, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(2)]
         public float Radius
         {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(670028891)]
-        [EbxFieldMeta(EbxFieldType.UInt32, 84, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.UInt32, 84, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(3)]
         public uint GroupId
         {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-887902589)]
-        [EbxFieldMeta(EbxFieldType.UInt32, 88, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.UInt32, 88, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(4)]
         public uint SurfaceId
         {
@@ -92,7 +92,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1370160238)]
-        [EbxFieldMeta(EbxFieldType.UInt32, 92, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.UInt32, 92, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(5)]
         public uint VolumeId
         {
@@ -104,7 +104,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1006933623)]
-        [EbxFieldMeta(EbxFieldType.Boolean, 96, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Boolean, 96, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(6)]
         public bool IsEnabled
         {
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(942724800)]
-        [EbxFieldMeta(EbxFieldType.Float32, 100, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Float32, 100, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(7)]
         public float HalfHeight
         {
@@ -128,7 +128,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1301997768)]
-        [EbxFieldMeta(EbxFieldType.Float32, 104, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Float32, 104, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(8)]
         public float InnerRadius
         {
@@ -140,7 +140,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-416877800)]
-        [EbxFieldMeta(EbxFieldType.Struct, 112, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Struct, 112, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(9)]
         public Vec3 Dimensions
         {

@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         protected AntRigidBodyCollisionLayer _CollisionLayer;
 
         [Hash(-145689989)]
-        [EbxFieldMeta(EbxFieldType.Pointer, 48, typeof(CollisionVolumeAsset), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Pointer, 48, typeof(CollisionVolumeAsset), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(3)]
         public PointerRef Volume
         {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1376143121)]
-        [EbxFieldMeta(EbxFieldType.Pointer, 56, typeof(JointMapTemplateIDAsset), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Pointer, 56, typeof(JointMapTemplateIDAsset), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(4)]
         public PointerRef TemplateId
         {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1106785993)]
-        [EbxFieldMeta(EbxFieldType.Enum, 64, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Enum, 64, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(5)]
         public VolumeInteractionFlags InteractionFlags
         {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1012519837)]
-        [EbxFieldMeta(EbxFieldType.Enum, 68, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.Enum, 68, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(6)]
         public AntRigidBodyCollisionLayer CollisionLayer
         {

@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta(EbxFieldType.CString, 8, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.CString, 8, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1311829619)]
-        [EbxFieldMeta(EbxFieldType.CString, 24, typeof(void), false, EbxFieldCategory.None)]
+        [EbxFieldMeta(EbxFieldType.CString, 24, typeof(void), false, (ushort)EbxFieldCategory.None)]
         [FieldIndex(0)]
         public CString Name
         {

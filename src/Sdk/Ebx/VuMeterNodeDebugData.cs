@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using System.ComponentModel;
 
 namespace Sdk.Ebx
 {

@@ -8,7 +8,7 @@ namespace Sdk.Ebx {
 	[TypeInfoGuid("fc43f00f-7c3d-f395-c8e8-f328a0f3ef77")]
 	public class Wipe3DEntityData : EntityData {
 		[Hash(1549412166)]
-		[EbxFieldMeta(EbxFieldType.CString, 32, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.CString, 32, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(2)]
 		public CString WipeName {
 			get { return _WipeName; }
@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
 		/// Realm has index 1 and so comes before WipeName in field order, though stored after it.
 		/// </summary>
 		[Hash(-565938972)]
-		[EbxFieldMeta(EbxFieldType.Enum, 40, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.Enum, 40, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(1)]
 		public Realm Realm {
 			get { return _Realm; }

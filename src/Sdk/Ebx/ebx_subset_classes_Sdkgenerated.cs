@@ -375,7 +375,7 @@ public class DynamicCameraLinearTransform
     [HashAttribute(883009459)]
     [EbxFieldMetaAttribute((ushort)32, 0u, null, false, (ushort)0)]
     [FieldIndexAttribute(0)]
-    public global::Sdk.LinearTransform Value
+    public global::Sdk.Ebx.LinearTransform Value
     {
         get
         {
@@ -388,7 +388,7 @@ public class DynamicCameraLinearTransform
     }
 
     [HashAttribute(1364393732)]
-    [EbxFieldMetaAttribute((ushort)49, 64u, typeof(global::Sdk.Ebx.CameraLinearTransformAsset), false, (ushort)0)]
+    [EbxFieldMetaAttribute((ushort)49, 64u, typeof(global::FrostySdk.Ebx.CameraLinearTransformAsset), false, (ushort)0)]
     [FieldIndexAttribute(1)]
     public PointerRef Variable
     {
@@ -406,7 +406,7 @@ public class DynamicCameraLinearTransform
     /// Both members start as fresh instances so Equals and GetHashCode can call them without null
     /// checks.
     /// </summary>
-    protected global::Sdk.LinearTransform _Value = new global::Sdk.LinearTransform();
+    protected global::Sdk.Ebx.LinearTransform _Value = new global::Sdk.LinearTransform();
     protected PointerRef _Variable = new PointerRef();
     public override bool Equals(object obj)
     {

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Text;
 using System.Reflection;
-using System.Runtime.InteropServices;
 
 namespace Sdk.Ebx
 {

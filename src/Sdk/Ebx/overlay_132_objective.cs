@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 
 namespace Sdk.Ebx {
 	[EbxClassMetaAttribute(ComparisonType = 34, FieldCount = 8, Flags = 24, NameSpace = "PresEcsOverlayServiceShared")]

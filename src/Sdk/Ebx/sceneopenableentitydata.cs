@@ -14,9 +14,9 @@ namespace Sdk.Ebx
         /// Each reference starts as a new empty AntRef instead of null, so an unset reference can
         /// still be written.
         /// </summary>
-        protected global::Sdk.AntRef _SceneOpListAsset = new global::Sdk.AntRef();
-        protected global::Sdk.AntRef _SceneOpMatrixAsset = new global::Sdk.AntRef();
-        protected global::Sdk.AntRef _SceneOpAsset = new global::Sdk.AntRef();
+        protected global::Sdk.Ebx.AntRef _SceneOpListAsset = new global::Sdk.AntRef();
+        protected global::Sdk.Ebx.AntRef _SceneOpMatrixAsset = new global::Sdk.AntRef();
+        protected global::Sdk.Ebx.AntRef _SceneOpAsset = new global::Sdk.AntRef();
         protected bool _Enable;
         protected bool _RestoreOnDeInit;
         protected bool _SetOnInit;
@@ -28,17 +28,17 @@ namespace Sdk.Ebx
         [HashAttribute(1819536423)]
         [EbxFieldMetaAttribute((global::System.UInt16)34, 32, null, false, (global::System.UInt16)0)]
         [FieldIndexAttribute(3)]
-        public global::Sdk.AntRef SceneOpListAsset { get { return this._SceneOpListAsset; } set { this._SceneOpListAsset = value; } }
+        public global::Sdk.Ebx.AntRef SceneOpListAsset { get { return this._SceneOpListAsset; } set { this._SceneOpListAsset = value; } }
 
         [HashAttribute(1310296097)]
         [EbxFieldMetaAttribute((global::System.UInt16)34, 40, null, false, (global::System.UInt16)0)]
         [FieldIndexAttribute(1)]
-        public global::Sdk.AntRef SceneOpMatrixAsset { get { return this._SceneOpMatrixAsset; } set { this._SceneOpMatrixAsset = value; } }
+        public global::Sdk.Ebx.AntRef SceneOpMatrixAsset { get { return this._SceneOpMatrixAsset; } set { this._SceneOpMatrixAsset = value; } }
 
         [HashAttribute(792165986)]
         [EbxFieldMetaAttribute((global::System.UInt16)34, 48, null, false, (global::System.UInt16)0)]
         [FieldIndexAttribute(2)]
-        public global::Sdk.AntRef SceneOpAsset { get { return this._SceneOpAsset; } set { this._SceneOpAsset = value; } }
+        public global::Sdk.Ebx.AntRef SceneOpAsset { get { return this._SceneOpAsset; } set { this._SceneOpAsset = value; } }
 
         /// <summary>
         /// The three bools sit at 56, 57 and 58, one byte each, after the 8-byte references.

@@ -1,0 +1,6 @@
+namespace FrostySdk.Ebx
+{
+	public enum ActiveForce_Effect_Group
+	{
+	}
+}
