@@ -22,6 +22,11 @@ namespace FrostySdk.Attributes
 			Namespace = module;
 		}
 
+		public EbxClassMetaAttribute(uint flags, uint alignment, uint size, string module)
+			: this((ushort)flags, (byte)alignment, (ushort)size, module)
+		{
+		}
+
 		public EbxClassMetaAttribute(EbxFieldType flags, byte alignment = 0, ushort size = 0, string module = "")
 			: this((ushort)flags, alignment, size, module)
 		{

@@ -25,6 +25,11 @@ namespace FrostySdk.Attributes
 			ArrayFlags = arrayFlags;
 		}
 
+		public EbxFieldMetaAttribute(uint flags, uint offset, Type baseType = null, bool isArray = false, uint arrayFlags = 0)
+			: this((ushort)flags, offset, baseType, isArray, (ushort)arrayFlags)
+		{
+		}
+
 		public EbxFieldMetaAttribute(EbxFieldType flags, uint offset = 0, Type baseType = null, bool isArray = false, ushort arrayFlags = 0)
 			: this((ushort)flags, offset, baseType, isArray, arrayFlags)
 		{

@@ -28,6 +28,23 @@ namespace FrostySdk.IO
 
 		public static bool operator !=(string a, CString b) => !(b == a);
 
+		/// <summary>
+		/// The text made usable as an identifier: every character that is not a letter, a digit or
+		/// an underscore becomes an underscore. Used where a name becomes an object's id.
+		/// </summary>
+		public CString Sanitize()
+		{
+			char[] chars = ((string)this).ToCharArray();
+			for (int i = 0; i < chars.Length; i++)
+			{
+				if (!char.IsLetterOrDigit(chars[i]) && chars[i] != '_')
+				{
+					chars[i] = '_';
+				}
+			}
+			return new CString(new string(chars));
+		}
+
 		public override bool Equals(object obj)
 		{
 			return (obj is CString other && this == other) || (obj is string text && this == text);
