@@ -34,7 +34,7 @@ namespace Sdk
 			
 			protected AxisAlignedBox _BoundingBox = new AxisAlignedBox();
 			
-			[Hash((System.Int32)-1315463883)]
+			[Hash(-1315463883)]
 			[EbxFieldMeta((System.UInt16)16418, (System.Int32)64, (System.Type)null, false, (System.UInt16)0)]
 			[FieldIndex((System.Int32)1)]
 			public AxisAlignedBox BoundingBox
@@ -81,7 +81,7 @@ namespace Sdk
 			/// Float lists give null as the element type and rely on the final argument instead.
 			/// That argument differs per list: 16691 here and 16627 for the Int32 list.
 			/// </summary>
-			[Hash((System.Int32)-953678917)]
+			[Hash(-953678917)]
 			[EbxFieldMeta((System.UInt16)68, (System.Int32)120, (System.Type)null, true, (System.UInt16)16691)]
 			[FieldIndex((System.Int32)5)]
 			public System.Collections.Generic.List<System.Single> BoneRadiusSpread
@@ -96,7 +96,7 @@ namespace Sdk
 			/// The four list members are spaced 8 bytes apart, at offsets 112, 120, 128 and 136.
 			/// The four bytes after each list are taken by whatever member comes next.
 			/// </summary>
-			[Hash((System.Int32)-1697878423)]
+			[Hash(-1697878423)]
 			[EbxFieldMeta((System.UInt16)68, (System.Int32)128, (System.Type)null, true, (System.UInt16)16627)]
 			[FieldIndex((System.Int32)3)]
 			public System.Collections.Generic.List<System.Int32> Hierarchy
@@ -107,7 +107,7 @@ namespace Sdk
 			
 			protected System.Collections.Generic.List<VegetationAttachedPhysicsShape> _AttachedPhysicsShapes = new System.Collections.Generic.List<VegetationAttachedPhysicsShape>();
 			
-			[Hash((System.Int32)-979392149)]
+			[Hash(-979392149)]
 			[EbxFieldMeta((System.UInt16)68, (System.Int32)136, typeof (VegetationAttachedPhysicsShape), true, (System.UInt16)16418)]
 			[FieldIndex((System.Int32)8)]
 			public System.Collections.Generic.List<VegetationAttachedPhysicsShape> AttachedPhysicsShapes
@@ -122,7 +122,7 @@ namespace Sdk
 			/// </summary>
 			protected System.Single _BoundingBoxScaleFactor = (System.Single)0;
 			
-			[Hash((System.Int32)-706829162)]
+			[Hash(-706829162)]
 			[EbxFieldMeta((System.UInt16)16691, (System.Int32)144, (System.Type)null, false, (System.UInt16)0)]
 			[FieldIndex((System.Int32)10)]
 			public System.Single BoundingBoxScaleFactor
@@ -169,7 +169,7 @@ namespace Sdk
 			/// </summary>
 			protected PhysicsShapePreset _BoneShapePreset;
 			
-			[Hash((System.Int32)-1465451234)]
+			[Hash(-1465451234)]
 			[EbxFieldMeta((System.UInt16)16517, (System.Int32)160, (System.Type)null, false, (System.UInt16)0)]
 			[FieldIndex((System.Int32)7)]
 			public PhysicsShapePreset BoneShapePreset
@@ -185,7 +185,7 @@ namespace Sdk
 			/// </summary>
 			protected System.Boolean _TranslucencyEnabled = false;
 			
-			[Hash((System.Int32)-1435539369)]
+			[Hash(-1435539369)]
 			[EbxFieldMeta((System.UInt16)16547, (System.Int32)164, (System.Type)null, false, (System.UInt16)0)]
 			[FieldIndex((System.Int32)12)]
 			public System.Boolean TranslucencyEnabled
@@ -200,7 +200,7 @@ namespace Sdk
 			/// </summary>
 			protected Vec3 _WindSampleOffset = new Vec3();
 			
-			[Hash((System.Int32)-1682000070)]
+			[Hash(-1682000070)]
 			[EbxFieldMeta((System.UInt16)16418, (System.Int32)192, (System.Type)null, false, (System.UInt16)0)]
 			[FieldIndex((System.Int32)14)]
 			public Vec3 WindSampleOffset
@@ -270,7 +270,7 @@ namespace Sdk
 		{
 			protected System.Single _BounceScale = (System.Single)0;
 			
-			[Hash((System.Int32)-1767510510)]
+			[Hash(-1767510510)]
 			[EbxFieldMeta((System.UInt16)16691, (System.Int32)128, (System.Type)null, false, (System.UInt16)0)]
 			[FieldIndex((System.Int32)0)]
 			public System.Single BounceScale
@@ -281,7 +281,7 @@ namespace Sdk
 			
 			protected System.Single _SunScale = (System.Single)0;
 			
-			[Hash((System.Int32)-599054593)]
+			[Hash(-599054593)]
 			[EbxFieldMeta((System.UInt16)16691, (System.Int32)32, (System.Type)null, false, (System.UInt16)0)]
 			[FieldIndex((System.Int32)1)]
 			public System.Single SunScale
@@ -318,7 +318,7 @@ namespace Sdk
 			
 			protected System.Single _CullDistance = (System.Single)0;
 			
-			[Hash((System.Int32)-177539822)]
+			[Hash(-177539822)]
 			[EbxFieldMeta((System.UInt16)16691, (System.Int32)160, (System.Type)null, false, (System.UInt16)0)]
 			[FieldIndex((System.Int32)4)]
 			public System.Single CullDistance
@@ -329,7 +329,7 @@ namespace Sdk
 			
 			protected System.Single _CullRadius = (System.Single)0;
 			
-			[Hash((System.Int32)-1073818761)]
+			[Hash(-1073818761)]
 			[EbxFieldMeta((System.UInt16)16691, (System.Int32)148, (System.Type)null, false, (System.UInt16)0)]
 			[FieldIndex((System.Int32)5)]
 			public System.Single CullRadius
@@ -340,7 +340,7 @@ namespace Sdk
 			
 			protected System.Boolean _SkyBoxEnable = false;
 			
-			[Hash((System.Int32)-1372326337)]
+			[Hash(-1372326337)]
 			[EbxFieldMeta((System.UInt16)16547, (System.Int32)165, (System.Type)null, false, (System.UInt16)0)]
 			[FieldIndex((System.Int32)6)]
 			public System.Boolean SkyBoxEnable
@@ -354,7 +354,7 @@ namespace Sdk
 			/// </summary>
 			protected SkyBoxBlendMode _SkyBoxBlendMode;
 			
-			[Hash((System.Int32)-70811615)]
+			[Hash(-70811615)]
 			[EbxFieldMeta((System.UInt16)16517, (System.Int32)144, (System.Type)null, false, (System.UInt16)0)]
 			[FieldIndex((System.Int32)7)]
 			public SkyBoxBlendMode SkyBoxBlendMode
@@ -365,7 +365,7 @@ namespace Sdk
 			
 			protected System.Single _SkyBoxBlend = (System.Single)0;
 			
-			[Hash((System.Int32)-272651620)]
+			[Hash(-272651620)]
 			[EbxFieldMeta((System.UInt16)16691, (System.Int32)140, (System.Type)null, false, (System.UInt16)0)]
 			[FieldIndex((System.Int32)8)]
 			public System.Single SkyBoxBlend
@@ -376,7 +376,7 @@ namespace Sdk
 			
 			protected Vec3 _SkyBoxSkyColor = new Vec3();
 			
-			[Hash((System.Int32)-1563996058)]
+			[Hash(-1563996058)]
 			[EbxFieldMeta((System.UInt16)16418, (System.Int32)64, (System.Type)null, false, (System.UInt16)0)]
 			[FieldIndex((System.Int32)9)]
 			public Vec3 SkyBoxSkyColor
@@ -387,7 +387,7 @@ namespace Sdk
 			
 			protected Vec3 _SkyBoxGroundColor = new Vec3();
 			
-			[Hash((System.Int32)-1582858932)]
+			[Hash(-1582858932)]
 			[EbxFieldMeta((System.UInt16)16418, (System.Int32)48, (System.Type)null, false, (System.UInt16)0)]
 			[FieldIndex((System.Int32)10)]
 			public Vec3 SkyBoxGroundColor
@@ -409,7 +409,7 @@ namespace Sdk
 			
 			protected System.Single _SkyBoxSunLightColorSize = (System.Single)0;
 			
-			[Hash((System.Int32)-2098998689)]
+			[Hash(-2098998689)]
 			[EbxFieldMeta((System.UInt16)16691, (System.Int32)132, (System.Type)null, false, (System.UInt16)0)]
 			[FieldIndex((System.Int32)12)]
 			public System.Single SkyBoxSunLightColorSize
@@ -420,7 +420,7 @@ namespace Sdk
 			
 			protected Vec3 _SkyBoxBackLightColor = new Vec3();
 			
-			[Hash((System.Int32)-1581069870)]
+			[Hash(-1581069870)]
 			[EbxFieldMeta((System.UInt16)16418, (System.Int32)80, (System.Type)null, false, (System.UInt16)0)]
 			[FieldIndex((System.Int32)13)]
 			public Vec3 SkyBoxBackLightColor
@@ -453,7 +453,7 @@ namespace Sdk
 			
 			protected System.Single _SkyBoxBackLightRotationY = (System.Single)0;
 			
-			[Hash((System.Int32)-9742652)]
+			[Hash(-9742652)]
 			[EbxFieldMeta((System.UInt16)16691, (System.Int32)136, (System.Type)null, false, (System.UInt16)0)]
 			[FieldIndex((System.Int32)16)]
 			public System.Single SkyBoxBackLightRotationY
@@ -470,7 +470,7 @@ namespace Sdk
 			/// </summary>
 			protected System.UInt32 _FieldFlagOverride0 = 0;
 			
-			[Hash((System.Int32)-479240043)]
+			[Hash(-479240043)]
 			[EbxFieldMeta((System.UInt16)16643, (System.Int32)36, (System.Type)null, false, (System.UInt16)0)]
 			[FieldIndex((System.Int32)17)]
 			public System.UInt32 FieldFlagOverride0
@@ -486,7 +486,7 @@ namespace Sdk
 		/// </summary>
 		[EbxClassMeta((System.UInt16)49, (System.Byte)16, (System.UInt16)96, "WorldBase")]
 		[Guid("b4b1be49-5adc-4ae2-3bec-4ba66d936110")]
-		[Hash((System.Int32)-686951476)]
+		[Hash(-686951476)]
 		public class EcsVELensScopeComponent: EcsComponent
 		{
 			protected Vec2 _ChromaticAberrationStrengths = new Vec2();
@@ -502,7 +502,7 @@ namespace Sdk
 			
 			protected Vec3 _ChromaticAberrationColor2 = new Vec3();
 			
-			[Hash((System.Int32)-126271008)]
+			[Hash(-126271008)]
 			[EbxFieldMeta((System.UInt16)16418, (System.Int32)48, (System.Type)null, false, (System.UInt16)0)]
 			[FieldIndex((System.Int32)5)]
 			public Vec3 ChromaticAberrationColor2
@@ -513,7 +513,7 @@ namespace Sdk
 			
 			protected Vec3 _ChromaticAberrationColor1 = new Vec3();
 			
-			[Hash((System.Int32)-2112319218)]
+			[Hash(-2112319218)]
 			[EbxFieldMeta((System.UInt16)16418, (System.Int32)64, (System.Type)null, false, (System.UInt16)0)]
 			[FieldIndex((System.Int32)4)]
 			public Vec3 ChromaticAberrationColor1
@@ -524,7 +524,7 @@ namespace Sdk
 			
 			protected Vec2 _RadialBlendDistanceCoefficients = new Vec2();
 			
-			[Hash((System.Int32)-665853491)]
+			[Hash(-665853491)]
 			[EbxFieldMeta((System.UInt16)16418, (System.Int32)80, (System.Type)null, false, (System.UInt16)0)]
 			[FieldIndex((System.Int32)9)]
 			public Vec2 RadialBlendDistanceCoefficients
@@ -535,7 +535,7 @@ namespace Sdk
 			
 			protected Vec2 _ChromaticAberrationDisplacement2 = new Vec2();
 			
-			[Hash((System.Int32)-742593036)]
+			[Hash(-742593036)]
 			[EbxFieldMeta((System.UInt16)16418, (System.Int32)88, (System.Type)null, false, (System.UInt16)0)]
 			[FieldIndex((System.Int32)8)]
 			public Vec2 ChromaticAberrationDisplacement2
@@ -568,7 +568,7 @@ namespace Sdk
 			
 			protected System.Single _BlurScale = (System.Single)0;
 			
-			[Hash((System.Int32)-1064660661)]
+			[Hash(-1064660661)]
 			[EbxFieldMeta((System.UInt16)16691, (System.Int32)112, (System.Type)null, false, (System.UInt16)0)]
 			[FieldIndex((System.Int32)1)]
 			public System.Single BlurScale
@@ -594,7 +594,7 @@ namespace Sdk
 			
 			protected System.Boolean _ProjectedLocation = false;
 			
-			[Hash((System.Int32)-252573252)]
+			[Hash(-252573252)]
 			[EbxFieldMeta((System.UInt16)16547, (System.Int32)119, (System.Type)null, false, (System.UInt16)0)]
 			[FieldIndex((System.Int32)3)]
 			public System.Boolean ProjectedLocation
@@ -605,7 +605,7 @@ namespace Sdk
 			
 			protected System.UInt16 _FieldFlagOverride0 = 0;
 			
-			[Hash((System.Int32)-479240043)]
+			[Hash(-479240043)]
 			[EbxFieldMeta((System.UInt16)16611, (System.Int32)116, (System.Type)null, false, (System.UInt16)0)]
 			[FieldIndex((System.Int32)10)]
 			public System.UInt16 FieldFlagOverride0
@@ -621,7 +621,7 @@ namespace Sdk
 		/// </summary>
 		[EbxClassMeta((System.UInt16)49, (System.Byte)16, (System.UInt16)32, "AudioClient")]
 		[Guid("ffda803b-355c-4604-a1e7-1f118dd6ca9e")]
-		[Hash((System.Int32)-569661056)]
+		[Hash(-569661056)]
 		public class EcsVelocitySoundTraitComponent: EcsComponent
 		{
 			protected Vec3 _PreviousPosition = new Vec3();
@@ -656,7 +656,7 @@ namespace Sdk
 		/// </summary>
 		[EbxClassMeta((System.UInt16)49, (System.Byte)8, (System.UInt16)32, "WorldBase")]
 		[Guid("973ff1f7-ee27-9922-0612-dfa8c03991c3")]
-		[Hash((System.Int32)-1091724839)]
+		[Hash(-1091724839)]
 		public class EcsVEMeshSettingsComponent: EcsComponent
 		{
 			/// <summary>
@@ -675,7 +675,7 @@ namespace Sdk
 			
 			protected System.Single _RaytraceCullScreenAreaScale = (System.Single)0;
 			
-			[Hash((System.Int32)-1247391964)]
+			[Hash(-1247391964)]
 			[EbxFieldMeta((System.UInt16)16691, (System.Int32)32, (System.Type)null, false, (System.UInt16)0)]
 			[FieldIndex((System.Int32)5)]
 			public System.Single RaytraceCullScreenAreaScale
@@ -686,7 +686,7 @@ namespace Sdk
 			
 			protected System.Single _ShadowDistanceScale = (System.Single)0;
 			
-			[Hash((System.Int32)-1735321423)]
+			[Hash(-1735321423)]
 			[EbxFieldMeta((System.UInt16)16691, (System.Int32)36, (System.Type)null, false, (System.UInt16)0)]
 			[FieldIndex((System.Int32)3)]
 			public System.Single ShadowDistanceScale
@@ -697,7 +697,7 @@ namespace Sdk
 			
 			protected System.Single _ValronoFadeTime = (System.Single)0;
 			
-			[Hash((System.Int32)-638256898)]
+			[Hash(-638256898)]
 			[EbxFieldMeta((System.UInt16)16691, (System.Int32)40, (System.Type)null, false, (System.UInt16)0)]
 			[FieldIndex((System.Int32)1)]
 			public System.Single ValronoFadeTime
@@ -708,7 +708,7 @@ namespace Sdk
 			
 			protected System.Single _CullScreenAreaScale = (System.Single)0;
 			
-			[Hash((System.Int32)-1727111266)]
+			[Hash(-1727111266)]
 			[EbxFieldMeta((System.UInt16)16691, (System.Int32)44, (System.Type)null, false, (System.UInt16)0)]
 			[FieldIndex((System.Int32)2)]
 			public System.Single CullScreenAreaScale
@@ -734,7 +734,7 @@ namespace Sdk
 			
 			protected System.Byte _FieldFlagOverride0 = (System.Byte)0;
 			
-			[Hash((System.Int32)-479240043)]
+			[Hash(-479240043)]
 			[EbxFieldMeta((System.UInt16)16579, (System.Int32)48, (System.Type)null, false, (System.UInt16)0)]
 			[FieldIndex((System.Int32)6)]
 			public System.Byte FieldFlagOverride0

@@ -203,7 +203,7 @@ namespace FrostySdk.Ebx {
             // Mixer is compared with the == operator, with the right side cast to object. Whether
             // two PointerRef values count as equal depends on which operator overload is chosen,
             // not on the referenced asset.
-            return Mixer == (object)a.Mixer && MixerInstance == a.MixerInstance;
+            return Mixer == a.Mixer && MixerInstance == a.MixerInstance;
         }
         public override int GetHashCode() {
             // Equals and GetHashCode must stay in step. Both read Mixer and MixerInstance, so
@@ -380,7 +380,7 @@ namespace FrostySdk.Ebx {
             LegacyOutputNodeState a = (LegacyOutputNodeState)obj;
             // Every one of the seven stored fields takes part in equality. Any field added to the
             // class must be added here and in GetHashCode as well.
-            return MainSend == (object)a.MainSend && PacketPlayerPtr == a.PacketPlayerPtr && VoicePtr == a.VoicePtr && SampleBufferPtr == a.SampleBufferPtr && CommandTimeStamp == a.CommandTimeStamp && SignalFormat == a.SignalFormat && PacketPlayerHasStarted == a.PacketPlayerHasStarted;
+            return MainSend == a.MainSend && PacketPlayerPtr == a.PacketPlayerPtr && VoicePtr == a.VoicePtr && SampleBufferPtr == a.SampleBufferPtr && CommandTimeStamp == a.CommandTimeStamp && SignalFormat == a.SignalFormat && PacketPlayerHasStarted == a.PacketPlayerHasStarted;
         }
         public override int GetHashCode() {
             int a = -2128831035;

@@ -66,7 +66,7 @@ namespace FrostySdk.Ebx
 			}
 			AILocoCharacterStateBindings aILocoCharacterStateBindings = (AILocoCharacterStateBindings)obj;
 			// The fields are compared in the same order they are declared and hashed.
-			return this.PhysicsActive == (object)aILocoCharacterStateBindings.PhysicsActive && this.EnableCharacterState == (object)aILocoCharacterStateBindings.EnableCharacterState && this.Transform == (object)aILocoCharacterStateBindings.Transform && this.ClassicLocoYaw == (object)aILocoCharacterStateBindings.ClassicLocoYaw;
+			return this.PhysicsActive == aILocoCharacterStateBindings.PhysicsActive && this.EnableCharacterState == aILocoCharacterStateBindings.EnableCharacterState && this.Transform == aILocoCharacterStateBindings.Transform && this.ClassicLocoYaw == aILocoCharacterStateBindings.ClassicLocoYaw;
 		}
 
 		public override int GetHashCode()

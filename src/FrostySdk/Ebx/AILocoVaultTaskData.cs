@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [ArrayGuid("619ceeb2-1b1a-1e54-8f53-ec9689305872")]
     [GuidAttribute("550e1a75-4c2d-5f0c-1ff0-5f0e2e211715")]
-    [EbxClassMetaAttribute(32809, 16, 112, "BattleAIShared")]
+    [EbxClassMetaAttribute(32809u, 16, 112u, "BattleAIShared")]
     public class AILocoVaultTaskData
     {
         /// <summary>
@@ -17,43 +17,43 @@ namespace FrostySdk.Ebx
         /// begins on the record's 16-byte alignment.
         /// </summary>
         [FieldIndexAttribute(6)]
-        [EbxFieldMetaAttribute(53289, 0u, null, false, 0)]
+        [EbxFieldMetaAttribute(53289u, 0u, null, false, 0)]
         public Vec3 StartPoint { get => _StartPoint; set => _StartPoint = value; }
         /// <summary>
         /// Occupies offsets 16 through 79; the first float field starts at 80, right after it.
         /// </summary>
         [FieldIndexAttribute(8)]
-        [EbxFieldMetaAttribute(53289, 16u, null, false, 0)]
+        [EbxFieldMetaAttribute(53289u, 16u, null, false, 0)]
         public LinearTransform ConnectTransform { get => _ConnectTransform; set => _ConnectTransform = value; }
         [FieldIndexAttribute(0)]
-        [EbxFieldMetaAttribute(24886, 80u, null, false, 0)]
+        [EbxFieldMetaAttribute(24886u, 80u, null, false, 0)]
         public float DistanceBeforeVault { get => _DistanceBeforeVault; set => _DistanceBeforeVault = value; }
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute(24886, 84u, null, false, 0)]
+        [EbxFieldMetaAttribute(24886u, 84u, null, false, 0)]
         public float HeightBeforeVault { get => _HeightBeforeVault; set => _HeightBeforeVault = value; }
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute(24886, 88u, null, false, 0)]
+        [EbxFieldMetaAttribute(24886u, 88u, null, false, 0)]
         public float LengthOfVaultableObject { get => _LengthOfVaultableObject; set => _LengthOfVaultableObject = value; }
         [FieldIndexAttribute(3)]
-        [EbxFieldMetaAttribute(24886, 92u, null, false, 0)]
+        [EbxFieldMetaAttribute(24886u, 92u, null, false, 0)]
         public float HeightAfterVault { get => _HeightAfterVault; set => _HeightAfterVault = value; }
         [FieldIndexAttribute(4)]
-        [EbxFieldMetaAttribute(24886, 96u, null, false, 0)]
+        [EbxFieldMetaAttribute(24886u, 96u, null, false, 0)]
         public float DistanceAfterVault { get => _DistanceAfterVault; set => _DistanceAfterVault = value; }
         [FieldIndexAttribute(5)]
-        [EbxFieldMetaAttribute(24886, 100u, null, false, 0)]
+        [EbxFieldMetaAttribute(24886u, 100u, null, false, 0)]
         public float WorldAngle { get => _WorldAngle; set => _WorldAngle = value; }
         /// <summary>
         /// Enum stored at offset 104, between the float block ending at 103 and the bool at 108.
         /// </summary>
         [FieldIndexAttribute(9)]
-        [EbxFieldMetaAttribute(24714, 104u, null, false, 0)]
+        [EbxFieldMetaAttribute(24714u, 104u, null, false, 0)]
         public WaypointVaultType VaultType { get => _VaultType; set => _VaultType = value; }
         /// <summary>
         /// Last stored field at offset 108; the record size of 112 covers the padding after it.
         /// </summary>
         [FieldIndexAttribute(7)]
-        [EbxFieldMetaAttribute(24742, 108u, null, false, 0)]
+        [EbxFieldMetaAttribute(24742u, 108u, null, false, 0)]
         public bool UseClientPosition { get => _UseClientPosition; set => _UseClientPosition = value; }
 
         /// <summary>

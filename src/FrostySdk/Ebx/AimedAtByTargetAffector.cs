@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [ArrayGuid("8ea4b6d2-a2bc-2e6e-e57b-17ec64f267c0")]
     [GuidAttribute("7dcbebf4-e345-4a17-0dbd-b200d86b2a62")]
-    [EbxClassMetaAttribute(53, 4, 20, "BattleAIShared")]
+    [EbxClassMetaAttribute(53u, 4, 20u, "BattleAIShared")]
     public class AimedAtByTargetAffector : DataContainer
     {
         /// <summary>
@@ -19,21 +19,21 @@ namespace FrostySdk.Ebx
         [CategoryAttribute("Annotations")]
         [IsTransientAttribute()]
         [FieldIndexAttribute(-2)]
-        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
+        [EbxFieldMetaAttribute(8310u, 8u, null, false, 0)]
         [DisplayName("Id")]
         public new CString __Id { get => GetId(); set => __id = value; }
         [FieldIndexAttribute(0)]
-        [EbxFieldMetaAttribute(24886, 8u, null, false, 0)]
+        [EbxFieldMetaAttribute(24886u, 8u, null, false, 0)]
         public float DecreaseAmountPerSecondMin { get => _DecreaseAmountPerSecondMin; set => _DecreaseAmountPerSecondMin = value; }
         /// <summary>
         /// The min and max decrease rates are separate floats; the class does not check their
         /// order.
         /// </summary>
         [FieldIndexAttribute(1)]
-        [EbxFieldMetaAttribute(24886, 12u, null, false, 0)]
+        [EbxFieldMetaAttribute(24886u, 12u, null, false, 0)]
         public float DecreaseAmountPerSecondMax { get => _DecreaseAmountPerSecondMax; set => _DecreaseAmountPerSecondMax = value; }
         [FieldIndexAttribute(2)]
-        [EbxFieldMetaAttribute(24886, 16u, null, false, 0)]
+        [EbxFieldMetaAttribute(24886u, 16u, null, false, 0)]
         public float AimedAtAngleThreshold { get => _AimedAtAngleThreshold; set => _AimedAtAngleThreshold = value; }
 
         protected CString __id = default(CString);

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	[GuidAttribute("2a299982-8ed1-e972-5888-cdf58206b825"), EbxClassMetaAttribute(53, 16, 288, "CasablancaShared"), ArrayGuidAttribute("ae118059-2648-7580-f2b7-e27a79d3a776")]
 	public class BFUIElementChatLayoutEntityData : BFUIElementEntityData
 	{
-		[FieldIndexAttribute(16), EbxFieldMetaAttribute(8310, 272u, null, false, 0)]
+		[FieldIndexAttribute(16), EbxFieldMetaAttribute(8310u, 272u, null, false, 0)]
 		public CString CodeAccessIdentifier
 		{
 			get

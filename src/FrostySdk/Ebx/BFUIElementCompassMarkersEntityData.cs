@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	[EbxClassMetaAttribute(53, 16, 352, "CasablancaShared"), ArrayGuidAttribute("496ede14-3972-5133-c5f0-b10fa6a8980d"), GuidAttribute("2b9b9264-ccb4-c39a-fe4a-63f4a6b86eb1")]
 	public class BFUIElementCompassMarkersEntityData : BFUIElementEntityData
 	{
-		[FieldIndexAttribute(16), EbxFieldMetaAttribute(24714, 272u, null, false, 0)]
+		[FieldIndexAttribute(16), EbxFieldMetaAttribute(24714u, 272u, null, false, 0)]
 		public UIBlendMode BlendMode
 		{
 			get
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
 		/// Points at a BFUILegacyElementFillData object; the typed reference lets the editor
 		/// restrict which assets can be assigned.
 		/// </summary>
-		[FieldIndexAttribute(17), EbxFieldMetaAttribute(50, 276u, typeof(BFUILegacyElementFillData), false, 0)]
+		[FieldIndexAttribute(17), EbxFieldMetaAttribute(50u, 276u, typeof(BFUILegacyElementFillData), false, 0)]
 		public PointerRef TickFill
 		{
 			get
@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
 				_TickFill = value;
 			}
 		}
-		[FieldIndexAttribute(18), EbxFieldMetaAttribute(53289, 280u, null, false, 0)]
+		[FieldIndexAttribute(18), EbxFieldMetaAttribute(53289u, 280u, null, false, 0)]
 		public Vec2 TickSize
 		{
 			get
@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 				_TickSize = value;
 			}
 		}
-		[FieldIndexAttribute(19), EbxFieldMetaAttribute(53289, 288u, null, false, 0)]
+		[FieldIndexAttribute(19), EbxFieldMetaAttribute(53289u, 288u, null, false, 0)]
 		public Vec2 TickOffset
 		{
 			get
@@ -62,7 +62,7 @@ namespace FrostySdk.Ebx
 				_TickOffset = value;
 			}
 		}
-		[FieldIndexAttribute(20), EbxFieldMetaAttribute(53289, 296u, null, false, 0)]
+		[FieldIndexAttribute(20), EbxFieldMetaAttribute(53289u, 296u, null, false, 0)]
 		public Vec2 TextOffset
 		{
 			get
@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx
 				_TextOffset = value;
 			}
 		}
-		[FieldIndexAttribute(21), EbxFieldMetaAttribute(53289, 304u, null, false, 0)]
+		[FieldIndexAttribute(21), EbxFieldMetaAttribute(53289u, 304u, null, false, 0)]
 		public Vec2 TextSize
 		{
 			get
@@ -90,7 +90,7 @@ namespace FrostySdk.Ebx
 		/// Despite the name, the reference type is UIElementFontStyle, the same type used by
 		/// BFUITextStyle.FontStyle.
 		/// </summary>
-		[FieldIndexAttribute(22), EbxFieldMetaAttribute(50, 312u, typeof(UIElementFontStyle), false, 0)]
+		[FieldIndexAttribute(22), EbxFieldMetaAttribute(50u, 312u, typeof(UIElementFontStyle), false, 0)]
 		public PointerRef FontDirections
 		{
 			get
@@ -102,7 +102,7 @@ namespace FrostySdk.Ebx
 				_FontDirections = value;
 			}
 		}
-		[FieldIndexAttribute(23), EbxFieldMetaAttribute(24822, 316u, null, false, 0)]
+		[FieldIndexAttribute(23), EbxFieldMetaAttribute(24822u, 316u, null, false, 0)]
 		public int AngleInterval
 		{
 			get
@@ -114,7 +114,7 @@ namespace FrostySdk.Ebx
 				_AngleInterval = value;
 			}
 		}
-		[FieldIndexAttribute(24), EbxFieldMetaAttribute(24886, 320u, null, false, 0)]
+		[FieldIndexAttribute(24), EbxFieldMetaAttribute(24886u, 320u, null, false, 0)]
 		public float AngleOffset
 		{
 			get
@@ -131,7 +131,7 @@ namespace FrostySdk.Ebx
 		/// CString fields elsewhere; the 4-byte slot at 324 holds the array reference, not the
 		/// strings.
 		/// </summary>
-		[FieldIndexAttribute(25), EbxFieldMetaAttribute(72, 324u, null, true, 8310)]
+		[FieldIndexAttribute(25), EbxFieldMetaAttribute(72u, 324u, null, true, 8310)]
 		public List<CString> DirectionsSIDs
 		{
 			get
@@ -143,7 +143,7 @@ namespace FrostySdk.Ebx
 				_DirectionsSIDs = value;
 			}
 		}
-		[FieldIndexAttribute(26), EbxFieldMetaAttribute(24886, 328u, null, false, 0)]
+		[FieldIndexAttribute(26), EbxFieldMetaAttribute(24886u, 328u, null, false, 0)]
 		public float Angle
 		{
 			get
@@ -155,7 +155,7 @@ namespace FrostySdk.Ebx
 				_Angle = value;
 			}
 		}
-		[FieldIndexAttribute(27), EbxFieldMetaAttribute(24886, 332u, null, false, 0)]
+		[FieldIndexAttribute(27), EbxFieldMetaAttribute(24886u, 332u, null, false, 0)]
 		public float ProportionVisible
 		{
 			get
@@ -167,7 +167,7 @@ namespace FrostySdk.Ebx
 				_ProportionVisible = value;
 			}
 		}
-		[FieldIndexAttribute(28), EbxFieldMetaAttribute(24742, 336u, null, false, 0)]
+		[FieldIndexAttribute(28), EbxFieldMetaAttribute(24742u, 336u, null, false, 0)]
 		public bool DrawDirections
 		{
 			get
@@ -179,7 +179,7 @@ namespace FrostySdk.Ebx
 				_DrawDirections = value;
 			}
 		}
-		[FieldIndexAttribute(29), EbxFieldMetaAttribute(24742, 337u, null, false, 0)]
+		[FieldIndexAttribute(29), EbxFieldMetaAttribute(24742u, 337u, null, false, 0)]
 		public bool DrawNumbers
 		{
 			get
@@ -191,7 +191,7 @@ namespace FrostySdk.Ebx
 				_DrawNumbers = value;
 			}
 		}
-		[FieldIndexAttribute(30), EbxFieldMetaAttribute(24742, 338u, null, false, 0)]
+		[FieldIndexAttribute(30), EbxFieldMetaAttribute(24742u, 338u, null, false, 0)]
 		public bool DrawTicks
 		{
 			get

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	[EbxClassMetaAttribute(53, 16, 304, "CasablancaShared"), ArrayGuidAttribute("130d970b-1784-72fb-f8ca-73df4b7867ad"), GuidAttribute("05860ea1-76d9-8256-e9fe-91eea5e1106f")]
 	public class BFUIElementDarkenEntityData : BFUIElementEntityData
 	{
-		[FieldIndexAttribute(16), EbxFieldMetaAttribute(24742, 292u, null, false, 0)]
+		[FieldIndexAttribute(16), EbxFieldMetaAttribute(24742u, 292u, null, false, 0)]
 		public bool DrawEnable
 		{
 			get
@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// A Vec4 of 16 bytes fills offsets 272-287, which is why the texture string starts at 288.
 		/// </summary>
-		[FieldIndexAttribute(18), EbxFieldMetaAttribute(53289, 272u, null, false, 0)]
+		[FieldIndexAttribute(18), EbxFieldMetaAttribute(53289u, 272u, null, false, 0)]
 		public Vec4 UVRect
 		{
 			get
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 				_UVRect = value;
 			}
 		}
-		[FieldIndexAttribute(17), EbxFieldMetaAttribute(8310, 288u, null, false, 0)]
+		[FieldIndexAttribute(17), EbxFieldMetaAttribute(8310u, 288u, null, false, 0)]
 		public CString TextureId
 		{
 			get

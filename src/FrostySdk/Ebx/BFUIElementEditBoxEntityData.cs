@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx
 		/// Each Vec3 takes 16 bytes (304, 320, 336), so the colours are padded out to a 4-float
 		/// slot even though only three components are edited.
 		/// </summary>
-		[FieldIndexAttribute(33), EbxFieldMetaAttribute(53289, 304u, null, false, 0)]
+		[FieldIndexAttribute(33), EbxFieldMetaAttribute(53289u, 304u, null, false, 0)]
 		public Vec3 TextColor
 		{
 			get
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
 				_TextColor = value;
 			}
 		}
-		[FieldIndexAttribute(35), EbxFieldMetaAttribute(53289, 320u, null, false, 0)]
+		[FieldIndexAttribute(35), EbxFieldMetaAttribute(53289u, 320u, null, false, 0)]
 		public Vec3 SelectionColor
 		{
 			get
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
 				_SelectionColor = value;
 			}
 		}
-		[FieldIndexAttribute(37), EbxFieldMetaAttribute(53289, 336u, null, false, 0)]
+		[FieldIndexAttribute(37), EbxFieldMetaAttribute(53289u, 336u, null, false, 0)]
 		public Vec3 CursorColor
 		{
 			get
@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
 		/// Held inline at offset 352 as an 8-byte BFUITextStyle value, not as a reference to a
 		/// separate asset.
 		/// </summary>
-		[FieldIndexAttribute(24), EbxFieldMetaAttribute(41, 352u, null, false, 0)]
+		[FieldIndexAttribute(24), EbxFieldMetaAttribute(41u, 352u, null, false, 0)]
 		public BFUITextStyle TextStyle
 		{
 			get
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
 		/// The property name is spelled HorizonalAlignment; it is kept exactly as written because
 		/// it names the field.
 		/// </summary>
-		[FieldIndexAttribute(25), EbxFieldMetaAttribute(24714, 360u, null, false, 0)]
+		[FieldIndexAttribute(25), EbxFieldMetaAttribute(24714u, 360u, null, false, 0)]
 		public UIElementAlignment HorizonalAlignment
 		{
 			get
@@ -81,7 +81,7 @@ namespace FrostySdk.Ebx
 				_HorizonalAlignment = value;
 			}
 		}
-		[FieldIndexAttribute(26), EbxFieldMetaAttribute(24714, 364u, null, false, 0)]
+		[FieldIndexAttribute(26), EbxFieldMetaAttribute(24714u, 364u, null, false, 0)]
 		public UIElementAlignment VerticalAlignment
 		{
 			get
@@ -93,7 +93,7 @@ namespace FrostySdk.Ebx
 				_VerticalAlignment = value;
 			}
 		}
-		[FieldIndexAttribute(28), EbxFieldMetaAttribute(24886, 368u, null, false, 0)]
+		[FieldIndexAttribute(28), EbxFieldMetaAttribute(24886u, 368u, null, false, 0)]
 		public float CursorWidth
 		{
 			get
@@ -105,7 +105,7 @@ namespace FrostySdk.Ebx
 				_CursorWidth = value;
 			}
 		}
-		[FieldIndexAttribute(29), EbxFieldMetaAttribute(53289, 372u, null, false, 0)]
+		[FieldIndexAttribute(29), EbxFieldMetaAttribute(53289u, 372u, null, false, 0)]
 		public Vec2 CursorOffset
 		{
 			get
@@ -117,7 +117,7 @@ namespace FrostySdk.Ebx
 				_CursorOffset = value;
 			}
 		}
-		[FieldIndexAttribute(32), EbxFieldMetaAttribute(24714, 380u, null, false, 0)]
+		[FieldIndexAttribute(32), EbxFieldMetaAttribute(24714u, 380u, null, false, 0)]
 		public UIBlendMode BlendMode
 		{
 			get
@@ -133,7 +133,7 @@ namespace FrostySdk.Ebx
 		/// The alphas are separate floats at 384-392, kept apart from the Vec3 colours they go
 		/// with, while their indices (34, 36, 38) sit right after each colour's index.
 		/// </summary>
-		[FieldIndexAttribute(34), EbxFieldMetaAttribute(24886, 384u, null, false, 0)]
+		[FieldIndexAttribute(34), EbxFieldMetaAttribute(24886u, 384u, null, false, 0)]
 		public float TextAlpha
 		{
 			get
@@ -145,7 +145,7 @@ namespace FrostySdk.Ebx
 				_TextAlpha = value;
 			}
 		}
-		[FieldIndexAttribute(36), EbxFieldMetaAttribute(24886, 388u, null, false, 0)]
+		[FieldIndexAttribute(36), EbxFieldMetaAttribute(24886u, 388u, null, false, 0)]
 		public float SelectionAlpha
 		{
 			get
@@ -157,7 +157,7 @@ namespace FrostySdk.Ebx
 				_SelectionAlpha = value;
 			}
 		}
-		[FieldIndexAttribute(38), EbxFieldMetaAttribute(24886, 392u, null, false, 0)]
+		[FieldIndexAttribute(38), EbxFieldMetaAttribute(24886u, 392u, null, false, 0)]
 		public float CursorAlpha
 		{
 			get
@@ -169,7 +169,7 @@ namespace FrostySdk.Ebx
 				_CursorAlpha = value;
 			}
 		}
-		[FieldIndexAttribute(27), EbxFieldMetaAttribute(24742, 396u, null, false, 0)]
+		[FieldIndexAttribute(27), EbxFieldMetaAttribute(24742u, 396u, null, false, 0)]
 		public bool Wordwrap
 		{
 			get
@@ -181,7 +181,7 @@ namespace FrostySdk.Ebx
 				_Wordwrap = value;
 			}
 		}
-		[FieldIndexAttribute(30), EbxFieldMetaAttribute(24742, 397u, null, false, 0)]
+		[FieldIndexAttribute(30), EbxFieldMetaAttribute(24742u, 397u, null, false, 0)]
 		public bool UseColorAsOverlayOnText
 		{
 			get
@@ -193,7 +193,7 @@ namespace FrostySdk.Ebx
 				_UseColorAsOverlayOnText = value;
 			}
 		}
-		[FieldIndexAttribute(31), EbxFieldMetaAttribute(24742, 398u, null, false, 0)]
+		[FieldIndexAttribute(31), EbxFieldMetaAttribute(24742u, 398u, null, false, 0)]
 		public bool OverrideBlendMode
 		{
 			get

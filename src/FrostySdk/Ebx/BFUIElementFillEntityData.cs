@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	[EbxClassMetaAttribute(53, 16, 304, "CasablancaShared"), ArrayGuidAttribute("85e779c6-db23-268c-30fe-78458ef6ec3f"), GuidAttribute("efa381a9-904e-d3dd-9276-125bd76996a6")]
 	public class BFUIElementFillEntityData : BFUIElementEntityData
 	{
-		[FieldIndexAttribute(16), EbxFieldMetaAttribute(50, 272u, typeof(BFUILegacyElementFillData), false, 0)]
+		[FieldIndexAttribute(16), EbxFieldMetaAttribute(50u, 272u, typeof(BFUILegacyElementFillData), false, 0)]
 		public PointerRef Style
 		{
 			get
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
 		/// its override switch in index order even though the bytes group enums first and bools
 		/// last.
 		/// </summary>
-		[FieldIndexAttribute(18), EbxFieldMetaAttribute(24714, 276u, null, false, 0)]
+		[FieldIndexAttribute(18), EbxFieldMetaAttribute(24714u, 276u, null, false, 0)]
 		public UIBlendMode BackgroundBlendMode
 		{
 			get
@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
 				_BackgroundBlendMode = value;
 			}
 		}
-		[FieldIndexAttribute(20), EbxFieldMetaAttribute(24714, 280u, null, false, 0)]
+		[FieldIndexAttribute(20), EbxFieldMetaAttribute(24714u, 280u, null, false, 0)]
 		public UIBlendMode OutlineBlendMode
 		{
 			get
@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 		/// ZOrder carries index 24, the highest in this class, yet its 4 bytes sit at 284, right
 		/// before the packed bools at 288.
 		/// </summary>
-		[FieldIndexAttribute(24), EbxFieldMetaAttribute(24822, 284u, null, false, 0)]
+		[FieldIndexAttribute(24), EbxFieldMetaAttribute(24822u, 284u, null, false, 0)]
 		public int ZOrder
 		{
 			get
@@ -70,7 +70,7 @@ namespace FrostySdk.Ebx
 		/// The five bools take one byte each at 288-292; the class size of 304 leaves padding after
 		/// offset 292.
 		/// </summary>
-		[FieldIndexAttribute(17), EbxFieldMetaAttribute(24742, 288u, null, false, 0)]
+		[FieldIndexAttribute(17), EbxFieldMetaAttribute(24742u, 288u, null, false, 0)]
 		public bool OverrideBackgroundBlendMode
 		{
 			get
@@ -82,7 +82,7 @@ namespace FrostySdk.Ebx
 				_OverrideBackgroundBlendMode = value;
 			}
 		}
-		[FieldIndexAttribute(19), EbxFieldMetaAttribute(24742, 289u, null, false, 0)]
+		[FieldIndexAttribute(19), EbxFieldMetaAttribute(24742u, 289u, null, false, 0)]
 		public bool OverrideOutlineBlendMode
 		{
 			get
@@ -94,7 +94,7 @@ namespace FrostySdk.Ebx
 				_OverrideOutlineBlendMode = value;
 			}
 		}
-		[FieldIndexAttribute(21), EbxFieldMetaAttribute(24742, 290u, null, false, 0)]
+		[FieldIndexAttribute(21), EbxFieldMetaAttribute(24742u, 290u, null, false, 0)]
 		public bool DrawBackground
 		{
 			get
@@ -106,7 +106,7 @@ namespace FrostySdk.Ebx
 				_DrawBackground = value;
 			}
 		}
-		[FieldIndexAttribute(22), EbxFieldMetaAttribute(24742, 291u, null, false, 0)]
+		[FieldIndexAttribute(22), EbxFieldMetaAttribute(24742u, 291u, null, false, 0)]
 		public bool DrawOutline
 		{
 			get
@@ -118,7 +118,7 @@ namespace FrostySdk.Ebx
 				_DrawOutline = value;
 			}
 		}
-		[FieldIndexAttribute(23), EbxFieldMetaAttribute(24742, 292u, null, false, 0)]
+		[FieldIndexAttribute(23), EbxFieldMetaAttribute(24742u, 292u, null, false, 0)]
 		public bool UseColorAsOverlay
 		{
 			get

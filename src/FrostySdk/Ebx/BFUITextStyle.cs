@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	[GuidAttribute("4ec02a56-3619-9471-9acb-cd45bb7d9692"), EbxClassMetaAttribute(41, 4, 8, "CasablancaShared"), ArrayGuidAttribute("c4557df7-2ea2-085b-a2d4-fb174e49bfcf")]
 	public class BFUITextStyle
 	{
-		[FieldIndexAttribute(0), EbxFieldMetaAttribute(50, 0u, typeof(UIElementFontStyle), false, 0)]
+		[FieldIndexAttribute(0), EbxFieldMetaAttribute(50u, 0u, typeof(UIElementFontStyle), false, 0)]
 		public PointerRef FontStyle
 		{
 			get
@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx
 				_FontStyle = value;
 			}
 		}
-		[FieldIndexAttribute(1), EbxFieldMetaAttribute(50, 4u, typeof(UIElementFontEffect), false, 0)]
+		[FieldIndexAttribute(1), EbxFieldMetaAttribute(50u, 4u, typeof(UIElementFontEffect), false, 0)]
 		public PointerRef FontEffect
 		{
 			get

@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx
 		/// Unsigned, so a negative length cannot be stored; 0 is a valid value whose meaning is
 		/// decided by the game.
 		/// </summary>
-		[FieldIndexAttribute(16), EbxFieldMetaAttribute(24838, 272u, null, false, 0)]
+		[FieldIndexAttribute(16), EbxFieldMetaAttribute(24838u, 272u, null, false, 0)]
 		public uint MaxTextLength
 		{
 			get
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
 				_MaxTextLength = value;
 			}
 		}
-		[FieldIndexAttribute(17), EbxFieldMetaAttribute(8310, 276u, null, false, 0)]
+		[FieldIndexAttribute(17), EbxFieldMetaAttribute(8310u, 276u, null, false, 0)]
 		public CString VKbdDefaultText
 		{
 			get
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
 				_VKbdDefaultText = value;
 			}
 		}
-		[FieldIndexAttribute(18), EbxFieldMetaAttribute(8310, 280u, null, false, 0)]
+		[FieldIndexAttribute(18), EbxFieldMetaAttribute(8310u, 280u, null, false, 0)]
 		public CString VKbdTitle
 		{
 			get
@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
 				_VKbdTitle = value;
 			}
 		}
-		[FieldIndexAttribute(19), EbxFieldMetaAttribute(8310, 284u, null, false, 0)]
+		[FieldIndexAttribute(19), EbxFieldMetaAttribute(8310u, 284u, null, false, 0)]
 		public CString VKbdDescription
 		{
 			get
@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
 		/// InputText has index 21 but comes before VKbdIsPassword (index 20) in the byte layout,
 		/// because strings are stored ahead of the bools.
 		/// </summary>
-		[FieldIndexAttribute(21), EbxFieldMetaAttribute(8310, 288u, null, false, 0)]
+		[FieldIndexAttribute(21), EbxFieldMetaAttribute(8310u, 288u, null, false, 0)]
 		public CString InputText
 		{
 			get
@@ -77,7 +77,7 @@ namespace FrostySdk.Ebx
 				_InputText = value;
 			}
 		}
-		[FieldIndexAttribute(20), EbxFieldMetaAttribute(24742, 292u, null, false, 0)]
+		[FieldIndexAttribute(20), EbxFieldMetaAttribute(24742u, 292u, null, false, 0)]
 		public bool VKbdIsPassword
 		{
 			get
@@ -89,7 +89,7 @@ namespace FrostySdk.Ebx
 				_VKbdIsPassword = value;
 			}
 		}
-		[FieldIndexAttribute(22), EbxFieldMetaAttribute(24742, 293u, null, false, 0)]
+		[FieldIndexAttribute(22), EbxFieldMetaAttribute(24742u, 293u, null, false, 0)]
 		public bool AllowMultiline
 		{
 			get
@@ -101,7 +101,7 @@ namespace FrostySdk.Ebx
 				_AllowMultiline = value;
 			}
 		}
-		[FieldIndexAttribute(23), EbxFieldMetaAttribute(24742, 294u, null, false, 0)]
+		[FieldIndexAttribute(23), EbxFieldMetaAttribute(24742u, 294u, null, false, 0)]
 		public bool AbortOnEscape
 		{
 			get

@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._RestitutionCoefficient;
             set => 
-                (this._RestitutionCoefficient = value);
+                this._RestitutionCoefficient = value;
         }
 
         [FieldIndex(9), EbxFieldMeta((ushort)0x35, 0x2c, typeof(FloatProvider), false, 0)]
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._VerticalRestitutionCoefficient;
             set => 
-                (this._VerticalRestitutionCoefficient = value);
+                this._VerticalRestitutionCoefficient = value;
         }
 
         [FieldIndex(10), EbxFieldMeta((ushort)0xc0ad, 0x30, null, false, 0)]
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._DetonateWhenDoneBouncing;
             set => 
-                (this._DetonateWhenDoneBouncing = value);
+                this._DetonateWhenDoneBouncing = value;
         }
 
         /// <summary>
@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._OnlyApplyDamageOnceWhenBoucingOffCharacters;
             set => 
-                (this._OnlyApplyDamageOnceWhenBoucingOffCharacters = value);
+                this._OnlyApplyDamageOnceWhenBoucingOffCharacters = value;
         }
     }
 }

@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._PenetrationDistance;
             set => 
-                (this._PenetrationDistance = value);
+                this._PenetrationDistance = value;
         }
 
         [EbxFieldMeta((ushort)0x35, 0x1c, typeof(FloatProvider), false, 0), FieldIndex(5)]
@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._PenetrationDamageModifier;
             set => 
-                (this._PenetrationDamageModifier = value);
+                this._PenetrationDamageModifier = value;
         }
 
         [EbxFieldMeta((ushort)0xc0ad, 0x20, null, false, 0), FieldIndex(6)]
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._ResetPenetrationDistanceForEachVolume;
             set => 
-                (this._ResetPenetrationDistanceForEachVolume = value);
+                this._ResetPenetrationDistanceForEachVolume = value;
         }
     }
 }

@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._StickyDuration;
             set => 
-                (this._StickyDuration = value);
+                this._StickyDuration = value;
         }
     }
 }

@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._TimeToApplyPenalty;
             set => 
-                (this._TimeToApplyPenalty = value);
+                this._TimeToApplyPenalty = value;
         }
 
         [EbxFieldMeta((ushort)0xc13d, 0x1c, null, false, 0), FieldIndex(6)]
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._Deceleration;
             set => 
-                (this._Deceleration = value);
+                this._Deceleration = value;
         }
 
         [FieldIndex(4), EbxFieldMeta((ushort)0xc0ad, 0x20, null, false, 0)]
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._UseMaterialGridRelations;
             set => 
-                (this._UseMaterialGridRelations = value);
+                this._UseMaterialGridRelations = value;
         }
 
         [FieldIndex(7), EbxFieldMeta((ushort)0xc0ad, 0x21, null, false, 0)]
@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._DetonateOnTarget;
             set => 
-                (this._DetonateOnTarget = value);
+                this._DetonateOnTarget = value;
         }
     }
 }

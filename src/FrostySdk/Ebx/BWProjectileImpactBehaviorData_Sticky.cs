@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._DurationSticky;
             set => 
-                (this._DurationSticky = value);
+                this._DurationSticky = value;
         }
 
         /// <summary>
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._StickyEffect;
             set => 
-                (this._StickyEffect = value);
+                this._StickyEffect = value;
         }
 
         [FieldIndex(11), EbxFieldMeta((ushort)0xc089, 0x20, null, false, 0)]
@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._StickyEffectOrientation;
             set => 
-                (this._StickyEffectOrientation = value);
+                this._StickyEffectOrientation = value;
         }
 
         [FieldIndex(4), EbxFieldMeta((ushort)0xc0ad, 0x24, null, false, 0)]
@@ -55,7 +55,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._MobileImpactEffect;
             set => 
-                (this._MobileImpactEffect = value);
+                this._MobileImpactEffect = value;
         }
 
         [FieldIndex(6), EbxFieldMeta((ushort)0xc0ad, 0x25, null, false, 0)]
@@ -63,7 +63,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._StickToControlledEntities;
             set => 
-                (this._StickToControlledEntities = value);
+                this._StickToControlledEntities = value;
         }
 
         [FieldIndex(7), EbxFieldMeta((ushort)0xc0ad, 0x26, null, false, 0)]
@@ -71,7 +71,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._StickToFriendlies;
             set => 
-                (this._StickToFriendlies = value);
+                this._StickToFriendlies = value;
         }
 
         [EbxFieldMeta((ushort)0xc0ad, 0x27, null, false, 0), FieldIndex(8)]
@@ -79,7 +79,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._StickToCreator;
             set => 
-                (this._StickToCreator = value);
+                this._StickToCreator = value;
         }
 
         [EbxFieldMeta((ushort)0xc0ad, 0x28, null, false, 0), FieldIndex(9)]
@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._DetonateWhenAttachedEntityIsDestroyed;
             set => 
-                (this._DetonateWhenAttachedEntityIsDestroyed = value);
+                this._DetonateWhenAttachedEntityIsDestroyed = value;
         }
     }
 }

@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._InitialSpeed;
             set => 
-                (this._InitialSpeed = value);
+                this._InitialSpeed = value;
         }
 
         [EbxFieldMeta((ushort)0xc13d, 0x0c, null, false, 0), FieldIndex(1)]
@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._TimeToLive;
             set => 
-                (this._TimeToLive = value);
+                this._TimeToLive = value;
         }
 
         [FieldIndex(2), EbxFieldMeta((ushort)0xc13d, 0x10, null, false, 0)]
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._DistanceToBlendVisualTransform;
             set => 
-                (this._DistanceToBlendVisualTransform = value);
+                this._DistanceToBlendVisualTransform = value;
         }
     }
 }

@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._TimeToTarget;
             set => 
-                (this._TimeToTarget = value);
+                this._TimeToTarget = value;
         }
     }
 }

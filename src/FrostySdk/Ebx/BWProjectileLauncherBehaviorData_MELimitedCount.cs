@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._MaxCount;
             set => 
-                (this._MaxCount = value);
+                this._MaxCount = value;
         }
 
         [FieldIndex(4), EbxFieldMeta((ushort)0x35, 0x18, typeof(IntegerProvider), false, 0)]
@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._GroupId;
             set => 
-                (this._GroupId = value);
+                this._GroupId = value;
         }
 
         [FieldIndex(5), EbxFieldMeta((ushort)0xc0ad, 0x1c, null, false, 0)]
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._TriggerDetonationWhenRemoving;
             set => 
-                (this._TriggerDetonationWhenRemoving = value);
+                this._TriggerDetonationWhenRemoving = value;
         }
     }
 }

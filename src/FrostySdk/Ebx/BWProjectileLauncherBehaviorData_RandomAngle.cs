@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._MaxConeAngle;
             set => 
-                (this._MaxConeAngle = value);
+                this._MaxConeAngle = value;
         }
 
         [EbxFieldMeta((ushort)0xc13d, 0x18, null, false, 0), FieldIndex(4)]
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._MinConeAngle;
             set => 
-                (this._MinConeAngle = value);
+                this._MinConeAngle = value;
         }
     }
 }

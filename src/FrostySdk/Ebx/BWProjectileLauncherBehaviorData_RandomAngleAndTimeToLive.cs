@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._TimeToLiveRandomWindow;
             set => 
-                (this._TimeToLiveRandomWindow = value);
+                this._TimeToLiveRandomWindow = value;
         }
     }
 }

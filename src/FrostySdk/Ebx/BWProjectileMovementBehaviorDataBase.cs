@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._TrailEffect;
             set => 
-                (this._TrailEffect = value);
+                this._TrailEffect = value;
         }
 
         [FieldIndex(1), EbxFieldMeta((ushort)0xc13d, 0x0c, null, false, 0)]
@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._VFXTrailSpeed;
             set => 
-                (this._VFXTrailSpeed = value);
+                this._VFXTrailSpeed = value;
         }
     }
 }

@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._GravityScalar;
             set => 
-                (this._GravityScalar = value);
+                this._GravityScalar = value;
         }
 
         [FieldIndex(3), EbxFieldMeta((ushort)0xc13d, 0x14, null, false, 0)]
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._Acceleration;
             set => 
-                (this._Acceleration = value);
+                this._Acceleration = value;
         }
 
         [EbxFieldMeta((ushort)0xc13d, 0x18, null, false, 0), FieldIndex(4)]
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._AccelerationMax;
             set => 
-                (this._AccelerationMax = value);
+                this._AccelerationMax = value;
         }
     }
 }

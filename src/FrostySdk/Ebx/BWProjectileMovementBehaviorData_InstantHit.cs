@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._MaxDistance;
             set => 
-                (this._MaxDistance = value);
+                this._MaxDistance = value;
         }
 
         [FieldIndex(4), EbxFieldMeta((ushort)0xc13d, 0x14, null, false, 0)]
@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._MinimumDistanceToEnableMagnetismSquared;
             set => 
-                (this._MinimumDistanceToEnableMagnetismSquared = value);
+                this._MinimumDistanceToEnableMagnetismSquared = value;
         }
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._MaxMagnetismDistance;
             set => 
-                (this._MaxMagnetismDistance = value);
+                this._MaxMagnetismDistance = value;
         }
 
         [FieldIndex(3), EbxFieldMeta((ushort)0xc0ad, 0x1c, null, false, 0)]
@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._UseBulletMagnetism;
             set => 
-                (this._UseBulletMagnetism = value);
+                this._UseBulletMagnetism = value;
         }
     }
 }

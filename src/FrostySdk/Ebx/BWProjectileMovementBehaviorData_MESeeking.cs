@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._TimeToTargetNotify;
             set => 
-                (this._TimeToTargetNotify = value);
+                this._TimeToTargetNotify = value;
         }
     }
 }

@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._GravityScalar;
             set => 
-                (this._GravityScalar = value);
+                this._GravityScalar = value;
         }
 
         [EbxFieldMeta((ushort)0xc13d, 0x14, null, false, 0), FieldIndex(3)]
@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._FallOffStartDistance;
             set => 
-                (this._FallOffStartDistance = value);
+                this._FallOffStartDistance = value;
         }
 
         [FieldIndex(4), EbxFieldMeta((ushort)0xc13d, 0x18, null, false, 0)]
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._FallOffSegmentLength;
             set => 
-                (this._FallOffSegmentLength = value);
+                this._FallOffSegmentLength = value;
         }
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._NumberOfFallOffSegments;
             set => 
-                (this._NumberOfFallOffSegments = value);
+                this._NumberOfFallOffSegments = value;
         }
     }
 }

@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._DefaultDistance;
             set => 
-                (this._DefaultDistance = value);
+                this._DefaultDistance = value;
         }
     }
 }

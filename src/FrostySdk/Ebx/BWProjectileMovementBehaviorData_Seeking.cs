@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._DistanceRatioToTargetToStartSeeking;
             set => 
-                (this._DistanceRatioToTargetToStartSeeking = value);
+                this._DistanceRatioToTargetToStartSeeking = value;
         }
 
         [EbxFieldMeta((ushort)0xc13d, 0x14, null, false, 0), FieldIndex(4)]
@@ -41,7 +41,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._TimeTillPromiscuous;
             set => 
-                (this._TimeTillPromiscuous = value);
+                this._TimeTillPromiscuous = value;
         }
 
         [FieldIndex(5), EbxFieldMeta((ushort)0xc13d, 0x18, null, false, 0)]
@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._PromiscuousRadius;
             set => 
-                (this._PromiscuousRadius = value);
+                this._PromiscuousRadius = value;
         }
 
         [EbxFieldMeta((ushort)0xc13d, 0x1c, null, false, 0), FieldIndex(8)]
@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._RetargetTimeDelay;
             set => 
-                (this._RetargetTimeDelay = value);
+                this._RetargetTimeDelay = value;
         }
 
         /// <summary>
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._SeekType;
             set => 
-                (this._SeekType = value);
+                this._SeekType = value;
         }
 
         [FieldIndex(10), EbxFieldMeta((ushort)0xc13d, 0x24, null, false, 0)]
@@ -77,7 +77,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._TurnSpeed;
             set => 
-                (this._TurnSpeed = value);
+                this._TurnSpeed = value;
         }
 
         [FieldIndex(11), EbxFieldMeta((ushort)0xc13d, 0x28, null, false, 0)]
@@ -85,7 +85,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._SpiralRatio;
             set => 
-                (this._SpiralRatio = value);
+                this._SpiralRatio = value;
         }
 
         [FieldIndex(12), EbxFieldMeta((ushort)0xc13d, 0x2c, null, false, 0)]
@@ -93,7 +93,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._LaunchRotationRatio;
             set => 
-                (this._LaunchRotationRatio = value);
+                this._LaunchRotationRatio = value;
         }
 
         [FieldIndex(13), EbxFieldMeta((ushort)0xc13d, 0x30, null, false, 0)]
@@ -101,7 +101,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._MaximumLaunchRotation;
             set => 
-                (this._MaximumLaunchRotation = value);
+                this._MaximumLaunchRotation = value;
         }
 
         /// <summary>
@@ -112,7 +112,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._DistanceFromTargetToStopSeekingSquared;
             set => 
-                (this._DistanceFromTargetToStopSeekingSquared = value);
+                this._DistanceFromTargetToStopSeekingSquared = value;
         }
 
         /// <summary>
@@ -123,7 +123,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._DistanceBetweenTargetAndProjectileSpawnToAllowSeekingSquared;
             set => 
-                (this._DistanceBetweenTargetAndProjectileSpawnToAllowSeekingSquared = value);
+                this._DistanceBetweenTargetAndProjectileSpawnToAllowSeekingSquared = value;
         }
 
         /// <summary>
@@ -135,7 +135,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._Promiscuous;
             set => 
-                (this._Promiscuous = value);
+                this._Promiscuous = value;
         }
 
         [FieldIndex(6), EbxFieldMeta((ushort)0xc0ad, 0x3d, null, false, 0)]
@@ -143,7 +143,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._FilterDead;
             set => 
-                (this._FilterDead = value);
+                this._FilterDead = value;
         }
 
         [FieldIndex(7), EbxFieldMeta((ushort)0xc0ad, 0x3e, null, false, 0)]
@@ -151,7 +151,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._HostileOnly;
             set => 
-                (this._HostileOnly = value);
+                this._HostileOnly = value;
         }
     }
 }

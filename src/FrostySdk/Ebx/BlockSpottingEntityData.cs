@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx {
 		protected TeamId _TeamToUnspot;
 
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute(24714,84u,null,false,0)]
+		[EbxFieldMetaAttribute(24714u,84u,null,false,0)]
 		public TeamId TeamToUnspot {
 			get {
 				return _TeamToUnspot;
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx {
 		protected bool _ActivateOnSpawn;
 
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute(24742,100u,null,false,0)]
+		[EbxFieldMetaAttribute(24742u,100u,null,false,0)]
 		public bool ActivateOnSpawn {
 			get {
 				return _ActivateOnSpawn;
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx {
 		protected float _Radius;
 
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute(24886,80u,null,false,0)]
+		[EbxFieldMetaAttribute(24886u,80u,null,false,0)]
 		public float Radius {
 			get {
 				return _Radius;
@@ -63,7 +63,7 @@ namespace FrostySdk.Ebx {
 		protected bool _UnspotControllables;
 
 		[FieldIndexAttribute(7)]
-		[EbxFieldMetaAttribute(24742,101u,null,false,0)]
+		[EbxFieldMetaAttribute(24742u,101u,null,false,0)]
 		public bool UnspotControllables {
 			get {
 				return _UnspotControllables;
@@ -76,7 +76,7 @@ namespace FrostySdk.Ebx {
 		protected float _ActiveDuration;
 
 		[FieldIndexAttribute(5)]
-		[EbxFieldMetaAttribute(24886,88u,null,false,0)]
+		[EbxFieldMetaAttribute(24886u,88u,null,false,0)]
 		public float ActiveDuration {
 			get {
 				return _ActiveDuration;
@@ -89,7 +89,7 @@ namespace FrostySdk.Ebx {
 		protected float _InitialDelay;
 
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute(24886,92u,null,false,0)]
+		[EbxFieldMetaAttribute(24886u,92u,null,false,0)]
 		public float InitialDelay {
 			get {
 				return _InitialDelay;
@@ -102,7 +102,7 @@ namespace FrostySdk.Ebx {
 		protected float _UnspotTime;
 
 		[FieldIndexAttribute(8)]
-		[EbxFieldMetaAttribute(24886,96u,null,false,0)]
+		[EbxFieldMetaAttribute(24886u,96u,null,false,0)]
 		public float UnspotTime {
 			get {
 				return _UnspotTime;

@@ -12,7 +12,7 @@ namespace FrostySdk.Ebx {
 	public class BlockVisibilityComponentData : GameComponentData {
 		protected float _BlockingRadius;
 
-		[EbxFieldMetaAttribute(24886,96u,null,false,0)]
+		[EbxFieldMetaAttribute(24886u,96u,null,false,0)]
 		[FieldIndexAttribute(6)]
 		public float BlockingRadius {
 			get {
@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx {
 		protected float _InitialDelay;
 
 		[FieldIndexAttribute(7)]
-		[EbxFieldMetaAttribute(24886,100u,null,false,0)]
+		[EbxFieldMetaAttribute(24886u,100u,null,false,0)]
 		public float InitialDelay {
 			get {
 				return _InitialDelay;
@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx {
 		protected float _TimeToLive;
 
 		[FieldIndexAttribute(8)]
-		[EbxFieldMetaAttribute(24886,104u,null,false,0)]
+		[EbxFieldMetaAttribute(24886u,104u,null,false,0)]
 		public float TimeToLive {
 			get {
 				return _TimeToLive;

@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx {
 		protected Realm _Realm;
 
 		[FieldIndexAttribute(16)]
-		[EbxFieldMetaAttribute(24714,144u,null,false,0)]
+		[EbxFieldMetaAttribute(24714u,144u,null,false,0)]
 		public Realm Realm {
 			get {
 				return _Realm;
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx {
 		/// </summary>
 		protected float _InitialSpawnDelay;
 
-		[EbxFieldMetaAttribute(24886,148u,null,false,0)]
+		[EbxFieldMetaAttribute(24886u,148u,null,false,0)]
 		[FieldIndexAttribute(22)]
 		public float InitialSpawnDelay {
 			get {
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx {
 		protected float _SpawnDelay;
 
 		[FieldIndexAttribute(23)]
-		[EbxFieldMetaAttribute(24886,152u,null,false,0)]
+		[EbxFieldMetaAttribute(24886u,152u,null,false,0)]
 		public float SpawnDelay {
 			get {
 				return _SpawnDelay;
@@ -62,7 +62,7 @@ namespace FrostySdk.Ebx {
 		protected int _MaxCount;
 
 		[FieldIndexAttribute(24)]
-		[EbxFieldMetaAttribute(24822,156u,null,false,0)]
+		[EbxFieldMetaAttribute(24822u,156u,null,false,0)]
 		public int MaxCount {
 			get {
 				return _MaxCount;
@@ -75,7 +75,7 @@ namespace FrostySdk.Ebx {
 		protected int _MaxCountSimultaneously;
 
 		[FieldIndexAttribute(25)]
-		[EbxFieldMetaAttribute(24822,160u,null,false,0)]
+		[EbxFieldMetaAttribute(24822u,160u,null,false,0)]
 		public int MaxCountSimultaneously {
 			get {
 				return _MaxCountSimultaneously;
@@ -91,7 +91,7 @@ namespace FrostySdk.Ebx {
 		protected bool _InitialAutoSpawn;
 
 		[FieldIndexAttribute(17)]
-		[EbxFieldMetaAttribute(24742,164u,null,false,0)]
+		[EbxFieldMetaAttribute(24742u,164u,null,false,0)]
 		public bool InitialAutoSpawn {
 			get {
 				return _InitialAutoSpawn;
@@ -104,7 +104,7 @@ namespace FrostySdk.Ebx {
 		protected bool _AutoSpawn;
 
 		[FieldIndexAttribute(18)]
-		[EbxFieldMetaAttribute(24742,165u,null,false,0)]
+		[EbxFieldMetaAttribute(24742u,165u,null,false,0)]
 		public bool AutoSpawn {
 			get {
 				return _AutoSpawn;
@@ -117,7 +117,7 @@ namespace FrostySdk.Ebx {
 		protected bool _QueueSpawnEvent;
 
 		[FieldIndexAttribute(19)]
-		[EbxFieldMetaAttribute(24742,166u,null,false,0)]
+		[EbxFieldMetaAttribute(24742u,166u,null,false,0)]
 		public bool QueueSpawnEvent {
 			get {
 				return _QueueSpawnEvent;
@@ -130,7 +130,7 @@ namespace FrostySdk.Ebx {
 		protected bool _UseAsSpawnPoint;
 
 		[FieldIndexAttribute(20)]
-		[EbxFieldMetaAttribute(24742,167u,null,false,0)]
+		[EbxFieldMetaAttribute(24742u,167u,null,false,0)]
 		public bool UseAsSpawnPoint {
 			get {
 				return _UseAsSpawnPoint;
@@ -143,7 +143,7 @@ namespace FrostySdk.Ebx {
 		protected bool _SpawnsOccupyLocations;
 
 		[FieldIndexAttribute(21)]
-		[EbxFieldMetaAttribute(24742,168u,null,false,0)]
+		[EbxFieldMetaAttribute(24742u,168u,null,false,0)]
 		public bool SpawnsOccupyLocations {
 			get {
 				return _SpawnsOccupyLocations;

@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx {
 		/// </summary>
 		protected float _BoltActionDelay;
 
-		[EbxFieldMetaAttribute(24886,0u,null,false,0)]
+		[EbxFieldMetaAttribute(24886u,0u,null,false,0)]
 		[FieldIndexAttribute(0)]
 		public float BoltActionDelay {
 			get {
@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx {
 
 		protected float _SuppressionBoltActionDelay;
 
-		[EbxFieldMetaAttribute(24886,4u,null,false,0)]
+		[EbxFieldMetaAttribute(24886u,4u,null,false,0)]
 		[FieldIndexAttribute(1)]
 		public float SuppressionBoltActionDelay {
 			get {
@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx {
 
 		protected float _BoltActionTime;
 
-		[EbxFieldMetaAttribute(24886,8u,null,false,0)]
+		[EbxFieldMetaAttribute(24886u,8u,null,false,0)]
 		[FieldIndexAttribute(2)]
 		public float BoltActionTime {
 			get {
@@ -55,7 +55,7 @@ namespace FrostySdk.Ebx {
 
 		protected float _BoltActionTimeCompletedFraction;
 
-		[EbxFieldMetaAttribute(24886,12u,null,false,0)]
+		[EbxFieldMetaAttribute(24886u,12u,null,false,0)]
 		[FieldIndexAttribute(3)]
 		public float BoltActionTimeCompletedFraction {
 			get {
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx {
 		protected bool _HoldBoltActionUntilFireRelease;
 
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute(24742,16u,null,false,0)]
+		[EbxFieldMetaAttribute(24742u,16u,null,false,0)]
 		public bool HoldBoltActionUntilFireRelease {
 			get {
 				return _HoldBoltActionUntilFireRelease;
@@ -82,7 +82,7 @@ namespace FrostySdk.Ebx {
 		protected bool _HoldBoltActionUntilZoomRelease;
 
 		[FieldIndexAttribute(5)]
-		[EbxFieldMetaAttribute(24742,17u,null,false,0)]
+		[EbxFieldMetaAttribute(24742u,17u,null,false,0)]
 		public bool HoldBoltActionUntilZoomRelease {
 			get {
 				return _HoldBoltActionUntilZoomRelease;
@@ -95,7 +95,7 @@ namespace FrostySdk.Ebx {
 		protected bool _ForceBoltActionOnFireTrigger;
 
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute(24742,18u,null,false,0)]
+		[EbxFieldMetaAttribute(24742u,18u,null,false,0)]
 		public bool ForceBoltActionOnFireTrigger {
 			get {
 				return _ForceBoltActionOnFireTrigger;
@@ -107,7 +107,7 @@ namespace FrostySdk.Ebx {
 
 		protected bool _UnZoomOnBoltAction;
 
-		[EbxFieldMetaAttribute(24742,19u,null,false,0)]
+		[EbxFieldMetaAttribute(24742u,19u,null,false,0)]
 		[FieldIndexAttribute(7)]
 		public bool UnZoomOnBoltAction {
 			get {
@@ -121,7 +121,7 @@ namespace FrostySdk.Ebx {
 		protected bool _ReturnToZoomAfterBoltAction;
 
 		[FieldIndexAttribute(8)]
-		[EbxFieldMetaAttribute(24742,20u,null,false,0)]
+		[EbxFieldMetaAttribute(24742u,20u,null,false,0)]
 		public bool ReturnToZoomAfterBoltAction {
 			get {
 				return _ReturnToZoomAfterBoltAction;
@@ -134,7 +134,7 @@ namespace FrostySdk.Ebx {
 		protected bool _TriggerBoltActionWhenOutOfAmmo;
 
 		[FieldIndexAttribute(9)]
-		[EbxFieldMetaAttribute(24742,21u,null,false,0)]
+		[EbxFieldMetaAttribute(24742u,21u,null,false,0)]
 		public bool TriggerBoltActionWhenOutOfAmmo {
 			get {
 				return _TriggerBoltActionWhenOutOfAmmo;

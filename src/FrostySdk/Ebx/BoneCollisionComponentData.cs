@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx {
 		protected PointerRef _SkeletonCollisionData;
 
 		[FieldIndexAttribute(6)]
-		[EbxFieldMetaAttribute(50,96u,typeof(SkeletonCollisionData),false,0)]
+		[EbxFieldMetaAttribute(50u,96u,typeof(SkeletonCollisionData),false,0)]
 		public PointerRef SkeletonCollisionData {
 			get {
 				return _SkeletonCollisionData;
@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx {
 		/// </summary>
 		protected MaterialDecl _CharacterMaterial = new MaterialDecl();
 
-		[EbxFieldMetaAttribute(41,100u,null,false,0)]
+		[EbxFieldMetaAttribute(41u,100u,null,false,0)]
 		[FieldIndexAttribute(7)]
 		public MaterialDecl CharacterMaterial {
 			get {
@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx {
 		protected List<HitReactionType> _PrioritizedHitReactionTypes = new List<HitReactionType>();
 
 		[FieldIndexAttribute(8)]
-		[EbxFieldMetaAttribute(72,104u,typeof(HitReactionType),true,49289)]
+		[EbxFieldMetaAttribute(72u,104u,typeof(HitReactionType),true,49289)]
 		public List<HitReactionType> PrioritizedHitReactionTypes {
 			get {
 				return _PrioritizedHitReactionTypes;
@@ -60,7 +60,7 @@ namespace FrostySdk.Ebx {
 
 		protected int _BoneMaterialIndex;
 
-		[EbxFieldMetaAttribute(24822,108u,null,false,0)]
+		[EbxFieldMetaAttribute(24822u,108u,null,false,0)]
 		[FieldIndexAttribute(9)]
 		public int BoneMaterialIndex {
 			get {

@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx {
 		/// </summary>
 		protected CompareFunction _FromComparison;
 
-		[EbxFieldMetaAttribute(24714,0u,null,false,0)]
+		[EbxFieldMetaAttribute(24714u,0u,null,false,0)]
 		[FieldIndexAttribute(1)]
 		public CompareFunction FromComparison {
 			get {
@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx {
 		protected CompareFunction _ToComparison;
 
 		[FieldIndexAttribute(3)]
-		[EbxFieldMetaAttribute(24714,4u,null,false,0)]
+		[EbxFieldMetaAttribute(24714u,4u,null,false,0)]
 		public CompareFunction ToComparison {
 			get {
 				return _ToComparison;
@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx {
 
 		protected bool _FromComparisonWithCurrentValue;
 
-		[EbxFieldMetaAttribute(24742,8u,null,false,0)]
+		[EbxFieldMetaAttribute(24742u,8u,null,false,0)]
 		[FieldIndexAttribute(0)]
 		public bool FromComparisonWithCurrentValue {
 			get {
@@ -55,7 +55,7 @@ namespace FrostySdk.Ebx {
 
 		protected bool _ToComparisonWithPreviousValue;
 
-		[EbxFieldMetaAttribute(24742,9u,null,false,0)]
+		[EbxFieldMetaAttribute(24742u,9u,null,false,0)]
 		[FieldIndexAttribute(2)]
 		public bool ToComparisonWithPreviousValue {
 			get {
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx {
 		protected bool _FromValue;
 
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute(24742,10u,null,false,0)]
+		[EbxFieldMetaAttribute(24742u,10u,null,false,0)]
 		public bool FromValue {
 			get {
 				return _FromValue;
@@ -82,7 +82,7 @@ namespace FrostySdk.Ebx {
 		protected bool _ToValue;
 
 		[FieldIndexAttribute(5)]
-		[EbxFieldMetaAttribute(24742,11u,null,false,0)]
+		[EbxFieldMetaAttribute(24742u,11u,null,false,0)]
 		public bool ToValue {
 			get {
 				return _ToValue;

@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx {
 		/// </summary>
 		protected CString _EventName = default(CString);
 
-		[EbxFieldMetaAttribute(8310,0u,null,false,0)]
+		[EbxFieldMetaAttribute(8310u,0u,null,false,0)]
 		[FieldIndexAttribute(0)]
 		public CString EventName {
 			get {
@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx {
 		protected int _EventHash;
 
 		[FieldIndexAttribute(1)]
-		[EbxFieldMetaAttribute(24822,4u,null,false,0)]
+		[EbxFieldMetaAttribute(24822u,4u,null,false,0)]
 		public int EventHash {
 			get {
 				return _EventHash;
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx {
 		protected BoolChangedEventCriteria _Criteria = new BoolChangedEventCriteria();
 
 		[FieldIndexAttribute(2)]
-		[EbxFieldMetaAttribute(32809,8u,null,false,0)]
+		[EbxFieldMetaAttribute(32809u,8u,null,false,0)]
 		public BoolChangedEventCriteria Criteria {
 			get {
 				return _Criteria;

@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx {
 		protected List<BoolChangedEventDescriptor> _EventDescriptors = new List<BoolChangedEventDescriptor>();
 
 		[FieldIndexAttribute(5)]
-		[EbxFieldMetaAttribute(72,20u,typeof(BoolChangedEventDescriptor),true,41)]
+		[EbxFieldMetaAttribute(72u,20u,typeof(BoolChangedEventDescriptor),true,41)]
 		public List<BoolChangedEventDescriptor> EventDescriptors {
 			get {
 				return _EventDescriptors;
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx {
 		protected bool _In;
 
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute(24742,24u,null,false,0)]
+		[EbxFieldMetaAttribute(24742u,24u,null,false,0)]
 		public bool In {
 			get {
 				return _In;

@@ -261,7 +261,7 @@ namespace FrostySdk.Ebx
 			if ((object)Function != (object)_o.Function) return false;
 			// The right side is boxed to object, so this comparison goes through object, not
 			// through any PointerRef-specific operator.
-			if (UpdatePass != (object)_o.UpdatePass) return false;
+			if (UpdatePass != _o.UpdatePass) return false;
 			if (FieldOffset != _o.FieldOffset) return false;
 			return true;
 		}

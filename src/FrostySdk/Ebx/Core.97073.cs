@@ -405,7 +405,7 @@ namespace FrostySdk.Ebx
 			// passes.
 			if ((object)Transform == (object)heightMapGenMeshInstanceRef.Transform)
 			{
-				return Mesh == (object)heightMapGenMeshInstanceRef.Mesh;
+				return Mesh == heightMapGenMeshInstanceRef.Mesh;
 			}
 			return false;
 		}

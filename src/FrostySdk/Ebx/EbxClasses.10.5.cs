@@ -454,7 +454,7 @@ namespace FrostySdk.Ebx
 				(NonPersistencePolicy == ((ScatterContentCategoryInfo) obj).NonPersistencePolicy) &&
 				((object) MaxObjectsToLightPersist == (object) ((ScatterContentCategoryInfo) obj).MaxObjectsToLightPersist) &&
 				((object) MaxObjectsToFullPersist == (object) ((ScatterContentCategoryInfo) obj).MaxObjectsToFullPersist) &&
-				(TuningOverride == (object) ((ScatterContentCategoryInfo) obj).TuningOverride) &&
+				(TuningOverride == ((ScatterContentCategoryInfo) obj).TuningOverride) &&
 				(AllowDisablingOfInnerRadius == ((ScatterContentCategoryInfo) obj).AllowDisablingOfInnerRadius) &&
 				(SpawnPointOccupiedBySpawns == ((ScatterContentCategoryInfo) obj).SpawnPointOccupiedBySpawns);
 
@@ -686,7 +686,7 @@ namespace FrostySdk.Ebx
 			ScatterContentSettings info = (ScatterContentSettings) obj;
 			bool bIsDifferent =
 				(Category == ((ScatterContentSettings) obj).Category) &&
-				(TuningOverride == (object) ((ScatterContentSettings) obj).TuningOverride) &&
+				(TuningOverride == ((ScatterContentSettings) obj).TuningOverride) &&
 				(ShouldPersist == ((ScatterContentSettings) obj).ShouldPersist);
 
 			return (bIsDifferent);

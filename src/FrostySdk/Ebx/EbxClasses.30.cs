@@ -269,7 +269,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			MetaMorphDataContainerStateParameter metaMorphDataContainerStateParameter = (MetaMorphDataContainerStateParameter)obj;
-			if (Value == (object)metaMorphDataContainerStateParameter.Value && NodeId == metaMorphDataContainerStateParameter.NodeId)
+			if (Value == metaMorphDataContainerStateParameter.Value && NodeId == metaMorphDataContainerStateParameter.NodeId)
 			{
 				return FieldId == metaMorphDataContainerStateParameter.FieldId;
 			}

@@ -219,9 +219,7 @@ namespace FrostySdk.Ebx
         }
 
         /// <summary>
-        /// Equality checks only whether both objects hold the same BoxedValueRef instance, through
-        /// a cast to object. Two fields holding equal but separate BoxedValueRef objects are not
-        /// equal.
+        /// Equal when both hold equal BoxedValueRef values.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -229,7 +227,7 @@ namespace FrostySdk.Ebx
                 return false;
 
             ConstField cl = (ConstField)obj;
-            return ((object)Value == (object)cl.Value);
+            return (Value == cl.Value);
         }
 
         public override int GetHashCode()

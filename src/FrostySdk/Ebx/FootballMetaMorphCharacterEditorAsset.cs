@@ -146,12 +146,12 @@ namespace FrostySdk.Ebx
 		protected FootballMetaMorphTuningBlendRegion _ThighRegion = new FootballMetaMorphTuningBlendRegion();
 		protected FootballMetaMorphTuningBlendRegion _ChestRegion = new FootballMetaMorphTuningBlendRegion();
 		protected FootballMetaMorphTuningStaticBlend _ThighPadSmall = new FootballMetaMorphTuningStaticBlend();
-		protected MetaMorphStaticBlendKneePad _KneePads = null;
+		protected MetaMorphStaticBlendKneePad _KneePads = default;
 		protected FootballMetaMorphTuningStaticBlend _ThighPadLarge = new FootballMetaMorphTuningStaticBlend();
 		protected FootballMetaMorphTuningStaticBlend _FlakJacket = new FootballMetaMorphTuningStaticBlend();
 		protected int _CharacterDataBaseId = 0;
-		protected MetaMorphStaticBlendThighPad _ThighPads = null;
-		protected MetaMorphStaticBlendMidSection _MidSection = null;
+		protected MetaMorphStaticBlendThighPad _ThighPads = default;
+		protected MetaMorphStaticBlendMidSection _MidSection = default;
 		protected FootballMetaMorphTuningStaticBlend _ShoulderPadWidth = new FootballMetaMorphTuningStaticBlend();
 		protected FootballMetaMorphTuningStaticBlend _ShoulderPadHeight = new FootballMetaMorphTuningStaticBlend();
 		protected FootballMetaMorphTuningStaticBlend _KneePadSmall = new FootballMetaMorphTuningStaticBlend();

@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			GridColumnLayoutData other = (GridColumnLayoutData)obj;
-			return RowCount == other.RowCount && ColumnChildItemBlueprint == (object)other.ColumnChildItemBlueprint;
+			return RowCount == other.RowCount && ColumnChildItemBlueprint == other.ColumnChildItemBlueprint;
 		}
 
 		/// <summary>

@@ -91,13 +91,13 @@ namespace FrostySdk.Ebx {
 		/// Pointer references take 4 bytes each here (408, 412, 416), and the type argument limits
 		/// what each may point at.
 		/// </summary>
-		[FieldIndex(26), EbxFieldMeta(53, 408, typeof(FrostySdk.Ebx.BoolProvider), false, 0)]
+		[FieldIndex(26), EbxFieldMeta(53, 408, typeof(Sdk.Ebx.BoolProvider), false, 0)]
 		public PointerRef CollisionConditional {
 			get { return _CollisionConditional; }
 			set { _CollisionConditional = value; }
 		}
 
-		[FieldIndex(27), EbxFieldMeta(53, 412, typeof(FrostySdk.Ebx.FloatProvider), false, 0)]
+		[FieldIndex(27), EbxFieldMeta(53, 412, typeof(Sdk.Ebx.FloatProvider), false, 0)]
 		public PointerRef CollisionApplyImpactDelay {
 			get { return _CollisionApplyImpactDelay; }
 			set { _CollisionApplyImpactDelay = value; }

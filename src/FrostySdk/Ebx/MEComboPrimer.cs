@@ -20,25 +20,25 @@ namespace FrostySdk.Ebx {
 		/// The four magnitude and falloff settings are float provider pointers at 56, 60, 64 and
 		/// 68, not plain floats.
 		/// </summary>
-		[FieldIndex(18), EbxFieldMeta(53, 56, typeof(FrostySdk.Ebx.FloatProvider), false, 0)]
+		[FieldIndex(18), EbxFieldMeta(53, 56, typeof(Sdk.Ebx.FloatProvider), false, 0)]
 		public PointerRef MaxMagnitude {
 			get { return _MaxMagnitude; }
 			set { _MaxMagnitude = value; }
 		}
 
-		[FieldIndex(19), EbxFieldMeta(53, 60, typeof(FrostySdk.Ebx.FloatProvider), false, 0)]
+		[FieldIndex(19), EbxFieldMeta(53, 60, typeof(Sdk.Ebx.FloatProvider), false, 0)]
 		public PointerRef PrimedMagnitude {
 			get { return _PrimedMagnitude; }
 			set { _PrimedMagnitude = value; }
 		}
 
-		[FieldIndex(20), EbxFieldMeta(53, 64, typeof(FrostySdk.Ebx.FloatProvider), false, 0)]
+		[FieldIndex(20), EbxFieldMeta(53, 64, typeof(Sdk.Ebx.FloatProvider), false, 0)]
 		public PointerRef MagnitudeFalloffPerSecond {
 			get { return _MagnitudeFalloffPerSecond; }
 			set { _MagnitudeFalloffPerSecond = value; }
 		}
 
-		[FieldIndex(21), EbxFieldMeta(53, 68, typeof(FrostySdk.Ebx.FloatProvider), false, 0)]
+		[FieldIndex(21), EbxFieldMeta(53, 68, typeof(Sdk.Ebx.FloatProvider), false, 0)]
 		public PointerRef MagnitudeFalloffDelay {
 			get { return _MagnitudeFalloffDelay; }
 			set { _MagnitudeFalloffDelay = value; }

@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
 		/// Each entry points to a ConsumableItemData; the list starts empty, so a file with no
 		/// entries leaves it empty rather than null.
 		/// </summary>
-		[FieldIndex((Int32)1), EbxFieldMetaAttribute((EbxFieldType)65, (UInt32)12, typeof(ConsumableItemData), true, (EbxFieldType)53)]
+		[FieldIndex((Int32)1), EbxFieldMetaAttribute((EbxFieldType)65, (UInt32)12, typeof(ConsumableItemData), true, 53)]
 		public List<PointerRef> ConsumableList
 		{
 			get { return _ConsumableList; }
@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
 		/// Kept apart from ConsumableList so debug-only consumables can be told from the normal
 		/// ones.
 		/// </summary>
-		[FieldIndex((Int32)2), EbxFieldMetaAttribute((EbxFieldType)65, (UInt32)16, typeof(ConsumableItemData), true, (EbxFieldType)53)]
+		[FieldIndex((Int32)2), EbxFieldMetaAttribute((EbxFieldType)65, (UInt32)16, typeof(ConsumableItemData), true, 53)]
 		public List<PointerRef> DebugConsumableList
 		{
 			get { return _DebugConsumableList; }

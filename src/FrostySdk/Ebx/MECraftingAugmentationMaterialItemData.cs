@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
 		/// Field indices are not in offset order: index 25 sits at offset 80 and index 24 at offset
 		/// 88, so keep each index paired with its own offset.
 		/// </summary>
-		[FieldIndex((Int32)25), EbxFieldMetaAttribute((EbxFieldType)65, (UInt32)80, typeof(MEAugmentation), true, (EbxFieldType)53)]
+		[FieldIndex((Int32)25), EbxFieldMetaAttribute((EbxFieldType)65, (UInt32)80, typeof(MEAugmentation), true, 53)]
 		public List<PointerRef> Augmentations
 		{
 			get { return _Augmentations; }

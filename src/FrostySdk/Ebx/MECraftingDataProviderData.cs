@@ -64,7 +64,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// A list of enum values, not pointers; it starts empty.
 		/// </summary>
-		[FieldIndex((Int32)11), EbxFieldMetaAttribute((EbxFieldType)65, (UInt32)52, typeof(ItemType), true, (EbxFieldType)49289)]
+		[FieldIndex((Int32)11), EbxFieldMetaAttribute((EbxFieldType)65, (UInt32)52, typeof(ItemType), true, 49289)]
 		public List<ItemType> ValidCraftingTypes
 		{
 			get { return _ValidCraftingTypes; }

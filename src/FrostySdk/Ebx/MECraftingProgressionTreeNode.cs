@@ -64,7 +64,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Child nodes form the tree; nothing here stops a cycle or the same child appearing twice.
 		/// </summary>
-		[FieldIndex((Int32)10), EbxFieldMetaAttribute((EbxFieldType)65, (UInt32)48, typeof(MECraftingProgressionTreeNode), true, (EbxFieldType)53)]
+		[FieldIndex((Int32)10), EbxFieldMetaAttribute((EbxFieldType)65, (UInt32)48, typeof(MECraftingProgressionTreeNode), true, 53)]
 		public List<PointerRef> UnlockableNodes
 		{
 			get { return _UnlockableNodes; }

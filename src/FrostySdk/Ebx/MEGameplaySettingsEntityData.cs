@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
 		/// This holds a reference to a FloatProvider rather than a plain float, so the value is
 		/// resolved through that object.
 		/// </summary>
-		[FieldIndex(2), EbxFieldMeta(0x0035, 16, typeof(Ebx.FloatProvider), false, 0x0)]
+		[FieldIndex(2), EbxFieldMeta(0x0035, 16, typeof(Sdk.Ebx.FloatProvider), false, 0x0)]
 		public PointerRef DestructibleHealthModifier
 		{
 			get { return _DestructibleHealthModifier; }
@@ -138,7 +138,7 @@ namespace FrostySdk.Ebx
 	public class MEItemAppearanceData : DataContainerPolicyAsset
 	{
 		#region -- Properties --
-		[FieldIndex(1), EbxFieldMeta(0x0035, 12, typeof(Ebx.CommonAppearanceItemData), false, 0x0)]
+		[FieldIndex(1), EbxFieldMeta(0x0035, 12, typeof(Sdk.Ebx.CommonAppearanceItemData), false, 0x0)]
 		public PointerRef Appearance
 		{
 			get { return _Appearance; }
@@ -157,21 +157,21 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(3), EbxFieldMeta(0xD029, 16, null, false, 0x0)]
-		public Ebx.AxisAlignedBox BoundingBox
+		public Sdk.Ebx.AxisAlignedBox BoundingBox
 		{
 			get { return _BoundingBox; }
 			set { _BoundingBox = value; }
 		}
 
 		[FieldIndex(4), EbxFieldMeta(0xD029, 48, null, false, 0x0)]
-		public Ebx.Vec3 UIMeshSpawnAngle
+		public Sdk.Ebx.Vec3 UIMeshSpawnAngle
 		{
 			get { return _UIMeshSpawnAngle; }
 			set { _UIMeshSpawnAngle = value; }
 		}
 
 		[FieldIndex(5), EbxFieldMeta(0xD029, 64, null, false, 0x0)]
-		public Ebx.Vec3 UIMeshPositionOffset
+		public Sdk.Ebx.Vec3 UIMeshPositionOffset
 		{
 			get { return _UIMeshPositionOffset; }
 			set { _UIMeshPositionOffset = value; }
@@ -195,9 +195,9 @@ namespace FrostySdk.Ebx
 		/// Struct-like values are pre-allocated so editors can set their members without a null
 		/// check.
 		/// </summary>
-		protected Ebx.AxisAlignedBox _BoundingBox = new Ebx.AxisAlignedBox();
-		protected Ebx.Vec3 _UIMeshSpawnAngle = new Ebx.Vec3();
-		protected Ebx.Vec3 _UIMeshPositionOffset = new Ebx.Vec3();
+		protected Sdk.Ebx.AxisAlignedBox _BoundingBox = new Sdk.Ebx.AxisAlignedBox();
+		protected Sdk.Ebx.Vec3 _UIMeshSpawnAngle = new Sdk.Ebx.Vec3();
+		protected Sdk.Ebx.Vec3 _UIMeshPositionOffset = new Sdk.Ebx.Vec3();
 		protected bool _RotateWithLocalYAxis;
 		#endregion
 
@@ -259,7 +259,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(33), EbxFieldMeta(0x8029, 116, null, false, 0x0)]
-		public Ebx.MaterialDecl AudioMaterial
+		public Sdk.Ebx.MaterialDecl AudioMaterial
 		{
 			get { return _AudioMaterial; }
 			set { _AudioMaterial = value; }
@@ -305,7 +305,7 @@ namespace FrostySdk.Ebx
 			set { _OverridesUnderArmor = value; }
 		}
 
-		[FieldIndex(39), EbxFieldMeta(0x0035, 132, typeof(Ebx.IntegerProvider), false, 0x0)]
+		[FieldIndex(39), EbxFieldMeta(0x0035, 132, typeof(Sdk.Ebx.IntegerProvider), false, 0x0)]
 		public PointerRef ModSlotCount
 		{
 			get { return _ModSlotCount; }
@@ -327,7 +327,7 @@ namespace FrostySdk.Ebx
 		protected Ebx.SocketId _BoneId = new Ebx.SocketId();
 		protected Ebx.MEGearSlot _GearSlot;
 		protected PointerRef _MovementSound;
-		protected Ebx.MaterialDecl _AudioMaterial = new Ebx.MaterialDecl();
+		protected Sdk.Ebx.MaterialDecl _AudioMaterial = new Sdk.Ebx.MaterialDecl();
 		protected PointerRef _VoiceOverParameters;
 		protected PointerRef _SoundActionData;
 		/// <summary>
@@ -482,7 +482,7 @@ namespace FrostySdk.Ebx
 			set { _GearPartType = value; }
 		}
 
-		[FieldIndex(4), EbxFieldMeta(0x0035, 24, typeof(Ebx.TextureAsset), false, 0x0)]
+		[FieldIndex(4), EbxFieldMeta(0x0035, 24, typeof(Sdk.Ebx.TextureAsset), false, 0x0)]
 		public PointerRef ModIcon
 		{
 			get { return _ModIcon; }
@@ -577,7 +577,7 @@ namespace FrostySdk.Ebx
 			set { _GearType = value; }
 		}
 
-		[FieldIndex(4), EbxFieldMeta(0x0035, 24, typeof(Ebx.TextureAsset), false, 0x0)]
+		[FieldIndex(4), EbxFieldMeta(0x0035, 24, typeof(Sdk.Ebx.TextureAsset), false, 0x0)]
 		public PointerRef EmptySlotTexture
 		{
 			get { return _EmptySlotTexture; }
@@ -673,28 +673,28 @@ namespace FrostySdk.Ebx
 	public class MEImpactArea
 	{
 		#region -- Properties --
-		[FieldIndex(1), EbxFieldMeta(0x0035, 0, typeof(Ebx.BoolProvider), false, 0x0)]
+		[FieldIndex(1), EbxFieldMeta(0x0035, 0, typeof(Sdk.Ebx.BoolProvider), false, 0x0)]
 		public PointerRef DoDetailedAreaCollisionForTarget
 		{
 			get { return _DoDetailedAreaCollisionForTarget; }
 			set { _DoDetailedAreaCollisionForTarget = value; }
 		}
 
-		[FieldIndex(2), EbxFieldMeta(0x0035, 4, typeof(Ebx.BoolProvider), false, 0x0)]
+		[FieldIndex(2), EbxFieldMeta(0x0035, 4, typeof(Sdk.Ebx.BoolProvider), false, 0x0)]
 		public PointerRef ContributesToMaxTargetLimit
 		{
 			get { return _ContributesToMaxTargetLimit; }
 			set { _ContributesToMaxTargetLimit = value; }
 		}
 
-		[FieldIndex(3), EbxFieldMeta(0x0035, 8, typeof(Ebx.FloatProvider), false, 0x0)]
+		[FieldIndex(3), EbxFieldMeta(0x0035, 8, typeof(Sdk.Ebx.FloatProvider), false, 0x0)]
 		public PointerRef MaxTargets
 		{
 			get { return _MaxTargets; }
 			set { _MaxTargets = value; }
 		}
 
-		[FieldIndex(4), EbxFieldMeta(0x0035, 12, typeof(Ebx.FloatProvider), false, 0x0)]
+		[FieldIndex(4), EbxFieldMeta(0x0035, 12, typeof(Sdk.Ebx.FloatProvider), false, 0x0)]
 		public PointerRef DamageScaleAtEdge
 		{
 			get { return _DamageScaleAtEdge; }
@@ -798,14 +798,14 @@ namespace FrostySdk.Ebx
 			set { _ComboSourceTag = value; }
 		}
 
-		[FieldIndex(2), EbxFieldMeta(0x0035, 4, typeof(Ebx.FloatProvider), false, 0x0)]
+		[FieldIndex(2), EbxFieldMeta(0x0035, 4, typeof(Sdk.Ebx.FloatProvider), false, 0x0)]
 		public PointerRef ComboDetonationDamageModifier
 		{
 			get { return _ComboDetonationDamageModifier; }
 			set { _ComboDetonationDamageModifier = value; }
 		}
 
-		[FieldIndex(3), EbxFieldMeta(0x0035, 8, typeof(Ebx.FloatProvider), false, 0x0)]
+		[FieldIndex(3), EbxFieldMeta(0x0035, 8, typeof(Sdk.Ebx.FloatProvider), false, 0x0)]
 		public PointerRef ComboDetonationForceModifier
 		{
 			get { return _ComboDetonationForceModifier; }

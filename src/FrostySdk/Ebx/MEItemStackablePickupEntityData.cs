@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx
 		/// Pointer at offset 20 typed to FloatProvider, sitting beside the fixed Count at offset
 		/// 16.
 		/// </summary>
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(53u, 20u, typeof(FrostySdk.Ebx.FloatProvider))]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(53u, 20u, typeof(Sdk.Ebx.FloatProvider))]
 		[FrostySdk.Attributes.FieldIndexAttribute(3)]
 		public PointerRef CountProvider
 		{

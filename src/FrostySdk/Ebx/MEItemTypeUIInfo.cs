@@ -4,7 +4,7 @@ namespace FrostySdk.Ebx
 	/// Display data for one item type, a data container with its own editable id.
 	/// </summary>
 	[FrostySdk.Attributes.EbxClassMetaAttribute(53u, 4, 24u, "Contact")]
-	public class MEItemTypeUIInfo : FrostySdk.Ebx.DataContainer
+	public class MEItemTypeUIInfo : Sdk.Ebx.DataContainer
 	{
 		protected CString __id = default(CString);
 
@@ -80,7 +80,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FrostySdk.Attributes.FieldIndexAttribute(3)]
-		[FrostySdk.Attributes.EbxFieldMetaAttribute(53u, 20u, typeof(FrostySdk.Ebx.TextureAsset))]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(53u, 20u, typeof(Sdk.Ebx.TextureAsset))]
 		public PointerRef UITexture
 		{
 			get

@@ -57,10 +57,10 @@ namespace FrostySdk.Ebx
                 return false;
             }
 
-            // Each field is compared as an object reference, so two containers match only when
+            // Category is compared by value and the list by reference, so two containers match only when
             // they share the same Category value and the very same list instance.
             MEJournalSystemCategoryContainer val = (MEJournalSystemCategoryContainer)obj;
-            return ((object)Category == (object)val.Category) && ((object)ChildCategories == (object)val.ChildCategories);
+            return (Category == val.Category) && ((object)ChildCategories == (object)val.ChildCategories);
         }
 
         public override int GetHashCode()

@@ -205,7 +205,7 @@ namespace FrostySdk.Ebx
 			MessagesV3Request messagesV3Request = (MessagesV3Request)obj;
 			// String fields are compared by value, ints and the bool directly, and the three map
 			// references by identity.
-			return (string)govId == (string)messagesV3Request.govId && (string)clientId == (string)messagesV3Request.clientId && (string)yob == (string)messagesV3Request.yob && age == messagesV3Request.age && (string)geo == (string)messagesV3Request.geo && (string)debugIp == (string)messagesV3Request.debugIp && rand == messagesV3Request.rand && pidMap == (object)messagesV3Request.pidMap && didMap == (object)messagesV3Request.didMap && State == (object)messagesV3Request.State && isDebug == messagesV3Request.isDebug;
+			return (string)govId == (string)messagesV3Request.govId && (string)clientId == (string)messagesV3Request.clientId && (string)yob == (string)messagesV3Request.yob && age == messagesV3Request.age && (string)geo == (string)messagesV3Request.geo && (string)debugIp == (string)messagesV3Request.debugIp && rand == messagesV3Request.rand && pidMap == messagesV3Request.pidMap && didMap == messagesV3Request.didMap && State == messagesV3Request.State && isDebug == messagesV3Request.isDebug;
 		}
 
 		public override int GetHashCode()

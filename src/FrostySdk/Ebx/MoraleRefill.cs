@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
 			MoraleRefill item = (MoraleRefill)obj;
 			// RefillCurve and RefillMultipliers go through object comparison here, while
 			// DelayAfterDecrease is compared by value.
-			return RefillCurve == (object)item.RefillCurve && DelayAfterDecrease == item.DelayAfterDecrease && (object)RefillMultipliers == (object)item.RefillMultipliers;
+			return RefillCurve == item.RefillCurve && DelayAfterDecrease == item.DelayAfterDecrease && (object)RefillMultipliers == (object)item.RefillMultipliers;
 		}
 
 		public override int GetHashCode()

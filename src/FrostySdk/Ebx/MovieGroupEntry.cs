@@ -2,6 +2,7 @@ using FrostySdk.Attributes;
 using System.Collections.Generic;
 using FrostySdk.IO;
 using FrostySdk;
+using System.Reflection;
 namespace FrostySdk.Ebx
 {
 	/// <summary>

@@ -1,6 +1,7 @@
 using FrostySdk.Attributes;
 using FrostySdk.IO;
 using FrostySdk;
+using System.Reflection;
 namespace FrostySdk.Ebx
 {
 	/// <summary>

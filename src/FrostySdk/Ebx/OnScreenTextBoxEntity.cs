@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [FrostySdk.Attributes.GuidAttribute("de0ab890-9052-1652-3797-b28e0598e7ae")]
     [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballPlayerIndicators")]
-    public class OnScreenTextBoxEntity : FrostySdk.Ebx.Entity
+    public class OnScreenTextBoxEntity : Sdk.Ebx.Entity
     {
     }
 

@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx
 	{
 		protected PointerRef _PathfindingBlobs;
 		[FieldIndex(1)]
-		[EbxFieldMeta(0x35, 0xc, typeof(FrostySdk.Ebx.PathfindingBlobAsset), false, 0)]
+		[EbxFieldMeta(0x35, 0xc, typeof(Sdk.Ebx.PathfindingBlobAsset), false, 0)]
 		public PointerRef PathfindingBlobs { get { return _PathfindingBlobs; } set { _PathfindingBlobs = value; } }
 	}
 }

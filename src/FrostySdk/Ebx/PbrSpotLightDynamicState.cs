@@ -774,7 +774,7 @@ namespace FrostySdk.Ebx
             return ((Object)Color == (Object)cls.Color) && 
                    ((Object)RadiosityColorScale == (Object)cls.RadiosityColorScale) && 
                    ((Object)ParticleColorScale == (Object)cls.ParticleColorScale) && 
-                   (IESProfile == (Object)cls.IESProfile) && 
+                   (IESProfile == cls.IESProfile) && 
                    (InnerAngle == cls.InnerAngle) && 
                    (CullScreenArea == cls.CullScreenArea) && 
                    (Dimmer == cls.Dimmer) && 

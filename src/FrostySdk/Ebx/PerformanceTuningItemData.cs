@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx
 			PerformanceTuningItemData performanceTuningItemData = (PerformanceTuningItemData)obj;
 			// The reference is compared with ==, cast to object, so it is reference identity, not
 			// value equality.
-			if (PerformanceTuningData == (object)performanceTuningItemData.PerformanceTuningData && SliderRangeMax == performanceTuningItemData.SliderRangeMax)
+			if (PerformanceTuningData == performanceTuningItemData.PerformanceTuningData && SliderRangeMax == performanceTuningItemData.SliderRangeMax)
 			{
 				return SliderRangeMin == performanceTuningItemData.SliderRangeMin;
 			}

@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
 			PlanarGrassPitch p = (PlanarGrassPitch)obj;
 			// The asset reference goes through the == operator. The handle is compared through
 			// object casts.
-			if (!(PitchMeshAsset == (object)p.PitchMeshAsset) || (object)PitchMeshHandle != (object)p.PitchMeshHandle)
+			if (!(PitchMeshAsset == p.PitchMeshAsset) || (object)PitchMeshHandle != (object)p.PitchMeshHandle)
 			{
 				return false;
 			}

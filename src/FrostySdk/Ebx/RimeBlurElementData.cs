@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[FrostySdk.Attributes.GuidAttribute("b2d8708a-ed17-4b72-1a78-f0707ba9ec41")]
 	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "RimeElementsShared")]
-	public class RimeBlurElementData : FrostySdk.Ebx.RimeElementBaseData
+	public class RimeBlurElementData : Sdk.Ebx.RimeElementBaseData
 	{
 	}
 }

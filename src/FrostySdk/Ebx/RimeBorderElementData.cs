@@ -8,7 +8,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[FrostySdk.Attributes.GuidAttribute("83a055ad-dae1-bd63-e915-9fd990e056af")]
 	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)384, "RimeElementsShared")]
-	public class RimeBorderElementData : FrostySdk.Ebx.RimeElementBaseData
+	public class RimeBorderElementData : Sdk.Ebx.RimeElementBaseData
 	{
 		/// <summary>
 		/// The color list values come before the plain colors in the layout, each taking 48 bytes
@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
 		[FrostySdk.Attributes.FieldIndexAttribute(17)]
 		[FrostySdk.Attributes.HashAttribute(1358749573)]
 		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)34, 272u, null, false, (ushort)0)]
-		public FrostySdk.Ebx.ColorListValue StartColorValue
+		public Sdk.Ebx.ColorListValue StartColorValue
 		{
 			get
 			{
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
 		[FrostySdk.Attributes.FieldIndexAttribute(20)]
 		[FrostySdk.Attributes.HashAttribute(-1718139974)]
 		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)34, 320u, null, false, (ushort)0)]
-		public FrostySdk.Ebx.ColorListValue EndColorValue
+		public Sdk.Ebx.ColorListValue EndColorValue
 		{
 			get
 			{
@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx
 		[FrostySdk.Attributes.FieldIndexAttribute(16)]
 		[FrostySdk.Attributes.HashAttribute(-1136755988)]
 		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)26658, 368u, null, false, (ushort)0)]
-		public FrostySdk.Ebx.Vec3 StartColor
+		public Sdk.Ebx.Vec3 StartColor
 		{
 			get
 			{
@@ -66,7 +66,7 @@ namespace FrostySdk.Ebx
 		[FrostySdk.Attributes.FieldIndexAttribute(19)]
 		[FrostySdk.Attributes.HashAttribute(-1088929783)]
 		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)26658, 384u, null, false, (ushort)0)]
-		public FrostySdk.Ebx.Vec3 EndColor
+		public Sdk.Ebx.Vec3 EndColor
 		{
 			get
 			{
@@ -81,7 +81,7 @@ namespace FrostySdk.Ebx
 		[FrostySdk.Attributes.FieldIndexAttribute(25)]
 		[FrostySdk.Attributes.HashAttribute(112885579)]
 		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)26658, 400u, null, false, (ushort)0)]
-		public FrostySdk.Ebx.Vec2 Offset
+		public Sdk.Ebx.Vec2 Offset
 		{
 			get
 			{
@@ -206,11 +206,11 @@ namespace FrostySdk.Ebx
 		/// Struct-like members start with fresh instances so reading them after construction never
 		/// gives null.
 		/// </summary>
-		protected FrostySdk.Ebx.ColorListValue _StartColorValue = new FrostySdk.Ebx.ColorListValue();
-		protected FrostySdk.Ebx.ColorListValue _EndColorValue = new FrostySdk.Ebx.ColorListValue();
-		protected FrostySdk.Ebx.Vec3 _StartColor = new FrostySdk.Ebx.Vec3();
-		protected FrostySdk.Ebx.Vec3 _EndColor = new FrostySdk.Ebx.Vec3();
-		protected FrostySdk.Ebx.Vec2 _Offset = new FrostySdk.Ebx.Vec2();
+		protected Sdk.Ebx.ColorListValue _StartColorValue = new Sdk.Ebx.ColorListValue();
+		protected Sdk.Ebx.ColorListValue _EndColorValue = new Sdk.Ebx.ColorListValue();
+		protected Sdk.Ebx.Vec3 _StartColor = new Sdk.Ebx.Vec3();
+		protected Sdk.Ebx.Vec3 _EndColor = new Sdk.Ebx.Vec3();
+		protected Sdk.Ebx.Vec2 _Offset = new Sdk.Ebx.Vec2();
 		protected FrostySdk.Ebx.RimeGradientDirection _GradientDirection;
 		protected System.Single _EndAlpha;
 		protected System.Single _Expand;

@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
 		[FrostySdk.Attributes.HashAttribute(-1136755988)]
 		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)26658, 192u, null, false, (ushort)0)]
-		public FrostySdk.Ebx.Vec4 StartColor
+		public Sdk.Ebx.Vec4 StartColor
 		{
 			get
 			{
@@ -43,7 +43,7 @@ namespace FrostySdk.Ebx
 		[FrostySdk.Attributes.FieldIndexAttribute(2)]
 		[FrostySdk.Attributes.HashAttribute(-1088929783)]
 		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)26658, 208u, null, false, (ushort)0)]
-		public FrostySdk.Ebx.Vec4 EndColor
+		public Sdk.Ebx.Vec4 EndColor
 		{
 			get
 			{
@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
 		[FrostySdk.Attributes.FieldIndexAttribute(5)]
 		[FrostySdk.Attributes.HashAttribute(112885579)]
 		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)26658, 224u, null, false, (ushort)0)]
-		public FrostySdk.Ebx.Vec2 Offset
+		public Sdk.Ebx.Vec2 Offset
 		{
 			get
 			{
@@ -215,9 +215,9 @@ namespace FrostySdk.Ebx
 		}
 
 		protected FrostySdk.Ebx.RimeBaseLayoutData _BaseLayoutData = new FrostySdk.Ebx.RimeBaseLayoutData();
-		protected FrostySdk.Ebx.Vec4 _StartColor = new FrostySdk.Ebx.Vec4();
-		protected FrostySdk.Ebx.Vec4 _EndColor = new FrostySdk.Ebx.Vec4();
-		protected FrostySdk.Ebx.Vec2 _Offset = new FrostySdk.Ebx.Vec2();
+		protected Sdk.Ebx.Vec4 _StartColor = new Sdk.Ebx.Vec4();
+		protected Sdk.Ebx.Vec4 _EndColor = new Sdk.Ebx.Vec4();
+		protected Sdk.Ebx.Vec2 _Offset = new Sdk.Ebx.Vec2();
 		protected System.Single _Thickness;
 		protected FrostySdk.Ebx.RimeOutlineAlignment _Alignment;
 		protected FrostySdk.Ebx.RimeGradientDirection _Direction;

@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
 	/// </summary>
 	[FrostySdk.Attributes.GuidAttribute("8ca9b55b-5eb9-ba66-5107-ca48cc5d3bc2")]
 	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)272, "RimeElementsShared")]
-	public class RimeDataListElementBaseData : FrostySdk.Ebx.RimeElementBaseData
+	public class RimeDataListElementBaseData : Sdk.Ebx.RimeElementBaseData
 	{
 		/// <summary>
 		/// Channel and ItemTemplate are pointer references. The type each one points to is named

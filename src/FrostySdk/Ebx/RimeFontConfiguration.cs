@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     [FrostySdk.Attributes.TypeInfoGuid("bf671440-8645-ac93-bee8-7593c1e6cfec")]
     [FrostySdk.Attributes.EbxClassMetaAttribute(0x31, 8, 16, "GameplaySim")]
     [FrostySdk.Attributes.Guid("66a9c9b6-1440-bf67-4586-93acbee87593")]
-    public class UIFontConfigurationAssetBase : FrostySdk.Ebx.Asset
+    public class UIFontConfigurationAssetBase : Sdk.Ebx.Asset
     {
     }
 

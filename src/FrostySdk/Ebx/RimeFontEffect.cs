@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     [FrostySdk.Attributes.TypeInfoGuid("31e2ea67-68c9-c6be-6b9a-920e6300956e")]
     [FrostySdk.Attributes.EbxClassMetaAttribute(0x31, 8, 16, "RimeShared")]
     [FrostySdk.Attributes.Guid("f601a4e8-ea67-31e2-c968-bec66b9a920e")]
-    public class RimeFontEffectBase : FrostySdk.Ebx.Asset
+    public class RimeFontEffectBase : Sdk.Ebx.Asset
     {
     }
 

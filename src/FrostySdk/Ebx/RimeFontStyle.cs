@@ -5,7 +5,7 @@ namespace FrostySdk.Ebx
     [FrostySdk.Attributes.TypeInfoGuid("8cc80cbd-15e5-36bb-7198-8869162874fb")]
     [FrostySdk.Attributes.EbxClassMetaAttribute(0x31, 8, 16, "RimeShared")]
     [FrostySdk.Attributes.Guid("e596f0f4-0cbd-8cc8-e515-bb3671988869")]
-    public class RimeFontStyleBase : FrostySdk.Ebx.Asset
+    public class RimeFontStyleBase : Sdk.Ebx.Asset
     {
     }
 

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     [FrostySdk.Attributes.TypeInfoGuid("9e3a8244-dbc6-f433-3d22-ab754a155526")]
     [FrostySdk.Attributes.EbxClassMetaAttribute(0x31, 16, 272, "RimeElementsShared")]
     [FrostySdk.Attributes.Guid("d8bde2f6-8244-9e3a-c6db-33f43d22ab75")]
-    public class RimeLabelElementData : FrostySdk.Ebx.RimeElementBaseData
+    public class RimeLabelElementData : Sdk.Ebx.RimeElementBaseData
     {
         #region -- Fields --
 

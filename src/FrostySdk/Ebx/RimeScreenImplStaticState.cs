@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[HashAttribute(-1784481096)]
 		[FieldIndexAttribute(4)]
-		[EbxFieldMetaAttribute((ushort)(49), (uint)0, (typeof(FrostySdk.Ebx.TextureBaseAsset)), (bool)(false), (ushort)(0))]
+		[EbxFieldMetaAttribute((ushort)(49), (uint)0, (typeof(Sdk.Ebx.TextureBaseAsset)), (bool)(false), (ushort)(0))]
 		public PointerRef RenderTarget { 
 			get {
 				return _RenderTarget;
@@ -286,7 +286,7 @@ namespace FrostySdk.Ebx
 			var b = (RimeScreenImplStaticState)obj;
 			// RenderTarget and ScreenData go through PointerRef's own == against an object
 			// operand, while the embedded structures are compared by reference only.
-			return (RenderTarget == (object)b.RenderTarget) && (ScreenData == (object)b.ScreenData) && ((object)ScreenSamplerSettings == (object)b.ScreenSamplerSettings) && (FieldFlagChanged0 == b.FieldFlagChanged0) && (ProjectionMode == b.ProjectionMode) && FieldOfView == b.FieldOfView && UpdateOrder == b.UpdateOrder && (RenderPass == b.RenderPass) && (ViewId == b.ViewId) && (LocalPlayerId == b.LocalPlayerId) && ZPlane == b.ZPlane && Compartment == b.Compartment && UseGameViewProjection == b.UseGameViewProjection && CreateRenderTargetStencil == b.CreateRenderTargetStencil && ValidateAllowEarlyStart == b.ValidateAllowEarlyStart && CenterScreen == b.CenterScreen && ((object)RenderViewHandle == (object)b.RenderViewHandle) && ((object)RootWidget == (object)b.RootWidget);
+			return (RenderTarget == b.RenderTarget) && (ScreenData == b.ScreenData) && ((object)ScreenSamplerSettings == (object)b.ScreenSamplerSettings) && (FieldFlagChanged0 == b.FieldFlagChanged0) && (ProjectionMode == b.ProjectionMode) && FieldOfView == b.FieldOfView && UpdateOrder == b.UpdateOrder && (RenderPass == b.RenderPass) && (ViewId == b.ViewId) && (LocalPlayerId == b.LocalPlayerId) && ZPlane == b.ZPlane && Compartment == b.Compartment && UseGameViewProjection == b.UseGameViewProjection && CreateRenderTargetStencil == b.CreateRenderTargetStencil && ValidateAllowEarlyStart == b.ValidateAllowEarlyStart && CenterScreen == b.CenterScreen && ((object)RenderViewHandle == (object)b.RenderViewHandle) && ((object)RootWidget == (object)b.RootWidget);
 		}
 
 		public override int GetHashCode()

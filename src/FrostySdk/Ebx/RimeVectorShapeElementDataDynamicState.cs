@@ -136,7 +136,7 @@ namespace FrostySdk.Ebx
 			// BaseLayoutData is compared by reference. Shape is boxed through the object cast, so
 			// the == here is a reference test on two separate boxes rather than a value compare of
 			// the pointers.
-			return (object)BaseLayoutData == rimeVectorShapeElementDataDynamicState.BaseLayoutData && Shape == (object)rimeVectorShapeElementDataDynamicState.Shape && ResizeMode == rimeVectorShapeElementDataDynamicState.ResizeMode && ExtraGeometry == rimeVectorShapeElementDataDynamicState.ExtraGeometry && GlowSize == rimeVectorShapeElementDataDynamicState.GlowSize && FieldFlagChanged0 == rimeVectorShapeElementDataDynamicState.FieldFlagChanged0 && ScaleLineWidths == rimeVectorShapeElementDataDynamicState.ScaleLineWidths;
+			return (object)BaseLayoutData == rimeVectorShapeElementDataDynamicState.BaseLayoutData && Shape == rimeVectorShapeElementDataDynamicState.Shape && ResizeMode == rimeVectorShapeElementDataDynamicState.ResizeMode && ExtraGeometry == rimeVectorShapeElementDataDynamicState.ExtraGeometry && GlowSize == rimeVectorShapeElementDataDynamicState.GlowSize && FieldFlagChanged0 == rimeVectorShapeElementDataDynamicState.FieldFlagChanged0 && ScaleLineWidths == rimeVectorShapeElementDataDynamicState.ScaleLineWidths;
 		}
 
 		/// <summary>

@@ -142,7 +142,7 @@ namespace FrostySdk.Ebx
 	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)24, "CasablancaShared")]
 	[FrostySdk.Attributes.ArrayGuidAttribute("bce307b3-3bcc-402c-9ab5-0a2e8c536618")]
 	[FrostySdk.Attributes.GuidAttribute("fe186b5b-b45b-38c0-629a-d5724adcd7f5")]
-	public class ScoringUIMappingFilterEntityData : FrostySdk.Ebx.EntityData
+	public class ScoringUIMappingFilterEntityData : Sdk.Ebx.EntityData
 	{
 		protected Realm _Realm;
 
@@ -284,14 +284,14 @@ namespace FrostySdk.Ebx
 	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)12, "CasablancaShared")]
 	[FrostySdk.Attributes.GuidAttribute("31bb4949-12b7-d912-ed87-2157d7c524c2")]
 	[FrostySdk.Attributes.ArrayGuidAttribute("5424164a-ad9d-021f-5769-cdeaa86ce7e2")]
-	public class SecondaryStreamingViewEntityData : FrostySdk.Ebx.EntityData
+	public class SecondaryStreamingViewEntityData : Sdk.Ebx.EntityData
 	{
 	}
 
 	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)28, "CasablancaShared")]
 	[FrostySdk.Attributes.ArrayGuidAttribute("3b21666b-8774-9e79-115b-fcedf0ce16bd")]
 	[FrostySdk.Attributes.GuidAttribute("0da5d634-bbe2-0b2a-4ed2-f127d15e5a36")]
-	public class SectorEntityData : FrostySdk.Ebx.EntityData
+	public class SectorEntityData : Sdk.Ebx.EntityData
 	{
 		protected TeamId _InitialOwnerTeam;
 
@@ -397,7 +397,7 @@ namespace FrostySdk.Ebx
 	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)20, "CasablancaShared")]
 	[FrostySdk.Attributes.ArrayGuidAttribute("920c469c-33dd-2152-9248-60717a252daa")]
 	[FrostySdk.Attributes.GuidAttribute("034037dc-a558-ad41-8056-9dc1284198da")]
-	public class SectorRetreatEntityData : FrostySdk.Ebx.EntityData
+	public class SectorRetreatEntityData : Sdk.Ebx.EntityData
 	{
 		protected TeamId _Team;
 
@@ -451,7 +451,7 @@ namespace FrostySdk.Ebx
 	[FrostySdk.Attributes.ArrayGuidAttribute("edceccb8-e4cd-3232-7f31-b30570f391d3")]
 	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)8, (ushort)40, "DiceCommonsShared")]
 	[FrostySdk.Attributes.GuidAttribute("b91ad0c5-f260-9c9e-2160-2b60a5fb0b52")]
-	public class SelectableActionEntityData : FrostySdk.Ebx.EntityData
+	public class SelectableActionEntityData : Sdk.Ebx.EntityData
 	{
 		protected Realm _Realm;
 
@@ -673,7 +673,7 @@ namespace FrostySdk.Ebx
 	[FrostySdk.Attributes.GuidAttribute("f01271d4-9c06-8d58-188a-e30b1fb29024")]
 	[FrostySdk.Attributes.ArrayGuidAttribute("126158a9-8dd6-4f2c-6471-efa292b00d85")]
 	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)40, "CasablancaShared")]
-	public class SelectionMappingEntityData : FrostySdk.Ebx.EntityData
+	public class SelectionMappingEntityData : Sdk.Ebx.EntityData
 	{
 		protected Realm _Realm;
 
@@ -802,7 +802,7 @@ namespace FrostySdk.Ebx
 	[FrostySdk.Attributes.ArrayGuidAttribute("7972109b-0d83-9674-e945-732ce584e18d")]
 	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)28, "CasablancaShared")]
 	[FrostySdk.Attributes.GuidAttribute("11a6e732-6192-9d7b-5ec4-e055d3e678c2")]
-	public class SelectPlayerEntityData : FrostySdk.Ebx.EntityData
+	public class SelectPlayerEntityData : Sdk.Ebx.EntityData
 	{
 		protected SelectPlayerMode _SelectMode;
 
@@ -908,7 +908,7 @@ namespace FrostySdk.Ebx
 	[FrostySdk.Attributes.GuidAttribute("391a1068-16bd-3ae8-a8f1-2b71c74bab58")]
 	[FrostySdk.Attributes.ArrayGuidAttribute("5b869b14-04d6-2618-af51-f1a18e8c101e")]
 	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)24, "CasablancaShared")]
-	public class ServerAwardStartTrackingEntityData : FrostySdk.Ebx.EntityData
+	public class ServerAwardStartTrackingEntityData : Sdk.Ebx.EntityData
 	{
 		protected CString _AwardKey = default(CString);
 
@@ -966,7 +966,7 @@ namespace FrostySdk.Ebx
 	[FrostySdk.Attributes.ArrayGuidAttribute("d1a0e18f-af78-9527-871f-f8254cc2a561")]
 	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)20, "CasablancaShared")]
 	[FrostySdk.Attributes.GuidAttribute("95bb7f9e-6ecd-396f-920f-bd33430a0a18")]
-	public class ServerContextCacheEntityData : FrostySdk.Ebx.EntityData
+	public class ServerContextCacheEntityData : Sdk.Ebx.EntityData
 	{
 		protected Realm _Realm;
 
@@ -1008,7 +1008,7 @@ namespace FrostySdk.Ebx
 	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)16, "CasablancaShared")]
 	[FrostySdk.Attributes.GuidAttribute("50ecef3d-1d44-8675-9f2a-c1b20314b998")]
 	[FrostySdk.Attributes.ArrayGuidAttribute("e17cda9f-9181-b162-cce8-354dd36451d1")]
-	public class ServerDakarObjectiveCompleteEntityData : FrostySdk.Ebx.EntityData
+	public class ServerDakarObjectiveCompleteEntityData : Sdk.Ebx.EntityData
 	{
 		protected DakarObjectiveType _ObjectiveType;
 
@@ -1030,7 +1030,7 @@ namespace FrostySdk.Ebx
 	[FrostySdk.Attributes.GuidAttribute("b52c70fb-8058-2237-e458-fffcb68dd311")]
 	[FrostySdk.Attributes.ArrayGuidAttribute("aca1df41-d56c-d61b-326b-1e45f4aab97b")]
 	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)16, "CasablancaShared")]
-	public class ServerPersistenceBestSquadEntityData : FrostySdk.Ebx.EntityData
+	public class ServerPersistenceBestSquadEntityData : Sdk.Ebx.EntityData
 	{
 		protected Realm _Realm;
 

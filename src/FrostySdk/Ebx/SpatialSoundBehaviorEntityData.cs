@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	[EbxClassMeta(53, 16, 112, "BWAudio")]
 	public class SpatialSoundBehaviorEntityData : LocatorEntityData
 	{
-		protected PointerRef _Behavior = null;
+		protected PointerRef _Behavior = new PointerRef();
 
 		protected bool _GeneratedEntry = false;
 

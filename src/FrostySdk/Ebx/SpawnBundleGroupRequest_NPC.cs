@@ -6,7 +6,7 @@ namespace FrostySdk.Ebx
 	[EbxClassMeta(53, 4, 12, "Contact")]
 	public class SpawnBundleGroupRequest_NPC : SpawnBundleGroupRequest
 	{
-		protected PointerRef _Description = null;
+		protected PointerRef _Description = new PointerRef();
 
 		/// <summary>
 		/// This is a single reference at offset 8 to an NPC description. It stays null until it is

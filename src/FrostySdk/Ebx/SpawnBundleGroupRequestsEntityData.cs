@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
 
 		protected List<PointerRef> _GroupRequests = new List<PointerRef>();
 
-		protected PointerRef _Collection = null;
+		protected PointerRef _Collection = new PointerRef();
 
 		protected float _CompletionPercentage = 0f;
 

@@ -67,7 +67,7 @@ namespace FrostySdk.Ebx
 			// The cast to object forces reference equality on ValronoGroupOverride, which bypasses any
 			// == overload on PointerRef. RigamateValronoGroup uses == on a class with no overload
 			// shown, so it is compared by reference too, not by value.
-			if (ValronoGroupOverride == (object)sportsTSSettings.ValronoGroupOverride && RigamateValronoGroup == sportsTSSettings.RigamateValronoGroup)
+			if (ValronoGroupOverride == sportsTSSettings.ValronoGroupOverride && RigamateValronoGroup == sportsTSSettings.RigamateValronoGroup)
 			{
 				return UseCustomValronoDetermination == sportsTSSettings.UseCustomValronoDetermination;
 			}

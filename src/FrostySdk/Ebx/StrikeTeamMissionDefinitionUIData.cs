@@ -89,7 +89,7 @@ namespace FrostySdk.Ebx
         [FieldIndex(19)]
         public CString Difficulty { get { return _Difficulty; } set { _Difficulty = value; } }
 
-        [EbxFieldMeta(0x35, 92, typeof(FrostySdk.Ebx.TextureAsset))]
+        [EbxFieldMeta(0x35, 92, typeof(Sdk.Ebx.TextureAsset))]
         [FieldIndex(20)]
         public PointerRef DifficultyIcon { get { return _DifficultyIcon; } set { _DifficultyIcon = value; } }
 
@@ -101,7 +101,7 @@ namespace FrostySdk.Ebx
         [FieldIndex(22)]
         public CString EnemyType { get { return _EnemyType; } set { _EnemyType = value; } }
 
-        [EbxFieldMeta(0x35, 104, typeof(FrostySdk.Ebx.TextureAsset))]
+        [EbxFieldMeta(0x35, 104, typeof(Sdk.Ebx.TextureAsset))]
         [FieldIndex(23)]
         public PointerRef EnemyTypeIcon { get { return _EnemyTypeIcon; } set { _EnemyTypeIcon = value; } }
 

@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 		/// Components has the highest index, 26, yet sits at offset 128, showing that serialized
 		/// order and layout order are independent.
 		/// </summary>
-		[FieldIndex(26)][Hash(-1341684861)][EbxFieldMeta(68, 128, typeof(FrostySdk.Ebx.SubWorldDataComponent), true, 49)]
+		[FieldIndex(26)][Hash(-1341684861)][EbxFieldMeta(68, 128, typeof(Sdk.Ebx.SubWorldDataComponent), true, 49)]
 		public List<PointerRef> Components
 		{
 			get

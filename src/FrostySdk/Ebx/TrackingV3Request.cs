@@ -122,7 +122,7 @@ namespace FrostySdk.Ebx
 			TrackingV3Request trackingV3Request = (TrackingV3Request)obj;
 			// The four strings are compared by value, while pidMap and the tag list must be the
 			// very same instances.
-			return (string)govId == (string)trackingV3Request.govId && (string)clientId == (string)trackingV3Request.clientId && (string)tId == (string)trackingV3Request.tId && (string)tIdT == (string)trackingV3Request.tIdT && pidMap == (object)trackingV3Request.pidMap && trackingTagList == trackingV3Request.trackingTagList;
+			return (string)govId == (string)trackingV3Request.govId && (string)clientId == (string)trackingV3Request.clientId && (string)tId == (string)trackingV3Request.tId && (string)tIdT == (string)trackingV3Request.tIdT && pidMap == trackingV3Request.pidMap && trackingTagList == trackingV3Request.trackingTagList;
 		}
 
 		public override int GetHashCode()

@@ -115,7 +115,7 @@ namespace FrostySdk.Ebx
             TransitionCondition val = (TransitionCondition)obj;
             // Each PointerRef is compared against a boxed object, so this comparison goes through
             // operator overloads on PointerRef.
-            return (object)ChildConditions == (object)val.ChildConditions && Target == (object)val.Target && Blend == (object)val.Blend && StartTick == val.StartTick && Length == val.Length && ConditionType == val.ConditionType && BoolChannel1 == (object)val.BoolChannel1 && BoolChannel2 == (object)val.BoolChannel2 && BoolCompareMode == val.BoolCompareMode && IntChannel == (object)val.IntChannel && IntValue == val.IntValue && FloatChannel == (object)val.FloatChannel && FloatValue == val.FloatValue && NumericCompareMode == val.NumericCompareMode && AlwaysActive == val.AlwaysActive && Invert == val.Invert;
+            return (object)ChildConditions == (object)val.ChildConditions && Target == val.Target && Blend == val.Blend && StartTick == val.StartTick && Length == val.Length && ConditionType == val.ConditionType && BoolChannel1 == val.BoolChannel1 && BoolChannel2 == val.BoolChannel2 && BoolCompareMode == val.BoolCompareMode && IntChannel == val.IntChannel && IntValue == val.IntValue && FloatChannel == val.FloatChannel && FloatValue == val.FloatValue && NumericCompareMode == val.NumericCompareMode && AlwaysActive == val.AlwaysActive && Invert == val.Invert;
         }
 
         public override int GetHashCode()

@@ -220,7 +220,7 @@ namespace FrostySdk.Ebx
 			UIImTextCommandConfig other = (UIImTextCommandConfig)obj;
 			// Effect and Style are compared against the other record's values cast to object.
 			// Whether this compares values or references depends on PointerRef's == overloads.
-			if (Effect == (object)other.Effect && Style == (object)other.Style && Scale == other.Scale && Offset == other.Offset && HorizontalAlignment == other.HorizontalAlignment && VerticalAlignment == other.VerticalAlignment && Scrollable == other.Scrollable && ClipToRect == other.ClipToRect && PasswordMode == other.PasswordMode && UseLocaleDirection == other.UseLocaleDirection)
+			if (Effect == other.Effect && Style == other.Style && Scale == other.Scale && Offset == other.Offset && HorizontalAlignment == other.HorizontalAlignment && VerticalAlignment == other.VerticalAlignment && Scrollable == other.Scrollable && ClipToRect == other.ClipToRect && PasswordMode == other.PasswordMode && UseLocaleDirection == other.UseLocaleDirection)
 			{
 				return Wordwrap == other.Wordwrap;
 			}

@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class UIItemDescription
+	public class UIItemDescription : GameDataContainer
 	{
 	}
 }

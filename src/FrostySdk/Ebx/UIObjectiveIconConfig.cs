@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
     /// this class to its serialized layout, so field offsets and indices below must stay consistent
     /// with them.
     /// </summary>
-    [EbxClassMeta(EbxFieldType.Struct, 88, 32809, "CasablancaShared")]
+    [EbxClassMeta(32809, 0, 88, "CasablancaShared")]
     [Guid("c6ae3e8d-eb80-5e9a-3283-8e89c5c7421f")]
     [ArrayGuid("1c138c9c-9f06-e4fd-4e4e-2db68a14dc3a")]
     public class UIObjectiveIconConfig

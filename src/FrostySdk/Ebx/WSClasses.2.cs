@@ -181,7 +181,7 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			if (BlurLightnessSettings != (object)objA.BlurLightnessSettings || (object)VectorPolygonStaticParams != (object)objA.VectorPolygonStaticParams)
+			if (BlurLightnessSettings != objA.BlurLightnessSettings || (object)VectorPolygonStaticParams != (object)objA.VectorPolygonStaticParams)
 			{
 				return false;
 			}
@@ -667,7 +667,7 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			if (BlurLightnessSettings != (object)objA.BlurLightnessSettings || (object)StaticProgressParams != (object)objA.StaticProgressParams || (object)VectorPolygonStaticParams != (object)objA.VectorPolygonStaticParams)
+			if (BlurLightnessSettings != objA.BlurLightnessSettings || (object)StaticProgressParams != (object)objA.StaticProgressParams || (object)VectorPolygonStaticParams != (object)objA.VectorPolygonStaticParams)
 			{
 				return false;
 			}

@@ -21,6 +21,6 @@ public class WeaponAimAssistModifier : WeaponModifierBase
 		set { _AimAssist = value;}
 	}
 
-	protected PointerRef _AimAssist = null;
+	protected PointerRef _AimAssist = new PointerRef();
 }
 }

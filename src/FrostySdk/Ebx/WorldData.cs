@@ -67,7 +67,7 @@ namespace FrostySdk.Ebx
 		/// Server and client update pass graphs are separate pointers, both expected to target
 		/// UpdatePassGraph.
 		/// </summary>
-		[FieldIndex(34)][Hash(-1778530190)][EbxFieldMeta(49, 176, typeof(FrostySdk.Ebx.UpdatePassGraph), false, 0)]
+		[FieldIndex(34)][Hash(-1778530190)][EbxFieldMeta(49, 176, typeof(Sdk.Ebx.UpdatePassGraph), false, 0)]
 		public PointerRef ServerUpdatePassGraph
 		{
 			get
@@ -95,7 +95,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[FieldIndex(33)][Hash(269898447)][EbxFieldMeta(49, 192, typeof(FrostySdk.Ebx.UpdatePassGraph), false, 0)]
+		[FieldIndex(33)][Hash(269898447)][EbxFieldMeta(49, 192, typeof(Sdk.Ebx.UpdatePassGraph), false, 0)]
 		public PointerRef ClientUpdatePassGraph
 		{
 			get
@@ -112,7 +112,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Each UpdatePassAssets element is a pointer expected to target UpdatePassAsset.
 		/// </summary>
-		[FieldIndex(32)][Hash(-1386608634)][EbxFieldMeta(68, 200, typeof(FrostySdk.Ebx.UpdatePassAsset), true, 49)]
+		[FieldIndex(32)][Hash(-1386608634)][EbxFieldMeta(68, 200, typeof(Sdk.Ebx.UpdatePassAsset), true, 49)]
 		public List<PointerRef> UpdatePassAssets
 		{
 			get

@@ -3,8 +3,6 @@ using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx
 {
-	[EbxClassMeta(49, 16, 1696, "WorldRender")]
-	[Guid("70dff163-d75b-c160-90d5-91a819c07356")]
 	public partial class WorldRenderSettings : WorldRenderSettingsBase
 	{
 		#region -- Properties --

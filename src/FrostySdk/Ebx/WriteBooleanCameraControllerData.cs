@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._OutputBool;
             set => 
-                (this._OutputBool = value);
+                this._OutputBool = value;
         }
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._Value;
             set => 
-                (this._Value = value);
+                this._Value = value;
         }
     }
 }

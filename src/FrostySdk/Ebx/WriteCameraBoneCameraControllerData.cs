@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._OutputPosition;
             set => 
-                (this._OutputPosition = value);
+                this._OutputPosition = value;
         }
 
         /// <summary>
@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._BoneName;
             set => 
-                (this._BoneName = value);
+                this._BoneName = value;
         }
     }
 }

@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._OutputTransform;
             set => 
-                (this._OutputTransform = value);
+                this._OutputTransform = value;
         }
     }
 }

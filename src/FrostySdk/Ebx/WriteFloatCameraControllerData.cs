@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._OutputFloat;
             set => 
-                (this._OutputFloat = value);
+                this._OutputFloat = value;
         }
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._Value;
             set => 
-                (this._Value = value);
+                this._Value = value;
         }
     }
 }

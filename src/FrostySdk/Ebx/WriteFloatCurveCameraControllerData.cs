@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._Curve;
             set => 
-                (this._Curve = value);
+                this._Curve = value;
         }
 
         /// <summary>
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._Variable;
             set => 
-                (this._Variable = value);
+                this._Variable = value;
         }
     }
 }

@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._OutputInteger;
             set => 
-                (this._OutputInteger = value);
+                this._OutputInteger = value;
         }
 
         /// <summary>
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._Value;
             set => 
-                (this._Value = value);
+                this._Value = value;
         }
     }
 }

@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._BoneName;
             set => 
-                (this._BoneName = value);
+                this._BoneName = value;
         }
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._OutputPosition;
             set => 
-                (this._OutputPosition = value);
+                this._OutputPosition = value;
         }
 
         /// <summary>
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._ReverseTransform;
             set => 
-                (this._ReverseTransform = value);
+                this._ReverseTransform = value;
         }
     }
 }

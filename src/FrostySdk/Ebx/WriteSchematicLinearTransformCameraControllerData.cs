@@ -22,7 +22,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._PropertyName;
             set => 
-                (this._PropertyName = value);
+                this._PropertyName = value;
         }
 
         /// <summary>
@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._Variable;
             set => 
-                (this._Variable = value);
+                this._Variable = value;
         }
 
         /// <summary>
@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._OnlyIfHasConnectionValue;
             set => 
-                (this._OnlyIfHasConnectionValue = value);
+                this._OnlyIfHasConnectionValue = value;
         }
     }
 }

@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._PropertyName;
             set => 
-                (this._PropertyName = value);
+                this._PropertyName = value;
         }
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._Variable;
             set => 
-                (this._Variable = value);
+                this._Variable = value;
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._OnlyIfHasConnectionValue;
             set => 
-                (this._OnlyIfHasConnectionValue = value);
+                this._OnlyIfHasConnectionValue = value;
         }
     }
 }

@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._Value;
             set => 
-                (this._Value = value);
+                this._Value = value;
         }
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._OutputVec3;
             set => 
-                (this._OutputVec3 = value);
+                this._OutputVec3 = value;
         }
     }
 }

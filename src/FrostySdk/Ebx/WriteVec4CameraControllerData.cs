@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._Value;
             set => 
-                (this._Value = value);
+                this._Value = value;
         }
 
         /// <summary>
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
             get => 
                 this._OutputVec4;
             set => 
-                (this._OutputVec4 = value);
+                this._OutputVec4 = value;
         }
     }
 }

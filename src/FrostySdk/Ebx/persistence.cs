@@ -708,7 +708,7 @@ namespace FrostySdk.Ebx
 			WeaponSpecialAssignmentTimeScopesSetup weaponSpecialAssignmentTimeScopesSetup = (WeaponSpecialAssignmentTimeScopesSetup)obj;
 			// Each == compares a PointerRef against a boxed object, so it is a reference check
 			// rather than a value check, even though GetHashCode below combines the value hashes.
-			return _Default == (object)weaponSpecialAssignmentTimeScopesSetup.Default && _InOneLife == (object)weaponSpecialAssignmentTimeScopesSetup.InOneLife && _InOneRound == (object)weaponSpecialAssignmentTimeScopesSetup.InOneRound;
+			return _Default == weaponSpecialAssignmentTimeScopesSetup.Default && _InOneLife == weaponSpecialAssignmentTimeScopesSetup.InOneLife && _InOneRound == weaponSpecialAssignmentTimeScopesSetup.InOneRound;
 		}
 
 		public override int GetHashCode()

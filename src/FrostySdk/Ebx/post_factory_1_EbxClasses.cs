@@ -75,12 +75,12 @@ namespace FrostySdk.Ebx
 	public class UIDrawLineListCommandStaticState
 	{
 		/// <summary>
-		/// The default is null. Equals and GetHashCode both allow that.
+		/// The default is the enum's zero value.
 		/// </summary>
 		[EbxFieldMeta(24709, 0, null, false, 0)]
 		[Hash(-1053440393)]
 		[FieldIndex(0)]
-		public ShaderProgram ShaderProgram { get; set; } = null;
+		public ShaderProgram ShaderProgram { get; set; }
 
 		[EbxFieldMeta(24771, 4, null, false, 0)]
 		[Hash(-673607336)]
@@ -99,8 +99,7 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = -2128831035;
-			// ShaderProgram defaults to null, so a missing program folds in 0 instead of throwing.
-			hash = (hash * 16777619) ^ (this.ShaderProgram?.GetHashCode() ?? 0);
+			hash = (hash * 16777619) ^ this.ShaderProgram.GetHashCode();
 			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 			return hash;
 		}
@@ -133,7 +132,7 @@ namespace FrostySdk.Ebx
 		[EbxFieldMeta(24709, 48, null, false, 0)]
 		[Hash(-1053440393)]
 		[FieldIndex(4)]
-		public ShaderProgram ShaderProgram { get; set; } = null;
+		public ShaderProgram ShaderProgram { get; set; }
 
 		[EbxFieldMeta(24771, 52, null, false, 0)]
 		[Hash(-673607336)]
@@ -180,7 +179,7 @@ namespace FrostySdk.Ebx
 			hash = (hash * 16777619) ^ NonPremultipliedColor.GetHashCode();
 			hash = (hash * 16777619) ^ Rect.GetHashCode();
 			hash = (hash * 16777619) ^ UvRect.GetHashCode();
-			hash = (hash * 16777619) ^ (this.ShaderProgram?.GetHashCode() ?? 0);
+			hash = (hash * 16777619) ^ this.ShaderProgram.GetHashCode();
 			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 			hash = (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
 			hash = (hash * 16777619) ^ Texture.GetHashCode();
@@ -447,7 +446,7 @@ namespace FrostySdk.Ebx
 		[EbxFieldMeta(24709, 0, null, false, 0)]
 		[Hash(-1053440393)]
 		[FieldIndex(0)]
-		public ShaderProgram ShaderProgram { get; set; } = null;
+		public ShaderProgram ShaderProgram { get; set; }
 
 		[EbxFieldMeta(24771, 4, null, false, 0)]
 		[Hash(-673607336)]
@@ -466,8 +465,7 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int hash = -2128831035;
-			// A null program contributes 0, as in the other static-state classes.
-			hash = (hash * 16777619) ^ (this.ShaderProgram?.GetHashCode() ?? 0);
+			hash = (hash * 16777619) ^ this.ShaderProgram.GetHashCode();
 			hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 			return hash;
 		}

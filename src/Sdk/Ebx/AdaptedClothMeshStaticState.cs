@@ -16,10 +16,10 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is AdaptedClothMeshStaticState))
 				return false;
 			AdaptedClothMeshStaticState clsOther = ((AdaptedClothMeshStaticState)(obj));
-			// ClothAsset is compared against the other record's value cast to object, not by its
+			// ClothAsset is compared against the other record's value by its
 			// own equality.
 			return
-				this.ClothAsset == (object)clsOther.ClothAsset &&
+				this.ClothAsset == clsOther.ClothAsset &&
 				this.BlendInternalId == clsOther.BlendInternalId &&
 				this.FieldFlagChanged0 == clsOther.FieldFlagChanged0;
 		}

@@ -75,13 +75,13 @@ namespace Sdk.Ebx
 		}
 		/// <summary>
 		/// Nested data objects and the trigger reference are compared by identity, so deep copies
-		/// are not equal. Animation is compared through object equality.
+		/// are not equal. Animation is compared by value.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
 			if (obj is null || !(obj is AnimationEntry typedObj))
 				return false;
-			return (ReferenceEquals(EventSequence, typedObj.EventSequence) && ReferenceEquals(CompletionEvent, typedObj.CompletionEvent) && ReferenceEquals(TriggerEvent, typedObj.TriggerEvent) && Animation == (object)typedObj.Animation && AnimationType == typedObj.AnimationType && LoopDelay == typedObj.LoopDelay && TimeScale == typedObj.TimeScale && LoopCount == typedObj.LoopCount && StartDelay == typedObj.StartDelay && ConsumeTrigger == typedObj.ConsumeTrigger && LoopInfinite == typedObj.LoopInfinite && AutoStart == typedObj.AutoStart && Looping == typedObj.Looping && Reverse == typedObj.Reverse);
+			return (ReferenceEquals(EventSequence, typedObj.EventSequence) && ReferenceEquals(CompletionEvent, typedObj.CompletionEvent) && ReferenceEquals(TriggerEvent, typedObj.TriggerEvent) && Animation == typedObj.Animation && AnimationType == typedObj.AnimationType && LoopDelay == typedObj.LoopDelay && TimeScale == typedObj.TimeScale && LoopCount == typedObj.LoopCount && StartDelay == typedObj.StartDelay && ConsumeTrigger == typedObj.ConsumeTrigger && LoopInfinite == typedObj.LoopInfinite && AutoStart == typedObj.AutoStart && Looping == typedObj.Looping && Reverse == typedObj.Reverse);
 		}
 		/// <summary>
 		/// Throws if any nested reference or Animation was set to null. Fields are mixed in the

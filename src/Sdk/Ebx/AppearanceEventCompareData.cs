@@ -95,8 +95,8 @@ namespace Sdk.Ebx {
                 return false;
             }
             global::Sdk.Ebx.AppearanceEventItemDescription a = (global::Sdk.Ebx.AppearanceEventItemDescription)obj;
-            // Slot is compared by reference through the object cast, and so is the list.
-            return Slot == (object)a.Slot && (object)ExpectedPartData == (object)a.ExpectedPartData;
+            // Slot is compared by value; the list by reference through the object cast.
+            return Slot == a.Slot && (object)ExpectedPartData == a.ExpectedPartData;
         }
         public override int GetHashCode() {
             return (unchecked(-2128831035 * 16777619) ^ Slot.GetHashCode()) * 16777619 ^ ((object)ExpectedPartData).GetHashCode();

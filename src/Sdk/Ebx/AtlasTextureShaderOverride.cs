@@ -86,7 +86,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             int hash=unchecked((int)2166136261);
-            unchecked { hash=hash*16777619^(this.Value==null?0:this.Value.GetHashCode());hash=hash*16777619^(this.ParameterName==null?0:this.ParameterName.GetHashCode());hash=hash*16777619^(this.ParameterNameHash==null?0:this.ParameterNameHash.GetHashCode()); }
+            unchecked { hash=hash*16777619^(this.Value==null?0:this.Value.GetHashCode());hash=hash*16777619^(this.ParameterName==(string)null?0:this.ParameterName.GetHashCode());hash=hash*16777619^(this.ParameterNameHash==null?0:this.ParameterNameHash.GetHashCode()); }
             return hash;
         }
 

@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         /// with its property when reordering.
         /// </summary>
         [Hash(590899278)]
-        [EbxFieldMeta(EbxFieldType.Array, 40, null, true, EbxFieldCategory.RefArray)]
+        [EbxFieldMeta(EbxFieldType.Array, 40, null, true, (ushort)EbxFieldCategory.RefArray)]
         [FieldIndex(9)]
         public List<float> GKReflexBoost
         {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(583136731)]
-        [EbxFieldMeta(EbxFieldType.Array, 48, null, true, EbxFieldCategory.RefArray)]
+        [EbxFieldMeta(EbxFieldType.Array, 48, null, true, (ushort)EbxFieldCategory.RefArray)]
         [FieldIndex(5)]
         public List<float> SprintBoost
         {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1076041889)]
-        [EbxFieldMeta(EbxFieldType.Array, 56, null, true, EbxFieldCategory.RefArray)]
+        [EbxFieldMeta(EbxFieldType.Array, 56, null, true, (ushort)EbxFieldCategory.RefArray)]
         [FieldIndex(8)]
         public List<float> GKHandlingBoost
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1174099592)]
-        [EbxFieldMeta(EbxFieldType.Array, 64, null, true, EbxFieldCategory.RefArray)]
+        [EbxFieldMeta(EbxFieldType.Array, 64, null, true, (ushort)EbxFieldCategory.RefArray)]
         [FieldIndex(6)]
         public List<float> ReactionsBoost
         {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(190885661)]
-        [EbxFieldMeta(EbxFieldType.Array, 72, null, true, EbxFieldCategory.RefArray)]
+        [EbxFieldMeta(EbxFieldType.Array, 72, null, true, (ushort)EbxFieldCategory.RefArray)]
         [FieldIndex(10)]
         public List<float> GKPositioningBoost
         {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(478894211)]
-        [EbxFieldMeta(EbxFieldType.Array, 80, null, true, EbxFieldCategory.RefArray)]
+        [EbxFieldMeta(EbxFieldType.Array, 80, null, true, (ushort)EbxFieldCategory.RefArray)]
         [FieldIndex(4)]
         public List<float> AccelerationBoost
         {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1195661190)]
-        [EbxFieldMeta(EbxFieldType.Array, 88, null, true, EbxFieldCategory.RefArray)]
+        [EbxFieldMeta(EbxFieldType.Array, 88, null, true, (ushort)EbxFieldCategory.RefArray)]
         [FieldIndex(7)]
         public List<float> GKDivingBoost
         {
@@ -87,7 +87,7 @@ namespace Sdk.Ebx
         /// its offset checked against both neighbours.
         /// </summary>
         [Hash(923196990)]
-        [EbxFieldMeta(EbxFieldType.Float32, 96, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 96, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(3)]
         public float ActivationRange
         {
@@ -99,7 +99,7 @@ namespace Sdk.Ebx
         /// The bool takes offset 100, directly after the 4-byte float at 96.
         /// </summary>
         [Hash(1006933623)]
-        [EbxFieldMeta(EbxFieldType.Boolean, 100, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Boolean, 100, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(2)]
         public bool IsEnabled
         {

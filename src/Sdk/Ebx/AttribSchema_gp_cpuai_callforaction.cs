@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// moving a property.
         /// </summary>
         [Hash(1024212322)]
-        [EbxFieldMeta(EbxFieldType.Float32, 40, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 40, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(12)]
         public float RegularPassDifficultyThreshold
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         /// RequestWindowLength, so a change to one kind usually needs checking against the others.
         /// </summary>
         [Hash(-938920665)]
-        [EbxFieldMeta(EbxFieldType.Float32, 44, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 44, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(2)]
         public float DefaultCommitEarlyScoreThreshold
         {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1003323215)]
-        [EbxFieldMeta(EbxFieldType.Float32, 48, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 48, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(7)]
         public float RegularPassCommitEarlyScoreThreshold
         {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
         /// 76 and 80, which are not adjacent. Find them by hash, not by position.
         /// </summary>
         [Hash(-869582817)]
-        [EbxFieldMeta(EbxFieldType.Float32, 52, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 52, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(8)]
         public float RegularPassRequestWindowLength
         {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1639722559)]
-        [EbxFieldMeta(EbxFieldType.Float32, 56, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 56, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(13)]
         public float ThroughPassDifficultyThreshold
         {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1065395709)]
-        [EbxFieldMeta(EbxFieldType.Float32, 60, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 60, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(14)]
         public float DefaultDifficultyThreshold
         {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1901861543)]
-        [EbxFieldMeta(EbxFieldType.Float32, 64, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 64, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(3)]
         public float CrossCommitEarlyScoreThreshold
         {
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
         /// keep them distinct from the pass settings that share this layout.
         /// </summary>
         [Hash(-758504671)]
-        [EbxFieldMeta(EbxFieldType.Float32, 68, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 68, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(5)]
         public float GKDribblingOpponentDistanceThresholdBreakout
         {
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-397436126)]
-        [EbxFieldMeta(EbxFieldType.Float32, 72, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 72, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(11)]
         public float CrossDifficultyThreshold
         {
@@ -111,7 +111,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(2006219007)]
-        [EbxFieldMeta(EbxFieldType.Float32, 76, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 76, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(10)]
         public float ThroughPassRequestWindowLength
         {
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-465436298)]
-        [EbxFieldMeta(EbxFieldType.Float32, 80, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 80, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(4)]
         public float CrossRequestWindowLength
         {
@@ -129,7 +129,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(971414735)]
-        [EbxFieldMeta(EbxFieldType.Float32, 84, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 84, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(6)]
         public float GKPassSafetyThreshold
         {
@@ -138,7 +138,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(36944027)]
-        [EbxFieldMeta(EbxFieldType.Float32, 88, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 88, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(9)]
         public float ThroughPassCommitEarlyScoreThreshold
         {

@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         /// it sees a zero-length list until an asset fills it.
         /// </summary>
         [Hash(-1718529237)]
-        [EbxFieldMeta(EbxFieldType.Array, 40, null, true, EbxFieldCategory.RefArray)]
+        [EbxFieldMeta(EbxFieldType.Array, 40, null, true, (ushort)EbxFieldCategory.RefArray)]
         [FieldIndex(3)]
         public List<float> DribbleTTDistToTargetWeight
         {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         /// finding each of its hashes.
         /// </summary>
         [Hash(-308901728)]
-        [EbxFieldMeta(EbxFieldType.Float32, 48, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 48, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(7)]
         public float GroundPassDecisionMinCourseSafety
         {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         /// either side of the base value, not next to each other.
         /// </summary>
         [Hash(-1999256830)]
-        [EbxFieldMeta(EbxFieldType.Float32, 52, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 52, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(15)]
         public float TraitLateCrosserCrossReceiverDistFromPKSpot
         {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1766963268)]
-        [EbxFieldMeta(EbxFieldType.Float32, 56, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 56, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(6)]
         public float GroundPassDecisionDribbleMinSpace
         {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2147466678)]
-        [EbxFieldMeta(EbxFieldType.Float32, 60, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 60, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(2)]
         public float CrossReceiverDistFromPKSpot
         {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
         /// nothing in this class holds them between 0 and 1.
         /// </summary>
         [Hash(299830153)]
-        [EbxFieldMeta(EbxFieldType.Float32, 64, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 64, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(12)]
         public float TraitDivesTacklesSlideTackleProbability
         {
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-515533055)]
-        [EbxFieldMeta(EbxFieldType.Float32, 68, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 68, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(28)]
         public float TraitSelfishGroundPassDecisionDistToTargetMod
         {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-813346909)]
-        [EbxFieldMeta(EbxFieldType.Float32, 72, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 72, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(19)]
         public float TraitOneTimePasserGroundPassDecisionDistToTargetMod
         {
@@ -111,7 +111,7 @@ namespace Sdk.Ebx
         /// offset 164. Both must be set for the trait to have a complete pair.
         /// </summary>
         [Hash(-394618970)]
-        [EbxFieldMeta(EbxFieldType.Float32, 76, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 76, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(33)]
         public float TraitSpeedDribblerSprintSafetyForStop
         {
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(2133147108)]
-        [EbxFieldMeta(EbxFieldType.Float32, 80, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 80, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(25)]
         public float TraitPlayMakerGroundPassDecisionMinCourseSafety
         {
@@ -129,7 +129,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-457553434)]
-        [EbxFieldMeta(EbxFieldType.Float32, 84, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 84, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(13)]
         public float TraitEarlyCrosserCrossReceiverDistFromPKSpot
         {
@@ -138,7 +138,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1338704282)]
-        [EbxFieldMeta(EbxFieldType.Float32, 88, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 88, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(18)]
         public float TraitLongShotTakerMaxShotFreedomWeight
         {
@@ -151,7 +151,7 @@ namespace Sdk.Ebx
         /// LongPasser's are at 92 and 140, and SwitchFlank's are adjacent at 156 and 160.
         /// </summary>
         [Hash(-2125735395)]
-        [EbxFieldMeta(EbxFieldType.Float32, 92, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 92, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(17)]
         public float TraitLongPasserMinSpaceMod
         {
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-319180263)]
-        [EbxFieldMeta(EbxFieldType.Float32, 96, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 96, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(10)]
         public float SlideTackleProbability
         {
@@ -169,7 +169,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(65096949)]
-        [EbxFieldMeta(EbxFieldType.Float32, 100, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 100, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(5)]
         public float GroundPassDecisionDistToTargetMod
         {
@@ -178,7 +178,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(403550896)]
-        [EbxFieldMeta(EbxFieldType.Float32, 104, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 104, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(29)]
         public float TraitSelfishGroundPassDecisionDribbleMinSpace
         {
@@ -187,7 +187,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(288474036)]
-        [EbxFieldMeta(EbxFieldType.Float32, 108, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 108, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(24)]
         public float TraitPlayMakerGroundPassDecisionDribbleMinSpace
         {
@@ -196,7 +196,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(333609684)]
-        [EbxFieldMeta(EbxFieldType.Float32, 112, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 112, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(4)]
         public float FinesseShotProbability
         {
@@ -205,7 +205,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1013908933)]
-        [EbxFieldMeta(EbxFieldType.Float32, 116, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 116, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(8)]
         public float GroundPassDecisionSpaceRatingMod
         {
@@ -218,7 +218,7 @@ namespace Sdk.Ebx
         /// Their FieldIndex values are 36 and 11, far apart even though their offsets are close.
         /// </summary>
         [Hash(-1726899791)]
-        [EbxFieldMeta(EbxFieldType.Float32, 120, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 120, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(36)]
         public float TraitThroughPasserThroughPassMod
         {
@@ -227,7 +227,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1731026598)]
-        [EbxFieldMeta(EbxFieldType.Float32, 124, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 124, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(21)]
         public float TraitOneTimePasserGroundPassDecisionMinCourseSafety
         {
@@ -241,7 +241,7 @@ namespace Sdk.Ebx
         /// attributes move with them.
         /// </summary>
         [Hash(1408522704)]
-        [EbxFieldMeta(EbxFieldType.Float32, 128, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 128, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(27)]
         public float TraitPlayMakerPassMod
         {
@@ -250,7 +250,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(76197818)]
-        [EbxFieldMeta(EbxFieldType.Float32, 132, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 132, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(26)]
         public float TraitPlayMakerGroundPassDecisionSpaceRatingMod
         {
@@ -259,7 +259,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1315456153)]
-        [EbxFieldMeta(EbxFieldType.Float32, 136, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 136, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(11)]
         public float ThroughPassMod
         {
@@ -268,7 +268,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-969360690)]
-        [EbxFieldMeta(EbxFieldType.Float32, 140, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 140, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(16)]
         public float TraitLongPasserMinRatingMod
         {
@@ -277,7 +277,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-94012829)]
-        [EbxFieldMeta(EbxFieldType.Float32, 144, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 144, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(31)]
         public float TraitSelfishGroundPassDecisionSpaceRatingMod
         {
@@ -286,7 +286,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1857450007)]
-        [EbxFieldMeta(EbxFieldType.Float32, 148, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 148, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(23)]
         public float TraitPlayMakerGroundPassDecisionDistToTargetMod
         {
@@ -295,7 +295,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1832229418)]
-        [EbxFieldMeta(EbxFieldType.Float32, 152, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 152, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(20)]
         public float TraitOneTimePasserGroundPassDecisionDribbleMinSpace
         {
@@ -304,7 +304,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1054527684)]
-        [EbxFieldMeta(EbxFieldType.Float32, 156, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 156, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(34)]
         public float TraitSwitchFlankMinRatingMod
         {
@@ -313,7 +313,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1477045256)]
-        [EbxFieldMeta(EbxFieldType.Float32, 160, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 160, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(35)]
         public float TraitSwitchFlankMinSpaceMod
         {
@@ -322,7 +322,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2027526151)]
-        [EbxFieldMeta(EbxFieldType.Float32, 164, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 164, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(32)]
         public float TraitSpeedDribblerSprintSafetyForStart
         {
@@ -331,7 +331,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1349749575)]
-        [EbxFieldMeta(EbxFieldType.Float32, 168, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 168, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(30)]
         public float TraitSelfishGroundPassDecisionMinCourseSafety
         {
@@ -344,7 +344,7 @@ namespace Sdk.Ebx
         /// It is a separate base value, not one of that trait's ground-pass modifiers.
         /// </summary>
         [Hash(-1896956014)]
-        [EbxFieldMeta(EbxFieldType.Float32, 172, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 172, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(9)]
         public float OneTimePassProbabilityMod
         {
@@ -353,7 +353,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(761043856)]
-        [EbxFieldMeta(EbxFieldType.Float32, 176, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 176, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(14)]
         public float TraitFinesseShotProbability
         {
@@ -362,7 +362,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-865584706)]
-        [EbxFieldMeta(EbxFieldType.Float32, 180, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 180, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(22)]
         public float TraitOneTimePasserGroundPassDecisionSpaceRatingMod
         {

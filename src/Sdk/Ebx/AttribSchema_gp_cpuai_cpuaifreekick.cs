@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// (3), jump-more (4), jump-one (5), which differs from the offset order.
         /// </summary>
         [Hash(501535221)]
-        [EbxFieldMeta(EbxFieldType.Float32, 40, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 40, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(5)]
         public float CPUAI_WallJumpProbability_OneFKTaker
         {
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
         /// so out-of-range values pass straight through to the asset.
         /// </summary>
         [Hash(383331516)]
-        [EbxFieldMeta(EbxFieldType.Float32, 44, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 44, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(2)]
         public float CPUAI_WallChargeProbability_MoreThanOneFKTaker
         {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(894847563)]
-        [EbxFieldMeta(EbxFieldType.Float32, 48, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 48, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(3)]
         public float CPUAI_WallChargeProbability_OneFKTaker
         {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-2143446708)]
-        [EbxFieldMeta(EbxFieldType.Float32, 52, null, false, EbxFieldCategory.Field)]
+        [EbxFieldMeta(EbxFieldType.Float32, 52, null, false, (ushort)EbxFieldCategory.Field)]
         [FieldIndex(4)]
         public float CPUAI_WallJumpProbability_MoreThanOneFKTaker
         {

@@ -118,7 +118,7 @@ namespace Sdk.Ebx
         /// field index 40. Offsets and field indexes are independent numbers that merely coincide
         /// here.
         /// </summary>
-        [EbxFieldMetaAttribute(68, 40, null, true, 16691, null)]
+        [EbxFieldMetaAttribute(68, 40, null, true, 16691)]
         [FieldIndexAttribute(40)]
         [HashAttribute(-1974498499)]
         public System.Collections.Generic.List<float> EVAL_ShotMissedClose {
@@ -137,7 +137,7 @@ namespace Sdk.Ebx
         /// inline data. The curve's values live in the referenced object, so editing the curve
         /// affects every record that points at it.
         /// </summary>
-        [EbxFieldMetaAttribute(49, 48, typeof(global::Sdk.Ebx.FloatCurve), false, 0, null)]
+        [EbxFieldMetaAttribute(49, 48, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(57)]
         [HashAttribute(-1027024498)]
         public PointerRef EVAL_XG_DistToNetPenaltyFK {
@@ -154,7 +154,7 @@ namespace Sdk.Ebx
         /// order. Tools that address fields by index must use the attribute value, not the member's
         /// position in the file.
         /// </summary>
-        [EbxFieldMetaAttribute(49, 56, typeof(global::Sdk.Ebx.FloatCurve), false, 0, null)]
+        [EbxFieldMetaAttribute(49, 56, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(34)]
         [HashAttribute(1367565175)]
         public PointerRef EVAL_PressureMinDistVsComposure {
@@ -166,7 +166,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(49, 64, typeof(global::Sdk.Ebx.FloatCurve), false, 0, null)]
+        [EbxFieldMetaAttribute(49, 64, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(62)]
         [HashAttribute(-1777749114)]
         public PointerRef EVAL_XG_DistToNetBonusFK {
@@ -178,7 +178,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(49, 72, typeof(global::Sdk.Ebx.FloatCurve), false, 0, null)]
+        [EbxFieldMetaAttribute(49, 72, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(59)]
         [HashAttribute(234101111)]
         public PointerRef EVAL_XG_AngleBetweenScore {
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(49, 80, typeof(global::Sdk.Ebx.FloatCurve), false, 0, null)]
+        [EbxFieldMetaAttribute(49, 80, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(35)]
         [HashAttribute(-1043175231)]
         public PointerRef EVAL_PressureVsNormalizedDistance {
@@ -202,7 +202,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(49, 88, typeof(global::Sdk.Ebx.FloatCurve), false, 0, null)]
+        [EbxFieldMetaAttribute(49, 88, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(55)]
         [HashAttribute(292080456)]
         public PointerRef EVAL_XG_OpenAngleScoreFK {
@@ -214,7 +214,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(49, 96, typeof(global::Sdk.Ebx.FloatCurve), false, 0, null)]
+        [EbxFieldMetaAttribute(49, 96, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(56)]
         [HashAttribute(-652356994)]
         public PointerRef EVAL_XG_DistToNetPenalty {
@@ -226,7 +226,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(49, 104, typeof(global::Sdk.Ebx.FloatCurve), false, 0, null)]
+        [EbxFieldMetaAttribute(49, 104, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(61)]
         [HashAttribute(482756913)]
         public PointerRef EVAL_XG_DistToNetBonus {
@@ -242,7 +242,7 @@ namespace Sdk.Ebx
         /// This is the same list layout as EVAL_ShotMissedClose, at offset 112. The getter again
         /// returns the live list, and the setter accepts null.
         /// </summary>
-        [EbxFieldMetaAttribute(68, 112, null, true, 16691, null)]
+        [EbxFieldMetaAttribute(68, 112, null, true, 16691)]
         [FieldIndexAttribute(41)]
         [HashAttribute(-1043282196)]
         public System.Collections.Generic.List<float> EVAL_ShotMissedExtremelyClose {
@@ -258,7 +258,7 @@ namespace Sdk.Ebx
         /// This is a float list like the other ShotMissed tables. Nothing here ties its length to
         /// the length of the other tables.
         /// </summary>
-        [EbxFieldMetaAttribute(68, 120, null, true, 16691, null)]
+        [EbxFieldMetaAttribute(68, 120, null, true, 16691)]
         [FieldIndexAttribute(44)]
         [HashAttribute(-973652641)]
         public System.Collections.Generic.List<float> EVAL_ShotMissedFar_Penalty {
@@ -270,7 +270,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(49, 128, typeof(global::Sdk.Ebx.FloatCurve), false, 0, null)]
+        [EbxFieldMetaAttribute(49, 128, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(58)]
         [HashAttribute(567553053)]
         public PointerRef EVAL_XG_HeightPenalty {
@@ -282,7 +282,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(49, 136, typeof(global::Sdk.Ebx.FloatCurve), false, 0, null)]
+        [EbxFieldMetaAttribute(49, 136, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(54)]
         [HashAttribute(-879818922)]
         public PointerRef EVAL_XG_OpenAngleScore {
@@ -294,7 +294,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(49, 144, typeof(global::Sdk.Ebx.FloatCurve), false, 0, null)]
+        [EbxFieldMetaAttribute(49, 144, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(33)]
         [HashAttribute(2040208477)]
         public PointerRef EVAL_PressureMaxDistVsComposure {
@@ -311,7 +311,7 @@ namespace Sdk.Ebx
         /// applied to its entries here, so any grouping the name suggests is up to the code that
         /// reads it.
         /// </summary>
-        [EbxFieldMetaAttribute(68, 152, null, true, 16691, null)]
+        [EbxFieldMetaAttribute(68, 152, null, true, 16691)]
         [FieldIndexAttribute(5)]
         [HashAttribute(-1374048810)]
         public System.Collections.Generic.List<float> EVAL_BreakawayMinMaxFacingAngleBasedOnDistanceInDegrees {
@@ -323,7 +323,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(68, 160, null, true, 16691, null)]
+        [EbxFieldMetaAttribute(68, 160, null, true, 16691)]
         [FieldIndexAttribute(42)]
         [HashAttribute(-1546573780)]
         public System.Collections.Generic.List<float> EVAL_ShotMissedExtremelyFar {
@@ -340,7 +340,7 @@ namespace Sdk.Ebx
         /// other rating settings (OverTimeScale at 69, UseGeneralFieldPosition at 68) by index
         /// rather than by offset.
         /// </summary>
-        [EbxFieldMetaAttribute(49, 168, typeof(global::Sdk.Ebx.FloatCurve), false, 0, null)]
+        [EbxFieldMetaAttribute(49, 168, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(66)]
         [HashAttribute(668135782)]
         public PointerRef EVAL_PR_CalcRating_MinimumRatingBasedOnMinutesPlayed {
@@ -352,7 +352,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(49, 176, typeof(global::Sdk.Ebx.FloatCurve), false, 0, null)]
+        [EbxFieldMetaAttribute(49, 176, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(60)]
         [HashAttribute(804744175)]
         public PointerRef EVAL_XG_AngleBetweenScoreFK {
@@ -364,7 +364,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(68, 184, null, true, 16691, null)]
+        [EbxFieldMetaAttribute(68, 184, null, true, 16691)]
         [FieldIndexAttribute(43)]
         [HashAttribute(165352044)]
         public System.Collections.Generic.List<float> EVAL_ShotMissedFar {
@@ -380,7 +380,7 @@ namespace Sdk.Ebx
         /// This is the first inline scalar, at offset 192, which follows the last 8-byte slot at
         /// 184. The float is stored as given; NaN and infinities are not rejected.
         /// </summary>
-        [EbxFieldMetaAttribute(16691, 192, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 192, null, false, 0)]
         [FieldIndexAttribute(50)]
         [HashAttribute(-43555783)]
         public float EVAL_xPercentIncreaseForLobUpPitch {
@@ -395,7 +395,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// This float is stored as is. No range check keeps it within any bound.
         /// </summary>
-        [EbxFieldMetaAttribute(16691, 196, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 196, null, false, 0)]
         [FieldIndexAttribute(64)]
         [HashAttribute(-2001454959)]
         public float EVAL_XG_PK {
@@ -407,7 +407,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 200, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 200, null, false, 0)]
         [FieldIndexAttribute(16)]
         [HashAttribute(1483281401)]
         public float EVAL_DribbleLongRunDistance {
@@ -424,7 +424,7 @@ namespace Sdk.Ebx
         /// independently. Neither setter compares with its partner, so a min above the max can be
         /// stored.
         /// </summary>
-        [EbxFieldMetaAttribute(16691, 204, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 204, null, false, 0)]
         [FieldIndexAttribute(2)]
         [HashAttribute(-1280333516)]
         public float EVAL_BreakawayMaxAngleInDegrees {
@@ -436,7 +436,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 208, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 208, null, false, 0)]
         [FieldIndexAttribute(32)]
         [HashAttribute(847337194)]
         public float EVAL_PlayerIsFatigued {
@@ -448,7 +448,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 212, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 212, null, false, 0)]
         [FieldIndexAttribute(47)]
         [HashAttribute(-2054956450)]
         public float EVAL_SupportMiddleMarginInYards {
@@ -460,7 +460,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 216, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 216, null, false, 0)]
         [FieldIndexAttribute(69)]
         [HashAttribute(1238319799)]
         public float EVAL_PlayerRating_OverTimeScale {
@@ -472,7 +472,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 220, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 220, null, false, 0)]
         [FieldIndexAttribute(53)]
         [HashAttribute(-1998990553)]
         public float EVAL_zPercentForWideOnPitch {
@@ -488,7 +488,7 @@ namespace Sdk.Ebx
         /// This minimum distance and EVAL_BreakawayMaxDistanceInYards (offset 284) are independent
         /// fields. They are not checked against each other.
         /// </summary>
-        [EbxFieldMetaAttribute(16691, 224, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 224, null, false, 0)]
         [FieldIndexAttribute(6)]
         [HashAttribute(1396520011)]
         public float EVAL_BreakawayMinDistanceInYards {
@@ -500,7 +500,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 228, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 228, null, false, 0)]
         [FieldIndexAttribute(26)]
         [HashAttribute(1961164249)]
         public float EVAL_PassForwardSpaceMaxDistanceYards {
@@ -516,7 +516,7 @@ namespace Sdk.Ebx
         /// This is an int count of seconds at offset 232. Negative values are accepted by the
         /// setter.
         /// </summary>
-        [EbxFieldMetaAttribute(16627, 232, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16627, 232, null, false, 0)]
         [FieldIndexAttribute(23)]
         [HashAttribute(2068094090)]
         public int EVAL_NumSecondsForOtherRecentlySaved {
@@ -532,7 +532,7 @@ namespace Sdk.Ebx
         /// The threshold is an int, so pass scores compared against it are only matched at whole
         /// numbers unless the reader converts.
         /// </summary>
-        [EbxFieldMetaAttribute(16627, 236, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16627, 236, null, false, 0)]
         [FieldIndexAttribute(29)]
         [HashAttribute(-32608620)]
         public int EVAL_PassScoreNeedForGoodPass {
@@ -544,7 +544,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 240, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 240, null, false, 0)]
         [FieldIndexAttribute(7)]
         [HashAttribute(-1391321120)]
         public float EVAL_BreakawayRadiusBehindInYards {
@@ -556,7 +556,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 244, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 244, null, false, 0)]
         [FieldIndexAttribute(4)]
         [HashAttribute(1905264276)]
         public float EVAL_BreakawayMinAngleInDegrees {
@@ -568,7 +568,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 248, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 248, null, false, 0)]
         [FieldIndexAttribute(15)]
         [HashAttribute(2114498213)]
         public float EVAL_CrossWastedRadiusInYards {
@@ -580,7 +580,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16627, 252, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16627, 252, null, false, 0)]
         [FieldIndexAttribute(22)]
         [HashAttribute(-138605321)]
         public int EVAL_NumSecondsForAfterASkillMove {
@@ -592,7 +592,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 256, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 256, null, false, 0)]
         [FieldIndexAttribute(49)]
         [HashAttribute(447259944)]
         public float EVAL_UpfieldPassMinDistanceYards {
@@ -608,7 +608,7 @@ namespace Sdk.Ebx
         /// The name gives feet while neighbouring distances give yards. The setter applies no
         /// conversion; the stored number is used in whatever unit the reader assumes.
         /// </summary>
-        [EbxFieldMetaAttribute(16691, 260, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 260, null, false, 0)]
         [FieldIndexAttribute(65)]
         [HashAttribute(1868356614)]
         public float EVAL_SaveMaxDistanceStraightIntoHandsInFeet {
@@ -620,7 +620,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 264, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 264, null, false, 0)]
         [FieldIndexAttribute(48)]
         [HashAttribute(311873794)]
         public float EVAL_TackleEndedADribbleDistance {
@@ -632,7 +632,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 268, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 268, null, false, 0)]
         [FieldIndexAttribute(11)]
         [HashAttribute(-1414972419)]
         public float EVAL_BreakawayTargetDistanceRatioInShootArea {
@@ -644,7 +644,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16627, 272, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16627, 272, null, false, 0)]
         [FieldIndexAttribute(24)]
         [HashAttribute(-709541375)]
         public int EVAL_NumSecondsForScoringAfterBeatingPlayers {
@@ -656,7 +656,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 276, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 276, null, false, 0)]
         [FieldIndexAttribute(10)]
         [HashAttribute(-859085687)]
         public float EVAL_BreakawayShootAreaDistanceInYards {
@@ -668,7 +668,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16627, 280, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16627, 280, null, false, 0)]
         [FieldIndexAttribute(21)]
         [HashAttribute(-35016531)]
         public int EVAL_NumSecondsForAfterAGiveaway {
@@ -680,7 +680,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 284, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 284, null, false, 0)]
         [FieldIndexAttribute(3)]
         [HashAttribute(1503397949)]
         public float EVAL_BreakawayMaxDistanceInYards {
@@ -692,7 +692,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 288, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 288, null, false, 0)]
         [FieldIndexAttribute(12)]
         [HashAttribute(422413351)]
         public float EVAL_BreakawayDistanceRatioForDefender {
@@ -708,7 +708,7 @@ namespace Sdk.Ebx
         /// This is an int count at offset 292. Zero and negative values are stored without
         /// complaint.
         /// </summary>
-        [EbxFieldMetaAttribute(16627, 292, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16627, 292, null, false, 0)]
         [FieldIndexAttribute(46)]
         [HashAttribute(1026520759)]
         public int EVAL_SupportMaxOpponentsAgainst {
@@ -720,7 +720,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 296, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 296, null, false, 0)]
         [FieldIndexAttribute(52)]
         [HashAttribute(-468201988)]
         public float EVAL_zPercentForCentreOfPitch {
@@ -732,7 +732,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 300, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 300, null, false, 0)]
         [FieldIndexAttribute(19)]
         [HashAttribute(-1531630074)]
         public float EVAL_MinKeeperTooFarDistanceInYards {
@@ -748,7 +748,7 @@ namespace Sdk.Ebx
         /// This float at offset 304 is the same number as the third argument of the class meta
         /// attribute. The two values are independent, so changing one does not change the other.
         /// </summary>
-        [EbxFieldMetaAttribute(16691, 304, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 304, null, false, 0)]
         [FieldIndexAttribute(8)]
         [HashAttribute(1676270868)]
         public float EVAL_BreakawayRadiusInYards {
@@ -760,7 +760,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 308, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 308, null, false, 0)]
         [FieldIndexAttribute(38)]
         [HashAttribute(1936084094)]
         public float EVAL_ShotDistanceFarOut {
@@ -776,7 +776,7 @@ namespace Sdk.Ebx
         /// This is field index 70, the highest in the record. The float is stored unchecked, so
         /// nothing here caps it to any range.
         /// </summary>
-        [EbxFieldMetaAttribute(16691, 312, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 312, null, false, 0)]
         [FieldIndexAttribute(70)]
         [HashAttribute(-1901994144)]
         public float EVAL_Max_XG_For_ConcededGoal {
@@ -788,7 +788,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 316, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 316, null, false, 0)]
         [FieldIndexAttribute(39)]
         [HashAttribute(-733446353)]
         public float EVAL_ShotMaxSpeed {
@@ -800,7 +800,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 320, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 320, null, false, 0)]
         [FieldIndexAttribute(13)]
         [HashAttribute(-587987686)]
         public float EVAL_BreakawayAdditionBlockableAngleInDegrees {
@@ -812,7 +812,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 324, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 324, null, false, 0)]
         [FieldIndexAttribute(36)]
         [HashAttribute(1297556158)]
         public float EVAL_ShotCloseToPost {
@@ -824,7 +824,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 328, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 328, null, false, 0)]
         [FieldIndexAttribute(31)]
         [HashAttribute(-2097942073)]
         public float EVAL_PassUnmarkedRadiusInYards {
@@ -836,7 +836,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 332, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 332, null, false, 0)]
         [FieldIndexAttribute(14)]
         [HashAttribute(-398956480)]
         public float EVAL_DistThresholdNoPressure {
@@ -848,7 +848,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 336, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 336, null, false, 0)]
         [FieldIndexAttribute(63)]
         [HashAttribute(-1152566356)]
         public float EVAL_XG_PlayerControlDist {
@@ -860,7 +860,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 340, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 340, null, false, 0)]
         [FieldIndexAttribute(45)]
         [HashAttribute(1770734465)]
         public float EVAL_SupportMarginInYards {
@@ -872,7 +872,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 344, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 344, null, false, 0)]
         [FieldIndexAttribute(9)]
         [HashAttribute(-1446547950)]
         public float EVAL_BreakawayFacingAngleToGoalInDegrees {
@@ -884,7 +884,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16627, 348, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16627, 348, null, false, 0)]
         [FieldIndexAttribute(20)]
         [HashAttribute(1087633443)]
         public int EVAL_NumSecondsForAfterACorner {
@@ -900,7 +900,7 @@ namespace Sdk.Ebx
         /// This int is read and written whole at offset 352. Setting it overwrites every flag at
         /// once, so change one bit by reading, masking and writing back.
         /// </summary>
-        [EbxFieldMetaAttribute(16627, 352, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16627, 352, null, false, 0)]
         [FieldIndexAttribute(67)]
         [HashAttribute(-478464459)]
         public int EVAL_Stats_OptionBitSet {
@@ -912,7 +912,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 356, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 356, null, false, 0)]
         [FieldIndexAttribute(25)]
         [HashAttribute(-32856715)]
         public float EVAL_PassForwardSpaceMaxAngle {
@@ -924,7 +924,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 360, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 360, null, false, 0)]
         [FieldIndexAttribute(37)]
         [HashAttribute(-1440264088)]
         public float EVAL_ShotDistanceClose {
@@ -936,7 +936,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 364, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 364, null, false, 0)]
         [FieldIndexAttribute(30)]
         [HashAttribute(538226021)]
         public float EVAL_PassUnderMinPressure {
@@ -948,7 +948,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 368, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 368, null, false, 0)]
         [FieldIndexAttribute(51)]
         [HashAttribute(-1252032348)]
         public float EVAL_xPercentIncreaseToBeHeadedOn {
@@ -960,7 +960,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 372, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 372, null, false, 0)]
         [FieldIndexAttribute(18)]
         [HashAttribute(-1252206814)]
         public float EVAL_KeeperOutOfPositionAngle {
@@ -976,7 +976,7 @@ namespace Sdk.Ebx
         /// The count is an int with no lower bound enforced. A value of zero or below is stored as
         /// given.
         /// </summary>
-        [EbxFieldMetaAttribute(16627, 376, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16627, 376, null, false, 0)]
         [FieldIndexAttribute(28)]
         [HashAttribute(-515911245)]
         public int EVAL_PassNumNeededForStringOfPasses {
@@ -988,7 +988,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 380, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 380, null, false, 0)]
         [FieldIndexAttribute(17)]
         [HashAttribute(-582814159)]
         public float EVAL_DribbleMinAngleToBeConsideredATurn {
@@ -1000,7 +1000,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMetaAttribute(16691, 384, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16691, 384, null, false, 0)]
         [FieldIndexAttribute(27)]
         [HashAttribute(-1149006083)]
         public float EVAL_PassMaxSpeed {
@@ -1016,7 +1016,7 @@ namespace Sdk.Ebx
         /// This bool occupies offset 388 with type code 16547. It is the last field in the record's
         /// layout.
         /// </summary>
-        [EbxFieldMetaAttribute(16547, 388, null, false, 0, null)]
+        [EbxFieldMetaAttribute(16547, 388, null, false, 0)]
         [FieldIndexAttribute(68)]
         [HashAttribute(1132100527)]
         public bool EVAL_PlayerRating_UseGeneralFieldPosition {

@@ -1,6 +1,4 @@
 using EbxClassMetaAttribute = global::FrostySdk.Attributes.EbxClassMetaAttribute;
-using EbxSecurityInfoAttribute = global::EbxSecurityInfoAttribute;
-using EbxSourceAttribute = global::EbxSourceAttribute;
 using FieldIndexAttribute = global::FrostySdk.Attributes.FieldIndexAttribute;
 using GuidAttribute = global::FrostySdk.Attributes.GuidAttribute;
 using HashAttribute = global::FrostySdk.Attributes.HashAttribute;

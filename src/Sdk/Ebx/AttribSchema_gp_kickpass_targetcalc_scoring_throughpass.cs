@@ -9,8 +9,8 @@ namespace Sdk.Ebx
 {
 	// Sdk.Ebx.AttribSchema_gp_kickpass_targetcalc_scoring_throughpass
 	[EbxClassMeta(0x30, 0x08, 0x98, "TormetroGPAttribulatorShared")]
-	[Guid(0xcf43c9c1, 0x8cfa, 0xec5f, 0x86, 0x55, 0x6a, 0xe3, 0xe9, 0x52, 0x8b, 0x7b)]
-	[TypeInfoGuid(0xec5f8cfa, 0x5586, 0xe36a, 0xe9, 0x52, 0x8b, 0x7b, 0x9a, 0x51, 0x10, 0x4a)]
+	[Guid("cf43c9c1-8cfa-ec5f-8655-6ae3e9528b7b")]
+	[TypeInfoGuid("ec5f8cfa-5586-e36a-e952-8b7b9a51104a")]
 	[Hash(-270735061)]
 	public class AttribSchema_gp_kickpass_targetcalc_scoring_throughpass: AttribSchema
 	{

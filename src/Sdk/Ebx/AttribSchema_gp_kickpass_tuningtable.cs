@@ -9,8 +9,8 @@ namespace Sdk.Ebx
 {
 	// Sdk.Ebx.AttribSchema_gp_kickpass_tuningtable
 	[EbxClassMeta(0x30, 0x08, 0x28, "TormetroGPAttribulatorShared")]
-	[Guid(0x97396aba, 0x6736, 0xddc3, 0x0a, 0xb2, 0x2a, 0x7c, 0x51, 0x53, 0xc2, 0x8f)]
-	[TypeInfoGuid(0xddc36736, 0xb20a, 0x7c2a, 0x51, 0x53, 0xc2, 0x8f, 0x0f, 0xd2, 0x0d, 0x89)]
+	[Guid("97396aba-6736-ddc3-0ab2-2a7c5153c28f")]
+	[TypeInfoGuid("ddc36736-b20a-7c2a-5153-c28f0fd20d89")]
 	[Hash(1049059709)]
 	public class AttribSchema_gp_kickpass_tuningtable: AttribSchema
 	{

@@ -9,8 +9,8 @@ namespace Sdk.Ebx
 {
 	// Sdk.Ebx.AttribSchema_gp_kickshot_autofinesse
 	[EbxClassMeta(0x30, 0x08, 0x30, "TormetroGPAttribulatorShared")]
-	[Guid(0x238a9ed8, 0x9892, 0x0583, 0x82, 0xab, 0x9a, 0xfe, 0xf8, 0xef, 0xe7, 0x3d)]
-	[TypeInfoGuid(0x05839892, 0xab82, 0xfe9a, 0xf8, 0xef, 0xe7, 0x3d, 0x27, 0x65, 0xff, 0xcd)]
+	[Guid("238a9ed8-9892-0583-82ab-9afef8efe73d")]
+	[TypeInfoGuid("05839892-ab82-fe9a-f8ef-e73d2765ffcd")]
 	[Hash(2041416567)]
 	public class AttribSchema_gp_kickshot_autofinesse: AttribSchema
 	{

@@ -9,8 +9,8 @@ namespace Sdk.Ebx
 {
 	// Sdk.Ebx.AttribSchema_gp_kickshot_finessespecific
 	[EbxClassMeta(0x30, 0x08, 0x30, "TormetroGPAttribulatorShared")]
-	[Guid(0x33226e4d, 0x2680, 0xe556, 0xa0, 0x97, 0xcc, 0x2d, 0xee, 0xc8, 0x25, 0xdb)]
-	[TypeInfoGuid(0xe5562680, 0x97a0, 0x2dcc, 0xee, 0xc8, 0x25, 0xdb, 0xfb, 0xf8, 0xf9, 0x38)]
+	[Guid("33226e4d-2680-e556-a097-cc2deec825db")]
+	[TypeInfoGuid("e5562680-97a0-2dcc-eec8-25dbfbf8f938")]
 	[Hash(-833318063)]
 	public class AttribSchema_gp_kickshot_finessespecific: AttribSchema
 	{

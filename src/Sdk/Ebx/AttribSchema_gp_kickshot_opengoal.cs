@@ -9,8 +9,8 @@ namespace Sdk.Ebx
 {
 	// Sdk.Ebx.AttribSchema_gp_kickshot_opengoal
 	[EbxClassMeta(0x30, 0x08, 0x28, "TormetroGPAttribulatorShared")]
-	[Guid(0xf9687b17, 0x83fc, 0xbc31, 0x37, 0x2f, 0xf4, 0x1f, 0x67, 0xcd, 0x4c, 0xeb)]
-	[TypeInfoGuid(0xbc3183fc, 0x2f37, 0x1ff4, 0x67, 0xcd, 0x4c, 0xeb, 0xe3, 0x52, 0x73, 0x65)]
+	[Guid("f9687b17-83fc-bc31-372f-f41f67cd4ceb")]
+	[TypeInfoGuid("bc3183fc-2f37-1ff4-67cd-4cebe3527365")]
 	[Hash(1180198022)]
 	public class AttribSchema_gp_kickshot_opengoal: AttribSchema
 	{

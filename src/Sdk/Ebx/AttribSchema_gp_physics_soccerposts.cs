@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndexAttribute(9)]
         [HashAttribute(4249949726U)]
-        [EbxFieldMetaAttribute(CType.Single, 40U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 40U, null, false, 0)]
         public Single Soccerposts_Goalposts_Mass
         {
             get { return _Soccerposts_Goalposts_Mass; }
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndexAttribute(5)]
         [HashAttribute(1895761972U)]
-        [EbxFieldMetaAttribute(CType.Single, 44U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 44U, null, false, 0)]
         public Single Soccerposts_Backposts_Mass
         {
             get { return _Soccerposts_Backposts_Mass; }
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(8)]
         [HashAttribute(1376617792U)]
-        [EbxFieldMetaAttribute(CType.Single, 48U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 48U, null, false, 0)]
         public Single Soccerposts_Goalposts_Damping_Factor
         {
             get { return _Soccerposts_Goalposts_Damping_Factor; }
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(6)]
         [HashAttribute(4139392722U)]
-        [EbxFieldMetaAttribute(CType.Single, 52U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 52U, null, false, 0)]
         public Single Soccerposts_Backposts_Spring_Factor
         {
             get { return _Soccerposts_Backposts_Spring_Factor; }
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(10)]
         [HashAttribute(3347815884U)]
-        [EbxFieldMetaAttribute(CType.Single, 56U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 56U, null, false, 0)]
         public Single Soccerposts_Goalposts_Spring_Factor
         {
             get { return _Soccerposts_Goalposts_Spring_Factor; }
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(3)]
         [HashAttribute(3014388080U)]
-        [EbxFieldMetaAttribute(CType.Single, 60U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 60U, null, false, 0)]
         public Single Soccerposts_Backposts_Ball_Impulse_Magnifier
         {
             get { return _Soccerposts_Backposts_Ball_Impulse_Magnifier; }
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(4)]
         [HashAttribute(3137590083U)]
-        [EbxFieldMetaAttribute(CType.Single, 64U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 64U, null, false, 0)]
         public Single Soccerposts_Backposts_Damping_Factor
         {
             get { return _Soccerposts_Backposts_Damping_Factor; }
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(7)]
         [HashAttribute(1561757916U)]
-        [EbxFieldMetaAttribute(CType.Single, 68U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 68U, null, false, 0)]
         public Single Soccerposts_Goalposts_Ball_Impulse_Magnifier
         {
             get { return _Soccerposts_Goalposts_Ball_Impulse_Magnifier; }
@@ -105,7 +105,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndexAttribute(2)]
         [HashAttribute(816216077U)]
-        [EbxFieldMetaAttribute(CType.Boolean, 72U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Boolean, 72U, null, false, 0)]
         public Boolean Soccerposts_Is_Static
         {
             get { return _Soccerposts_Is_Static; }

@@ -58,7 +58,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndexAttribute(23)]
         [HashAttribute(2467055601U)]
-        [EbxFieldMetaAttribute(CType.Single, 40U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 40U, null, false, 0)]
         public Single normal_pitch_pos_range
         {
             get { return _normal_pitch_pos_range; }
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(18)]
         [HashAttribute(1137108617U)]
-        [EbxFieldMetaAttribute(CType.Single, 44U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 44U, null, false, 0)]
         public Single error_right_miss_range
         {
             get { return _error_right_miss_range; }
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(34)]
         [HashAttribute(3768182717U)]
-        [EbxFieldMetaAttribute(CType.Single, 48U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 48U, null, false, 0)]
         public Single relax_ball_in_clamping_blend
         {
             get { return _relax_ball_in_clamping_blend; }
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndexAttribute(2)]
         [HashAttribute(2024170243U)]
-        [EbxFieldMetaAttribute(CType.Single, 52U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 52U, null, false, 0)]
         public Single BallRestitutionMaxSpeed
         {
             get { return _BallRestitutionMaxSpeed; }
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(6)]
         [HashAttribute(3553160861U)]
-        [EbxFieldMetaAttribute(CType.Single, 56U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 56U, null, false, 0)]
         public Single contact_velocity_in_plane_range
         {
             get { return _contact_velocity_in_plane_range; }
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(17)]
         [HashAttribute(2412590517U)]
-        [EbxFieldMetaAttribute(CType.Single, 60U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 60U, null, false, 0)]
         public Single error_restitution_range
         {
             get { return _error_restitution_range; }
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(11)]
         [HashAttribute(1864695205U)]
-        [EbxFieldMetaAttribute(CType.Single, 64U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 64U, null, false, 0)]
         public Single error_left_miss_range
         {
             get { return _error_left_miss_range; }
@@ -122,7 +122,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndexAttribute(26)]
         [HashAttribute(4247893856U)]
-        [EbxFieldMetaAttribute(CType.Single, 68U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 68U, null, false, 0)]
         public Single normal_yaw_neg_range_bonus_genspinclamp
         {
             get { return _normal_yaw_neg_range_bonus_genspinclamp; }
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(16)]
         [HashAttribute(713689571U)]
-        [EbxFieldMetaAttribute(CType.Single, 72U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 72U, null, false, 0)]
         public Single error_restitution_dropoff
         {
             get { return _error_restitution_dropoff; }
@@ -138,7 +138,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(32)]
         [HashAttribute(2641139223U)]
-        [EbxFieldMetaAttribute(CType.Single, 76U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 76U, null, false, 0)]
         public Single spin_friction
         {
             get { return _spin_friction; }
@@ -146,7 +146,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(31)]
         [HashAttribute(427101578U)]
-        [EbxFieldMetaAttribute(CType.Single, 80U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 80U, null, false, 0)]
         public Single Soccerball_GripConstant
         {
             get { return _Soccerball_GripConstant; }
@@ -154,7 +154,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(5)]
         [HashAttribute(3216330229U)]
-        [EbxFieldMetaAttribute(CType.Single, 84U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 84U, null, false, 0)]
         public Single clamp_increase_on_error
         {
             get { return _clamp_increase_on_error; }
@@ -162,7 +162,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(20)]
         [HashAttribute(835794012U)]
-        [EbxFieldMetaAttribute(CType.Single, 88U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 88U, null, false, 0)]
         public Single error_velocity_percentage_range_up
         {
             get { return _error_velocity_percentage_range_up; }
@@ -170,7 +170,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(14)]
         [HashAttribute(3949981690U)]
-        [EbxFieldMetaAttribute(CType.Single, 92U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 92U, null, false, 0)]
         public Single error_normal_yaw_neg_range
         {
             get { return _error_normal_yaw_neg_range; }
@@ -178,7 +178,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(4)]
         [HashAttribute(318334585U)]
-        [EbxFieldMetaAttribute(CType.Single, 96U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 96U, null, false, 0)]
         public Single BallRestitutionReductionMax
         {
             get { return _BallRestitutionReductionMax; }
@@ -186,7 +186,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(7)]
         [HashAttribute(3061336723U)]
-        [EbxFieldMetaAttribute(CType.Single, 100U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 100U, null, false, 0)]
         public Single contact_velocity_in_plane_range_bonus_genspinclamp
         {
             get { return _contact_velocity_in_plane_range_bonus_genspinclamp; }
@@ -194,7 +194,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(25)]
         [HashAttribute(617259366U)]
-        [EbxFieldMetaAttribute(CType.Single, 104U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 104U, null, false, 0)]
         public Single normal_yaw_pos_range
         {
             get { return _normal_yaw_pos_range; }
@@ -202,7 +202,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(27)]
         [HashAttribute(4291134020U)]
-        [EbxFieldMetaAttribute(CType.Single, 108U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 108U, null, false, 0)]
         public Single normal_yaw_pos_range_bonus_genspinclamp
         {
             get { return _normal_yaw_pos_range_bonus_genspinclamp; }
@@ -210,7 +210,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(12)]
         [HashAttribute(2097992870U)]
-        [EbxFieldMetaAttribute(CType.Single, 112U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 112U, null, false, 0)]
         public Single error_normal_pitch_neg_range
         {
             get { return _error_normal_pitch_neg_range; }
@@ -218,7 +218,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(3)]
         [HashAttribute(817470275U)]
-        [EbxFieldMetaAttribute(CType.Single, 116U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 116U, null, false, 0)]
         public Single BallRestitutionMinSpeed
         {
             get { return _BallRestitutionMinSpeed; }
@@ -226,7 +226,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(24)]
         [HashAttribute(3644996649U)]
-        [EbxFieldMetaAttribute(CType.Single, 120U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 120U, null, false, 0)]
         public Single normal_yaw_neg_range
         {
             get { return _normal_yaw_neg_range; }
@@ -234,7 +234,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(10)]
         [HashAttribute(966303831U)]
-        [EbxFieldMetaAttribute(CType.Single, 124U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 124U, null, false, 0)]
         public Single contact_velocity_percentage_range
         {
             get { return _contact_velocity_percentage_range; }
@@ -242,7 +242,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(15)]
         [HashAttribute(717197386U)]
-        [EbxFieldMetaAttribute(CType.Single, 128U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 128U, null, false, 0)]
         public Single error_normal_yaw_pos_range
         {
             get { return _error_normal_yaw_pos_range; }
@@ -254,7 +254,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndexAttribute(29)]
         [HashAttribute(3254670514U)]
-        [EbxFieldMetaAttribute(CType.Single, 132U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 132U, null, false, 0)]
         public Single restitution_lower_bound
         {
             get { return _restitution_lower_bound; }
@@ -262,7 +262,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(22)]
         [HashAttribute(1208038029U)]
-        [EbxFieldMetaAttribute(CType.Single, 136U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 136U, null, false, 0)]
         public Single normal_pitch_neg_range
         {
             get { return _normal_pitch_neg_range; }
@@ -270,7 +270,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(19)]
         [HashAttribute(4089375384U)]
-        [EbxFieldMetaAttribute(CType.Single, 140U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 140U, null, false, 0)]
         public Single error_velocity_percentage_range_down
         {
             get { return _error_velocity_percentage_range_down; }
@@ -278,7 +278,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(8)]
         [HashAttribute(3721157625U)]
-        [EbxFieldMetaAttribute(CType.Single, 144U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 144U, null, false, 0)]
         public Single contact_velocity_min
         {
             get { return _contact_velocity_min; }
@@ -286,7 +286,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(33)]
         [HashAttribute(708009653U)]
-        [EbxFieldMetaAttribute(CType.Single, 148U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 148U, null, false, 0)]
         public Single player_vs_ball_restitution
         {
             get { return _player_vs_ball_restitution; }
@@ -294,7 +294,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(30)]
         [HashAttribute(1974079223U)]
-        [EbxFieldMetaAttribute(CType.Single, 152U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 152U, null, false, 0)]
         public Single sliding_friction
         {
             get { return _sliding_friction; }
@@ -302,7 +302,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(28)]
         [HashAttribute(3570596183U)]
-        [EbxFieldMetaAttribute(CType.Single, 156U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 156U, null, false, 0)]
         public Single restitution
         {
             get { return _restitution; }
@@ -310,7 +310,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(9)]
         [HashAttribute(1022845320U)]
-        [EbxFieldMetaAttribute(CType.Single, 160U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 160U, null, false, 0)]
         public Single contact_velocity_mirror_percentage
         {
             get { return _contact_velocity_mirror_percentage; }
@@ -318,7 +318,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(13)]
         [HashAttribute(1047753214U)]
-        [EbxFieldMetaAttribute(CType.Single, 164U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 164U, null, false, 0)]
         public Single error_normal_pitch_pos_range
         {
             get { return _error_normal_pitch_pos_range; }
@@ -329,7 +329,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndexAttribute(21)]
         [HashAttribute(3529044480U)]
-        [EbxFieldMetaAttribute(CType.Single, 168U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 168U, null, false, 0)]
         public Single normal_max_clamp
         {
             get { return _normal_max_clamp; }

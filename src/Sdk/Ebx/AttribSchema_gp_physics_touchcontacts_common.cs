@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndexAttribute(11)]
         [HashAttribute(4102541323U)]
-        [EbxFieldMetaAttribute(CType.FileRef, 40U, typeof(FloatCurve), false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.FileRef, 40U, typeof(FloatCurve), false, 0)]
         public PointerRef EasyPassLaunchSpeedVsDifficulty
         {
             get { return _EasyPassLaunchSpeedVsDifficulty; }
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndexAttribute(2)]
         [HashAttribute(819106351U)]
-        [EbxFieldMetaAttribute(CType.Single, 48U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 48U, null, false, 0)]
         public Single PlayerVsBallRestitutionOverwriteForInterceptEasyPassContext
         {
             get { return _PlayerVsBallRestitutionOverwriteForInterceptEasyPassContext; }
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(6)]
         [HashAttribute(1749969379U)]
-        [EbxFieldMetaAttribute(CType.Single, 52U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 52U, null, false, 0)]
         public Single EasyPassPitchMaxAngleSlowBall
         {
             get { return _EasyPassPitchMaxAngleSlowBall; }
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndexAttribute(10)]
         [HashAttribute(1162926479U)]
-        [EbxFieldMetaAttribute(CType.Single, 56U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 56U, null, false, 0)]
         public Single EasyPassLaunchHeightMax
         {
             get { return _EasyPassLaunchHeightMax; }
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(9)]
         [HashAttribute(1678343683U)]
-        [EbxFieldMetaAttribute(CType.Single, 60U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 60U, null, false, 0)]
         public Single EasyPassLaunchHeightMin
         {
             get { return _EasyPassLaunchHeightMin; }
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndexAttribute(4)]
         [HashAttribute(1056667592U)]
-        [EbxFieldMetaAttribute(CType.Single, 64U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 64U, null, false, 0)]
         public Single EasyPassPitchAngleFastBallSped
         {
             get { return _EasyPassPitchAngleFastBallSped; }
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(8)]
         [HashAttribute(2315688637U)]
-        [EbxFieldMetaAttribute(CType.Single, 68U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 68U, null, false, 0)]
         public Single EasyPassPitchMaxAngleFastBall
         {
             get { return _EasyPassPitchMaxAngleFastBall; }
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(3)]
         [HashAttribute(3513853754U)]
-        [EbxFieldMetaAttribute(CType.Single, 72U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 72U, null, false, 0)]
         public Single EasyPassPitchAngleSlowBallSped
         {
             get { return _EasyPassPitchAngleSlowBallSped; }
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(5)]
         [HashAttribute(3974831012U)]
-        [EbxFieldMetaAttribute(CType.Single, 76U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 76U, null, false, 0)]
         public Single EasyPassPitchMinAngleSlowBall
         {
             get { return _EasyPassPitchMinAngleSlowBall; }
@@ -117,7 +117,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(7)]
         [HashAttribute(2612094268U)]
-        [EbxFieldMetaAttribute(CType.Single, 80U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 80U, null, false, 0)]
         public Single EasyPassPitchMinAngleFastBall
         {
             get { return _EasyPassPitchMinAngleFastBall; }

@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 
         [FieldIndexAttribute(2)]
         [HashAttribute(313631351U)]
-        [EbxFieldMetaAttribute(CType.FileRef, 40U, typeof(FloatCurve), false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.FileRef, 40U, typeof(FloatCurve), false, 0)]
         public PointerRef AGOAL_CloseOffsideWhistleDelay
         {
             get { return _AGOAL_CloseOffsideWhistleDelay; }
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(3)]
         [HashAttribute(1202519913U)]
-        [EbxFieldMetaAttribute(CType.FileRef, 48U, typeof(FloatCurve), false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.FileRef, 48U, typeof(FloatCurve), false, 0)]
         public PointerRef AGOAL_OffsideCelebPlayerLinemanDelay
         {
             get { return _AGOAL_OffsideCelebPlayerLinemanDelay; }
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(4)]
         [HashAttribute(2098623174U)]
-        [EbxFieldMetaAttribute(CType.FileRef, 56U, typeof(FloatCurve), false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.FileRef, 56U, typeof(FloatCurve), false, 0)]
         public PointerRef AGOAL_OffsideGlobalDelay
         {
             get { return _AGOAL_OffsideGlobalDelay; }
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndexAttribute(6)]
         [HashAttribute(3832803682U)]
-        [EbxFieldMetaAttribute(CType.Single, 64U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 64U, null, false, 0)]
         public Single AGOAL_PostOffsideDelay
         {
             get { return _AGOAL_PostOffsideDelay; }
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
         }
         [FieldIndexAttribute(5)]
         [HashAttribute(3285437087U)]
-        [EbxFieldMetaAttribute(CType.Single, 68U, null, false, 0)]
+        [EbxFieldMetaAttribute((ushort)CType.Single, 68U, null, false, 0)]
         public Single AGOAL_OffsideMinTime
         {
             get { return _AGOAL_OffsideMinTime; }

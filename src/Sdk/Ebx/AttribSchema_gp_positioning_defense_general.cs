@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         /// the curve means following the reference; the hash identifies the field and must stay
         /// matched to its name.
         /// </summary>
-        [Hash(v: 45159186)]
+        [Hash(45159186)]
         [EbxFieldMeta(49, 40, typeof(FloatCurve), false, 0)]
         [FieldIndex(index: 4)]
         public PointerRef teamPressDelayBasedOnTimeSinceDefending
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
             set => _teamPressDelayBasedOnTimeSinceDefending = value;
         }
 
-        [Hash(v: 1431274332)]
+        [Hash(1431274332)]
         [EbxFieldMeta(49, 48, typeof(FloatCurve), false, 0)]
         [FieldIndex(index: 22)]
         public PointerRef teamPressTightnessBasedOnTimeWastingMeter
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
             set => _teamPressTightnessBasedOnTimeWastingMeter = value;
         }
 
-        [Hash(v: 1498567303)]
+        [Hash(1498567303)]
         [EbxFieldMeta(49, 56, typeof(FloatCurve), false, 0)]
         [FieldIndex(index: 21)]
         public PointerRef teamPressTightnessBasedOnTimeSinceDefending
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
             set => _teamPressTightnessBasedOnTimeSinceDefending = value;
         }
 
-        [Hash(v: 1341296632)]
+        [Hash(1341296632)]
         [EbxFieldMeta(49, 64, typeof(FloatCurve), false, 0)]
         [FieldIndex(index: 3)]
         public PointerRef teamPressDischargingDuration
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
             set => _teamPressDischargingDuration = value;
         }
 
-        [Hash(v: 850672267)]
+        [Hash(850672267)]
         [EbxFieldMeta(49, 72, typeof(FloatCurve), false, 0)]
         [FieldIndex(index: 15)]
         public PointerRef distGoalLineToOffsideLineToStartAggressiveOffsideTrap
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
             set => _distGoalLineToOffsideLineToStartAggressiveOffsideTrap = value;
         }
 
-        [Hash(v: 1466523702)]
+        [Hash(1466523702)]
         [EbxFieldMeta(49, 80, typeof(FloatCurve), false, 0)]
         [FieldIndex(index: 20)]
         public PointerRef possessorDoubleTeamSpeedModifier
@@ -104,7 +104,7 @@ namespace Sdk.Ebx
             set => _possessorDoubleTeamSpeedModifier = value;
         }
 
-        [Hash(v: 994260949)]
+        [Hash(994260949)]
         [EbxFieldMeta(49, 88, typeof(FloatCurve), false, 0)]
         [FieldIndex(index: 2)]
         public PointerRef teamPressChargingDuration
@@ -113,7 +113,7 @@ namespace Sdk.Ebx
             set => _teamPressChargingDuration = value;
         }
 
-        [Hash(v: 2145593602)]
+        [Hash(2145593602)]
         [EbxFieldMeta(49, 96, typeof(FloatCurve), false, 0)]
         [FieldIndex(index: 16)]
         public PointerRef distAddToPreventToggleForAggressiveOffsideTrap
@@ -122,7 +122,7 @@ namespace Sdk.Ebx
             set => _distAddToPreventToggleForAggressiveOffsideTrap = value;
         }
 
-        [Hash(v: -982050119)]
+        [Hash(-982050119)]
         [EbxFieldMeta(49, 104, typeof(FloatCurve), false, 0)]
         [FieldIndex(index: 19)]
         public PointerRef lineDepthModFarFromGoal
@@ -131,7 +131,7 @@ namespace Sdk.Ebx
             set => _lineDepthModFarFromGoal = value;
         }
 
-        [Hash(v: -1323576418)]
+        [Hash(-1323576418)]
         [EbxFieldMeta(49, 112, typeof(FloatCurve), false, 0)]
         [FieldIndex(index: 7)]
         public PointerRef distGoalLineToOffsideLineToStartLineAlignment
@@ -140,7 +140,7 @@ namespace Sdk.Ebx
             set => _distGoalLineToOffsideLineToStartLineAlignment = value;
         }
 
-        [Hash(v: 2036779199)]
+        [Hash(2036779199)]
         [EbxFieldMeta(49, 120, typeof(FloatCurve), false, 0)]
         [FieldIndex(index: 5)]
         public PointerRef teamPressDelayBasedOnTimeWastingMeter
@@ -149,7 +149,7 @@ namespace Sdk.Ebx
             set => _teamPressDelayBasedOnTimeWastingMeter = value;
         }
 
-        [Hash(v: 503478012)]
+        [Hash(503478012)]
         [EbxFieldMeta(49, 128, typeof(FloatCurve), false, 0)]
         [FieldIndex(index: 8)]
         public PointerRef backwardMarkingSpeedModifier
@@ -158,7 +158,7 @@ namespace Sdk.Ebx
             set => _backwardMarkingSpeedModifier = value;
         }
 
-        [Hash(v: 437996352)]
+        [Hash(437996352)]
         [EbxFieldMeta(49, 136, typeof(FloatCurve), false, 0)]
         [FieldIndex(index: 18)]
         public PointerRef lineDepthModCloseToGoal
@@ -167,7 +167,7 @@ namespace Sdk.Ebx
             set => _lineDepthModCloseToGoal = value;
         }
 
-        [Hash(v: -767409704)]
+        [Hash(-767409704)]
         [EbxFieldMeta(49, 144, typeof(FloatCurve), false, 0)]
         [FieldIndex(index: 17)]
         public PointerRef distGoalLineToOffsideLineToEnableInternalOffsideLine
@@ -180,7 +180,7 @@ namespace Sdk.Ebx
         /// Thresholds use type code 16691, the same code the list fields in the other schemas name
         /// as their element type, so each is a single float stored inline at its offset.
         /// </summary>
-        [Hash(v: 1863814388)]
+        [Hash(1863814388)]
         [EbxFieldMeta(16691, 152, null, false, 0)]
         [FieldIndex(index: 10)]
         public float depthThresholdForInternalOffsideLine
@@ -189,7 +189,7 @@ namespace Sdk.Ebx
             set => _depthThresholdForInternalOffsideLine = value;
         }
 
-        [Hash(v: 1736157995)]
+        [Hash(1736157995)]
         [EbxFieldMeta(16691, 156, null, false, 0)]
         [FieldIndex(index: 13)]
         public float depthThresholdForPossessorAttack
@@ -198,7 +198,7 @@ namespace Sdk.Ebx
             set => _depthThresholdForPossessorAttack = value;
         }
 
-        [Hash(v: -513877013)]
+        [Hash(-513877013)]
         [EbxFieldMeta(16691, 160, null, false, 0)]
         [FieldIndex(index: 12)]
         public float depthThresholdForTransitionDefense
@@ -207,7 +207,7 @@ namespace Sdk.Ebx
             set => _depthThresholdForTransitionDefense = value;
         }
 
-        [Hash(v: -538240183)]
+        [Hash(-538240183)]
         [EbxFieldMeta(16691, 164, null, false, 0)]
         [FieldIndex(index: 11)]
         public float depthThresholdForHoldingLine
@@ -216,7 +216,7 @@ namespace Sdk.Ebx
             set => _depthThresholdForHoldingLine = value;
         }
 
-        [Hash(v: 1437947167)]
+        [Hash(1437947167)]
         [EbxFieldMeta(16691, 168, null, false, 0)]
         [FieldIndex(index: 9)]
         public float depthThresholdForAlignWithDeepestCB
@@ -225,7 +225,7 @@ namespace Sdk.Ebx
             set => _depthThresholdForAlignWithDeepestCB = value;
         }
 
-        [Hash(v: -826644226)]
+        [Hash(-826644226)]
         [EbxFieldMeta(16691, 172, null, false, 0)]
         [FieldIndex(index: 14)]
         public float depthThresholdForAggressiveInterception
@@ -238,7 +238,7 @@ namespace Sdk.Ebx
         /// Only this field is a bool; a reader must take it from offset 176 as a bool, not as a
         /// float.
         /// </summary>
-        [Hash(v: 1602687672)]
+        [Hash(1602687672)]
         [EbxFieldMeta(16547, 176, null, false, 0)]
         [FieldIndex(index: 6)]
         public bool teamPressDisactivateAfterPossessionGain

@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     [EbxClassMeta(48, 8, 32, "TormetroGPAttribulatorShared")]
     [Guid("ee2f0028-cbf1-1463-4dcb-95c9451e2e95")]
     [TypeInfoGuid("1463cbf1-cb4d-c995-451e-2e95940812d9")]
-    [Hash(v: 540369321)]
+    [Hash(540369321)]
     public class AttribSchema_gp_positioning_difficulty : AttribSchema
     {
         /// <summary>
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         /// Type code 68 with the array flag true and element code 16691 marks a list of floats;
         /// nothing here fixes how many difficulty levels it holds.
         /// </summary>
-        [Hash(v: -482103902)]
+        [Hash(-482103902)]
         [EbxFieldMeta(68, 40, null, true, 16691)]
         [FieldIndex(index: 2)]
         public List<float> attackingWorkRateModifierByDifficultyLevel
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
             set => _attackingWorkRateModifierByDifficultyLevel = value;
         }
 
-        [Hash(v: 1289178967)]
+        [Hash(1289178967)]
         [EbxFieldMeta(68, 48, null, true, 16691)]
         [FieldIndex(index: 3)]
         public List<float> defensiveWorkRateModifierByDifficultyLevel

@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         /// Width is declared first but has FieldIndex 6, while length at offset 56 has index 2; the
         /// index and the offset are independent.
         /// </summary>
-        [Hash(v: 1326077880)]
+        [Hash(1326077880)]
         [EbxFieldMeta(68, 40, null, true, 16691)]
         [FieldIndex(index: 6)]
         public List<float> goalKickDefensiveLineWidth
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
             set => _goalKickDefensiveLineWidth = value;
         }
 
-        [Hash(v: 263673132)]
+        [Hash(263673132)]
         [EbxFieldMeta(68, 48, null, true, 16691)]
         [FieldIndex(index: 5)]
         public List<float> goalKickDefensiveLinePos
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
             set => _goalKickDefensiveLinePos = value;
         }
 
-        [Hash(v: -589336773)]
+        [Hash(-589336773)]
         [EbxFieldMeta(68, 56, null, true, 16691)]
         [FieldIndex(index: 2)]
         public List<float> goalKickAttackingLineLength
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
             set => _goalKickAttackingLineLength = value;
         }
 
-        [Hash(v: 436844656)]
+        [Hash(436844656)]
         [EbxFieldMeta(68, 64, null, true, 16691)]
         [FieldIndex(index: 3)]
         public List<float> goalKickAttackingLinePos
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         /// Unlike the defensive line width, the attacking line width is one inline float, not a
         /// list.
         /// </summary>
-        [Hash(v: 53189144)]
+        [Hash(53189144)]
         [EbxFieldMeta(16691, 72, null, false, 0)]
         [FieldIndex(index: 4)]
         public float goalKickAttackingLineWidth

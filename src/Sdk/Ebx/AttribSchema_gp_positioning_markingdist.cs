@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         /// Despite its name this field is declared as a FloatCurve reference like the others, so it
         /// is read and written the same way.
         /// </summary>
-        [Hash(v: -600355456)]
+        [Hash(-600355456)]
         [EbxFieldMeta(49, 40, typeof(FloatCurve), false, 0)]
         [FieldIndex(index: 6)]
         public PointerRef tacticsMappingTableForMaxDistFromFormationPos
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
         /// The X and Z limits come in high- and low-pressure pairs; each is its own reference and
         /// can point to a different curve.
         /// </summary>
-        [Hash(v: -402329951)]
+        [Hash(-402329951)]
         [EbxFieldMeta(49, 48, typeof(FloatCurve), false, 0)]
         [FieldIndex(index: 5)]
         public PointerRef maxDistFromFormationPosZForLowPressureTactic
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
             set => _maxDistFromFormationPosZForLowPressureTactic = value;
         }
 
-        [Hash(v: -1736597759)]
+        [Hash(-1736597759)]
         [EbxFieldMeta(49, 56, typeof(FloatCurve), false, 0)]
         [FieldIndex(index: 2)]
         public PointerRef maxDistFromFormationPosXForHighPressureTactic
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
             set => _maxDistFromFormationPosXForHighPressureTactic = value;
         }
 
-        [Hash(v: 139051194)]
+        [Hash(139051194)]
         [EbxFieldMeta(49, 64, typeof(FloatCurve), false, 0)]
         [FieldIndex(index: 3)]
         public PointerRef maxDistFromFormationPosXForLowPressureTactic
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
             set => _maxDistFromFormationPosXForLowPressureTactic = value;
         }
 
-        [Hash(v: -1951984282)]
+        [Hash(-1951984282)]
         [EbxFieldMeta(49, 72, typeof(FloatCurve), false, 0)]
         [FieldIndex(index: 4)]
         public PointerRef maxDistFromFormationPosZForHighPressureTactic

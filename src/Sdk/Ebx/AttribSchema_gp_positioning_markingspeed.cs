@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// The work-rate curve is first in memory at offset 40 yet has the highest index, 4.
         /// </summary>
-        [Hash(v: 1091996653)]
+        [Hash(1091996653)]
         [EbxFieldMeta(49, 40, typeof(FloatCurve), false, 0)]
         [FieldIndex(index: 4)]
         public PointerRef markingSpeedModifierByWorkRates
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
             set => _markingSpeedModifierByWorkRates = value;
         }
 
-        [Hash(v: -984026069)]
+        [Hash(-984026069)]
         [EbxFieldMeta(49, 48, typeof(FloatCurve), false, 0)]
         [FieldIndex(index: 2)]
         public PointerRef markingSpeedModifierByAttackerThreat
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
             set => _markingSpeedModifierByAttackerThreat = value;
         }
 
-        [Hash(v: -1739499273)]
+        [Hash(-1739499273)]
         [EbxFieldMeta(49, 56, typeof(FloatCurve), false, 0)]
         [FieldIndex(index: 3)]
         public PointerRef markingSpeedModifierByBallDist

@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// A single value with type code 16691, stored directly rather than through a curve
         /// reference.
         /// </summary>
-        [Hash(v: 227640679)]
+        [Hash(227640679)]
         [EbxFieldMeta(16691, 40, null, false, 0)]
         [FieldIndex(index: 2)]
         public float markingTightnessUniversalModifier

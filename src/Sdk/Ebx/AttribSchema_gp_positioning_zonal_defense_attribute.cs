@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         /// this first property sits at offset 40 but has FieldIndex 24.
         /// </summary>
         [Hash(1068158787)]
-    [EbxFieldMeta(0x31, 40u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 40u, typeof (FloatCurve), false, 0)]
         [FieldIndex(24)]
         public PointerRef DfFullSpeedModPos
         {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         /// across the file.
         /// </summary>
         [Hash(-122252296)]
-    [EbxFieldMeta(0x31, 48u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 48u, typeof (FloatCurve), false, 0)]
         [FieldIndex(10)]
         public PointerRef MfFullReactionPos
         {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-501288517)]
-    [EbxFieldMeta(0x31, 56u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 56u, typeof (FloatCurve), false, 0)]
         [FieldIndex(9)]
         public PointerRef MfNoReactionPos
         {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(87594231)]
-    [EbxFieldMeta(0x31, 64u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 64u, typeof (FloatCurve), false, 0)]
         [FieldIndex(13)]
         public PointerRef cbTargetSpeedMod
         {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1857304667)]
-    [EbxFieldMeta(0x31, 72u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 72u, typeof (FloatCurve), false, 0)]
         [FieldIndex(32)]
         public PointerRef MfFullTopSpeedLimitPos
         {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-914711801)]
-    [EbxFieldMeta(0x31, 80u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 80u, typeof (FloatCurve), false, 0)]
         [FieldIndex(25)]
         public PointerRef MfNoSpeedModPos
         {
@@ -121,7 +121,7 @@ namespace Sdk.Ebx
         /// will not find them.
         /// </summary>
         [Hash(-359652009)]
-    [EbxFieldMeta(0x31, 88u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 88u, typeof (FloatCurve), false, 0)]
         [FieldIndex(2)]
         public PointerRef cbReationTime
         {
@@ -136,7 +136,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1475649769)]
-    [EbxFieldMeta(0x31, 96u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 96u, typeof (FloatCurve), false, 0)]
         [FieldIndex(27)]
         public PointerRef FwNoSpeedModPos
         {
@@ -151,7 +151,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1639557275)]
-    [EbxFieldMeta(0x31, 104u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 104u, typeof (FloatCurve), false, 0)]
         [FieldIndex(14)]
         public PointerRef fbTargetSpeedMod
         {
@@ -166,7 +166,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(2001066522)]
-    [EbxFieldMeta(0x31, 112u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 112u, typeof (FloatCurve), false, 0)]
         [FieldIndex(33)]
         public PointerRef FwNoTopSpeedLimitPos
         {
@@ -181,7 +181,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1022548644)]
-    [EbxFieldMeta(0x31, 120u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 120u, typeof (FloatCurve), false, 0)]
         [FieldIndex(8)]
         public PointerRef DfFullReactionPos
         {
@@ -196,7 +196,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1398554759)]
-    [EbxFieldMeta(0x31, 128u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 128u, typeof (FloatCurve), false, 0)]
         [FieldIndex(4)]
         public PointerRef cmReationTime
         {
@@ -211,7 +211,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1811260556)]
-    [EbxFieldMeta(0x31, 136u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 136u, typeof (FloatCurve), false, 0)]
         [FieldIndex(16)]
         public PointerRef wingerTargetSpeedMod
         {
@@ -226,7 +226,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1020077883)]
-    [EbxFieldMeta(0x31, 144u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 144u, typeof (FloatCurve), false, 0)]
         [FieldIndex(29)]
         public PointerRef DfNoTopSpeedLimitPos
         {
@@ -245,7 +245,7 @@ namespace Sdk.Ebx
         /// separate properties with different hashes and offsets.
         /// </summary>
         [Hash(-401136003)]
-    [EbxFieldMeta(0x31, 152u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 152u, typeof (FloatCurve), false, 0)]
         [FieldIndex(36)]
         public PointerRef OverShootDistanceReduction
         {
@@ -260,7 +260,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1258367672)]
-    [EbxFieldMeta(0x31, 160u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 160u, typeof (FloatCurve), false, 0)]
         [FieldIndex(6)]
         public PointerRef cfReationTime
         {
@@ -275,7 +275,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1206533136)]
-    [EbxFieldMeta(0x31, 168u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 168u, typeof (FloatCurve), false, 0)]
         [FieldIndex(17)]
         public PointerRef cfTargetSpeedMod
         {
@@ -290,7 +290,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(965314885)]
-    [EbxFieldMeta(0x31, 176u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 176u, typeof (FloatCurve), false, 0)]
         [FieldIndex(34)]
         public PointerRef FwFullTopSpeedLimitPos
         {
@@ -305,7 +305,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1162702096)]
-    [EbxFieldMeta(0x31, 184u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 184u, typeof (FloatCurve), false, 0)]
         [FieldIndex(7)]
         public PointerRef DfNoReactionPos
         {
@@ -320,7 +320,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1632625721)]
-    [EbxFieldMeta(0x31, 192u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 192u, typeof (FloatCurve), false, 0)]
         [FieldIndex(21)]
         public PointerRef wingerTopTargetSpeed
         {
@@ -335,7 +335,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(976411)]
-    [EbxFieldMeta(0x31, 200u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 200u, typeof (FloatCurve), false, 0)]
         [FieldIndex(23)]
         public PointerRef DfNoSpeedModPos
         {
@@ -350,7 +350,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-722240371)]
-    [EbxFieldMeta(0x31, 208u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 208u, typeof (FloatCurve), false, 0)]
         [FieldIndex(5)]
         public PointerRef wingerReationTime
         {
@@ -365,7 +365,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-283693940)]
-    [EbxFieldMeta(0x31, 216u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 216u, typeof (FloatCurve), false, 0)]
         [FieldIndex(20)]
         public PointerRef cmTopTargetSpeed
         {
@@ -380,7 +380,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-574765592)]
-    [EbxFieldMeta(0x31, 224u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 224u, typeof (FloatCurve), false, 0)]
         [FieldIndex(30)]
         public PointerRef DfFullTopSpeedLimitPos
         {
@@ -395,7 +395,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(748248716)]
-    [EbxFieldMeta(0x31, 232u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 232u, typeof (FloatCurve), false, 0)]
         [FieldIndex(19)]
         public PointerRef fbTopTargetSpeed
         {
@@ -410,7 +410,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-135408138)]
-    [EbxFieldMeta(0x31, 240u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 240u, typeof (FloatCurve), false, 0)]
         [FieldIndex(3)]
         public PointerRef fbReationTime
         {
@@ -429,7 +429,7 @@ namespace Sdk.Ebx
         /// curves (29 to 34) and the master modifiers (37 to 45).
         /// </summary>
         [Hash(-1035580811)]
-    [EbxFieldMeta(0x31, 248u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 248u, typeof (FloatCurve), false, 0)]
         [FieldIndex(35)]
         public PointerRef MaxOvershootDistance
         {
@@ -444,7 +444,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1236780526)]
-    [EbxFieldMeta(0x31, 256u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 256u, typeof (FloatCurve), false, 0)]
         [FieldIndex(15)]
         public PointerRef cmTargetSpeedMod
         {
@@ -459,7 +459,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1477321382)]
-    [EbxFieldMeta(0x31, 264u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 264u, typeof (FloatCurve), false, 0)]
         [FieldIndex(22)]
         public PointerRef cfTopTargetSpeed
         {
@@ -474,7 +474,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(671583804)]
-    [EbxFieldMeta(0x31, 272u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 272u, typeof (FloatCurve), false, 0)]
         [FieldIndex(31)]
         public PointerRef MfNoTopSpeedLimitPos
         {
@@ -489,7 +489,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(2066481506)]
-    [EbxFieldMeta(0x31, 280u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 280u, typeof (FloatCurve), false, 0)]
         [FieldIndex(26)]
         public PointerRef MfFullSpeedModPos
         {
@@ -504,7 +504,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1296294057)]
-    [EbxFieldMeta(0x31, 288u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 288u, typeof (FloatCurve), false, 0)]
         [FieldIndex(11)]
         public PointerRef FwNoReactionPos
         {
@@ -519,7 +519,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-102152199)]
-    [EbxFieldMeta(0x31, 296u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 296u, typeof (FloatCurve), false, 0)]
         [FieldIndex(12)]
         public PointerRef FwFullReactionPos
         {
@@ -538,7 +538,7 @@ namespace Sdk.Ebx
         /// 37 to 45. A new field needs an index that is not yet taken.
         /// </summary>
         [Hash(-2030920210)]
-        [EbxFieldMeta(0x31, 304u, typeof (FloatCurve), false, 0U)]
+        [EbxFieldMeta(0x31, 304u, typeof (FloatCurve), false, 0)]
         [FieldIndex(18)]
         public PointerRef cbTopTargetSpeed
         {
@@ -553,7 +553,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1972426535)]
-    [EbxFieldMeta(0x31, 312u, typeof (FloatCurve), false, 0U)]
+    [EbxFieldMeta(0x31, 312u, typeof (FloatCurve), false, 0)]
         [FieldIndex(28)]
         public PointerRef FwFullSpeedModPos
         {
@@ -573,7 +573,7 @@ namespace Sdk.Ebx
         /// differs from the 0x31 used for the curves.
         /// </summary>
         [Hash(-1860930679)]
-        [EbxFieldMeta(0x4133, 320u, null, false, 0U)]
+        [EbxFieldMeta(0x4133, 320u, null, false, 0)]
         [FieldIndex(42)]
         public float TargetSpeedModMasterModifierAttackers
         {
@@ -594,7 +594,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(-302873040)]
         [FieldIndex(43)]
-        [EbxFieldMeta(0x4133, 324u, null, false, 0U)]
+        [EbxFieldMeta(0x4133, 324u, null, false, 0)]
         public float TopSpeedMasterModifierDf
         {
             get
@@ -609,7 +609,7 @@ namespace Sdk.Ebx
 
         [Hash(1313178470)]
         [FieldIndex(45)]
-        [EbxFieldMeta(0x4133, 328u, null, false, 0U)]
+        [EbxFieldMeta(0x4133, 328u, null, false, 0)]
         public float TopSpeedMasterModifierAttackers
         {
             get
@@ -629,7 +629,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndex(37)]
         [Hash(-306902272)]
-        [EbxFieldMeta(0x4133, 332u, null, false, 0U)]
+        [EbxFieldMeta(0x4133, 332u, null, false, 0)]
         public float ReactionTimeMasterModifierDf
         {
             get
@@ -644,7 +644,7 @@ namespace Sdk.Ebx
 
         [Hash(890851903)]
         [FieldIndex(39)]
-        [EbxFieldMeta(0x4133, 336u, null, false, 0U)]
+        [EbxFieldMeta(0x4133, 336u, null, false, 0)]
         public float ReactionTimeMasterModifierAttackers
         {
             get
@@ -659,7 +659,7 @@ namespace Sdk.Ebx
 
         [Hash(1821260182)]
         [FieldIndex(40)]
-        [EbxFieldMeta(0x4133, 340u, null, false, 0U)]
+        [EbxFieldMeta(0x4133, 340u, null, false, 0)]
         public float TargetSpeedModMasterModifierDf
         {
             get
@@ -674,7 +674,7 @@ namespace Sdk.Ebx
 
         [Hash(51630196)]
         [FieldIndex(44)]
-        [EbxFieldMeta(0x4133, 344u, null, false, 0U)]
+        [EbxFieldMeta(0x4133, 344u, null, false, 0)]
         public float TopSpeedMasterModifierMf
         {
             get
@@ -689,7 +689,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(41)]
         [Hash(1444528124)]
-        [EbxFieldMeta(0x4133, 348u, null, false, 0U)]
+        [EbxFieldMeta(0x4133, 348u, null, false, 0)]
         public float TargetSpeedModMasterModifierMf
         {
             get
@@ -704,7 +704,7 @@ namespace Sdk.Ebx
 
         [Hash(530220164)]
         [FieldIndex(38)]
-        [EbxFieldMeta(0x4133, 352u, null, false, 0U)]
+        [EbxFieldMeta(0x4133, 352u, null, false, 0)]
         public float ReactionTimeMasterModifierMf
         {
             get

@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndex(8)]
         [Hash(-551900204)]
-        [EbxFieldMeta(0x4133, 40u, null, false, 0U)]
+        [EbxFieldMeta(0x4133, 40u, null, false, 0)]
         public float MaxDistToIntercept_WithoutInstruction
         {
             get
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(7)]
         [Hash(323162317)]
-        [EbxFieldMeta(0x4133, 44u, null, false, 0U)]
+        [EbxFieldMeta(0x4133, 44u, null, false, 0)]
         public float MaxDistToIntercept_WithInstruction
         {
             get
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         /// whether other opponents are considered. Their indices 3 to 6 sit next to each other, but
         /// their offsets do not.
         /// </summary>
-        [EbxFieldMeta(0x4133, 48u, null, false, 0U)]
+        [EbxFieldMeta(0x4133, 48u, null, false, 0)]
         [Hash(-179089719)]
         [FieldIndex(5)]
         public float MaxFormDeltaZ_InterceptWithInstShouldConsiderOtherOpp
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(9)]
         [Hash(-456270795)]
-        [EbxFieldMeta(0x4133, 52u, null, false, 0U)]
+        [EbxFieldMeta(0x4133, 52u, null, false, 0)]
         public float BallTouchBufferDistance
         {
             get
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
 
         [Hash(-1264414080)]
         [FieldIndex(3)]
-        [EbxFieldMeta(0x4133, 56u, null, false, 0U)]
+        [EbxFieldMeta(0x4133, 56u, null, false, 0)]
         public float MaxFormDeltaZ_InterceptWithInst
         {
             get
@@ -97,7 +97,7 @@ namespace Sdk.Ebx
         }
 
         [FieldIndex(4)]
-        [EbxFieldMeta(0x4133, 60u, null, false, 0U)]
+        [EbxFieldMeta(0x4133, 60u, null, false, 0)]
         [Hash(-597156213)]
         public float MaxFormDeltaZ_InterceptWithoutInst
         {
@@ -113,7 +113,7 @@ namespace Sdk.Ebx
 
         [Hash(92882760)]
         [FieldIndex(6)]
-        [EbxFieldMeta(0x4133, 64u, null, false, 0U)]
+        [EbxFieldMeta(0x4133, 64u, null, false, 0)]
         public float MaxFormDeltaZ_InterceptWithoutInstShouldConsiderOtherOpp
         {
             get
@@ -132,7 +132,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(-1619383983)]
         [FieldIndex(2)]
-        [EbxFieldMeta(0x40a3, 68u, null, false, 0U)]
+        [EbxFieldMeta(0x40a3, 68u, null, false, 0)]
         public bool UseFeature
         {
             get

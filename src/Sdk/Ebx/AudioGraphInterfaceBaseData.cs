@@ -1,5 +1,4 @@
 namespace Sdk.Ebx {
-	using System.ComponentModel;
 	using global::System.Reflection;
 
 	[GuidAttribute("8e071d51-3565-373b-b6ea-c11037c70a48")]

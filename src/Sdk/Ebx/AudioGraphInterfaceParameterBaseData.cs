@@ -1,5 +1,4 @@
 namespace Sdk.Ebx {
-	using System.ComponentModel;
 	using global::System.Reflection;
 
 	[GuidAttribute("3e11badc-a2dc-e59e-e095-7d26fc7df220")]

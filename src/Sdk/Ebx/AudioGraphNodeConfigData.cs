@@ -1,5 +1,4 @@
 namespace Sdk.Ebx {
-	using System.ComponentModel;
 	using global::System.Reflection;
 
 	[GuidAttribute("b52d7aed-874f-bbe8-8a16-a17ca49c97bd")]

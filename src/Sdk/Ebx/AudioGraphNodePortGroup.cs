@@ -1,5 +1,4 @@
 namespace Sdk.Ebx {
-	using System.ComponentModel;
 	using global::System.Reflection;
 
 	[GuidAttribute("dfc8d859-e6a2-be00-0576-6fb45e5ddb2a")]

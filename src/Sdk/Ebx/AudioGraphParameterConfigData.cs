@@ -1,5 +1,4 @@
 namespace Sdk.Ebx {
-	using System.ComponentModel;
 	using global::System.Reflection;
 
 	[GuidAttribute("043427a5-e354-2e9f-18b9-537713477e78")]

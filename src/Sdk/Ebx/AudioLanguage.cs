@@ -1,5 +1,4 @@
 namespace Sdk.Ebx {
-	using System.ComponentModel;
 	using global::System.Reflection;
 
 	[GuidAttribute("2ab620ec-4795-7d0b-eb68-47154b043558")]

@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
 		/// argument differs per list and must match the element type.
 		/// </summary>
 		[Hash(-1183450387)]
-		[EbxFieldMeta(0x44, 0x28U, (Type)null, true, 16723U)]
+		[EbxFieldMeta(0x44, 0x28U, (Type)null, true, 16723)]
 		[FieldIndex(17)]
 		public List<Guid> DebugGraphGuids {
 			get {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-9310433)]
-		[EbxFieldMeta(0x44, 0x30U, typeof(AudioPatchInterfaceEntryData), true, 32U)]
+		[EbxFieldMeta(0x44, 0x30U, typeof(AudioPatchInterfaceEntryData), true, 32)]
 		[FieldIndex(1)]
 		public List<AudioPatchInterfaceEntryData> OutputInterfaces {
 			get {
@@ -93,7 +93,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-708657537)]
-		[EbxFieldMeta(0x44, 0x38U, typeof(AudioPatchInterfaceEntryData), true, 32U)]
+		[EbxFieldMeta(0x44, 0x38U, typeof(AudioPatchInterfaceEntryData), true, 32)]
 		[FieldIndex(0)]
 		public List<AudioPatchInterfaceEntryData> InputInterfaces {
 			get {
@@ -105,7 +105,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1736239383)]
-		[EbxFieldMeta(0x44, 0x40U, typeof(AudioPatchTypeOffsetPair), true, 32U)]
+		[EbxFieldMeta(0x44, 0x40U, typeof(AudioPatchTypeOffsetPair), true, 32)]
 		[FieldIndex(2)]
 		public List<AudioPatchTypeOffsetPair> VariableInfos {
 			get {
@@ -129,7 +129,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-651970986)]
-		[EbxFieldMeta(0x44, 0x50U, typeof(AudioPatchTypeOffsetPair), true, 32U)]
+		[EbxFieldMeta(0x44, 0x50U, typeof(AudioPatchTypeOffsetPair), true, 32)]
 		[FieldIndex(3)]
 		public List<AudioPatchTypeOffsetPair> KernelStateTypePatches {
 			get {

@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		#region Fields
 
 		[Hash(-1668141806)]
-		[EbxFieldMeta(0x31, 0x20U, typeof(AudioPatchInterfaceData), false, 0U)]
+		[EbxFieldMeta(0x31, 0x20U, typeof(AudioPatchInterfaceData), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef Interface {
 			get {

@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
 		#region Fields
 
 		[Hash(-1668141806)]
-		[EbxFieldMeta(0x31, 0U, typeof(AudioPatchInterfaceData), false, 0U)]
+		[EbxFieldMeta(0x31, 0U, typeof(AudioPatchInterfaceData), false, 0)]
 		[FieldIndex(0)]
 		public PointerRef Interface {
 			get {

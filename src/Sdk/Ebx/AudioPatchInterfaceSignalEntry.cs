@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
 		#region Fields
 
 		[Hash(-1668141806)]
-		[EbxFieldMeta(0x31, 0U, typeof(AudioPatchInterfaceData), false, 0U)]
+		[EbxFieldMeta(0x31, 0U, typeof(AudioPatchInterfaceData), false, 0)]
 		[FieldIndex(0)]
 		public PointerRef Interface {
 			get {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(231523299)]
-		[EbxFieldMeta(0x31, 8U, typeof(AudioPatchInterfaceSignalParameterData), false, 0U)]
+		[EbxFieldMeta(0x31, 8U, typeof(AudioPatchInterfaceSignalParameterData), false, 0)]
 		[FieldIndex(1)]
 		public PointerRef SignalParameter {
 			get {

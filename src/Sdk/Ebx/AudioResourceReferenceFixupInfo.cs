@@ -53,9 +53,8 @@ namespace Sdk.Ebx
             }
 
             AudioResourceReferenceFixupInfo other = (AudioResourceReferenceFixupInfo)obj;
-            // The cast to object makes == a reference comparison, so any == overload on PointerRef
-            // is not used.
-            return Object == (object)other.Object && Offset == other.Offset;
+            // == here is the overload on PointerRef, a value comparison.
+                        return Object == other.Object && Offset == other.Offset;
         }
 
         /// <summary>

@@ -55,8 +55,8 @@ public class AudioSnapshotParameter
         }
 
         AudioSnapshotParameter _other = (AudioSnapshotParameter)obj;
-        if ((object)DefaultValue != (object)_other.DefaultValue) return false;
-        if ((object)ParameterTypeRef != (object)_other.ParameterTypeRef) return false;
+        if (DefaultValue != _other.DefaultValue) return false;
+        if (ParameterTypeRef != _other.ParameterTypeRef) return false;
         if ((object)SlewFunction != (object)_other.SlewFunction) return false;
         if (Unit != _other.Unit) return false;
         return true;

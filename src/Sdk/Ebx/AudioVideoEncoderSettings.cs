@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 		protected OpticksAudioEncodeSampleRate _AudioSampleRate;
 
 		[Hash(1479650899)]
-		[EbxFieldMeta(16691, 0u, null, inherited: false, 0)]
+		[EbxFieldMeta(16691, 0u, null, false, 0)]
 		[FieldIndex(4)]
 		public float FramesPerSecond
 		{
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(87252898)]
-		[EbxFieldMeta(16517, 4u, null, inherited: false, 0)]
+		[EbxFieldMeta(16517, 4u, null, false, 0)]
 		[FieldIndex(3)]
 		public OpticksAudioEncodeChannelCount AudioChannelCount
 		{
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1940930440)]
-		[EbxFieldMeta(16517, 8u, null, inherited: false, 0)]
+		[EbxFieldMeta(16517, 8u, null, false, 0)]
 		[FieldIndex(0)]
 		public OpticksVideoCodecs VideoCodec
 		{
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-849904636)]
-		[EbxFieldMeta(16517, 12u, null, inherited: false, 0)]
+		[EbxFieldMeta(16517, 12u, null, false, 0)]
 		[FieldIndex(1)]
 		public OpticksAudioEncodeSampleFormat AudioSampleFormat
 		{
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1232684381)]
-		[EbxFieldMeta(16517, 16u, null, inherited: false, 0)]
+		[EbxFieldMeta(16517, 16u, null, false, 0)]
 		[FieldIndex(2)]
 		public OpticksAudioEncodeSampleRate AudioSampleRate
 		{

@@ -51,9 +51,9 @@ namespace Sdk.Ebx
 
             // PointerRef is compared after boxing one side to object, so the result depends on how
             // PointerRef defines !=.
-            if (Asset != (object)data.Asset) return false;
+            if (Asset != data.Asset) return false;
             if ((object)FieldOffset != (object)data.FieldOffset) return false;
-            if (PatchData != (object)data.PatchData) return false;
+            if (PatchData != data.PatchData) return false;
 
             return true;
         }

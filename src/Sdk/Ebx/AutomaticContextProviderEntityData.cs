@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 		protected bool _UpdateOnInit;
 
 		[Hash(-1292953035)]
-		[EbxFieldMeta(68, 32u, typeof(AutomaticContextProviderEntity_Link), inherited: true, 16418)]
+		[EbxFieldMeta(68, 32u, typeof(AutomaticContextProviderEntity_Link), true, 16418)]
 		[FieldIndex(2)]
 		public List<AutomaticContextProviderEntity_Link> Links
 		{
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(977521758)]
-		[EbxFieldMeta(68, 40u, typeof(AutomaticContextProviderEntity_Property), inherited: true, 16418)]
+		[EbxFieldMeta(68, 40u, typeof(AutomaticContextProviderEntity_Property), true, 16418)]
 		[FieldIndex(3)]
 		public List<AutomaticContextProviderEntity_Property> Properties
 		{
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1006414986)]
-		[EbxFieldMeta(16517, 48u, null, inherited: false, 0)]
+		[EbxFieldMeta(16517, 48u, null, false, 0)]
 		[FieldIndex(1)]
 		public Realm Realm
 		{
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
 		/// their FieldIndex order is reversed.
 		/// </summary>
 		[Hash(634001196)]
-		[EbxFieldMeta(16547, 52u, null, inherited: false, 0)]
+		[EbxFieldMeta(16547, 52u, null, false, 0)]
 		[FieldIndex(5)]
 		public bool UpdateOnUse
 		{
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-661313573)]
-		[EbxFieldMeta(16547, 53u, null, inherited: false, 0)]
+		[EbxFieldMeta(16547, 53u, null, false, 0)]
 		[FieldIndex(4)]
 		public bool UpdateOnInit
 		{

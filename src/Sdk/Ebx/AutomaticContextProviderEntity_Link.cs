@@ -12,7 +12,7 @@ namespace Sdk.Ebx
 		protected int _KeyHash;
 
 		[Hash(2083458657)]
-		[EbxFieldMeta(16627, 0u, null, inherited: false, 0)]
+		[EbxFieldMeta(16627, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public int KeyHash
 		{

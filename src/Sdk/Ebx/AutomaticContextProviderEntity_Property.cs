@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		protected AutomaticContextProviderEntitySupportedTypes _PropertyType;
 
 		[Hash(2083458657)]
-		[EbxFieldMeta(16627, 0u, null, inherited: false, 0)]
+		[EbxFieldMeta(16627, 0u, null, false, 0)]
 		[FieldIndex(0)]
 		public int KeyHash
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-589142311)]
-		[EbxFieldMeta(16517, 4u, null, inherited: false, 0)]
+		[EbxFieldMeta(16517, 4u, null, false, 0)]
 		[FieldIndex(1)]
 		public AutomaticContextProviderEntitySupportedTypes PropertyType
 		{

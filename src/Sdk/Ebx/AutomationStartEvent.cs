@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 		protected byte _FieldFlagChanged0;
 
 		[Hash(409957235)]
-		[EbxFieldMeta(115, 256u, null, inherited: false, 0)]
+		[EbxFieldMeta(115, 256u, null, false, 0)]
 		[FieldIndex(3)]
 		public CString sid
 		{
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(889753733)]
-		[EbxFieldMeta(115, 264u, null, inherited: false, 0)]
+		[EbxFieldMeta(115, 264u, null, false, 0)]
 		[FieldIndex(4)]
 		public CString type
 		{
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1929514194)]
-		[EbxFieldMeta(34, 272u, null, inherited: false, 0)]
+		[EbxFieldMeta(34, 272u, null, false, 0)]
 		[FieldIndex(5)]
 		public RawJsonString custom
 		{
@@ -70,7 +70,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(20281195)]
-		[EbxFieldMeta(16579, 280u, null, inherited: false, 0)]
+		[EbxFieldMeta(16579, 280u, null, false, 0)]
 		[FieldIndex(6)]
 		public byte FieldFlagChanged0
 		{

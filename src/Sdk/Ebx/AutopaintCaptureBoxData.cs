@@ -12,7 +12,7 @@ namespace Sdk.Ebx
 		protected PointerRef _AlphaRasterData;
 
 		[Hash(1471876294)]
-		[EbxFieldMeta(49, 112u, typeof(RasterQuadtreeData), inherited: false, 0)]
+		[EbxFieldMeta(49, 112u, typeof(RasterQuadtreeData), false, 0)]
 		[FieldIndex(3)]
 		public PointerRef AlphaRasterData
 		{

@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         protected global::System.Collections.Generic.List<float> _Values = new global::System.Collections.Generic.List<float>();
         protected global::System.Collections.Generic.List<CString> _Labels = new global::System.Collections.Generic.List<CString>();
         protected global::System.Collections.Generic.List<PointerRef> _Images = new global::System.Collections.Generic.List<PointerRef>();
-        protected global::System.Collections.Generic.List<global::Sdk.Ebx.Vec3> _Colors = new global::System.Collections.Generic.List<global::Vec3>();
+        protected global::System.Collections.Generic.List<global::Sdk.Ebx.Vec3> _Colors = new global::System.Collections.Generic.List<global::Sdk.Ebx.Vec3>();
         protected bool _IsVisible = false;
         /// <summary>
         /// Transient and placed in the Annotations category with index -2, so the editor lists the

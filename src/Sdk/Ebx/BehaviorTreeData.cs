@@ -7,7 +7,7 @@ namespace Sdk.Ebx;
 /// </summary>
 [Hash(-1530478740)]
 [Guid("e66768c0-2ffa-1bb4-060b-42c776045d22")]
-[EbxClassMeta(Kind = 49, Alignment = 8, Size = 40, Namespace = "BTree")]
+[EbxClassMeta(49, 8, 40, "BTree")]
 public class BehaviorTreeData : DataContainerPolicyAsset
 {
     /// <summary>

@@ -5,7 +5,7 @@ namespace Sdk.Ebx;
 /// </summary>
 [Hash(1851453409)]
 [Guid("895ad926-d1bf-3055-9015-41e8115b4f2a")]
-[EbxClassMeta(Kind = 49, Alignment = 4, Size = 0, Namespace = "BTree")]
+[EbxClassMeta(49, 4, 0, "BTree")]
 public class BehaviorTreeEntity : Entity
 {
 }

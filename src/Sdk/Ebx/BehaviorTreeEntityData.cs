@@ -6,7 +6,7 @@ namespace Sdk.Ebx;
 /// </summary>
 [Hash(115868343)]
 [Guid("80d59213-18ce-3436-e77f-e7629121af22")]
-[EbxClassMeta(Kind = 49, Alignment = 8, Size = 48, Namespace = "BTree")]
+[EbxClassMeta(49, 8, 48, "BTree")]
 public class BehaviorTreeEntityData : EntityData
 {
     protected CString _AgentName;

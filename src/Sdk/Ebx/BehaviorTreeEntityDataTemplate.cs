@@ -6,7 +6,7 @@ namespace Sdk.Ebx;
 /// </summary>
 [Hash(61723378)]
 [Guid("42f57b52-eb8c-f46c-c5b6-6dffc1d85266")]
-[EbxClassMeta(Kind = 49, Alignment = 8, Size = 48, Namespace = "BTree")]
+[EbxClassMeta(49, 8, 48, "BTree")]
 public class BehaviorTreeEntityDataTemplate : Template
 {
     protected CString _AgentName;

@@ -7,7 +7,7 @@ namespace Sdk.Ebx;
 /// </summary>
 [Hash(-718726006)]
 [Guid("b61a1893-8f57-fbbf-cfd8-5ce527094d65")]
-[EbxClassMeta(Kind = 49, Alignment = 8, Size = 32, Namespace = "TORMETROGameplayShared")]
+[EbxClassMeta(49, 8, 32, "TORMETROGameplayShared")]
 public class BenchAndTechAreaRequestData : DataContainer
 {
     /// <summary>

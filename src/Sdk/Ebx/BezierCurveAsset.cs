@@ -6,7 +6,7 @@ namespace Sdk.Ebx;
 /// </summary>
 [Hash(-883479576)]
 [Guid("111c89eb-12e4-45da-3c76-e5057611afec")]
-[EbxClassMeta(Kind = 49, Alignment = 8, Size = 24, Namespace = "AnimationCommon")]
+[EbxClassMeta(49, 8, 24, "AnimationCommon")]
 public class BezierCurveAsset : AntAsset
 {
     protected List<BezierPoint> _Points = new();

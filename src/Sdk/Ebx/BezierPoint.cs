@@ -6,7 +6,7 @@ namespace Sdk.Ebx;
 /// </summary>
 [Hash(1140932095)]
 [Guid("a2dec98e-b111-6bc3-0281-6762afa0c511")]
-[EbxClassMeta(Kind = 16418, Alignment = 16, Size = 64, Namespace = "AnimationCommon")]
+[EbxClassMeta(16418, 16, 64, "AnimationCommon")]
 public class BezierPoint
 {
     protected Vec2Simd _Position = new Vec2Simd();

@@ -166,7 +166,7 @@ namespace Sdk.Ebx
 		}
 
         protected CString __id;
-        protected global::Sdk.Ebx.TypeInfoRef _GlobalEventType = new global::Sdk.TypeInfoRef();
+        protected global::Sdk.Ebx.TypeInfoRef _GlobalEventType = new global::Sdk.Ebx.TypeInfoRef();
         protected System.Collections.Generic.List<PointerRef> _ParameterDescriptions = new System.Collections.Generic.List<PointerRef>();
         protected System.Collections.Generic.List<CString> _ParameterNames = new System.Collections.Generic.List<CString>();
         protected CString _EventName;

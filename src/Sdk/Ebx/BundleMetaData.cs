@@ -40,9 +40,9 @@ namespace Sdk.Ebx {
             }
 
             var o0 = (BundleMetaData)obj;
-            // Value is compared by reference while Key is compared as strings through the CString
+            // Value is compared by value while Key is compared as strings through the CString
             // cast.
-            return (object)this.Value == (object)o0.Value && (string)this.Key == (string)o0.Key;
+            return this.Value == o0.Value && (string)this.Key == (string)o0.Key;
         }
 
         public override int GetHashCode() {

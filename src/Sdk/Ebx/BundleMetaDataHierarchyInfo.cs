@@ -65,9 +65,9 @@ namespace Sdk.Ebx {
             }
 
             var o0 = (BundleMetaDataHierarchyInfo)obj;
-            // Names compare as strings; Value compares by identity, so equal boxed contents in
-            // separate objects differ.
-            return (object)this.Value == (object)o0.Value && (string)this.InstallChunkName == (string)o0.InstallChunkName && (string)this.SuperBundleName == (string)o0.SuperBundleName && (string)this.BundleName == (string)o0.BundleName;
+            // Names compare as strings; Value compares by value, so equal boxed contents in
+            // separate objects match.
+            return this.Value == o0.Value && (string)this.InstallChunkName == (string)o0.InstallChunkName && (string)this.SuperBundleName == (string)o0.SuperBundleName && (string)this.BundleName == (string)o0.BundleName;
         }
 
         public override int GetHashCode() {

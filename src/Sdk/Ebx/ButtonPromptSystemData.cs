@@ -103,7 +103,7 @@ namespace Sdk.Ebx
         }
         
         /// <summary>
-        /// InputAction is compared as an object, so equality depends on PointerRef's own Equals.
+        /// InputAction is compared with the == of PointerRef, a value comparison.
         /// Icons is compared by list reference, so two separate lists with identical contents make
         /// the records unequal.
         /// </summary>
@@ -117,7 +117,7 @@ namespace Sdk.Ebx
             {
                 ButtonPromptSystemData d = (obj as ButtonPromptSystemData);
                 // HelpText is cast to string so the text is compared by value.
-                return (((((((@InputAction == ((object)(d.InputAction))) 
+                return (((((((@InputAction == (d.InputAction)) 
                             && (HelpTextHash == d.HelpTextHash)) 
                             && (((object)(Icons)) == ((object)(d.Icons)))) 
                             && (((string)(HelpText)) == ((string)(d.HelpText)))) 

@@ -12,9 +12,9 @@ namespace Sdk.Ebx
     [HashAttribute(1674716052)]
     public class CameraViewInfo
     {
-        protected global::FrostySdk.Ebx.Mat4 _ViewProjMatrix = new global::Sdk.Mat4();
-        protected global::Sdk.Ebx.LinearTransform _Transform = new global::Sdk.LinearTransform();
-        protected global::Sdk.Ebx.Vec2 _Screen = new global::Sdk.Vec2();
+        protected global::FrostySdk.Ebx.Mat4 _ViewProjMatrix = new global::FrostySdk.Ebx.Mat4();
+        protected global::Sdk.Ebx.LinearTransform _Transform = new global::Sdk.Ebx.LinearTransform();
+        protected global::Sdk.Ebx.Vec2 _Screen = new global::Sdk.Ebx.Vec2();
 
         /// <summary>
         /// Field index sets serialization order, which differs from declaration order: Screen is

@@ -11,7 +11,7 @@ namespace Sdk.Ebx
     [HashAttribute(2139273077)]
     public class CapsuleCollider
     {
-        protected global::Sdk.Ebx.LinearTransform _Transform = new global::Sdk.LinearTransform();
+        protected global::Sdk.Ebx.LinearTransform _Transform = new global::Sdk.Ebx.LinearTransform();
         /// <summary>
         /// Lists start empty so equality and hashing never meet a null list on a new object.
         /// </summary>

@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
 		/// Initialised to a fresh vector so a newly created instance never exposes a null position
 		/// scale.
 		/// </summary>
-		protected global::Sdk.Ebx.Vec3 _ToWantedPositionScale = new global::Sdk.Vec3();
+		protected global::Sdk.Ebx.Vec3 _ToWantedPositionScale = new global::Sdk.Ebx.Vec3();
 
 		[HashAttribute(1133342139)]
 		[EbxFieldMetaAttribute(16418, 144, null, false, 0)]
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
 		/// Each instance gets its own vector; sharing one default object would let an edit on one
 		/// asset leak into another.
 		/// </summary>
-		protected global::Sdk.Ebx.Vec3 _TargetOffset = new global::Sdk.Vec3();
+		protected global::Sdk.Ebx.Vec3 _TargetOffset = new global::Sdk.Ebx.Vec3();
 
 		/// <summary>
 		/// The float fields sit four bytes apart, from 160 up to 236, with no gaps; inserting a

@@ -1,9 +1,5 @@
 namespace Sdk.Ebx
 {
-    [EbxClassMeta(0x00000030, 0x08, 0x0848, "AnimationTORMETRODataCodeGen")]
-    [Guid("b65eb03f-3031-ec4c-5eda-2ed4fdf8b817")]
-    [TypeInfoGuid("ec4c3031-da5e-d42e-fdf8-b817ee00a335")]
-    [Hash(0x83CF2D34)]
     public partial class ChoreoGameStatdaldaTixInterface : AntAsset
     {
 		/// <summary>

@@ -1,6 +1,9 @@
 namespace Sdk.Ebx {
     using System;
     using System.ComponentModel;
+    using CategoryAttribute = FrostySdk.Attributes.CategoryAttribute;
+    using DisplayNameAttribute = FrostySdk.Attributes.DisplayNameAttribute;
+    using EditorAttribute = FrostySdk.Attributes.EditorAttribute;
     using System.ComponentModel.Design;
 
     /// <summary>

@@ -1,6 +1,5 @@
 namespace Sdk.Ebx
 {
-    using System.ComponentModel;
 
     /// <summary>
     /// Broker class holding only an instance guid for editing tools.

@@ -923,7 +923,7 @@ namespace Sdk.Ebx {
                 global::System.Collections.Generic.EqualityComparer<uint>.Default.Equals(NumShearPasses, d.NumShearPasses) &&
                 PenetrationFactor == d.PenetrationFactor &&
                 StaticCollisionRadius == d.StaticCollisionRadius &&
-                global::System.Collections.Generic.EqualityComparer<global::Sdk.Ebx.ClothProcessingMode>.Default.Equals(NextProcessingMode, d.NextProcessingMode) &&
+                global::System.Collections.Generic.EqualityComparer<global::FrostySdk.Ebx.ClothProcessingMode>.Default.Equals(NextProcessingMode, d.NextProcessingMode) &&
                 MaximumCollisionRadius == d.MaximumCollisionRadius &&
                 TargetTimeStep == d.TargetTimeStep &&
                 global::System.Collections.Generic.EqualityComparer<global::Sdk.Ebx.ForceFinalPassType>.Default.Equals(ForceFinalPassConfig, d.ForceFinalPassConfig) &&
@@ -1008,7 +1008,7 @@ namespace Sdk.Ebx {
             hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(NumShearPasses);
             hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(PenetrationFactor);
             hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(StaticCollisionRadius);
-            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<global::Sdk.Ebx.ClothProcessingMode>.Default.GetHashCode(NextProcessingMode);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<global::FrostySdk.Ebx.ClothProcessingMode>.Default.GetHashCode(NextProcessingMode);
             hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(MaximumCollisionRadius);
             hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(TargetTimeStep);
             hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<global::Sdk.Ebx.ForceFinalPassType>.Default.GetHashCode(ForceFinalPassConfig);

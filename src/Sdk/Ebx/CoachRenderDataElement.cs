@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(-228910294)]
 		[FieldIndex(0)]
-		[EbxFieldMeta(8307, 0, 0, false, 0)]
+		[EbxFieldMeta(8307, 0, null, false, 0)]
 		public CString ActorName {
 			get {
 				return _ActorName;
@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(1266843621)]
 		[FieldIndex(2)]
-		[EbxFieldMeta(24819, 8, 0, false, 0)]
+		[EbxFieldMeta(24819, 8, null, false, 0)]
 		public Int32 CoachRenderData {
 			get {
 				return _CoachRenderData;
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(-1313991521)]
 		[FieldIndex(1)]
-		[EbxFieldMeta(24709, 12, 0, false, 0)]
+		[EbxFieldMeta(24709, 12, null, false, 0)]
 		public CoachRenderDataType CoachRenderDataType {
 			get {
 				return _CoachRenderDataType;

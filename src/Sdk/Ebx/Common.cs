@@ -251,9 +251,9 @@ namespace Sdk.Ebx {
         public override bool Equals(object obj) {
             if (obj == null || !(obj is FcRimLightVEComponentState)) return false;
             FcRimLightVEComponentState d = (FcRimLightVEComponentState)obj;
-            // Light is compared through an object cast, so equality follows that type's Equals and
+            // Light is compared with PointerRef's ==, so equality follows that type's value and
             // not the numeric fields alone.
-            return Light == (object)d.Light && LeftRightAngleBias == d.LeftRightAngleBias && Height == d.Height && FadeOutAngleEnd == d.FadeOutAngleEnd && DistanceToCharacter == d.DistanceToCharacter && TargetHeight == d.TargetHeight && FadeOutAngleStart == d.FadeOutAngleStart && FieldFlagOverride0 == d.FieldFlagOverride0 && FieldFlagChanged0 == d.FieldFlagChanged0 && Enable == d.Enable && FadeOutEnabled == d.FadeOutEnabled && EnableForBenchedPlayers == d.EnableForBenchedPlayers;
+            return Light == d.Light && LeftRightAngleBias == d.LeftRightAngleBias && Height == d.Height && FadeOutAngleEnd == d.FadeOutAngleEnd && DistanceToCharacter == d.DistanceToCharacter && TargetHeight == d.TargetHeight && FadeOutAngleStart == d.FadeOutAngleStart && FieldFlagOverride0 == d.FieldFlagOverride0 && FieldFlagChanged0 == d.FieldFlagChanged0 && Enable == d.Enable && FadeOutEnabled == d.FadeOutEnabled && EnableForBenchedPlayers == d.EnableForBenchedPlayers;
         }
 
         public override int GetHashCode() {

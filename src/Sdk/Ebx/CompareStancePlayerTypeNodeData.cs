@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(-859352968)]
 		[FieldIndex(10)]
-		[EbxFieldMeta(24709, 80, 0, false, 0)]
+		[EbxFieldMeta(24709, 80, null, false, 0)]
 		public BtStancePlayerType StancePlayerType {
 			get {
 				return _StancePlayerType;

@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(-58317970)]
 		[FieldIndex(10)]
-		[EbxFieldMeta(24709, 80, 0, false, 0)]
+		[EbxFieldMeta(24709, 80, null, false, 0)]
 		public BtStanceType StanceType {
 			get {
 				return _StanceType;

@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
 		[FieldIndex(-2)]
-		[EbxFieldMeta(8310, 8, 0, false, 0)]
+		[EbxFieldMeta(8310, 8, null, false, 0)]
 		public CString __Id {
 			get {
 				// Reads through GetId so an unset id still shows a readable name.
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(413214900)]
 		[FieldIndex(2)]
-		[EbxFieldMeta(24883, 24, 0, false, 0)]
+		[EbxFieldMeta(24883, 24, null, false, 0)]
 		public Single ValueData {
 			get {
 				return _ValueData;
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(-486698786)]
 		[FieldIndex(0)]
-		[EbxFieldMeta(24709, 28, 0, false, 0)]
+		[EbxFieldMeta(24709, 28, null, false, 0)]
 		public ValueType ValueType {
 			get {
 				return _ValueType;
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(58441736)]
 		[FieldIndex(1)]
-		[EbxFieldMeta(24709, 32, 0, false, 0)]
+		[EbxFieldMeta(24709, 32, null, false, 0)]
 		public OperatorType OperatorType {
 			get {
 				return _OperatorType;
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
 			// Example: with the flag on, this class shows as
 			// "FootballRenderingShared.ConditionSetting".
 			if (GlobalAttributes.DisplayModuleInClassId) {
-				EbxClassMeta attribute = this.GetType().GetCustomAttribute<EbxClassMeta>();
+				EbxClassMetaAttribute attribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 				// A missing attribute or an empty namespace falls back to the bare class name.
 				if (attribute != null && attribute.Namespace != "") {
 					return (CString)(attribute.Namespace + "." + this.GetType().Name);

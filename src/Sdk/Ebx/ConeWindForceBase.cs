@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         /// Initialised so a new record never holds a null Position, which GetHashCode would
         /// dereference.
         /// </summary>
-        protected global::Sdk.Ebx.Vec3 _Position = new global::Sdk.Vec3();
+        protected global::Sdk.Ebx.Vec3 _Position = new global::Sdk.Ebx.Vec3();
 
         [HashAttribute(-1008534258)]
         [EbxFieldMetaAttribute((ushort)16418, (uint)16, null, false, 0)]
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Initialised for the same reason as Position; GetHashCode reads it without a null check.
         /// </summary>
-        protected global::Sdk.Ebx.Vec3 _Direction = new global::Sdk.Vec3();
+        protected global::Sdk.Ebx.Vec3 _Direction = new global::Sdk.Ebx.Vec3();
 
         /// <summary>
         /// Field index 5 while sitting at offset 32: field index and byte offset follow separate

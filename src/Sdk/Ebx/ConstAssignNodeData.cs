@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(-247156928)]
 		[FieldIndex(10)]
-		[EbxFieldMeta(24883, 80, 0, false, 0)]
+		[EbxFieldMeta(24883, 80, null, false, 0)]
 		public Single ConstValue {
 			get {
 				return _ConstValue;
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(1615233828)]
 		[FieldIndex(11)]
-		[EbxFieldMeta(24709, 84, 0, false, 0)]
+		[EbxFieldMeta(24709, 84, null, false, 0)]
 		public BlackboardFloatId OutputKey {
 			get {
 				return _OutputKey;

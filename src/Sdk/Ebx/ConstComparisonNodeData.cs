@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(-259862334)]
 		[FieldIndex(12)]
-		[EbxFieldMeta(24709, 80, 0, false, 0)]
+		[EbxFieldMeta(24709, 80, null, false, 0)]
 		public BlackboardFloatId InputAKey {
 			get {
 				return _InputAKey;
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(335130834)]
 		[FieldIndex(10)]
-		[EbxFieldMeta(24709, 84, 0, false, 0)]
+		[EbxFieldMeta(24709, 84, null, false, 0)]
 		public BtComparisonType Comparison {
 			get {
 				return _Comparison;
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(-576696874)]
 		[FieldIndex(11)]
-		[EbxFieldMeta(24883, 88, 0, false, 0)]
+		[EbxFieldMeta(24883, 88, null, false, 0)]
 		public Single ConstB {
 			get {
 				return _ConstB;

@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(1615233828)]
 		[FieldIndex(13)]
-		[EbxFieldMeta(24709, 80, 0, false, 0)]
+		[EbxFieldMeta(24709, 80, null, false, 0)]
 		public BlackboardFloatId OutputKey {
 			get {
 				return _OutputKey;
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(2140810653)]
 		[FieldIndex(10)]
-		[EbxFieldMeta(24709, 84, 0, false, 0)]
+		[EbxFieldMeta(24709, 84, null, false, 0)]
 		public BtOperationType Operation {
 			get {
 				return _Operation;
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(-576696874)]
 		[FieldIndex(11)]
-		[EbxFieldMeta(24883, 88, 0, false, 0)]
+		[EbxFieldMeta(24883, 88, null, false, 0)]
 		public Single ConstB {
 			get {
 				return _ConstB;
@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(-259862334)]
 		[FieldIndex(12)]
-		[EbxFieldMeta(24709, 92, 0, false, 0)]
+		[EbxFieldMeta(24709, 92, null, false, 0)]
 		public BlackboardFloatId InputAKey {
 			get {
 				return _InputAKey;

@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		/// list starts empty, so a new config has no groups until some are added.
 		/// </summary>
 		[HashAttribute((int)-2011175736)]
-		[EbxFieldMetaAttribute(index=(ushort)68,offset=40U,type=typeof(global::Sdk.Ebx.ConstantEnumConfigGroup),isArray=true,flags=(ushort)16418)]
+		[EbxFieldMetaAttribute((ushort)68, 40U, typeof(global::Sdk.Ebx.ConstantEnumConfigGroup), true, (ushort)16418)]
 		[FieldIndexAttribute(2)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.ConstantEnumConfigGroup> ConstantEnumGroups {
 			get => _ConstantEnumGroups;

@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
 		/// ConstantEnumNodeConfigData.ConstantEnumGroups.
 		/// </summary>
 		[HashAttribute((int)-2011175736)]
-		[EbxFieldMetaAttribute(index=(ushort)68,offset=24U,type=typeof(global::Sdk.Ebx.ConstantEnumGroup),isArray=true,flags=(ushort)49)]
+		[EbxFieldMetaAttribute((ushort)68, 24U, typeof(global::Sdk.Ebx.ConstantEnumGroup), true, (ushort)49)]
 		[FieldIndexAttribute(0)]
 		public global::System.Collections.Generic.List<PointerRef> ConstantEnumGroups {
 			get => _ConstantEnumGroups;

@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		/// this class alone. It likely counts from the start of the inherited layout.
 		/// </summary>
 		[HashAttribute((int)1235997583)]
-		[EbxFieldMetaAttribute(index=(ushort)16691,offset=40U,type=null,isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)16691, 40U, null, false, (ushort)0)]
 		[FieldIndexAttribute(2)]
 		public float Scale {
 			get => _Scale;

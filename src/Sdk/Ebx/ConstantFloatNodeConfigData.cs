@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		/// ConstantFloatNodeData.ConstantFloatGroups, which stores pointers instead.
 		/// </summary>
 		[HashAttribute((int)966921745)]
-		[EbxFieldMetaAttribute(index=(ushort)68,offset=40U,type=typeof(global::Sdk.Ebx.ConstantFloatConfigGroup),isArray=true,flags=(ushort)16418)]
+		[EbxFieldMetaAttribute((ushort)68, 40U, typeof(global::Sdk.Ebx.ConstantFloatConfigGroup), true, (ushort)16418)]
 		[FieldIndexAttribute(2)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.ConstantFloatConfigGroup> ConstantFloatGroups {
 			get => _ConstantFloatGroups;

@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		/// empty, so a new node refers to no groups.
 		/// </summary>
 		[HashAttribute((int)966921745)]
-		[EbxFieldMetaAttribute(index=(ushort)68,offset=24U,type=typeof(global::Sdk.Ebx.ConstantFloatGroup),isArray=true,flags=(ushort)49)]
+		[EbxFieldMetaAttribute((ushort)68, 24U, typeof(global::Sdk.Ebx.ConstantFloatGroup), true, (ushort)49)]
 		[FieldIndexAttribute(0)]
 		public global::System.Collections.Generic.List<PointerRef> ConstantFloatGroups {
 			get => _ConstantFloatGroups;

@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
 		/// swapped when editing.
 		/// </summary>
 		[HashAttribute((int)883009459)]
-		[EbxFieldMetaAttribute(index=(ushort)16418,offset=0U,type=null,isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)16418, 0U, null, false, (ushort)0)]
 		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.Vec3 Value {
 			get => _Value;
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
 		protected global::Sdk.Ebx.Vec3 _Value = new global::Sdk.Ebx.Vec3();
 
 		[HashAttribute((int)-1899338523)]
-		[EbxFieldMetaAttribute(index=(ushort)16517,offset=16U,type=null,isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)16517, 16U, null, false, (ushort)0)]
 		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.SpaceType Space {
 			get => _Space;
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
 		protected global::Sdk.Ebx.SpaceType _Space = default(global::Sdk.Ebx.SpaceType);
 
 		[HashAttribute((int)1287583259)]
-		[EbxFieldMetaAttribute(index=(ushort)16517,offset=20U,type=null,isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)16517, 20U, null, false, (ushort)0)]
 		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.ForceCondition Condition {
 			get => _Condition;
@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
 		protected global::Sdk.Ebx.ForceCondition _Condition = default(global::Sdk.Ebx.ForceCondition);
 
 		[HashAttribute((int)1253187858)]
-		[EbxFieldMetaAttribute(index=(ushort)16517,offset=24U,type=null,isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)16517, 24U, null, false, (ushort)0)]
 		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.ForceType TypeOfForce {
 			get => _TypeOfForce;

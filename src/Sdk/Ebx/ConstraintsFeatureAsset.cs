@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		/// from 2 to 9 in the same order.
 		/// </summary>
 		[HashAttribute((int)-1341868808)]
-		[EbxFieldMetaAttribute(index=(ushort)68,offset=48U,type=typeof(global::Sdk.Ebx.SphereAvoiderData),isArray=true,flags=(ushort)16418)]
+		[EbxFieldMetaAttribute((ushort)68, 48U, typeof(global::Sdk.Ebx.SphereAvoiderData), true, (ushort)16418)]
 		[FieldIndexAttribute(2)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.SphereAvoiderData> Avoiders {
 			get => _Avoiders;
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
 		/// FieldIndex.
 		/// </summary>
 		[HashAttribute((int)2025304751)]
-		[EbxFieldMetaAttribute(index=(ushort)68,offset=56U,type=typeof(global::Sdk.Ebx.EllipsoidVolumeData),isArray=true,flags=(ushort)16418)]
+		[EbxFieldMetaAttribute((ushort)68, 56U, typeof(global::Sdk.Ebx.EllipsoidVolumeData), true, (ushort)16418)]
 		[FieldIndexAttribute(3)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> HeadVolume {
 			get => _HeadVolume;
@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
 		};
 
 		[HashAttribute((int)1064535007)]
-		[EbxFieldMetaAttribute(index=(ushort)68,offset=64U,type=typeof(global::Sdk.Ebx.EllipsoidVolumeData),isArray=true,flags=(ushort)16418)]
+		[EbxFieldMetaAttribute((ushort)68, 64U, typeof(global::Sdk.Ebx.EllipsoidVolumeData), true, (ushort)16418)]
 		[FieldIndexAttribute(4)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> ShoulderVolume {
 			get => _ShoulderVolume;
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
 		};
 
 		[HashAttribute((int)-1019764916)]
-		[EbxFieldMetaAttribute(index=(ushort)68,offset=72U,type=typeof(global::Sdk.Ebx.EllipsoidVolumeData),isArray=true,flags=(ushort)16418)]
+		[EbxFieldMetaAttribute((ushort)68, 72U, typeof(global::Sdk.Ebx.EllipsoidVolumeData), true, (ushort)16418)]
 		[FieldIndexAttribute(5)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> HipsVolume {
 			get => _HipsVolume;
@@ -70,7 +70,7 @@ namespace Sdk.Ebx {
 		};
 
 		[HashAttribute((int)-1972528029)]
-		[EbxFieldMetaAttribute(index=(ushort)68,offset=80U,type=typeof(global::Sdk.Ebx.EllipsoidVolumeData),isArray=true,flags=(ushort)16418)]
+		[EbxFieldMetaAttribute((ushort)68, 80U, typeof(global::Sdk.Ebx.EllipsoidVolumeData), true, (ushort)16418)]
 		[FieldIndexAttribute(6)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> HandVolume {
 			get => _HandVolume;
@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
 		};
 
 		[HashAttribute((int)1958534772)]
-		[EbxFieldMetaAttribute(index=(ushort)68,offset=88U,type=typeof(global::Sdk.Ebx.EllipsoidVolumeData),isArray=true,flags=(ushort)16418)]
+		[EbxFieldMetaAttribute((ushort)68, 88U, typeof(global::Sdk.Ebx.EllipsoidVolumeData), true, (ushort)16418)]
 		[FieldIndexAttribute(7)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> FootVolume {
 			get => _FootVolume;
@@ -92,7 +92,7 @@ namespace Sdk.Ebx {
 		};
 
 		[HashAttribute((int)2121948955)]
-		[EbxFieldMetaAttribute(index=(ushort)68,offset=96U,type=typeof(global::Sdk.Ebx.EllipsoidVolumeData),isArray=true,flags=(ushort)16418)]
+		[EbxFieldMetaAttribute((ushort)68, 96U, typeof(global::Sdk.Ebx.EllipsoidVolumeData), true, (ushort)16418)]
 		[FieldIndexAttribute(8)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> ElbowVolume {
 			get => _ElbowVolume;
@@ -103,7 +103,7 @@ namespace Sdk.Ebx {
 		};
 
 		[HashAttribute((int)1624127025)]
-		[EbxFieldMetaAttribute(index=(ushort)68,offset=104U,type=typeof(global::Sdk.Ebx.EllipsoidVolumeData),isArray=true,flags=(ushort)16418)]
+		[EbxFieldMetaAttribute((ushort)68, 104U, typeof(global::Sdk.Ebx.EllipsoidVolumeData), true, (ushort)16418)]
 		[FieldIndexAttribute(9)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> KneeVolume {
 			get => _KneeVolume;

@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
 		[DisplayNameAttribute("Guid")]
 		[CategoryAttribute("Annotations")]
 		[EditorAttribute("Struct")]
-		[EbxFieldMetaAttribute(index=(ushort)24918,offset=1U,type=null,isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)24918, 1U, null, false, (ushort)0)]
 		[FieldIndexAttribute(-1)]
 		public AssetClassGuid __InstanceGuid {
 			// There is no setter, so the property grid cannot change the GUID.

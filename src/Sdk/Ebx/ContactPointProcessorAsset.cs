@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected PointerRef _Dist3DGS;
 		[HashAttribute((int)-574970213)]
-		[EbxFieldMetaAttribute(index=(ushort)49,offset=56U,type=typeof(global::Sdk.Ebx.AntAsset),isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)49, 56U, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef Dist3DGS {
 			get => _Dist3DGS;
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
 
 		protected PointerRef _DistNormalGS;
 		[HashAttribute((int)-2075298546)]
-		[EbxFieldMetaAttribute(index=(ushort)49,offset=64U,type=typeof(global::Sdk.Ebx.AntAsset),isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)49, 64U, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
 		[FieldIndexAttribute(4)]
 		public PointerRef DistNormalGS {
 			get => _DistNormalGS;
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
 
 		protected PointerRef _DistTangentGS;
 		[HashAttribute((int)132071926)]
-		[EbxFieldMetaAttribute(index=(ushort)49,offset=72U,type=typeof(global::Sdk.Ebx.AntAsset),isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)49, 72U, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
 		[FieldIndexAttribute(5)]
 		public PointerRef DistTangentGS {
 			get => _DistTangentGS;
@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
 
 		protected PointerRef _AngleDegGS;
 		[HashAttribute((int)-925690281)]
-		[EbxFieldMetaAttribute(index=(ushort)49,offset=80U,type=typeof(global::Sdk.Ebx.AntAsset),isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)49, 80U, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
 		[FieldIndexAttribute(6)]
 		public PointerRef AngleDegGS {
 			get => _AngleDegGS;
@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
 
 		protected PointerRef _AngleRadGS;
 		[HashAttribute((int)2090739797)]
-		[EbxFieldMetaAttribute(index=(ushort)49,offset=88U,type=typeof(global::Sdk.Ebx.AntAsset),isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)49, 88U, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
 		[FieldIndexAttribute(7)]
 		public PointerRef AngleRadGS {
 			get => _AngleRadGS;
@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
 
 		protected PointerRef _PositionGS;
 		[HashAttribute((int)1195562931)]
-		[EbxFieldMetaAttribute(index=(ushort)49,offset=96U,type=typeof(global::Sdk.Ebx.AntAsset),isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)49, 96U, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
 		[FieldIndexAttribute(8)]
 		public PointerRef PositionGS {
 			get => _PositionGS;
@@ -75,7 +75,7 @@ namespace Sdk.Ebx {
 
 		protected PointerRef _NormalGS;
 		[HashAttribute((int)-827898089)]
-		[EbxFieldMetaAttribute(index=(ushort)49,offset=104U,type=typeof(global::Sdk.Ebx.AntAsset),isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)49, 104U, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
 		[FieldIndexAttribute(9)]
 		public PointerRef NormalGS {
 			get => _NormalGS;
@@ -89,7 +89,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected PointerRef _RayCastBus;
 		[HashAttribute((int)-768630943)]
-		[EbxFieldMetaAttribute(index=(ushort)49,offset=112U,type=typeof(global::Sdk.Ebx.RayCastResultBusAsset),isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)49, 112U, typeof(global::Sdk.Ebx.RayCastResultBusAsset), false, (ushort)0)]
 		[FieldIndexAttribute(10)]
 		public PointerRef RayCastBus {
 			get => _RayCastBus;
@@ -99,7 +99,7 @@ namespace Sdk.Ebx {
 
 		protected PointerRef _CollisionBus;
 		[HashAttribute((int)374044348)]
-		[EbxFieldMetaAttribute(index=(ushort)49,offset=120U,type=typeof(global::Sdk.Ebx.CollisionResultBusAsset),isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)49, 120U, typeof(global::Sdk.Ebx.CollisionResultBusAsset), false, (ushort)0)]
 		[FieldIndexAttribute(11)]
 		public PointerRef CollisionBus {
 			get => _CollisionBus;
@@ -113,7 +113,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected global::Sdk.Ebx.Axes _DistDim;
 		[HashAttribute((int)433555778)]
-		[EbxFieldMetaAttribute(index=(ushort)16517,offset=128U,type=null,isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)16517, 128U, null, false, (ushort)0)]
 		[FieldIndexAttribute(12)]
 		public global::Sdk.Ebx.Axes DistDim {
 			get => _DistDim;
@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
 
 		protected global::Sdk.Ebx.Axes _AngleDim;
 		[HashAttribute((int)-1172556053)]
-		[EbxFieldMetaAttribute(index=(ushort)16517,offset=132U,type=null,isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)16517, 132U, null, false, (ushort)0)]
 		[FieldIndexAttribute(13)]
 		public global::Sdk.Ebx.Axes AngleDim {
 			get => _AngleDim;

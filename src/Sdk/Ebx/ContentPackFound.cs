@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected CString _ContentPack;
 		[HashAttribute((int)-718014466)]
-		[EbxFieldMetaAttribute(index=(ushort)115,offset=0U,type=null,isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)115, 0U, null, false, (ushort)0)]
 		[FieldIndexAttribute(0)]
 		public CString ContentPack {
 			get => _ContentPack;

@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected PointerRef _ContentParameters;
 		[HashAttribute((int)-417569685)]
-		[EbxFieldMetaAttribute(index=(ushort)49,offset=32U,type=typeof(global::Sdk.Ebx.DataContainer),isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)49, 32U, typeof(global::Sdk.Ebx.DataContainer), false, (ushort)0)]
 		[FieldIndexAttribute(3)]
 		public PointerRef ContentParameters {
 			get => _ContentParameters;
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected CString _ContentName;
 		[HashAttribute((int)7635741)]
-		[EbxFieldMetaAttribute(index=(ushort)115,offset=40U,type=null,isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)115, 40U, null, false, (ushort)0)]
 		[FieldIndexAttribute(1)]
 		public CString ContentName {
 			get => _ContentName;
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected CString _ContentType;
 		[HashAttribute((int)-491549335)]
-		[EbxFieldMetaAttribute(index=(ushort)115,offset=48U,type=null,isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)115, 48U, null, false, (ushort)0)]
 		[FieldIndexAttribute(2)]
 		public CString ContentType {
 			get => _ContentType;

@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected bool _Inputs;
 		[HashAttribute((int)916924876)]
-		[EbxFieldMetaAttribute(index=(ushort)16547,offset=0U,type=null,isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)16547, 0U, null, false, (ushort)0)]
 		[FieldIndexAttribute(0)]
 		public bool Inputs {
 			get => _Inputs;
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
 
 		protected bool _SetplayData;
 		[HashAttribute((int)348078929)]
-		[EbxFieldMetaAttribute(index=(ushort)16547,offset=1U,type=null,isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)16547, 1U, null, false, (ushort)0)]
 		[FieldIndexAttribute(1)]
 		public bool SetplayData {
 			get => _SetplayData;

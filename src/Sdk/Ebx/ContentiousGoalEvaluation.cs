@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected int _EventClockTimeMin;
 		[HashAttribute((int)827558099)]
-		[EbxFieldMetaAttribute(index=(ushort)16627,offset=32U,type=null,isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)16627, 32U, null, false, (ushort)0)]
 		[FieldIndexAttribute(8)]
 		public int EventClockTimeMin {
 			get => _EventClockTimeMin;
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected float _ContentiousBallHitTicksFloat;
 		[HashAttribute((int)-836738173)]
-		[EbxFieldMetaAttribute(index=(ushort)16691,offset=36U,type=null,isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)16691, 36U, null, false, (ushort)0)]
 		[FieldIndexAttribute(4)]
 		public float ContentiousBallHitTicksFloat {
 			get => _ContentiousBallHitTicksFloat;
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
 
 		protected int _ContentiousDefender;
 		[HashAttribute((int)1853605371)]
-		[EbxFieldMetaAttribute(index=(ushort)16627,offset=40U,type=null,isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)16627, 40U, null, false, (ushort)0)]
 		[FieldIndexAttribute(7)]
 		public int ContentiousDefender {
 			get => _ContentiousDefender;
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
 
 		protected int _ContentiousGoalType;
 		[HashAttribute((int)-1203394332)]
-		[EbxFieldMetaAttribute(index=(ushort)16627,offset=44U,type=null,isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)16627, 44U, null, false, (ushort)0)]
 		[FieldIndexAttribute(5)]
 		public int ContentiousGoalType {
 			get => _ContentiousGoalType;
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected int _EventClockTimeMin_SSF;
 		[HashAttribute((int)-2116865313)]
-		[EbxFieldMetaAttribute(index=(ushort)16627,offset=48U,type=null,isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)16627, 48U, null, false, (ushort)0)]
 		[FieldIndexAttribute(9)]
 		public int EventClockTimeMin_SSF {
 			get => _EventClockTimeMin_SSF;
@@ -74,7 +74,7 @@ namespace Sdk.Ebx {
 
 		protected float _ContentiousTime;
 		[HashAttribute((int)-1331695484)]
-		[EbxFieldMetaAttribute(index=(ushort)16691,offset=52U,type=null,isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)16691, 52U, null, false, (ushort)0)]
 		[FieldIndexAttribute(2)]
 		public float ContentiousTime {
 			get => _ContentiousTime;
@@ -84,7 +84,7 @@ namespace Sdk.Ebx {
 
 		protected float _ContentiousDistToGoalLine;
 		[HashAttribute((int)192850425)]
-		[EbxFieldMetaAttribute(index=(ushort)16691,offset=56U,type=null,isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)16691, 56U, null, false, (ushort)0)]
 		[FieldIndexAttribute(3)]
 		public float ContentiousDistToGoalLine {
 			get => _ContentiousDistToGoalLine;
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected int _ContentiousShooter;
 		[HashAttribute((int)1904291889)]
-		[EbxFieldMetaAttribute(index=(ushort)16627,offset=60U,type=null,isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)16627, 60U, null, false, (ushort)0)]
 		[FieldIndexAttribute(6)]
 		public int ContentiousShooter {
 			get => _ContentiousShooter;
@@ -111,7 +111,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected bool _ContentiousEvalIsGoal;
 		[HashAttribute((int)1594773033)]
-		[EbxFieldMetaAttribute(index=(ushort)16547,offset=64U,type=null,isArray=false,flags=(ushort)0)]
+		[EbxFieldMetaAttribute((ushort)16547, 64U, null, false, (ushort)0)]
 		[FieldIndexAttribute(1)]
 		public bool ContentiousEvalIsGoal {
 			get => _ContentiousEvalIsGoal;

@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(-1027079641)]
 		[FieldIndex(2)]
-		[EbxFieldMeta(24739, 40, 0, false, 0)]
+		[EbxFieldMeta(24739, 40, null, false, 0)]
 		public Boolean ForceReplaceCache {
 			get {
 				return _ForceReplaceCache;

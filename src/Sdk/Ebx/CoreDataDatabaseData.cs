@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(1370554242)]
 		[FieldIndex(1)]
-		[EbxFieldMeta(8307, 32, 0, false, 0)]
+		[EbxFieldMeta(8307, 32, null, false, 0)]
 		public CString DatabaseName {
 			get {
 				return _DatabaseName;

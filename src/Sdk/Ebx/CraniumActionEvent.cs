@@ -37,8 +37,8 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// Param is compared by reference identity, so two events holding equal but separate boxed
-        /// values are unequal.
+        /// Param is compared by value, so two events holding equal but separate boxed
+        /// values are equal.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
             }
 
             CraniumActionEvent d = (CraniumActionEvent)obj;
-            return ((object)Param == (object)d.Param) && ((Action == d.Action));
+            return (Param == d.Param) && ((Action == d.Action));
         }
 
         /// <summary>

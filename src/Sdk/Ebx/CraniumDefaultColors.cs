@@ -38,7 +38,7 @@ namespace Sdk.Ebx
             if (obj is null) return false;
             if (!(obj is CraniumDefaultColors)) return false;
             CraniumDefaultColors o = (CraniumDefaultColors)obj;
-            return DefaultFacialHairColors == (object)o.DefaultFacialHairColors && DefaultHeadHairColors == (object)o.DefaultHeadHairColors && DefaultBrowHairColors == (object)o.DefaultBrowHairColors;
+            return DefaultFacialHairColors == o.DefaultFacialHairColors && DefaultHeadHairColors == o.DefaultHeadHairColors && DefaultBrowHairColors == o.DefaultBrowHairColors;
         }
         
         /// <summary>

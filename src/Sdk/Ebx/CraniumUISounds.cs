@@ -77,9 +77,9 @@ namespace Sdk.Ebx
             if (obj is null) return false;
             if (!(obj is CraniumUISounds)) return false;
             CraniumUISounds o = (CraniumUISounds)obj;
-            // Pointer fields are compared by reference equality, one at a time, stopping at the
+            // Pointer fields are compared by value, one at a time, stopping at the
             // first mismatch.
-            return InputGestureCompleteSound == (object)o.InputGestureCompleteSound && ItemFocusSound == (object)o.ItemFocusSound && ConfirmSound == (object)o.ConfirmSound && GridCellFocusSound == (object)o.GridCellFocusSound && IndexUpdatedSound == (object)o.IndexUpdatedSound && this.SoundAsset == (object)o.SoundAsset && TransitionInSound == (object)o.TransitionInSound && TransitionOutSound == (object)o.TransitionOutSound && SwitchTabsSound == (object)o.SwitchTabsSound;
+            return InputGestureCompleteSound == o.InputGestureCompleteSound && ItemFocusSound == o.ItemFocusSound && ConfirmSound == o.ConfirmSound && GridCellFocusSound == o.GridCellFocusSound && IndexUpdatedSound == o.IndexUpdatedSound && this.SoundAsset == o.SoundAsset && TransitionInSound == o.TransitionInSound && TransitionOutSound == o.TransitionOutSound && SwitchTabsSound == o.SwitchTabsSound;
         }
         
         public override int GetHashCode()

@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
     [HashAttribute(-1143202027)]
     public class CrowdPlacementDataShadow
     {
-        protected global::Sdk.Ebx.Vec4 _PosRotationHalfScaleHalf = new global::Sdk.Vec4();
+        protected global::Sdk.Ebx.Vec4 _PosRotationHalfScaleHalf = new global::Sdk.Ebx.Vec4();
         [HashAttribute(-1383782208)]
         [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
         [FieldIndexAttribute(0)]

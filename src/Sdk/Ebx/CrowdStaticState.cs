@@ -71,7 +71,7 @@ namespace Sdk.Ebx
         /// apart.
         /// </summary>
         [Hash(-137915960)]
-        [EbxFieldMeta(EbxFieldType.CString, 0, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.CString, 0, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(26)]
         public CString PoolName
         {
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
         /// A Vec2 at offset 8 fills the bytes up to offset 16, where the first Int32 begins.
         /// </summary>
         [Hash(-1299304786)]
-        [EbxFieldMeta(EbxFieldType.Struct|EbxFieldType.ReadOnly, 8, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Struct|EbxFieldType.ReadOnly, 8, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(11)]
         public Vec2 PositionJitter
         {
@@ -106,7 +106,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(60802755)]
-        [EbxFieldMeta(EbxFieldType.Int32|EbxFieldType.ReadOnly, 16, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Int32|EbxFieldType.ReadOnly, 16, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(8)]
         public Int32 MinCascadeForSharedShadows
         {
@@ -122,7 +122,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(87499454)]
-        [EbxFieldMeta(EbxFieldType.Int32|EbxFieldType.ReadOnly, 20, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Int32|EbxFieldType.ReadOnly, 20, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(7)]
         public Int32 MinCascadeForBlobShadows
         {
@@ -138,7 +138,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1912090958)]
-        [EbxFieldMeta(EbxFieldType.Float32|EbxFieldType.ReadOnly, 24, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Float32|EbxFieldType.ReadOnly, 24, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(37)]
         public Single ValronoTransitionLineStaggerAmount
         {
@@ -154,7 +154,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1706133883)]
-        [EbxFieldMeta(EbxFieldType.UInt32|EbxFieldType.ReadOnly, 28, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.UInt32|EbxFieldType.ReadOnly, 28, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(31)]
         public UInt32 MaxValronoLevelForOcclusionCulling
         {
@@ -170,7 +170,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-648162128)]
-        [EbxFieldMeta(EbxFieldType.UInt32|EbxFieldType.ReadOnly, 32, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.UInt32|EbxFieldType.ReadOnly, 32, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(4)]
         public UInt32 DrawOrder
         {
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
         /// That holds whatever the C# backing type of the enum is.
         /// </summary>
         [Hash(-1507096580)]
-        [EbxFieldMeta(EbxFieldType.Enum|EbxFieldType.ReadOnly, 36, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Enum|EbxFieldType.ReadOnly, 36, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(0)]
         public SwarmCullingMode CullingMode
         {
@@ -206,7 +206,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-370597230)]
-        [EbxFieldMeta(EbxFieldType.UInt32|EbxFieldType.ReadOnly, 40, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.UInt32|EbxFieldType.ReadOnly, 40, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(38)]
         public UInt32 MaxVariationPartSlots
         {
@@ -222,7 +222,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-239714855)]
-        [EbxFieldMeta(EbxFieldType.Float32|EbxFieldType.ReadOnly, 44, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Float32|EbxFieldType.ReadOnly, 44, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(33)]
         public Single AgentVolumeExtendFactor
         {
@@ -238,7 +238,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1804368707)]
-        [EbxFieldMeta(EbxFieldType.Enum|EbxFieldType.ReadOnly, 48, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Enum|EbxFieldType.ReadOnly, 48, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(2)]
         public SwarmGIProbeEncoding GlobalIlluminationProbeEncoding
         {
@@ -254,7 +254,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(821945210)]
-        [EbxFieldMeta(EbxFieldType.UInt32|EbxFieldType.ReadOnly, 52, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.UInt32|EbxFieldType.ReadOnly, 52, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(28)]
         public UInt32 OwnerHash
         {
@@ -270,7 +270,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-644523217)]
-        [EbxFieldMeta(EbxFieldType.Float32|EbxFieldType.ReadOnly, 56, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Float32|EbxFieldType.ReadOnly, 56, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(18)]
         public Single PlanarShadowsCullingVolumeSizeMultiplier
         {
@@ -286,7 +286,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1346541983)]
-        [EbxFieldMeta(EbxFieldType.UInt32|EbxFieldType.ReadOnly, 60, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.UInt32|EbxFieldType.ReadOnly, 60, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(41)]
         public UInt32 MorphTargetsLodsCount
         {
@@ -302,7 +302,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1516543639)]
-        [EbxFieldMeta(EbxFieldType.Enum|EbxFieldType.ReadOnly, 64, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Enum|EbxFieldType.ReadOnly, 64, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(5)]
         public SwarmSortMode SortMode
         {
@@ -318,7 +318,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(140765181)]
-        [EbxFieldMeta(EbxFieldType.UInt32|EbxFieldType.ReadOnly, 68, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.UInt32|EbxFieldType.ReadOnly, 68, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(6)]
         public UInt32 MaxAgents
         {
@@ -334,7 +334,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1206335561)]
-        [EbxFieldMeta(EbxFieldType.Float32|EbxFieldType.ReadOnly, 72, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Float32|EbxFieldType.ReadOnly, 72, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(22)]
         public Single VisibilityHeightOffset
         {
@@ -350,7 +350,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1579908196)]
-        [EbxFieldMeta(EbxFieldType.Enum|EbxFieldType.ReadOnly, 76, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Enum|EbxFieldType.ReadOnly, 76, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(3)]
         public GibsModeOverride GibsModeOverride
         {
@@ -366,7 +366,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(2129563014)]
-        [EbxFieldMeta(EbxFieldType.Float32|EbxFieldType.ReadOnly, 80, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Float32|EbxFieldType.ReadOnly, 80, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(9)]
         public Single BlobShadowWidth
         {
@@ -382,7 +382,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1763498055)]
-        [EbxFieldMeta(EbxFieldType.Int32|EbxFieldType.ReadOnly, 84, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Int32|EbxFieldType.ReadOnly, 84, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(19)]
         public Int32 PlanarShadowsValrono
         {
@@ -398,7 +398,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1957135116)]
-        [EbxFieldMeta(EbxFieldType.Enum|EbxFieldType.ReadOnly, 88, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Enum|EbxFieldType.ReadOnly, 88, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(1)]
         public SwarmGIMode GlobalIlluminationMode
         {
@@ -414,7 +414,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(996270261)]
-        [EbxFieldMeta(EbxFieldType.Float32|EbxFieldType.ReadOnly, 92, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Float32|EbxFieldType.ReadOnly, 92, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(34)]
         public Single MaxAgentScale
         {
@@ -435,7 +435,7 @@ namespace Sdk.Ebx
         /// toward identity.
         /// </summary>
         [Hash(20281195)]
-        [EbxFieldMeta(EbxFieldType.UInt32|EbxFieldType.ReadOnly, 96, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.UInt32|EbxFieldType.ReadOnly, 96, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(43)]
         public UInt32 FieldFlagChanged0
         {
@@ -451,7 +451,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-699137441)]
-        [EbxFieldMeta(EbxFieldType.UInt32|EbxFieldType.ReadOnly, 100, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.UInt32|EbxFieldType.ReadOnly, 100, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(36)]
         public UInt32 MaxValronoLevelForMotionVectors
         {
@@ -467,7 +467,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1615239694)]
-        [EbxFieldMeta(EbxFieldType.Float32|EbxFieldType.ReadOnly, 104, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Float32|EbxFieldType.ReadOnly, 104, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(10)]
         public Single BlobShadowHeight
         {
@@ -487,7 +487,7 @@ namespace Sdk.Ebx
         /// byte each from 112 through 129.
         /// </summary>
         [Hash(-1942098821)]
-        [EbxFieldMeta(EbxFieldType.UInt16|EbxFieldType.ReadOnly, 108, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.UInt16|EbxFieldType.ReadOnly, 108, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(44)]
         public UInt16 FieldFlagChanged1
         {
@@ -503,7 +503,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1566111378)]
-        [EbxFieldMeta(EbxFieldType.UInt16|EbxFieldType.ReadOnly, 110, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.UInt16|EbxFieldType.ReadOnly, 110, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(42)]
         public UInt16 ObjectLayers
         {
@@ -523,7 +523,7 @@ namespace Sdk.Ebx
         /// between them.
         /// </summary>
         [Hash(528274021)]
-        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 112, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 112, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(25)]
         public Boolean UseDynamicLoading
         {
@@ -539,7 +539,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1812106317)]
-        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 113, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 113, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(12)]
         public Boolean CastSunShadowEnable
         {
@@ -559,7 +559,7 @@ namespace Sdk.Ebx
         /// offsets 114 and 128.
         /// </summary>
         [Hash(815724337)]
-        [EbxFieldMeta(EbxFieldType.UInt8|EbxFieldType.ReadOnly, 114, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.UInt8|EbxFieldType.ReadOnly, 114, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(27)]
         public Byte InstanceId
         {
@@ -575,7 +575,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1722528124)]
-        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 115, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 115, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(21)]
         public Boolean UseVisibilityBuffer
         {
@@ -591,7 +591,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-98888844)]
-        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 116, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 116, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(23)]
         public Boolean AgentUserDataAllocateEnabled
         {
@@ -607,7 +607,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1211812519)]
-        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 117, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 117, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(15)]
         public Boolean CastSpotLightShadowEnable
         {
@@ -623,7 +623,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1128542933)]
-        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 118, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 118, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(39)]
         public Boolean UseCrowdBufferVisibility
         {
@@ -639,7 +639,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-208106471)]
-        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 119, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 119, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(14)]
         public Boolean CastEnvMapEnable
         {
@@ -655,7 +655,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1495833746)]
-        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 120, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 120, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(32)]
         public Boolean UsePerAgentBoundingVolume
         {
@@ -671,7 +671,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(459564651)]
-        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 121, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 121, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(29)]
         public Boolean UseGpuOffsetManager
         {
@@ -687,7 +687,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-471317242)]
-        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 122, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 122, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(35)]
         public Boolean MotionVectorsEnabled
         {
@@ -703,7 +703,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-719307949)]
-        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 123, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 123, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(13)]
         public Boolean CastReflectionsEnable
         {
@@ -719,7 +719,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1688588685)]
-        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 124, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 124, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(20)]
         public Boolean BakeBlobShadowsEnable
         {
@@ -735,7 +735,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1471412460)]
-        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 125, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 125, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(17)]
         public Boolean PlanarShadowsUseBlobShadows
         {
@@ -751,7 +751,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1762379003)]
-        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 126, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 126, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(30)]
         public Boolean UseOcclusionCulling
         {
@@ -767,7 +767,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(298150474)]
-        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 127, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 127, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(24)]
         public Boolean ApplyPositionJitter
         {
@@ -783,7 +783,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-62842622)]
-        [EbxFieldMeta(EbxFieldType.UInt8|EbxFieldType.ReadOnly, 128, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.UInt8|EbxFieldType.ReadOnly, 128, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(40)]
         public Byte StencilBits
         {
@@ -799,7 +799,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-395713821)]
-        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 129, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 129, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(16)]
         public Boolean CastPlanarShadowEnable
         {

@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         protected UInt32 _EndIndex;
         protected UInt32 _StartIndex;
         [Hash(-2080967434)]
-        [EbxFieldMeta(EbxFieldType.Struct|EbxFieldType.ReadOnly, 0, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Struct|EbxFieldType.ReadOnly, 0, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(0)]
         public LinearTransform BindPose
         {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
         /// The field at offset 64 directly follows the 64-byte BindPose.
         /// </summary>
         [Hash(-422478562)]
-        [EbxFieldMeta(EbxFieldType.Struct|EbxFieldType.ReadOnly, 64, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Struct|EbxFieldType.ReadOnly, 64, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(1)]
         public LinearTransform InvBindPose
         {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(151438394)]
-        [EbxFieldMeta(EbxFieldType.Float32|EbxFieldType.ReadOnly, 128, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Float32|EbxFieldType.ReadOnly, 128, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(4)]
         public Single Weight
         {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
         /// order.
         /// </summary>
         [Hash(644292104)]
-        [EbxFieldMeta(EbxFieldType.UInt32|EbxFieldType.ReadOnly, 132, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.UInt32|EbxFieldType.ReadOnly, 132, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(3)]
         public UInt32 EndIndex
         {
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(-1716135434)]
-        [EbxFieldMeta(EbxFieldType.UInt32|EbxFieldType.ReadOnly, 136, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.UInt32|EbxFieldType.ReadOnly, 136, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(2)]
         public UInt32 StartIndex
         {

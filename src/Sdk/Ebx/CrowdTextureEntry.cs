@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         protected Int32 _GeneratedTextureHandle;
         protected Boolean _IsGenerated;
         [Hash(1274119794)]
-        [EbxFieldMeta(EbxFieldType.Int32|EbxFieldType.ReadOnly, 0, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Int32|EbxFieldType.ReadOnly, 0, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(2)]
         public Int32 GeneratedTextureHandle
         {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1593612323)]
-        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 4, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Boolean|EbxFieldType.ReadOnly, 4, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(0)]
         public Boolean IsGenerated
         {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
         /// after the one-byte IsGenerated at 4.
         /// </summary>
         [Hash(661064999)]
-        [EbxFieldMeta(EbxFieldType.Struct, 6, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.Struct, 6, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(1)]
         public TextureResourceHandle TextureResourceHandle
         {

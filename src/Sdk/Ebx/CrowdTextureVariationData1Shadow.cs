@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected UInt32 _TintColor1AndDiffuseSliceIndex;
         [Hash(1199617304)]
-        [EbxFieldMeta(EbxFieldType.UInt32|EbxFieldType.ReadOnly, 0, null, false, EbxFieldCategory.PrimitiveField)]
+        [EbxFieldMeta(EbxFieldType.UInt32|EbxFieldType.ReadOnly, 0, null, false, (ushort)EbxFieldCategory.PrimitiveField)]
         [FieldIndex(0)]
         public UInt32 TintColor1AndDiffuseSliceIndex
         {

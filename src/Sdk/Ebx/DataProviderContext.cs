@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Index -1 with IsTransient keeps this entry apart from the serialized field list.
 		/// </summary>
-		[EbxFieldMeta(24918, 1u, null, inherited: false, 0)]
+		[EbxFieldMeta(24918, 1u, null, false, 0)]
 		[FieldIndex(-1)]
 		[IsTransient]
 		[IsReadOnly]

@@ -129,9 +129,9 @@ namespace Sdk.Ebx {
         protected System.Collections.Generic.List<System.UInt32> _IntDofIds = new System.Collections.Generic.List<System.UInt32>();
         protected System.Collections.Generic.List<System.Single> _FloatValues = new System.Collections.Generic.List<System.Single>();
         protected System.Collections.Generic.List<System.UInt32> _FloatDofIds = new System.Collections.Generic.List<System.UInt32>();
-        protected System.Collections.Generic.List<global::Sdk.Ebx.Vec3> _Vector3Values = new System.Collections.Generic.List<global::Sdk.Vec3>();
+        protected System.Collections.Generic.List<global::Sdk.Ebx.Vec3> _Vector3Values = new System.Collections.Generic.List<global::Sdk.Ebx.Vec3>();
         protected System.Collections.Generic.List<System.UInt32> _Vector3DofIds = new System.Collections.Generic.List<System.UInt32>();
-        protected System.Collections.Generic.List<global::Sdk.Ebx.Vec4> _Vector4Values = new System.Collections.Generic.List<global::Sdk.Vec4>();
+        protected System.Collections.Generic.List<global::Sdk.Ebx.Vec4> _Vector4Values = new System.Collections.Generic.List<global::Sdk.Ebx.Vec4>();
         protected System.Collections.Generic.List<System.UInt32> _Vector4DofIds = new System.Collections.Generic.List<System.UInt32>();
     }
 }

@@ -71,9 +71,9 @@ namespace Sdk.Ebx {
                 return false;
 
             DeformedValrono other = (DeformedValrono)obj;
-            // Casting BaseMesh to object makes the comparison use reference equality on boxed
-            // values, so two equal PointerRef values compare as unequal here.
-            return this.BaseMesh == (object)other.BaseMesh
+            // BaseMesh is compared with PointerRef's ==, a value equality, so two equal
+            // PointerRef values compare as equal here.
+            return this.BaseMesh == other.BaseMesh
                 && this.WrapResource == other.WrapResource
                 && this.SubsetId == other.SubsetId
                 && this.BaseSubsetId == other.BaseSubsetId;

@@ -22,7 +22,7 @@ namespace Sdk.Ebx
                 _Position = value;
             }
         }
-        protected global::Sdk.Ebx.Vec3 _Position = new global::Sdk.Vec3();
+        protected global::Sdk.Ebx.Vec3 _Position = new global::Sdk.Ebx.Vec3();
 
         [HashAttribute(-1565515348)]
         [EbxFieldMetaAttribute((ushort)16418, (uint)16, null, false, 0)]
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
                 _Normal = value;
             }
         }
-        protected global::Sdk.Ebx.Vec3 _Normal = new global::Sdk.Vec3();
+        protected global::Sdk.Ebx.Vec3 _Normal = new global::Sdk.Ebx.Vec3();
 
         [HashAttribute(1663639465)]
         [EbxFieldMetaAttribute((ushort)16691, (uint)32, null, false, 0)]

@@ -80,9 +80,9 @@ namespace Sdk.Ebx
 				return false;
 			}
 			DirectorCameraBankEntry o = (DirectorCameraBankEntry)obj;
-			// Strings compare after casting to String. The pointer is compared after casting to
-			// Object, which picks the reference == overload, not a value comparison.
-			return (String)BankID == (String)o.BankID && (String)CameraName == (String)o.CameraName && CameraAsset == (Object)o.CameraAsset && DeferLoading == o.DeferLoading;
+			// Strings compare after casting to String. The pointer is compared with
+			// the == overload of PointerRef, a value comparison.
+			return (String)BankID == (String)o.BankID && (String)CameraName == (String)o.CameraName && CameraAsset == o.CameraAsset && DeferLoading == o.DeferLoading;
 		}
 
 		/// <summary>

@@ -229,8 +229,7 @@ namespace Sdk.Ebx
 #endif
         protected virtual CString GetId()
         {
-#if _UI_HELPERS
-            if (__id == "")
+            if (__Id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -239,8 +238,7 @@ namespace Sdk.Ebx
                 }
                 return GetType().Name;
             }
-#endif
-            return __id;
+            return __Id;
         }
     }
 
@@ -722,8 +720,7 @@ namespace Sdk.Ebx
 #endif
         protected virtual CString GetId()
         {
-#if _UI_HELPERS
-            if (__id == "")
+            if (__Id == "")
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
@@ -732,8 +729,7 @@ namespace Sdk.Ebx
                 }
                 return GetType().Name;
             }
-#endif
-            return __id;
+            return __Id;
         }
     }
 }

@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 	public class CinematicStreamItem
 	{
 		[Hash(-1362253260)]
-		[EbxFieldMeta(49, 0, typeof(SubWorldReferenceObjectData), isGroup: false, 0)]
+		[EbxFieldMeta(49, 0, typeof(SubWorldReferenceObjectData), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef SubWorldReference
 		{
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(421437997)]
-		[EbxFieldMeta(49, 8, typeof(DetachedSubWorldData), isGroup: false, 0)]
+		[EbxFieldMeta(49, 8, typeof(DetachedSubWorldData), false, 0)]
 		[FieldIndex(0)]
 		public PointerRef DSub
 		{
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(666291128)]
-		[EbxFieldMeta(68, 16, null, isGroup: true, 16643)]
+		[EbxFieldMeta(68, 16, null, true, 16643)]
 		[FieldIndex(1)]
 		public List<uint> StreamGroupIndex
 		{

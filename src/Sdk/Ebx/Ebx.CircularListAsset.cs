@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 		/// Each entry is a pointer whose meta type is CircularListItem.
 		/// </summary>
 		[Hash(-620118935)]
-		[EbxFieldMeta(68, 32, typeof(CircularListItem), isGroup: true, 48)]
+		[EbxFieldMeta(68, 32, typeof(CircularListItem), true, 48)]
 		[FieldIndex(1)]
 		public List<PointerRef> Items
 		{

@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 	public class CircularListItem : RimeFreeformItem
 	{
 		[Hash(332107623)]
-		[EbxFieldMeta(115, 40, null, isGroup: false, 0)]
+		[EbxFieldMeta(115, 40, null, false, 0)]
 		[FieldIndex(3)]
 		public CString LocId
 		{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-535314922)]
-		[EbxFieldMeta(115, 48, null, isGroup: false, 0)]
+		[EbxFieldMeta(115, 48, null, false, 0)]
 		[FieldIndex(4)]
 		public CString Label
 		{
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 		/// declaration order, set field order here.
 		/// </summary>
 		[Hash(2006341375)]
-		[EbxFieldMeta(16723, 56, null, isGroup: false, 0)]
+		[EbxFieldMeta(16723, 56, null, false, 0)]
 		[FieldIndex(2)]
 		public Guid ElementGUID
 		{
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
 		/// Plain int, with no enum type attached, so any value can be stored.
 		/// </summary>
 		[Hash(1738192071)]
-		[EbxFieldMeta(16627, 72, null, isGroup: false, 0)]
+		[EbxFieldMeta(16627, 72, null, false, 0)]
 		[FieldIndex(7)]
 		public int ItemType
 		{
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-606814548)]
-		[EbxFieldMeta(16691, 76, null, isGroup: false, 0)]
+		[EbxFieldMeta(16691, 76, null, false, 0)]
 		[FieldIndex(5)]
 		public float Angle
 		{
@@ -96,7 +96,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-202955999)]
-		[EbxFieldMeta(16627, 80, null, isGroup: false, 0)]
+		[EbxFieldMeta(16627, 80, null, false, 0)]
 		[FieldIndex(6)]
 		public int ValueStyle
 		{
@@ -114,7 +114,7 @@ namespace Sdk.Ebx
 		/// IsEditable and CustomBool sit at adjacent positions 84 and 85, each taking one byte.
 		/// </summary>
 		[Hash(-1908439330)]
-		[EbxFieldMeta(16547, 84, null, isGroup: false, 0)]
+		[EbxFieldMeta(16547, 84, null, false, 0)]
 		[FieldIndex(8)]
 		public bool IsEditable
 		{
@@ -129,7 +129,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(592188140)]
-		[EbxFieldMeta(16547, 85, null, isGroup: false, 0)]
+		[EbxFieldMeta(16547, 85, null, false, 0)]
 		[FieldIndex(9)]
 		public bool CustomBool
 		{

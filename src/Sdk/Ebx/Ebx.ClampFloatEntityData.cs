@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 		/// Declared first but has FieldIndex 4. Realm, ClampVal and Min take 1 to 3.
 		/// </summary>
 		[Hash(-215036120)]
-		[EbxFieldMeta(16691, 32, null, isGroup: false, 0)]
+		[EbxFieldMeta(16691, 32, null, false, 0)]
 		[FieldIndex(4)]
 		public float Max
 		{
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
 		/// The hash matches Realm on ClampIntEntityData, since the field name is the same.
 		/// </summary>
 		[Hash(1006414986)]
-		[EbxFieldMeta(16517, 36, null, isGroup: false, 0)]
+		[EbxFieldMeta(16517, 36, null, false, 0)]
 		[FieldIndex(1)]
 		public Realm Realm
 		{
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-417784349)]
-		[EbxFieldMeta(16691, 40, null, isGroup: false, 0)]
+		[EbxFieldMeta(16691, 40, null, false, 0)]
 		[FieldIndex(2)]
 		public float ClampVal
 		{
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1318782178)]
-		[EbxFieldMeta(16691, 44, null, isGroup: false, 0)]
+		[EbxFieldMeta(16691, 44, null, false, 0)]
 		[FieldIndex(3)]
 		public float Min
 		{

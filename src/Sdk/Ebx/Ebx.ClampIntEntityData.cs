@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 		/// The int values carry no ordering check between Min, ClampVal and Max.
 		/// </summary>
 		[Hash(-215036120)]
-		[EbxFieldMeta(16627, 32, null, isGroup: false, 0)]
+		[EbxFieldMeta(16627, 32, null, false, 0)]
 		[FieldIndex(4)]
 		public int Max
 		{
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1006414986)]
-		[EbxFieldMeta(16517, 36, null, isGroup: false, 0)]
+		[EbxFieldMeta(16517, 36, null, false, 0)]
 		[FieldIndex(1)]
 		public Realm Realm
 		{
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-417784349)]
-		[EbxFieldMeta(16627, 40, null, isGroup: false, 0)]
+		[EbxFieldMeta(16627, 40, null, false, 0)]
 		[FieldIndex(2)]
 		public int ClampVal
 		{
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1318782178)]
-		[EbxFieldMeta(16627, 44, null, isGroup: false, 0)]
+		[EbxFieldMeta(16627, 44, null, false, 0)]
 		[FieldIndex(3)]
 		public int Min
 		{

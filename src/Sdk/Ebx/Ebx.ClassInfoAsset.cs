@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 	public class ClassInfoAsset : ComplexTypeInfoAsset
 	{
 		[Hash(535997086)]
-		[EbxFieldMeta(32, 88, null, isGroup: false, 0)]
+		[EbxFieldMeta(32, 88, null, false, 0)]
 		[FieldIndex(12)]
 		public ClassInfoRef SuperClassRef
 		{
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 		/// Methods has FieldIndex 16, the highest here, though it is declared second.
 		/// </summary>
 		[Hash(44941057)]
-		[EbxFieldMeta(68, 104, typeof(FunctionTypeInfoRef), isGroup: true, 32)]
+		[EbxFieldMeta(68, 104, typeof(FunctionTypeInfoRef), true, 32)]
 		[FieldIndex(16)]
 		public List<FunctionTypeInfoRef> Methods
 		{
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1977493432)]
-		[EbxFieldMeta(68, 112, typeof(InterfaceTypeInfoRef), isGroup: true, 32)]
+		[EbxFieldMeta(68, 112, typeof(InterfaceTypeInfoRef), true, 32)]
 		[FieldIndex(13)]
 		public List<InterfaceTypeInfoRef> InterfaceRefs
 		{
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
 		/// both from being set.
 		/// </summary>
 		[Hash(405716651)]
-		[EbxFieldMeta(16547, 120, null, isGroup: false, 0)]
+		[EbxFieldMeta(16547, 120, null, false, 0)]
 		[FieldIndex(15)]
 		public bool IsSealed
 		{
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1087698269)]
-		[EbxFieldMeta(16547, 121, null, isGroup: false, 0)]
+		[EbxFieldMeta(16547, 121, null, false, 0)]
 		[FieldIndex(14)]
 		public bool IsAbstract
 		{

@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 		/// LeftAnalog, RightAnalog and DPad all point to AnalogStickStateAsset.
 		/// </summary>
 		[Hash(1204880422)]
-		[EbxFieldMeta(49, 48, typeof(AnalogStickStateAsset), isGroup: false, 0)]
+		[EbxFieldMeta(49, 48, typeof(AnalogStickStateAsset), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef LeftAnalog
 		{
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-454483426)]
-		[EbxFieldMeta(49, 56, typeof(AnalogStickStateAsset), isGroup: false, 0)]
+		[EbxFieldMeta(49, 56, typeof(AnalogStickStateAsset), false, 0)]
 		[FieldIndex(3)]
 		public PointerRef RightAnalog
 		{
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1621674317)]
-		[EbxFieldMeta(49, 64, typeof(AnalogStickStateAsset), isGroup: false, 0)]
+		[EbxFieldMeta(49, 64, typeof(AnalogStickStateAsset), false, 0)]
 		[FieldIndex(4)]
 		public PointerRef DPad
 		{
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
 		/// Buttons uses a different meta type: GamepadButtonsStateAsset.
 		/// </summary>
 		[Hash(1736879786)]
-		[EbxFieldMeta(49, 72, typeof(GamepadButtonsStateAsset), isGroup: false, 0)]
+		[EbxFieldMeta(49, 72, typeof(GamepadButtonsStateAsset), false, 0)]
 		[FieldIndex(5)]
 		public PointerRef Buttons
 		{
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
 		/// Feedback and FeedbackEnable both point to ValueAsset.
 		/// </summary>
 		[Hash(1085955394)]
-		[EbxFieldMeta(49, 80, typeof(ValueAsset), isGroup: false, 0)]
+		[EbxFieldMeta(49, 80, typeof(ValueAsset), false, 0)]
 		[FieldIndex(6)]
 		public PointerRef Feedback
 		{
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1086321444)]
-		[EbxFieldMeta(49, 88, typeof(ValueAsset), isGroup: false, 0)]
+		[EbxFieldMeta(49, 88, typeof(ValueAsset), false, 0)]
 		[FieldIndex(7)]
 		public PointerRef FeedbackEnable
 		{

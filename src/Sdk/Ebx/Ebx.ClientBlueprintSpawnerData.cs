@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 	public class ClientBlueprintSpawnerData : EntityData
 	{
 		[Hash(-983993619)]
-		[EbxFieldMeta(49, 96, typeof(Blueprint), isGroup: false, 0)]
+		[EbxFieldMeta(49, 96, typeof(Blueprint), false, 0)]
 		[FieldIndex(2)]
 		public PointerRef Blueprint
 		{
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-336499421)]
-		[EbxFieldMeta(16547, 104, null, isGroup: false, 0)]
+		[EbxFieldMeta(16547, 104, null, false, 0)]
 		[FieldIndex(1)]
 		public bool AutoDespawn
 		{
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1870459276)]
-		[EbxFieldMeta(16547, 105, null, isGroup: false, 0)]
+		[EbxFieldMeta(16547, 105, null, false, 0)]
 		[FieldIndex(3)]
 		public bool UseSecondaryLane
 		{
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
 		/// Declared last but placed at position 32, before Blueprint at 96. Its FieldIndex is 4.
 		/// </summary>
 		[Hash(-34316162)]
-		[EbxFieldMeta(32, 32, null, isGroup: false, 0)]
+		[EbxFieldMeta(32, 32, null, false, 0)]
 		[FieldIndex(4)]
 		public LinearTransform Transform
 		{

@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		/// A group of TypeInfoFieldCollectionRef values. It starts empty, not null.
 		/// </summary>
 		[Hash(-1238927123)]
-		[EbxFieldMeta(68, 72, typeof(TypeInfoFieldCollectionRef), isGroup: true, 32)]
+		[EbxFieldMeta(68, 72, typeof(TypeInfoFieldCollectionRef), true, 32)]
 		[FieldIndex(9)]
 		public List<TypeInfoFieldCollectionRef> FieldCollections
 		{
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
 		/// their field order.
 		/// </summary>
 		[Hash(-2028933698)]
-		[EbxFieldMeta(16643, 80, null, isGroup: false, 0)]
+		[EbxFieldMeta(16643, 80, null, false, 0)]
 		[FieldIndex(11)]
 		public uint Size
 		{
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1488181221)]
-		[EbxFieldMeta(16643, 84, null, isGroup: false, 0)]
+		[EbxFieldMeta(16643, 84, null, false, 0)]
 		[FieldIndex(10)]
 		public uint Alignment
 		{

@@ -21,8 +21,8 @@ public class ExpressionStateData
     [HashAttribute(-682437072)]
     public ExpressionRegister GraphPortRegister { get => _GraphPortRegister; set { _GraphPortRegister = value; } }
     /// <summary>
-    /// Equality compares references, not values, so two equal but distinct PortType instances make
-    /// the objects unequal.
+    /// Equality compares values, so two equal but distinct PortType instances leave
+    /// the objects equal.
     /// </summary>
     public override bool Equals(object obj)
     {
@@ -33,7 +33,7 @@ public class ExpressionStateData
       }
       ExpressionStateData d = (ExpressionStateData)obj;
       return
-        (object)PortType == (object)d.PortType && 
+        PortType == d.PortType && 
         (object)GraphPortRegister == (object)d.GraphPortRegister;
     }
     public override int GetHashCode()

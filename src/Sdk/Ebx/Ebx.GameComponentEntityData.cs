@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 		/// Enabled and EnableOutOfBoundsCheck are one-byte flags at positions 128 and 129.
 		/// </summary>
 		[Hash(-1377775483)]
-		[EbxFieldMeta(16547, 128, null, isGroup: false, 0)]
+		[EbxFieldMeta(16547, 128, null, false, 0)]
 		[FieldIndex(8)]
 		public bool Enabled
 		{
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1378532203)]
-		[EbxFieldMeta(16547, 129, null, isGroup: false, 0)]
+		[EbxFieldMeta(16547, 129, null, false, 0)]
 		[FieldIndex(9)]
 		public bool EnableOutOfBoundsCheck
 		{

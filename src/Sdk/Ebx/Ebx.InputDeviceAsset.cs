@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		/// A uint bitmask, so each bit can be set independently.
 		/// </summary>
 		[Hash(-46928954)]
-		[EbxFieldMeta(16643, 40, null, isGroup: false, 0)]
+		[EbxFieldMeta(16643, 40, null, false, 0)]
 		[FieldIndex(1)]
 		public uint InputDeviceMask
 		{

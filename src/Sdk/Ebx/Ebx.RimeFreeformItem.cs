@@ -23,7 +23,7 @@ namespace Sdk.Ebx
 		[IsTransient]
 		[DisplayName("Id")]
 		[Category("Annotations")]
-		[EbxFieldMeta(8310, 8, null, isGroup: false, 0)]
+		[EbxFieldMeta(8310, 8, null, false, 0)]
 		[FieldIndex(-2)]
 		public CString __Id
 		{
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
 		protected Vec2 _ActualPosition = new Vec2();
 
 		[Hash(-680222127)]
-		[EbxFieldMeta(115, 24, null, isGroup: false, 0)]
+		[EbxFieldMeta(115, 24, null, false, 0)]
 		[FieldIndex(1)]
 		public CString DebugLabel
 		{
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-875094125)]
-		[EbxFieldMeta(32, 32, null, isGroup: false, 0)]
+		[EbxFieldMeta(32, 32, null, false, 0)]
 		[FieldIndex(0)]
 		public Vec2 ActualPosition
 		{

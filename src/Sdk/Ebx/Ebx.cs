@@ -1064,10 +1064,10 @@ namespace Sdk.Ebx
             }
 
             global::Sdk.Ebx.DynamicCameraBoolean tmp = (global::Sdk.Ebx.DynamicCameraBoolean)obj;
-            // Variable is cast to object, so == is reference equality on the PointerRef and not
-            // any operator the type may define. Two overrides pointing at the same asset through
-            // separate PointerRef instances are not equal here.
-            return this.Variable == (object)tmp.Variable && this.Value == tmp.Value;
+            // Variable is compared with the == that PointerRef defines, a value equality.
+            // Two overrides pointing at the same asset through
+            // separate PointerRef instances are equal here.
+            return this.Variable == tmp.Variable && this.Value == tmp.Value;
         }
 
         public override int GetHashCode()

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Initialised eagerly so Position is non-null on a freshly constructed tag.
 		/// </summary>
-		protected global::Sdk.Ebx.Vec4 _Position = new global::Vec4();
+		protected global::Sdk.Ebx.Vec4 _Position = new global::Sdk.Ebx.Vec4();
 
 		[Hash(-612271407)]
 		[EbxFieldMeta(0x4022, 0x30, null, false, 0x0)]

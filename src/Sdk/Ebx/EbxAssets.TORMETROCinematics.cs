@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Initialised eagerly so Transform is non-null before any data is read into it.
 		/// </summary>
-		protected global::Sdk.Ebx.LinearTransform _Transform = new global::LinearTransform();
+		protected global::Sdk.Ebx.LinearTransform _Transform = new global::Sdk.Ebx.LinearTransform();
 
 		/// <summary>
 		/// FieldIndex, not declaration order, numbers the fields: Transform is index 2 although it

@@ -129,7 +129,7 @@ namespace Sdk.Ebx
 			// The casts to object make ComponentType and EntityHandle compare by reference: two
 			// descriptions holding distinct but identical instances are unequal. FindObjectMethod
 			// and ExcludeSelf compare by value.
-			return (object)ComponentType == (object)p.ComponentType && SourceAsset == (object)p.SourceAsset && (string)DataContextName == (string)p.DataContextName && (object)EntityHandle == (object)p.EntityHandle && FindObjectMethod == p.FindObjectMethod && ExcludeSelf == p.ExcludeSelf;
+			return (object)ComponentType == p.ComponentType && SourceAsset == p.SourceAsset && (string)DataContextName == (string)p.DataContextName && (object)EntityHandle == p.EntityHandle && FindObjectMethod == p.FindObjectMethod && ExcludeSelf == p.ExcludeSelf;
 		}
 		
 		public override int GetHashCode()
@@ -252,9 +252,9 @@ namespace Sdk.Ebx
 				return false;
 			}
 			FunctionTypeInfoRef p = (FunctionTypeInfoRef)obj;
-			// TypeInfo is compared by reference. Two refs naming the same type through different
-			// TypeRef instances are unequal.
-			return Asset == (object)p.Asset && (object)TypeInfo == (object)p.TypeInfo;
+			// TypeInfo is compared by value. Two refs naming the same type through different
+			// TypeRef instances are equal.
+			return Asset == p.Asset && TypeInfo == p.TypeInfo;
 		}
 		
 		public override int GetHashCode()
@@ -838,7 +838,7 @@ namespace Sdk.Ebx
 			BlendArrayItemStruct p = (BlendArrayItemStruct)obj;
 			// X and EndTime use float ==, so NaN never equals itself and makes the whole item
 			// unequal to its copy, while 0.0 and -0.0 compare equal.
-			return Clip == (object)p.Clip && InitParams == (object)p.InitParams && X == p.X && EndTime == p.EndTime;
+			return Clip == p.Clip && InitParams == p.InitParams && X == p.X && EndTime == p.EndTime;
 		}
 		
 		public override int GetHashCode()

@@ -580,7 +580,7 @@ namespace Sdk.Ebx {
 		/// Direction starts as a new Vec2 so comparisons in Equals do not meet a null reference on
 		/// fresh records.
 		/// </summary>
-		protected global::Sdk.Ebx.Vec2 _Direction = new global::Sdk.Vec2();
+		protected global::Sdk.Ebx.Vec2 _Direction = new global::Sdk.Ebx.Vec2();
 		[HashAttribute(1646638844)]
 		[EbxFieldMetaAttribute((ushort)16517, 8u, null, false, (ushort)0)]
 		[FieldIndexAttribute(0)]

@@ -323,11 +323,11 @@ namespace Sdk.Ebx
 			{
 				return false;
 			}
-			// The casts to object make these reference comparisons unless PointerRef defines its
-			// own == taking object, so two separately built but equal references may compare
-			// unequal here.
-			return this.LowResBlueprint == (object)other.LowResBlueprint
-				&& this.HighResBlueprint == (object)other.HighResBlueprint
+			// These use the == that PointerRef defines, a value comparison,
+			// so two separately built but equal references compare
+			// equal here.
+			return this.LowResBlueprint == other.LowResBlueprint
+				&& this.HighResBlueprint == other.HighResBlueprint
 				&& this.PartIndex == other.PartIndex
 				&& this.PropPartType == other.PropPartType;
 		}

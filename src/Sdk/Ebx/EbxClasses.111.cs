@@ -20,7 +20,7 @@ namespace Sdk.Ebx
 		protected float _SunScale;
 
 		[HashAttribute(-1767510510)]
-		[EbxFieldMetaAttribute((ushort)16691, 96u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16691, 96u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float BounceScale
 		{
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-599054593)]
-		[EbxFieldMetaAttribute((ushort)16691, 100u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16691, 100u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float SunScale
 		{
@@ -123,7 +123,7 @@ namespace Sdk.Ebx
 		protected short _ChosenNode;
 
 		[HashAttribute(-466184780)]
-		[EbxFieldMetaAttribute((ushort)16691, 48u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16691, 48u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float Sum
 		{
@@ -138,7 +138,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-556017463)]
-		[EbxFieldMetaAttribute((ushort)16595, 52u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16595, 52u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public short ChosenNode
 		{
@@ -187,7 +187,7 @@ namespace Sdk.Ebx
 		/// reordering.
 		/// </summary>
 		[HashAttribute(1202816776)]
-		[EbxFieldMetaAttribute((ushort)34, 32u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)34, 32u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public DynamicCameraFloat MinRoll
 		{
@@ -202,7 +202,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-2129649321)]
-		[EbxFieldMetaAttribute((ushort)34, 48u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)34, 48u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public DynamicCameraFloat MaxRoll
 		{
@@ -217,7 +217,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(778743390)]
-		[EbxFieldMetaAttribute((ushort)34, 64u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)34, 64u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public DynamicCameraFloat MaxYaw
 		{
@@ -232,7 +232,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-2135060476)]
-		[EbxFieldMetaAttribute((ushort)34, 80u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)34, 80u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public DynamicCameraFloat MaxPitch
 		{
@@ -247,7 +247,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(807222458)]
-		[EbxFieldMetaAttribute((ushort)34, 96u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)34, 96u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public DynamicCameraFloat MinPitch
 		{
@@ -262,7 +262,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(748857284)]
-		[EbxFieldMetaAttribute((ushort)34, 112u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)34, 112u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public DynamicCameraFloat MinYaw
 		{
@@ -285,7 +285,7 @@ namespace Sdk.Ebx
 		protected uint _Seed;
 
 		[HashAttribute(6188393)]
-		[EbxFieldMetaAttribute((ushort)16643, 56u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16643, 56u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public uint Seed
 		{
@@ -330,7 +330,7 @@ namespace Sdk.Ebx
 		/// order (2 through 11) does not follow the offset order.
 		/// </summary>
 		[HashAttribute(-792384549)]
-		[EbxFieldMetaAttribute((ushort)16517, 40u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16517, 40u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public RandomFrequency RandomFrequency
 		{
@@ -345,7 +345,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-993076411)]
-		[EbxFieldMetaAttribute((ushort)16691, 44u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16691, 44u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public float MinY
 		{
@@ -360,7 +360,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(444789825)]
-		[EbxFieldMetaAttribute((ushort)16691, 48u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16691, 48u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public float MinW
 		{
@@ -375,7 +375,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(246982135)]
-		[EbxFieldMetaAttribute((ushort)16691, 52u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16691, 52u, null, false, 0)]
 		[FieldIndexAttribute(9)]
 		public float MaxW
 		{
@@ -390,7 +390,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-762851940)]
-		[EbxFieldMetaAttribute((ushort)16691, 56u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16691, 56u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public float MinX
 		{
@@ -405,7 +405,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1318900294)]
-		[EbxFieldMetaAttribute((ushort)16691, 60u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16691, 60u, null, false, 0)]
 		[FieldIndexAttribute(8)]
 		public float MinZ
 		{
@@ -420,7 +420,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-308681064)]
-		[EbxFieldMetaAttribute((ushort)16691, 64u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16691, 64u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public float MaxX
 		{
@@ -435,7 +435,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1770362630)]
-		[EbxFieldMetaAttribute((ushort)16691, 68u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16691, 68u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public float MaxY
 		{
@@ -450,7 +450,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1304687454)]
-		[EbxFieldMetaAttribute((ushort)16691, 72u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16691, 72u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public float MaxZ
 		{
@@ -465,7 +465,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(2142704313)]
-		[EbxFieldMetaAttribute((ushort)16547, 76u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16547, 76u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public bool Mirror
 		{
@@ -500,7 +500,7 @@ namespace Sdk.Ebx
 		/// RangeEnd (1), then OutputValue (2), even though OutputValue sits first at offset 0.
 		/// </summary>
 		[HashAttribute(-790460522)]
-		[EbxFieldMetaAttribute((ushort)16691, 0u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16691, 0u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public float OutputValue
 		{
@@ -515,7 +515,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1653846092)]
-		[EbxFieldMetaAttribute((ushort)16691, 4u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16691, 4u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public float RangeStart
 		{
@@ -530,7 +530,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(922525899)]
-		[EbxFieldMetaAttribute((ushort)16691, 8u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16691, 8u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public float RangeEnd
 		{
@@ -583,7 +583,7 @@ namespace Sdk.Ebx
 		/// but here each field is an audio graph port rather than a float.
 		/// </summary>
 		[HashAttribute(-790460522)]
-		[EbxFieldMetaAttribute((ushort)16418, 24u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16418, 24u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public AudioGraphNodePort OutputValue
 		{
@@ -598,7 +598,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1653846092)]
-		[EbxFieldMetaAttribute((ushort)16418, 32u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16418, 32u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public AudioGraphNodePort RangeStart
 		{
@@ -613,7 +613,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(922525899)]
-		[EbxFieldMetaAttribute((ushort)16418, 40u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16418, 40u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public AudioGraphNodePort RangeEnd
 		{
@@ -640,7 +640,7 @@ namespace Sdk.Ebx
 		/// matches the one on that class's own meta attribute.
 		/// </summary>
 		[HashAttribute(-1821477769)]
-		[EbxFieldMetaAttribute((ushort)68, 40u, typeof(RangeMapperConfigEntry), isBaseFieldIndex: true, 16418)]
+		[EbxFieldMetaAttribute((ushort)68, 40u, typeof(RangeMapperConfigEntry), true, 16418)]
 		[FieldIndexAttribute(2)]
 		public List<RangeMapperConfigEntry> Ranges
 		{
@@ -676,7 +676,7 @@ namespace Sdk.Ebx
 		/// attribute.
 		/// </summary>
 		[HashAttribute(-1821477769)]
-		[EbxFieldMetaAttribute((ushort)68, 24u, typeof(RangeMapperEntry), isBaseFieldIndex: true, 49)]
+		[EbxFieldMetaAttribute((ushort)68, 24u, typeof(RangeMapperEntry), true, 49)]
 		[FieldIndexAttribute(2)]
 		public List<PointerRef> Ranges
 		{
@@ -691,7 +691,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(819489031)]
-		[EbxFieldMetaAttribute((ushort)16418, 32u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16418, 32u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public AudioGraphNodePort Out
 		{
@@ -706,7 +706,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-936973949)]
-		[EbxFieldMetaAttribute((ushort)16418, 40u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16418, 40u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public AudioGraphNodePort In
 		{
@@ -721,7 +721,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(30010453)]
-		[EbxFieldMetaAttribute((ushort)16418, 48u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16418, 48u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public AudioGraphNodePort DefaultOutputValue
 		{
@@ -736,7 +736,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-17830130)]
-		[EbxFieldMetaAttribute((ushort)16547, 56u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16547, 56u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool DefaultOutputValueEnabled
 		{
@@ -772,7 +772,7 @@ namespace Sdk.Ebx
 		protected ComparisonAxes _Axes;
 
 		[HashAttribute(728101371)]
-		[EbxFieldMetaAttribute((ushort)16418, 64u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16418, 64u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public Vec3 MinRange
 		{
@@ -787,7 +787,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(855001300)]
-		[EbxFieldMetaAttribute((ushort)16418, 80u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16418, 80u, null, false, 0)]
 		[FieldIndexAttribute(7)]
 		public Vec3 MaxRange
 		{
@@ -805,7 +805,7 @@ namespace Sdk.Ebx
 		/// Both inputs are pointers to FilterInputAsset, placed 8 bytes apart at 96 and 104.
 		/// </summary>
 		[HashAttribute(-1134307761)]
-		[EbxFieldMetaAttribute((ushort)49, 96u, typeof(FilterInputAsset), isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)49, 96u, typeof(FilterInputAsset), false, 0)]
 		[FieldIndexAttribute(8)]
 		public PointerRef FromInput
 		{
@@ -820,7 +820,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-553738228)]
-		[EbxFieldMetaAttribute((ushort)49, 104u, typeof(FilterInputAsset), isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)49, 104u, typeof(FilterInputAsset), false, 0)]
 		[FieldIndexAttribute(9)]
 		public PointerRef ToInput
 		{
@@ -835,7 +835,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-894758143)]
-		[EbxFieldMetaAttribute((ushort)16517, 112u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16517, 112u, null, false, 0)]
 		[FieldIndexAttribute(10)]
 		public ComparisonOperator Comparison
 		{
@@ -850,7 +850,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-647012967)]
-		[EbxFieldMetaAttribute((ushort)16517, 116u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16517, 116u, null, false, 0)]
 		[FieldIndexAttribute(11)]
 		public ComparisonAxes Axes
 		{
@@ -897,7 +897,7 @@ namespace Sdk.Ebx
 		protected bool _RankPrimaryCharactersLast;
 
 		[HashAttribute(-592694859)]
-		[EbxFieldMetaAttribute((ushort)16517, 32u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16517, 32u, null, false, 0)]
 		[FieldIndexAttribute(6)]
 		public RankedRandomizationType RandomizationType
 		{
@@ -912,7 +912,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-765858882)]
-		[EbxFieldMetaAttribute((ushort)16517, 36u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16517, 36u, null, false, 0)]
 		[FieldIndexAttribute(5)]
 		public RankedSortingType SortType
 		{
@@ -927,7 +927,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(268488400)]
-		[EbxFieldMetaAttribute((ushort)16627, 40u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16627, 40u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public int KitYear
 		{
@@ -942,7 +942,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1663940812)]
-		[EbxFieldMetaAttribute((ushort)16627, 44u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16627, 44u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public int KitID
 		{
@@ -957,7 +957,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(362472656)]
-		[EbxFieldMetaAttribute((ushort)16627, 48u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16627, 48u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public int KitType
 		{
@@ -972,7 +972,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-1547347942)]
-		[EbxFieldMetaAttribute((ushort)16547, 52u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16547, 52u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public bool RankPrimaryCharactersLast
 		{
@@ -1003,7 +1003,7 @@ namespace Sdk.Ebx
 		protected uint _DataSamplesPerNodeSide;
 
 		[HashAttribute(-494279898)]
-		[EbxFieldMetaAttribute((ushort)16643, 24u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16643, 24u, null, false, 0)]
 		[FieldIndexAttribute(0)]
 		public uint RasterId
 		{
@@ -1018,7 +1018,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(1311829619)]
-		[EbxFieldMetaAttribute((ushort)115, 32u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)115, 32u, null, false, 0)]
 		[FieldIndexAttribute(1)]
 		public CString Name
 		{
@@ -1052,7 +1052,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(760565314)]
-		[EbxFieldMetaAttribute((ushort)16643, 40u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16643, 40u, null, false, 0)]
 		[FieldIndexAttribute(4)]
 		public uint TileSamplesPerNodeSide
 		{
@@ -1067,7 +1067,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(-6599553)]
-		[EbxFieldMetaAttribute((ushort)16517, 44u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16517, 44u, null, false, 0)]
 		[FieldIndexAttribute(2)]
 		public SampleCenter SampleCenter
 		{
@@ -1082,7 +1082,7 @@ namespace Sdk.Ebx
 		}
 
 		[HashAttribute(650270801)]
-		[EbxFieldMetaAttribute((ushort)16643, 48u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)16643, 48u, null, false, 0)]
 		[FieldIndexAttribute(3)]
 		public uint DataSamplesPerNodeSide
 		{
@@ -1116,7 +1116,7 @@ namespace Sdk.Ebx
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute((ushort)8310, 8u, null, isBaseFieldIndex: false, 0)]
+		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, 0)]
 		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{

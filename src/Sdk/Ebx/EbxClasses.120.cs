@@ -409,7 +409,7 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// Direction is compared against val.Direction cast to object, not through a typed
+		/// Direction is compared against val.Direction through the typed
 		/// PointerRef comparison. The six floats use ==, so any NaN makes the result false.
 		/// </summary>
 		public override bool Equals(object obj)
@@ -417,7 +417,7 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is Sdk.Ebx.SeesawValue))
 				return false;
 			Sdk.Ebx.SeesawValue val = (Sdk.Ebx.SeesawValue)obj;
-			return Direction == (object)val.Direction && OffValue == val.OffValue && OnValue == val.OnValue && Threshold == val.Threshold && CurveTime == val.CurveTime && Value == val.Value && Time == val.Time;
+			return Direction == val.Direction && OffValue == val.OffValue && OnValue == val.OnValue && Threshold == val.Threshold && CurveTime == val.CurveTime && Value == val.Value && Time == val.Time;
 		}
 
 		/// <summary>

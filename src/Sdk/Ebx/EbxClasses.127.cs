@@ -48,10 +48,10 @@ namespace Sdk.Ebx
             {
                 return false;
             }
-            // Both fields are compared with an object cast, so two records are equal only when
-            // they share the same Value instance and the same Parameter instance; field-wise equal
+            // Parameter is compared with an object cast, so two records are equal only when
+            // they hold equal Values and the same Parameter instance; field-wise equal
             // copies compare unequal.
-            return (object)this.Value == (object)d.Value && (object)this.Parameter == (object)d.Parameter;
+            return this.Value == d.Value && (object)this.Parameter == (object)d.Parameter;
         }
 
         public override int GetHashCode()
@@ -293,8 +293,8 @@ namespace Sdk.Ebx
                 return false;
             }
             // TargetTextures is compared by list reference, so two states holding equal but
-            // separate lists are not equal; Asset is compared through the object cast as well.
-            return this.Asset == (object)d.Asset && this.TargetTextures == d.TargetTextures && this.FieldFlagChanged0 == d.FieldFlagChanged0;
+            // separate lists are not equal; Asset is compared by value.
+            return this.Asset == d.Asset && this.TargetTextures == d.TargetTextures && this.FieldFlagChanged0 == d.FieldFlagChanged0;
         }
 
         public override int GetHashCode()

@@ -973,10 +973,10 @@ namespace Sdk.Ebx
 				return false;
 			}
 			UIPreloadManifestEntry o = (UIPreloadManifestEntry)obj;
-			// ManifestEntry is compared through a cast to object, so this == is reference equality
-			// on the boxed values rather than any PointerRef operator; UIPreloadFile is compared
+			// ManifestEntry is compared with PointerRef's ==, which is value equality
+			// on the references; UIPreloadFile is compared
 			// by string value.
-			return ManifestEntry == (object)o.ManifestEntry && (string)UIPreloadFile == (string)o.UIPreloadFile;
+			return ManifestEntry == o.ManifestEntry && (string)UIPreloadFile == (string)o.UIPreloadFile;
 		}
 		
 		public override int GetHashCode()

@@ -994,10 +994,9 @@ namespace Sdk.Ebx
             }
 
             ConstField o = (ConstField)obj;
-            // Equality is by reference: two entries holding distinct BoxedValueRef instances
-            // compare unequal even if those instances describe the same value, so this type only
-            // de-duplicates entries that share one instance.
-            return (object)this.Value == (object)o.Value;
+            // Equality is by value: two entries holding distinct BoxedValueRef instances
+            // compare equal when those instances describe the same value.
+            return this.Value == o.Value;
         }
 
         public override int GetHashCode()

@@ -415,9 +415,9 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is CraniumConstructionHistory))
 				return false;
 			CraniumConstructionHistory d = (CraniumConstructionHistory)obj;
-			// Only the left operand is cast to object, which still makes this a reference
-			// comparison of the boxed values.
-			return (string)PresetSlotName == (string)d.PresetSlotName && PresetId == (object)d.PresetId;
+			// PresetId uses the == of its own type, a value
+			// comparison.
+			return (string)PresetSlotName == (string)d.PresetSlotName && PresetId == d.PresetId;
 		}
 
 		public override int GetHashCode()

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 /// A value type read from the Core module. The last argument of the class attribute is its size:
 /// three 4-byte floats, 12 bytes.
 /// </summary>
-[EbxClassMetaAttribute(16418U, 4U, 12U, "Core")]
+[EbxClassMetaAttribute(16418, 4, 12, "Core")]
 [GuidAttribute("6dcf67f7-7220-199b-38b6-2c8c8c230647")]
 [HashAttribute(1977019481)]
 public class EffectCurvePoint
@@ -17,7 +17,7 @@ public class EffectCurvePoint
     /// </summary>
     protected float _K;
     [HashAttribute(-1473587251)]
-    [EbxFieldMetaAttribute(16691U, 0U, null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 0U, null, false, 0)]
     [FieldIndexAttribute(2)]
     public float K
     {
@@ -32,7 +32,7 @@ public class EffectCurvePoint
     }
     protected float _X;
     [HashAttribute(-1551432223)]
-    [EbxFieldMetaAttribute(16691U, 4U, null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 4U, null, false, 0)]
     [FieldIndexAttribute(0)]
     public float X
     {
@@ -47,7 +47,7 @@ public class EffectCurvePoint
     }
     protected float _Y;
     [HashAttribute(1847424879)]
-    [EbxFieldMetaAttribute(16691U, 8U, null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 8U, null, false, 0)]
     [FieldIndexAttribute(1)]
     public float Y
     {
@@ -95,14 +95,14 @@ public class EffectCurvePoint
     }
 }
 
-[EbxClassMetaAttribute(49U, 4U, 0U, "Effect")]
+[EbxClassMetaAttribute(49, 4, 0, "Effect")]
 [GuidAttribute("4affe7d5-63dc-204e-e2d4-87b88565d9bf")]
 [HashAttribute(530171536)]
 public class EffectEntity : SpatialEntity
 {
 }
 
-[EbxClassMetaAttribute(34U, 8U, 0U, "EffectBase")]
+[EbxClassMetaAttribute(34, 8, 0, "EffectBase")]
 [GuidAttribute("d15d7bd2-03f5-87da-5678-8dae2bd3f02c")]
 [HashAttribute(1475144499)]
 public class EffectHandle
@@ -113,7 +113,7 @@ public class EffectHandle
 /// The size is 48 bytes: Quat at 0 and Vec3 at 16 take 16 bytes each, then four floats at 32, 36,
 /// 40 and 44.
 /// </summary>
-[EbxClassMetaAttribute(16418U, 16U, 48U, "AnimationCommon")]
+[EbxClassMetaAttribute(16418, 16, 48, "AnimationCommon")]
 [GuidAttribute("8f63c3ba-1717-8b1c-444a-4cbb09e02160")]
 [HashAttribute(72506033)]
 public class Effector
@@ -124,7 +124,7 @@ public class Effector
     /// </summary>
     protected Quat _Rotation = new Quat();
     [HashAttribute(-1931722067)]
-    [EbxFieldMetaAttribute(16418U, 0U, null, false, 0)]
+    [EbxFieldMetaAttribute(16418, 0U, null, false, 0)]
     [FieldIndexAttribute(0)]
     public Quat Rotation
     {
@@ -139,7 +139,7 @@ public class Effector
     }
     protected Vec3 _Translation = new Vec3();
     [HashAttribute(-2113819449)]
-    [EbxFieldMetaAttribute(16418U, 16U, null, false, 0)]
+    [EbxFieldMetaAttribute(16418, 16U, null, false, 0)]
     [FieldIndexAttribute(1)]
     public Vec3 Translation
     {
@@ -154,7 +154,7 @@ public class Effector
     }
     protected float _ReachT;
     [HashAttribute(630178944)]
-    [EbxFieldMetaAttribute(16691U, 32U, null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 32U, null, false, 0)]
     [FieldIndexAttribute(2)]
     public float ReachT
     {
@@ -169,7 +169,7 @@ public class Effector
     }
     protected float _ReachR;
     [HashAttribute(1018284329)]
-    [EbxFieldMetaAttribute(16691U, 36U, null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 36U, null, false, 0)]
     [FieldIndexAttribute(3)]
     public float ReachR
     {
@@ -184,7 +184,7 @@ public class Effector
     }
     protected float _Pull;
     [HashAttribute(-2080609308)]
-    [EbxFieldMetaAttribute(16691U, 40U, null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 40U, null, false, 0)]
     [FieldIndexAttribute(4)]
     public float Pull
     {
@@ -199,7 +199,7 @@ public class Effector
     }
     protected float _Resist;
     [HashAttribute(-1612897035)]
-    [EbxFieldMetaAttribute(16691U, 44U, null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 44U, null, false, 0)]
     [FieldIndexAttribute(5)]
     public float Resist
     {
@@ -252,7 +252,7 @@ public class Effector
 /// The size is 96 bytes: two Quats and two Vec3s take 0 to 63, four floats take 64 to 79, and the
 /// bool sits at 80. The remainder pads the size to the 16-byte alignment.
 /// </summary>
-[EbxClassMetaAttribute(16418U, 16U, 96U, "AnimationCommon")]
+[EbxClassMetaAttribute(16418, 16, 96, "AnimationCommon")]
 [GuidAttribute("8b286a2e-2244-71ca-5afc-dd1380bf7ec3")]
 [HashAttribute(-494241128)]
 public class EffectorExt
@@ -263,7 +263,7 @@ public class EffectorExt
     /// </summary>
     protected Quat _Rotation = new Quat();
     [HashAttribute(-1931722067)]
-    [EbxFieldMetaAttribute(16418U, 0U, null, false, 0)]
+    [EbxFieldMetaAttribute(16418, 0U, null, false, 0)]
     [FieldIndexAttribute(0)]
     public Quat Rotation
     {
@@ -278,7 +278,7 @@ public class EffectorExt
     }
     protected Vec3 _Translation = new Vec3();
     [HashAttribute(-2113819449)]
-    [EbxFieldMetaAttribute(16418U, 16U, null, false, 0)]
+    [EbxFieldMetaAttribute(16418, 16U, null, false, 0)]
     [FieldIndexAttribute(1)]
     public Vec3 Translation
     {
@@ -293,7 +293,7 @@ public class EffectorExt
     }
     protected Vec3 _TranslationReached = new Vec3();
     [HashAttribute(-773000019)]
-    [EbxFieldMetaAttribute(16418U, 32U, null, false, 0)]
+    [EbxFieldMetaAttribute(16418, 32U, null, false, 0)]
     [FieldIndexAttribute(2)]
     public Vec3 TranslationReached
     {
@@ -308,7 +308,7 @@ public class EffectorExt
     }
     protected Quat _OrientationReached = new Quat();
     [HashAttribute(-413289349)]
-    [EbxFieldMetaAttribute(16418U, 48U, null, false, 0)]
+    [EbxFieldMetaAttribute(16418, 48U, null, false, 0)]
     [FieldIndexAttribute(3)]
     public Quat OrientationReached
     {
@@ -323,7 +323,7 @@ public class EffectorExt
     }
     protected float _ReachT;
     [HashAttribute(630178944)]
-    [EbxFieldMetaAttribute(16691U, 64U, null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 64U, null, false, 0)]
     [FieldIndexAttribute(4)]
     public float ReachT
     {
@@ -338,7 +338,7 @@ public class EffectorExt
     }
     protected float _ReachR;
     [HashAttribute(1018284329)]
-    [EbxFieldMetaAttribute(16691U, 68U, null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 68U, null, false, 0)]
     [FieldIndexAttribute(5)]
     public float ReachR
     {
@@ -353,7 +353,7 @@ public class EffectorExt
     }
     protected float _Pull;
     [HashAttribute(-2080609308)]
-    [EbxFieldMetaAttribute(16691U, 72U, null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 72U, null, false, 0)]
     [FieldIndexAttribute(6)]
     public float Pull
     {
@@ -368,7 +368,7 @@ public class EffectorExt
     }
     protected float _Resist;
     [HashAttribute(-1612897035)]
-    [EbxFieldMetaAttribute(16691U, 76U, null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 76U, null, false, 0)]
     [FieldIndexAttribute(7)]
     public float Resist
     {
@@ -387,7 +387,7 @@ public class EffectorExt
     /// </summary>
     protected bool _IKTranslationHasReached;
     [HashAttribute(-2128859801)]
-    [EbxFieldMetaAttribute(16547U, 80U, null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 80U, null, false, 0)]
     [FieldIndexAttribute(8)]
     public bool IKTranslationHasReached
     {
@@ -442,7 +442,7 @@ public class EffectorExt
 /// A reference asset whose fields mostly point to other assets. A PointerRef field stores a
 /// reference, and its attribute names the expected target type.
 /// </summary>
-[EbxClassMetaAttribute(49U, 8U, 88U, "AnimationCommon")]
+[EbxClassMetaAttribute(49, 8, 88, "AnimationCommon")]
 [GuidAttribute("817c8f6a-76c2-55bd-aa06-750ed8a0e9e9")]
 [HashAttribute(1370421745)]
 public class EffectorPlantAsset : AntAsset
@@ -453,7 +453,7 @@ public class EffectorPlantAsset : AntAsset
     /// </summary>
     protected PointerRef _Joint;
     [HashAttribute(603413525)]
-    [EbxFieldMetaAttribute(49U, 40U, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, 0)]
+    [EbxFieldMetaAttribute(49, 40U, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, 0)]
     [FieldIndexAttribute(1)]
     public PointerRef Joint
     {
@@ -468,7 +468,7 @@ public class EffectorPlantAsset : AntAsset
     }
     protected PointerRef _FuturePlantJoint;
     [HashAttribute(1403797397)]
-    [EbxFieldMetaAttribute(49U, 48U, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, 0)]
+    [EbxFieldMetaAttribute(49, 48U, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, 0)]
     [FieldIndexAttribute(2)]
     public PointerRef FuturePlantJoint
     {
@@ -483,7 +483,7 @@ public class EffectorPlantAsset : AntAsset
     }
     protected CString _FutureDofNameExt;
     [HashAttribute(-1274194063)]
-    [EbxFieldMetaAttribute(115U, 56U, null, false, 0)]
+    [EbxFieldMetaAttribute(115, 56U, null, false, 0)]
     [FieldIndexAttribute(3)]
     public CString FutureDofNameExt
     {
@@ -498,7 +498,7 @@ public class EffectorPlantAsset : AntAsset
     }
     protected CString _FutureValidDofNameExt;
     [HashAttribute(886731396)]
-    [EbxFieldMetaAttribute(115U, 64U, null, false, 0)]
+    [EbxFieldMetaAttribute(115, 64U, null, false, 0)]
     [FieldIndexAttribute(4)]
     public CString FutureValidDofNameExt
     {
@@ -517,7 +517,7 @@ public class EffectorPlantAsset : AntAsset
     /// </summary>
     protected PointerRef _TicksToPlant;
     [HashAttribute(33405885)]
-    [EbxFieldMetaAttribute(49U, 72U, typeof(Sdk.Ebx.FloatAsset), false, 0)]
+    [EbxFieldMetaAttribute(49, 72U, typeof(Sdk.Ebx.FloatAsset), false, 0)]
     [FieldIndexAttribute(5)]
     public PointerRef TicksToPlant
     {
@@ -532,7 +532,7 @@ public class EffectorPlantAsset : AntAsset
     }
     protected PointerRef _IsFuturePlantValid;
     [HashAttribute(-694978516)]
-    [EbxFieldMetaAttribute(49U, 80U, typeof(Sdk.Ebx.BoolAsset), false, 0)]
+    [EbxFieldMetaAttribute(49, 80U, typeof(Sdk.Ebx.BoolAsset), false, 0)]
     [FieldIndexAttribute(6)]
     public PointerRef IsFuturePlantValid
     {
@@ -547,7 +547,7 @@ public class EffectorPlantAsset : AntAsset
     }
     protected CString _DofNameExt;
     [HashAttribute(-361966941)]
-    [EbxFieldMetaAttribute(115U, 88U, null, false, 0)]
+    [EbxFieldMetaAttribute(115, 88U, null, false, 0)]
     [FieldIndexAttribute(7)]
     public CString DofNameExt
     {
@@ -562,7 +562,7 @@ public class EffectorPlantAsset : AntAsset
     }
     protected CString _BlendDofNameExt;
     [HashAttribute(2084811958)]
-    [EbxFieldMetaAttribute(115U, 96U, null, false, 0)]
+    [EbxFieldMetaAttribute(115, 96U, null, false, 0)]
     [FieldIndexAttribute(8)]
     public CString BlendDofNameExt
     {
@@ -577,7 +577,7 @@ public class EffectorPlantAsset : AntAsset
     }
     protected PointerRef _TargetPosition;
     [HashAttribute(-634592077)]
-    [EbxFieldMetaAttribute(49U, 104U, typeof(Sdk.Ebx.Vector3Asset), false, 0)]
+    [EbxFieldMetaAttribute(49, 104U, typeof(Sdk.Ebx.Vector3Asset), false, 0)]
     [FieldIndexAttribute(9)]
     public PointerRef TargetPosition
     {
@@ -592,7 +592,7 @@ public class EffectorPlantAsset : AntAsset
     }
     protected PointerRef _TargetOrientation;
     [HashAttribute(1278539203)]
-    [EbxFieldMetaAttribute(49U, 112U, typeof(Sdk.Ebx.QuaternionAsset), false, 0)]
+    [EbxFieldMetaAttribute(49, 112U, typeof(Sdk.Ebx.QuaternionAsset), false, 0)]
     [FieldIndexAttribute(10)]
     public PointerRef TargetOrientation
     {
@@ -607,7 +607,7 @@ public class EffectorPlantAsset : AntAsset
     }
     protected PointerRef _UsePositionGS;
     [HashAttribute(-2120292397)]
-    [EbxFieldMetaAttribute(49U, 120U, typeof(Sdk.Ebx.BoolAsset), false, 0)]
+    [EbxFieldMetaAttribute(49, 120U, typeof(Sdk.Ebx.BoolAsset), false, 0)]
     [FieldIndexAttribute(11)]
     public PointerRef UsePositionGS
     {
@@ -622,7 +622,7 @@ public class EffectorPlantAsset : AntAsset
     }
     protected PointerRef _UseOrientationGS;
     [HashAttribute(344998308)]
-    [EbxFieldMetaAttribute(49U, 128U, typeof(Sdk.Ebx.BoolAsset), false, 0)]
+    [EbxFieldMetaAttribute(49, 128U, typeof(Sdk.Ebx.BoolAsset), false, 0)]
     [FieldIndexAttribute(12)]
     public PointerRef UseOrientationGS
     {
@@ -637,7 +637,7 @@ public class EffectorPlantAsset : AntAsset
     }
     protected PointerRef _EffectorGameState;
     [HashAttribute(1000637838)]
-    [EbxFieldMetaAttribute(49U, 136U, typeof(Sdk.Ebx.EffectorAsset), false, 0)]
+    [EbxFieldMetaAttribute(49, 136U, typeof(Sdk.Ebx.EffectorAsset), false, 0)]
     [FieldIndexAttribute(13)]
     public PointerRef EffectorGameState
     {
@@ -652,7 +652,7 @@ public class EffectorPlantAsset : AntAsset
     }
     protected PointerRef _IsPlanted;
     [HashAttribute(-1957510824)]
-    [EbxFieldMetaAttribute(49U, 144U, typeof(Sdk.Ebx.BoolAsset), false, 0)]
+    [EbxFieldMetaAttribute(49, 144U, typeof(Sdk.Ebx.BoolAsset), false, 0)]
     [FieldIndexAttribute(14)]
     public PointerRef IsPlanted
     {
@@ -667,7 +667,7 @@ public class EffectorPlantAsset : AntAsset
     }
     protected PointerRef _AnimationOffset;
     [HashAttribute(1006181400)]
-    [EbxFieldMetaAttribute(49U, 152U, typeof(Sdk.Ebx.Vector3Asset), false, 0)]
+    [EbxFieldMetaAttribute(49, 152U, typeof(Sdk.Ebx.Vector3Asset), false, 0)]
     [FieldIndexAttribute(15)]
     public PointerRef AnimationOffset
     {
@@ -686,7 +686,7 @@ public class EffectorPlantAsset : AntAsset
     /// </summary>
     protected uint _NbReleaseTicks;
     [HashAttribute(-1636682221)]
-    [EbxFieldMetaAttribute(16643U, 160U, null, false, 0)]
+    [EbxFieldMetaAttribute(16643, 160U, null, false, 0)]
     [FieldIndexAttribute(16)]
     public uint NbReleaseTicks
     {
@@ -701,7 +701,7 @@ public class EffectorPlantAsset : AntAsset
     }
     protected bool _AllowReplant;
     [HashAttribute(-379448691)]
-    [EbxFieldMetaAttribute(16547U, 164U, null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 164U, null, false, 0)]
     [FieldIndexAttribute(17)]
     public bool AllowReplant
     {
@@ -716,7 +716,7 @@ public class EffectorPlantAsset : AntAsset
     }
     protected bool _AllowDeplant;
     [HashAttribute(1978331655)]
-    [EbxFieldMetaAttribute(16547U, 165U, null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 165U, null, false, 0)]
     [FieldIndexAttribute(18)]
     public bool AllowDeplant
     {
@@ -735,14 +735,14 @@ public class EffectorPlantAsset : AntAsset
 /// This has the same three fields and offsets as EffectorPlantRigOpAsset. The two differ only in
 /// type identity, so a change to one layout likely needs the same change in the other.
 /// </summary>
-[EbxClassMetaAttribute(49U, 8U, 32U, "AnimationCommon")]
+[EbxClassMetaAttribute(49, 8, 32, "AnimationCommon")]
 [GuidAttribute("143fdd1f-8a7a-6fd1-8d4d-49ef932e9dc9")]
 [HashAttribute(1445696520)]
 public class EffectorPlantFutureRigOpAsset : RigOpAsset
 {
     protected PointerRef _EffectorPlantList;
     [HashAttribute(58436194)]
-    [EbxFieldMetaAttribute(49U, 40U, typeof(Sdk.Ebx.EffectorPlantListAsset), false, 0)]
+    [EbxFieldMetaAttribute(49, 40U, typeof(Sdk.Ebx.EffectorPlantListAsset), false, 0)]
     [FieldIndexAttribute(1)]
     public PointerRef EffectorPlantList
     {
@@ -757,7 +757,7 @@ public class EffectorPlantFutureRigOpAsset : RigOpAsset
     }
     protected PointerRef _StatesPtr;
     [HashAttribute(-149736768)]
-    [EbxFieldMetaAttribute(49U, 48U, typeof(Sdk.Ebx.PointerAsset), false, 0)]
+    [EbxFieldMetaAttribute(49, 48U, typeof(Sdk.Ebx.PointerAsset), false, 0)]
     [FieldIndexAttribute(2)]
     public PointerRef StatesPtr
     {
@@ -772,7 +772,7 @@ public class EffectorPlantFutureRigOpAsset : RigOpAsset
     }
     protected PointerRef _DeltaTicksAsset;
     [HashAttribute(867714864)]
-    [EbxFieldMetaAttribute(49U, 56U, typeof(Sdk.Ebx.FloatAsset), false, 0)]
+    [EbxFieldMetaAttribute(49, 56U, typeof(Sdk.Ebx.FloatAsset), false, 0)]
     [FieldIndexAttribute(3)]
     public PointerRef DeltaTicksAsset
     {
@@ -791,7 +791,7 @@ public class EffectorPlantFutureRigOpAsset : RigOpAsset
 /// An array field: the true flag and 49 in the field attribute mark a list whose elements are
 /// references to EffectorPlantAsset.
 /// </summary>
-[EbxClassMetaAttribute(49U, 8U, 24U, "AnimationCommon")]
+[EbxClassMetaAttribute(49, 8, 24, "AnimationCommon")]
 [GuidAttribute("41b4d093-4f36-fe26-5d22-bfd5e067ac33")]
 [HashAttribute(770454520)]
 public class EffectorPlantListAsset : AntAsset
@@ -802,7 +802,7 @@ public class EffectorPlantListAsset : AntAsset
     /// </summary>
     protected System.Collections.Generic.List<PointerRef> _EffectorPlants = new System.Collections.Generic.List<PointerRef>();
     [HashAttribute(-1140564906)]
-    [EbxFieldMetaAttribute(68U, 40U, typeof(Sdk.Ebx.EffectorPlantAsset), true, 49)]
+    [EbxFieldMetaAttribute(68, 40U, typeof(Sdk.Ebx.EffectorPlantAsset), true, 49)]
     [FieldIndexAttribute(1)]
     public System.Collections.Generic.List<PointerRef> EffectorPlants
     {
@@ -817,14 +817,14 @@ public class EffectorPlantListAsset : AntAsset
     }
 }
 
-[EbxClassMetaAttribute(49U, 8U, 32U, "AnimationCommon")]
+[EbxClassMetaAttribute(49, 8, 32, "AnimationCommon")]
 [GuidAttribute("5f3439ed-b09b-4511-993b-d5589dfa98d2")]
 [HashAttribute(290812004)]
 public class EffectorPlantRigOpAsset : RigOpAsset
 {
     protected PointerRef _EffectorPlantList;
     [HashAttribute(58436194)]
-    [EbxFieldMetaAttribute(49U, 40U, typeof(Sdk.Ebx.EffectorPlantListAsset), false, 0)]
+    [EbxFieldMetaAttribute(49, 40U, typeof(Sdk.Ebx.EffectorPlantListAsset), false, 0)]
     [FieldIndexAttribute(1)]
     public PointerRef EffectorPlantList
     {
@@ -839,7 +839,7 @@ public class EffectorPlantRigOpAsset : RigOpAsset
     }
     protected PointerRef _StatesPtr;
     [HashAttribute(-149736768)]
-    [EbxFieldMetaAttribute(49U, 48U, typeof(Sdk.Ebx.PointerAsset), false, 0)]
+    [EbxFieldMetaAttribute(49, 48U, typeof(Sdk.Ebx.PointerAsset), false, 0)]
     [FieldIndexAttribute(2)]
     public PointerRef StatesPtr
     {
@@ -854,7 +854,7 @@ public class EffectorPlantRigOpAsset : RigOpAsset
     }
     protected PointerRef _DeltaTicksAsset;
     [HashAttribute(867714864)]
-    [EbxFieldMetaAttribute(49U, 56U, typeof(Sdk.Ebx.FloatAsset), false, 0)]
+    [EbxFieldMetaAttribute(49, 56U, typeof(Sdk.Ebx.FloatAsset), false, 0)]
     [FieldIndexAttribute(3)]
     public PointerRef DeltaTicksAsset
     {
@@ -872,14 +872,14 @@ public class EffectorPlantRigOpAsset : RigOpAsset
 /// <summary>
 /// Field indices begin at 5 and offsets at 56, after the fields inherited from TimelineTag.
 /// </summary>
-[EbxClassMetaAttribute(49U, 8U, 48U, "AnimationCommon")]
+[EbxClassMetaAttribute(49, 8, 48, "AnimationCommon")]
 [GuidAttribute("7f63195b-ea9d-424f-2108-a4a626c935e4")]
 [HashAttribute(2139853820)]
 public class EffectorPlantTagAsset : TimelineTag
 {
     protected PointerRef _PlantAsset;
     [HashAttribute(-1969529225)]
-    [EbxFieldMetaAttribute(49U, 56U, typeof(Sdk.Ebx.EffectorPlantAsset), false, 0)]
+    [EbxFieldMetaAttribute(49, 56U, typeof(Sdk.Ebx.EffectorPlantAsset), false, 0)]
     [FieldIndexAttribute(5)]
     public PointerRef PlantAsset
     {
@@ -897,7 +897,7 @@ public class EffectorPlantTagAsset : TimelineTag
     /// </summary>
     protected float _EaseIn;
     [HashAttribute(1282111359)]
-    [EbxFieldMetaAttribute(16691U, 64U, null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 64U, null, false, 0)]
     [FieldIndexAttribute(6)]
     public float EaseIn
     {
@@ -912,7 +912,7 @@ public class EffectorPlantTagAsset : TimelineTag
     }
     protected float _EaseOut;
     [HashAttribute(351743310)]
-    [EbxFieldMetaAttribute(16691U, 68U, null, false, 0)]
+    [EbxFieldMetaAttribute(16691, 68U, null, false, 0)]
     [FieldIndexAttribute(7)]
     public float EaseOut
     {
@@ -927,14 +927,14 @@ public class EffectorPlantTagAsset : TimelineTag
     }
 }
 
-[EbxClassMetaAttribute(49U, 8U, 8U, "TerrainBase")]
+[EbxClassMetaAttribute(49, 8, 8, "TerrainBase")]
 [GuidAttribute("8b92542c-54cc-88f3-9da4-e2bd8eb34d0b")]
 [HashAttribute(-1137129844)]
 public class EffectOverlayRuntimeComponent : EcsComponent
 {
 }
 
-[EbxClassMetaAttribute(34U, 16U, 0U, "EffectBase")]
+[EbxClassMetaAttribute(34, 16, 0, "EffectBase")]
 [GuidAttribute("528725bd-552d-9f3e-2777-c7dba0e59449")]
 [HashAttribute(2113037600)]
 public class EffectParams
@@ -945,7 +945,7 @@ public class EffectParams
 /// The size is 48 bytes: Vec4 at 0, Vec3 at 16, two uints at 32 and 36, and the bool at 40, padded
 /// to the 16-byte alignment.
 /// </summary>
-[EbxClassMetaAttribute(16418U, 16U, 48U, "EffectBase")]
+[EbxClassMetaAttribute(16418, 16, 48, "EffectBase")]
 [GuidAttribute("c9557d13-1710-0b95-0c12-956774825ffe")]
 [HashAttribute(360884337)]
 public class EffectPointCloudPoint
@@ -956,7 +956,7 @@ public class EffectPointCloudPoint
     /// </summary>
     protected Vec4 _PointData = new Vec4();
     [HashAttribute(1570668530)]
-    [EbxFieldMetaAttribute(16418U, 0U, null, false, 0)]
+    [EbxFieldMetaAttribute(16418, 0U, null, false, 0)]
     [FieldIndexAttribute(4)]
     public Vec4 PointData
     {
@@ -971,7 +971,7 @@ public class EffectPointCloudPoint
     }
     protected Vec3 _Position = new Vec3();
     [HashAttribute(-612271407)]
-    [EbxFieldMetaAttribute(16418U, 16U, null, false, 0)]
+    [EbxFieldMetaAttribute(16418, 16U, null, false, 0)]
     [FieldIndexAttribute(3)]
     public Vec3 Position
     {
@@ -986,7 +986,7 @@ public class EffectPointCloudPoint
     }
     protected uint _Index;
     [HashAttribute(-403637590)]
-    [EbxFieldMetaAttribute(16643U, 32U, null, false, 0)]
+    [EbxFieldMetaAttribute(16643, 32U, null, false, 0)]
     [FieldIndexAttribute(0)]
     public uint Index
     {
@@ -1001,7 +1001,7 @@ public class EffectPointCloudPoint
     }
     protected uint _PointCloudId;
     [HashAttribute(-1917897008)]
-    [EbxFieldMetaAttribute(16643U, 36U, null, false, 0)]
+    [EbxFieldMetaAttribute(16643, 36U, null, false, 0)]
     [FieldIndexAttribute(1)]
     public uint PointCloudId
     {
@@ -1016,7 +1016,7 @@ public class EffectPointCloudPoint
     }
     protected bool _Enabled;
     [HashAttribute(-1377775483)]
-    [EbxFieldMetaAttribute(16547U, 40U, null, false, 0)]
+    [EbxFieldMetaAttribute(16547, 40U, null, false, 0)]
     [FieldIndexAttribute(2)]
     public bool Enabled
     {

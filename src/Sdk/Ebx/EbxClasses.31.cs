@@ -260,9 +260,9 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			LocalizedStringArgument objb = ((LocalizedStringArgument)(obj));
-			// Value is compared by reference, so hashing Value.GetHashCode() below stays
-			// consistent: reference-equal values always yield the same hash.
-			return ((bool)(((object)(this.Value) == (object)(objb.Value)) && this.ArgumentType == objb.ArgumentType));
+			// Value is compared by value, so hashing Value.GetHashCode() below stays
+			// consistent: equal values always yield the same hash.
+			return ((bool)(((this.Value) == (objb.Value)) && this.ArgumentType == objb.ArgumentType));
 		}
 		
 		/// <summary>

@@ -151,15 +151,15 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is MeshCollisionRegionsMap))
                 return false;
             MeshCollisionRegionsMap val = (MeshCollisionRegionsMap)obj;
-            // The right side is cast to object, so this comparison uses whatever == overload
-            // PointerRef provides between itself and object.
-            if (!(PaddingMap == (object)val.PaddingMap))
+            // This comparison uses the == overload
+            // PointerRef provides, which compares by value.
+            if (!(PaddingMap == val.PaddingMap))
                 return false;
             // BindName is compared as string on both sides, so two different CString instances
             // holding the same text count as equal.
             if (!((string)BindName == (string)val.BindName))
                 return false;
-            if (!(TextureMap == (object)val.TextureMap))
+            if (!(TextureMap == val.TextureMap))
                 return false;
             // Plain float == is used here, so the value must match exactly, with no tolerance.
             if (!(OverriddenPadding == val.OverriddenPadding))

@@ -390,7 +390,7 @@ namespace Sdk.Ebx
 
         /// <summary>
         /// Two records are equal only when every field matches, including the two ability lists and
-        /// both pointer references. Reference-typed fields are compared with != against an object
+        /// both pointer references. The lists are compared with != against an object
         /// cast, so the test is reference identity, not content.
         /// </summary>
         public override bool Equals(object obj)
@@ -400,10 +400,10 @@ namespace Sdk.Ebx
                 return false;
             }
             EntityAbilityData entityAbility = (EntityAbilityData) obj;
-            // The cast to object turns this into a reference comparison. Two PointerRef values
-            // with the same target are still treated as different unless they are the same boxed
+            // PointerRef's != compares by value, so two PointerRef values
+            // with the same target are treated as equal.
             // instance.
-            if (this.ActivateLogic != (object) entityAbility.ActivateLogic)
+            if (this.ActivateLogic != entityAbility.ActivateLogic)
             {
                 return false;
             }
@@ -415,7 +415,7 @@ namespace Sdk.Ebx
                 return false;
             }
 
-            if (this.DeactivateLogic != (object) entityAbility.DeactivateLogic)
+            if (this.DeactivateLogic != entityAbility.DeactivateLogic)
             {
                 return false;
             }

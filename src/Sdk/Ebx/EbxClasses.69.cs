@@ -251,7 +251,7 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			EcsRimeVectorShapeDataDynamic d = (EcsRimeVectorShapeDataDynamic)obj;
-			return this.Shape == (object)d.Shape
+			return this.Shape == d.Shape
 				 && this.Flags == d.Flags
 				 && this.ExtraGeometry == d.ExtraGeometry
 				 && this.VerticalAlignment == d.VerticalAlignment

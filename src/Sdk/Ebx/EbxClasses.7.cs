@@ -669,7 +669,7 @@ namespace Sdk.Ebx {
 		/// The Vec2 field is created up front so that RBN_GC_BackPostOffset never returns null on a
 		/// new instance.
 		/// </summary>
-		protected global::Sdk.Ebx.Vec2 _RBN_GC_BackPostOffset = new global::Vec2();
+		protected global::Sdk.Ebx.Vec2 _RBN_GC_BackPostOffset = new global::Sdk.Ebx.Vec2();
 	}
 
 	/// <summary>

@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected List<Sdk.Ebx.TargetTrackingBones> _TargetTrackingBones = new List<Sdk.Ebx.TargetTrackingBones>();
 		protected AntRef _TemplateGamestateDef = new AntRef();
-		protected List<FrostySdk.Ebx.TargetTrackingPoint> _TargetTrackingPoints = new List<Sdk.Ebx.TargetTrackingPoint>();
+		protected List<FrostySdk.Ebx.TargetTrackingPoint> _TargetTrackingPoints = new List<FrostySdk.Ebx.TargetTrackingPoint>();
 		protected AntRef _AnimRuntimeTypeGameState = new AntRef();
 		protected CString _MorphWeightChannelName;
 		protected PlatformScalableInt _AnimationRecordFramerate = new PlatformScalableInt();

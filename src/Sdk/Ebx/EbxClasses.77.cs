@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         /// Fields 1 to 28 are all used except index 0, which this class does not declare.
         /// </summary>
         [Hash((System.Int32)(636258413))]
-        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(32), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [EbxFieldMeta(49, 32, typeof(global::Sdk.Ebx.RigamateExpressionAsset), false, 0)]
         [FieldIndex((System.Int32)(5))]
         public PointerRef FaceWrinkleAsset
         {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
         }
 
         [Hash((System.Int32)(-1989429408))]
-        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(40), (System.Type)(typeof(global::Sdk.Ebx.ClothColliderSetAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [EbxFieldMeta(49, 40, typeof(global::Sdk.Ebx.ClothColliderSetAsset), false, 0)]
         [FieldIndex((System.Int32)(12))]
         public PointerRef BottomCollider
         {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
         }
 
         [Hash((System.Int32)(-1693908747))]
-        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(48), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [EbxFieldMeta(49, 48, typeof(global::Sdk.Ebx.RigamateExpressionAsset), false, 0)]
         [FieldIndex((System.Int32)(3))]
         public PointerRef BodyValrono2Asset
         {
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
         }
 
         [Hash((System.Int32)(-584305876))]
-        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(56), (System.Type)(typeof(global::Sdk.Ebx.PSDMaskTuningAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [EbxFieldMeta(49, 56, typeof(global::Sdk.Ebx.PSDMaskTuningAsset), false, 0)]
         [FieldIndex((System.Int32)(25))]
         public PointerRef MaskTuningPsd
         {
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
         }
 
         [Hash((System.Int32)(-1972434481))]
-        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(64), (System.Type)(typeof(global::Sdk.Ebx.PSDAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [EbxFieldMeta(49, 64, typeof(global::Sdk.Ebx.PSDAsset), false, 0)]
         [FieldIndex((System.Int32)(19))]
         public PointerRef PsdFaceUpper
         {
@@ -125,7 +125,7 @@ namespace Sdk.Ebx
         }
 
         [Hash((System.Int32)(1553148927))]
-        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(72), (System.Type)(typeof(global::Sdk.Ebx.PSDAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [EbxFieldMeta(49, 72, typeof(global::Sdk.Ebx.PSDAsset), false, 0)]
         [FieldIndex((System.Int32)(20))]
         public PointerRef PsdFaceLower
         {
@@ -140,7 +140,7 @@ namespace Sdk.Ebx
         }
 
         [Hash((System.Int32)(-1581627315))]
-        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(80), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [EbxFieldMeta(49, 80, typeof(global::Sdk.Ebx.RigamateExpressionAsset), false, 0)]
         [FieldIndex((System.Int32)(8))]
         public PointerRef FootAsset
         {
@@ -155,7 +155,7 @@ namespace Sdk.Ebx
         }
 
         [Hash((System.Int32)(-1648854324))]
-        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(88), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [EbxFieldMeta(49, 88, typeof(global::Sdk.Ebx.RigamateExpressionAsset), false, 0)]
         [FieldIndex((System.Int32)(2))]
         public PointerRef BodyValrono1Asset
         {
@@ -170,7 +170,7 @@ namespace Sdk.Ebx
         }
 
         [Hash((System.Int32)(301969933))]
-        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(96), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [EbxFieldMeta(49, 96, typeof(global::Sdk.Ebx.RigamateExpressionAsset), false, 0)]
         [FieldIndex((System.Int32)(4))]
         public PointerRef FaceAsset
         {
@@ -185,7 +185,7 @@ namespace Sdk.Ebx
         }
 
         [Hash((System.Int32)(-1223485911))]
-        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(104), (System.Type)(typeof(global::Sdk.Ebx.PSDAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [EbxFieldMeta(49, 104, typeof(global::Sdk.Ebx.PSDAsset), false, 0)]
         [FieldIndex((System.Int32)(21))]
         public PointerRef PsdFaceSecControl
         {
@@ -200,7 +200,7 @@ namespace Sdk.Ebx
         }
 
         [Hash((System.Int32)(-15100384))]
-        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(112), (System.Type)(typeof(global::Sdk.Ebx.ClothColliderSetAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [EbxFieldMeta(49, 112, typeof(global::Sdk.Ebx.ClothColliderSetAsset), false, 0)]
         [FieldIndex((System.Int32)(13))]
         public PointerRef HandCollider
         {
@@ -215,7 +215,7 @@ namespace Sdk.Ebx
         }
 
         [Hash((System.Int32)(-115831119))]
-        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(120), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [EbxFieldMeta(49, 120, typeof(global::Sdk.Ebx.RigamateExpressionAsset), false, 0)]
         [FieldIndex((System.Int32)(9))]
         public PointerRef GpJiggleExtractAsset
         {
@@ -230,7 +230,7 @@ namespace Sdk.Ebx
         }
 
         [Hash((System.Int32)(-442085774))]
-        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(128), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [EbxFieldMeta(49, 128, typeof(global::Sdk.Ebx.RigamateExpressionAsset), false, 0)]
         [FieldIndex((System.Int32)(1))]
         public PointerRef BodyValrono0Asset
         {
@@ -245,7 +245,7 @@ namespace Sdk.Ebx
         }
 
         [Hash((System.Int32)(-1181934037))]
-        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(136), (System.Type)(typeof(global::Sdk.Ebx.PSDArrayAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [EbxFieldMeta(49, 136, typeof(global::Sdk.Ebx.PSDArrayAsset), false, 0)]
         [FieldIndex((System.Int32)(26))]
         public PointerRef HeadPsdArrayUpper
         {
@@ -260,7 +260,7 @@ namespace Sdk.Ebx
         }
 
         [Hash((System.Int32)(5987861))]
-        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(144), (System.Type)(typeof(global::Sdk.Ebx.PSDArrayAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [EbxFieldMeta(49, 144, typeof(global::Sdk.Ebx.PSDArrayAsset), false, 0)]
         [FieldIndex((System.Int32)(27))]
         public PointerRef HeadPsdArrayLower
         {
@@ -275,7 +275,7 @@ namespace Sdk.Ebx
         }
 
         [Hash((System.Int32)(949716170))]
-        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(152), (System.Type)(typeof(global::Sdk.Ebx.PSDAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [EbxFieldMeta(49, 152, typeof(global::Sdk.Ebx.PSDAsset), false, 0)]
         [FieldIndex((System.Int32)(23))]
         public PointerRef PsdBodyUpperArms
         {
@@ -290,7 +290,7 @@ namespace Sdk.Ebx
         }
 
         [Hash((System.Int32)(2005874851))]
-        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(160), (System.Type)(typeof(global::Sdk.Ebx.GpuDeformWeldingAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [EbxFieldMeta(49, 160, typeof(global::Sdk.Ebx.GpuDeformWeldingAsset), false, 0)]
         [FieldIndex((System.Int32)(28))]
         public PointerRef GpuDeformWeldingAsset
         {
@@ -305,7 +305,7 @@ namespace Sdk.Ebx
         }
 
         [Hash((System.Int32)(322188196))]
-        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(168), (System.Type)(typeof(global::Sdk.Ebx.TextureBaseAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [EbxFieldMeta(49, 168, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
         [FieldIndex((System.Int32)(14))]
         public PointerRef HeadNormalCalcMask
         {
@@ -320,7 +320,7 @@ namespace Sdk.Ebx
         }
 
         [Hash((System.Int32)(2139326529))]
-        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(176), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [EbxFieldMeta(49, 176, typeof(global::Sdk.Ebx.RigamateExpressionAsset), false, 0)]
         [FieldIndex((System.Int32)(6))]
         public PointerRef JerseyWrinkleAsset
         {
@@ -335,7 +335,7 @@ namespace Sdk.Ebx
         }
 
         [Hash((System.Int32)(191937600))]
-        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(184), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [EbxFieldMeta(49, 184, typeof(global::Sdk.Ebx.RigamateExpressionAsset), false, 0)]
         [FieldIndex((System.Int32)(10))]
         public PointerRef GpJiggleApplyAsset
         {
@@ -350,7 +350,7 @@ namespace Sdk.Ebx
         }
 
         [Hash((System.Int32)(1949293576))]
-        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(192), (System.Type)(typeof(global::Sdk.Ebx.PSDAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [EbxFieldMeta(49, 192, typeof(global::Sdk.Ebx.PSDAsset), false, 0)]
         [FieldIndex((System.Int32)(24))]
         public PointerRef PsdLeg
         {
@@ -365,7 +365,7 @@ namespace Sdk.Ebx
         }
 
         [Hash((System.Int32)(-1853635253))]
-        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(200), (System.Type)(typeof(global::Sdk.Ebx.PSDAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [EbxFieldMeta(49, 200, typeof(global::Sdk.Ebx.PSDAsset), false, 0)]
         [FieldIndex((System.Int32)(22))]
         public PointerRef PsdBodyUpperMain
         {
@@ -380,7 +380,7 @@ namespace Sdk.Ebx
         }
 
         [Hash((System.Int32)(-1190499616))]
-        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(208), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [EbxFieldMeta(49, 208, typeof(global::Sdk.Ebx.RigamateExpressionAsset), false, 0)]
         [FieldIndex((System.Int32)(7))]
         public PointerRef EyesAsset
         {
@@ -395,7 +395,7 @@ namespace Sdk.Ebx
         }
 
         [Hash((System.Int32)(-947815655))]
-        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(216), (System.Type)(typeof(global::Sdk.Ebx.ClothColliderSetAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [EbxFieldMeta(49, 216, typeof(global::Sdk.Ebx.ClothColliderSetAsset), false, 0)]
         [FieldIndex((System.Int32)(11))]
         public PointerRef TopCollider
         {

@@ -31,72 +31,72 @@ public class TormetroModuleLoadingData : DataContainer
     /// gaps, so a new field needs an unused index.
     /// </summary>
     [Hash(-1707534195)]
-    [EbxFieldMeta(EbxFieldType.Int32, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Int32)]
     [FieldIndex(9)]
     public int HomeTeamLeagueDbId { get; set; } = default;
     [Hash(-99040397)]
-    [EbxFieldMeta(EbxFieldType.Int32, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Int32)]
     [FieldIndex(1)]
     public int SSFPitchSize { get; set; } = default;
     [Hash(544744097)]
-    [EbxFieldMeta(EbxFieldType.Int32, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Int32)]
     [FieldIndex(0)]
     public int Stadiumid { get; set; } = default;
     [Hash(331561052)]
-    [EbxFieldMeta(EbxFieldType.Int32, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Int32)]
     [FieldIndex(8)]
     public int AwayCountryDbId { get; set; } = default;
     [Hash(2115299913)]
-    [EbxFieldMeta(EbxFieldType.Int32, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Int32)]
     [FieldIndex(4)]
     public int MatchType { get; set; } = default;
     [Hash(-820240189)]
-    [EbxFieldMeta(EbxFieldType.Int32, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Int32)]
     [FieldIndex(7)]
     public int HomeCountryDbId { get; set; } = default;
     [Hash(1219159045)]
-    [EbxFieldMeta(EbxFieldType.Int32, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Int32)]
     [FieldIndex(6)]
     public int AwayTeamDbID { get; set; } = default;
     [Hash(1442159329)]
-    [EbxFieldMeta(EbxFieldType.Int32, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Int32)]
     [FieldIndex(2)]
     public int AssetId { get; set; } = default;
     [Hash(-712189124)]
-    [EbxFieldMeta(EbxFieldType.Int32, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Int32)]
     [FieldIndex(3)]
     public int GameType { get; set; } = default;
     [Hash(2132585922)]
-    [EbxFieldMeta(EbxFieldType.Int32, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Int32)]
     [FieldIndex(5)]
     public int HomeTeamDbID { get; set; } = default;
     [Hash(-1276584886)]
-    [EbxFieldMeta(EbxFieldType.Int32, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Int32)]
     [FieldIndex(10)]
     public int AwayTeamleagueDbId { get; set; } = default;
     /// <summary>Hash: 271719209</summary>
     [Hash(271719209)]
-    [EbxFieldMeta(EbxFieldType.Boolean, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Boolean)]
     [FieldIndex(11)]
     public bool IsCustomTournament { get; set; } = default;
     [Hash(-1977638005)]
-    [EbxFieldMeta(EbxFieldType.Boolean, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Boolean)]
     [FieldIndex(16)]
     public bool ShouldRecordTelemetry { get; set; } = default;
     [Hash(544710214)]
-    [EbxFieldMeta(EbxFieldType.Boolean, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Boolean)]
     [FieldIndex(14)]
     public bool IsFUTGameType { get; set; } = default;
     [Hash(-1024992357)]
-    [EbxFieldMeta(EbxFieldType.Boolean, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Boolean)]
     [FieldIndex(15)]
     public bool isProClubsType { get; set; } = default;
     [Hash(1449053168)]
-    [EbxFieldMeta(EbxFieldType.Boolean, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Boolean)]
     [FieldIndex(13)]
     public bool IsCupTypeInternationalOrCup { get; set; } = default;
     [Hash(668385007)]
-    [EbxFieldMeta(EbxFieldType.Boolean, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Boolean)]
     [FieldIndex(12)]
     public bool IsSituationGameTypeCupOrTournament { get; set; } = default;
 
@@ -147,16 +147,16 @@ public class TormetroMultiAvatarAnimMessage : MessageCenter_MessageBase
     /// MessageCenter_MessageBase, so 0 should not be reused here.
     /// </summary>
     [Hash(1646638844)]
-    [EbxFieldMeta(EbxFieldType.Int32, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Int32)]
     [FieldIndex(1)]
     public int PlayerId { get; set; } = default;
     [Hash(1723294423)]
-    [EbxFieldMeta(EbxFieldType.Int32, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Int32)]
     [FieldIndex(2)]
     public int AvatarAnimType { get; set; } = default;
     /// <summary>Hash: 1161954830</summary>
     [Hash(1161954830)]
-    [EbxFieldMeta(EbxFieldType.Boolean, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Boolean)]
     [FieldIndex(3)]
     public bool IsActive { get; set; } = default;
 }
@@ -171,19 +171,19 @@ public class TormetroMultiAvatarShowMessage : MessageCenter_MessageBase
     /// hash, so identically named fields in different classes share one value.
     /// </summary>
     [Hash(1646638844)]
-    [EbxFieldMeta(EbxFieldType.Int32, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Int32)]
     [FieldIndex(1)]
     public int PlayerId { get; set; } = default;
     [Hash(1977398956)]
-    [EbxFieldMeta(EbxFieldType.Int32, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Int32)]
     [FieldIndex(2)]
     public int BallId { get; set; } = default;
     [Hash(596061258)]
-    [EbxFieldMeta(EbxFieldType.Int32, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Int32)]
     [FieldIndex(3)]
     public int WeatherIndex { get; set; } = default;
     [Hash(-1467170728)]
-    [EbxFieldMeta(EbxFieldType.Boolean, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Boolean)]
     [FieldIndex(4)]
     public bool Show { get; set; } = default;
 }
@@ -198,11 +198,11 @@ public class TORMETROMuscleStateTag : MonitoredTag
     /// editor offers, but PointerRef itself can still hold other targets or none.
     /// </summary>
     [Hash(-1793961594)]
-    [EbxFieldMeta(EbxFieldType.Pointer, typeof(MuscleStateControllerAsset))]
+    [EbxFieldMeta(EbxFieldType.Pointer, baseType: typeof(MuscleStateControllerAsset))]
     [FieldIndex(6)]
     public PointerRef MuscleState { get; set; } = default;
     [Hash(-1196275520)]
-    [EbxFieldMeta(EbxFieldType.Pointer, typeof(RootDriveStateControllerAsset))]
+    [EbxFieldMeta(EbxFieldType.Pointer, baseType: typeof(RootDriveStateControllerAsset))]
     [FieldIndex(7)]
     public PointerRef RootDriveState { get; set; } = default;
 }
@@ -233,25 +233,25 @@ public class TormetroNetPositionComponentData : GameComponentData
     /// above 10.
     /// </summary>
     [Hash(-1711330981)]
-    [EbxFieldMeta(EbxFieldType.Pointer, typeof(SkeletonAsset))]
+    [EbxFieldMeta(EbxFieldType.Pointer, baseType: typeof(SkeletonAsset))]
     [FieldIndex(10)]
     public PointerRef Skeleton { get; set; } = default;
     [Hash(-2062629102)]
-    [EbxFieldMeta(EbxFieldType.Int32, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Int32)]
     [FieldIndex(9)]
     public int netType { get; set; } = default;
     /// <summary>Hash: 1006414986</summary>
     [Hash(1006414986)]
-    [EbxFieldMeta(EbxFieldType.Enum, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Enum)]
     [FieldIndex(6)]
     public Realm Realm { get; set; } = default;
     [Hash(-441553709)]
-    [EbxFieldMeta(EbxFieldType.Boolean, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Boolean)]
     [FieldIndex(7)]
     public bool positive { get; set; } = default;
     /// <summary>Hash: 1282622676</summary>
     [Hash(1282622676)]
-    [EbxFieldMeta(EbxFieldType.Boolean, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Boolean)]
     [FieldIndex(8)]
     public bool SetActive { get; set; } = default;
 }
@@ -277,28 +277,28 @@ public class TormetroOffsideFrame : DataContainer
         set => __id = value;
     }
     [Hash(1997836081)]
-    [EbxFieldMeta(EbxFieldType.Float32, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Float32)]
     [FieldIndex(5)]
     public float FarSidePosZ { get; set; } = default;
     [Hash(-739882023)]
-    [EbxFieldMeta(EbxFieldType.Float32, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Float32)]
     [FieldIndex(4)]
     public float NearSidePosZ { get; set; } = default;
     [Hash(134396886)]
-    [EbxFieldMeta(EbxFieldType.Float32, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Float32)]
     [FieldIndex(2)]
     public float OffsidePosX { get; set; } = default;
     [Hash(-2125734088)]
-    [EbxFieldMeta(EbxFieldType.Float32, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Float32)]
     [FieldIndex(1)]
     public float OffenderPosX { get; set; } = default;
     [Hash(-127146411)]
-    [EbxFieldMeta(EbxFieldType.Float32, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Float32)]
     [FieldIndex(3)]
     public float EndLinePosX { get; set; } = default;
     /// <summary>Hash: 1161954830</summary>
     [Hash(1161954830)]
-    [EbxFieldMeta(EbxFieldType.Boolean, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Boolean)]
     [FieldIndex(0)]
     public bool IsActive { get; set; } = default;
 
@@ -342,16 +342,16 @@ public class TORMETROOnScreenMessagingEntityData : EntityData
     public CString ContentId { get; set; } = default;
     /// <summary>Hash: 1006414986</summary>
     [Hash(1006414986)]
-    [EbxFieldMeta(EbxFieldType.Enum, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Enum)]
     [FieldIndex(1)]
     public Realm Realm { get; set; } = default;
     [Hash(-917180429)]
-    [EbxFieldMeta(EbxFieldType.Boolean, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Boolean)]
     [FieldIndex(4)]
     public bool IsBottomJustified { get; set; } = default;
     /// <summary>Hash: 2072293085</summary>
     [Hash(2072293085)]
-    [EbxFieldMeta(EbxFieldType.Boolean, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Boolean)]
     [FieldIndex(3)]
     public bool IsLeftJustified { get; set; } = default;
 }
@@ -386,7 +386,7 @@ public class TormetroPaintRunFrame : DataContainer
     /// rather than null, so code can add to it without a null check.
     /// </summary>
     [Hash(765233824)]
-    [EbxFieldMeta(EbxFieldType.Array, typeof(TormetroPaintRunLine), true, EbxBaseFieldType.Pointer)]
+    [EbxFieldMeta(EbxFieldType.Array, baseType: typeof(TormetroPaintRunLine), isArray: true, arrayFlags: (ushort)EbxBaseFieldType.Pointer)]
     [FieldIndex(0)]
     public List<PointerRef> Lines { get; set; } = new List<PointerRef>();
     /// <summary>
@@ -394,27 +394,27 @@ public class TormetroPaintRunFrame : DataContainer
     /// components and no alpha.
     /// </summary>
     [Hash(255489750)]
-    [EbxFieldMeta(EbxFieldType.Struct, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Struct)]
     [FieldIndex(3)]
     public Vec3 CirclePosition { get; set; } = new Vec3();
     [Hash(-274670312)]
-    [EbxFieldMeta(EbxFieldType.Struct, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Struct)]
     [FieldIndex(2)]
     public Vec3 Color { get; set; } = new Vec3();
     [Hash(-2110661078)]
-    [EbxFieldMeta(EbxFieldType.Struct, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Struct)]
     [FieldIndex(4)]
     public Vec3 ReticlePosition { get; set; } = new Vec3();
     [Hash(-966651382)]
-    [EbxFieldMeta(EbxFieldType.Pointer, typeof(DynamicIndicatorCommandList))]
+    [EbxFieldMeta(EbxFieldType.Pointer, baseType: typeof(DynamicIndicatorCommandList))]
     [FieldIndex(1)]
     public PointerRef Commands { get; set; } = default;
     [Hash(1470173861)]
-    [EbxFieldMeta(EbxFieldType.Int32, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Int32)]
     [FieldIndex(6)]
     public int ReticlePlayerId { get; set; } = default;
     [Hash(-501371114)]
-    [EbxFieldMeta(EbxFieldType.Int32, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Int32)]
     [FieldIndex(5)]
     public int CirclePlayerId { get; set; } = default;
 
@@ -458,7 +458,7 @@ public class TormetroPaintRunLine : DataContainer
     }
     /// <summary>Hash: 419652755</summary>
     [Hash(419652755)]
-    [EbxFieldMeta(EbxFieldType.Pointer, typeof(Vec3ArrayWrapper))]
+    [EbxFieldMeta(EbxFieldType.Pointer, baseType: typeof(Vec3ArrayWrapper))]
     [FieldIndex(0)]
     public PointerRef Points { get; set; } = default;
 
@@ -497,17 +497,17 @@ public class TormetroPhysicsActivatorEntity : Entity
 public class TormetroPhysicsDebugRenderSettings : SystemSettings
 {
     [Hash(-171159181)]
-    [EbxFieldMeta(EbxFieldType.Boolean, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Boolean)]
     [FieldIndex(3)]
     public bool PrintPhysicsProperties { get; set; } = default;
     /// <summary>Hash: 1801454726</summary>
     [Hash(1801454726)]
-    [EbxFieldMeta(EbxFieldType.Boolean, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Boolean)]
     [FieldIndex(1)]
     public bool Enable { get; set; } = default;
     /// <summary>Hash: 1960201778</summary>
     [Hash(1960201778)]
-    [EbxFieldMeta(EbxFieldType.Boolean, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Boolean)]
     [FieldIndex(2)]
     public bool PrintStats { get; set; } = default;
 }
@@ -518,7 +518,7 @@ public class TormetroPhysicsDebugRenderSettings : SystemSettings
 public class TORMETROPhysicsPreviewerAsset : ControllerAsset
 {
     [Hash(-710721954)]
-    [EbxFieldMeta(EbxFieldType.Pointer, typeof(ControllerAsset))]
+    [EbxFieldMeta(EbxFieldType.Pointer, baseType: typeof(ControllerAsset))]
     [FieldIndex(2)]
     public PointerRef SubjectControllerAsset { get; set; } = default;
 }
@@ -543,7 +543,7 @@ public class TormetroPhysicsResourceData
     [Category("Annotations")]
     [IsReadOnly]
     [Editor("Struct")]
-    [EbxFieldMeta(EbxFieldType.Guid, hashed: true)]
+    [EbxFieldMeta(EbxFieldType.Guid)]
     [FieldIndex(-1)]
     public AssetClassGuid __InstanceGuid
     {

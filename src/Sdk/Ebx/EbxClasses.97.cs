@@ -114,7 +114,7 @@ namespace Sdk.Ebx
         /// namespace, that namespace is prefixed. Here that gives "Destruction.MacroSimData".
         /// Assigning "" to __Id restores this generated name.
         /// </summary>
-        protected virtual CString GetId() { if (__id == "") { if (GlobalAttributes.DisplayModuleInClassId) { var ebxclass = GetType().GetCustomAttribute<EbxClassMeta>();
+        protected virtual CString GetId() { if (__id == "") { if (GlobalAttributes.DisplayModuleInClassId) { var ebxclass = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
         if (ebxclass != null && ebxclass.Namespace != "") {
         return ebxclass.Namespace + "." + GetType().Name;
         } } return GetType().Name; } return __id; }
@@ -175,7 +175,7 @@ namespace Sdk.Ebx
         /// "TORMETROGameModesShared.MainMenu_BallInfo". Otherwise it yields "MainMenu_BallInfo" until
         /// an explicit id is stored.
         /// </summary>
-        protected virtual CString GetId() { if (__id == "") { if (GlobalAttributes.DisplayModuleInClassId) { var ebxclass = GetType().GetCustomAttribute<EbxClassMeta>();
+        protected virtual CString GetId() { if (__id == "") { if (GlobalAttributes.DisplayModuleInClassId) { var ebxclass = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
         if (ebxclass != null && ebxclass.Namespace != "") {
         return ebxclass.Namespace + "." + GetType().Name;
         } } return GetType().Name; } return __id; }
@@ -224,7 +224,7 @@ namespace Sdk.Ebx
         public int KitYear { get => _KitYear; set => _KitYear = value; }
         [Hash(755654909), EbxFieldMeta(16627, 60, null, false, 0)][FieldIndex(5)]
         public int KitBadgeRightSleeveId { get => _KitBadgeRightSleeveId; set => _KitBadgeRightSleeveId = value; }
-        protected virtual CString GetId() { if (__id == "") { if (GlobalAttributes.DisplayModuleInClassId) { var ebxclass = GetType().GetCustomAttribute<EbxClassMeta>();
+        protected virtual CString GetId() { if (__id == "") { if (GlobalAttributes.DisplayModuleInClassId) { var ebxclass = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
         if (ebxclass != null && ebxclass.Namespace != "") {
         return ebxclass.Namespace + "." + GetType().Name;
         } } return GetType().Name; } return __id; }
@@ -293,7 +293,7 @@ namespace Sdk.Ebx
         public int KitNumberOverride { get => _KitNumberOverride; set => _KitNumberOverride = value; }
         [Hash(-434126681), EbxFieldMeta(16627, 124, null, false, 0)][FieldIndex(8)]
         public int HeadVariationOverride { get => _HeadVariationOverride; set => _HeadVariationOverride = value; }
-        protected virtual CString GetId() { if (__id == "") { if (GlobalAttributes.DisplayModuleInClassId) { var ebxclass = GetType().GetCustomAttribute<EbxClassMeta>();
+        protected virtual CString GetId() { if (__id == "") { if (GlobalAttributes.DisplayModuleInClassId) { var ebxclass = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
         if (ebxclass != null && ebxclass.Namespace != "") {
         return ebxclass.Namespace + "." + GetType().Name;
         } } return GetType().Name; } return __id; }
@@ -324,7 +324,7 @@ namespace Sdk.Ebx
         public int ShoeDesignCode { get => _ShoeDesignCode; set => _ShoeDesignCode = value; }
         [Hash(-724099594), EbxFieldMeta(16627, 28, null, false, 0)][FieldIndex(2)]
         public int ShoeTypeCode { get => _ShoeTypeCode; set => _ShoeTypeCode = value; }
-        protected virtual CString GetId() { if (__id == "") { if (GlobalAttributes.DisplayModuleInClassId) { var ebxclass = GetType().GetCustomAttribute<EbxClassMeta>();
+        protected virtual CString GetId() { if (__id == "") { if (GlobalAttributes.DisplayModuleInClassId) { var ebxclass = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
         if (ebxclass != null && ebxclass.Namespace != "") {
         return ebxclass.Namespace + "." + GetType().Name;
         } } return GetType().Name; } return __id; }
@@ -345,7 +345,7 @@ namespace Sdk.Ebx
         /// Generated-id fallback: "TORMETROGameModesShared.MainMenu_StadiumInfo" with the module flag
         /// on, otherwise the bare class name, unless an explicit id was assigned.
         /// </summary>
-        protected virtual CString GetId() { if (__id == "") { if (GlobalAttributes.DisplayModuleInClassId) { var ebxclass = GetType().GetCustomAttribute<EbxClassMeta>();
+        protected virtual CString GetId() { if (__id == "") { if (GlobalAttributes.DisplayModuleInClassId) { var ebxclass = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
         if (ebxclass != null && ebxclass.Namespace != "") {
         return ebxclass.Namespace + "." + GetType().Name;
         } } return GetType().Name; } return __id; }

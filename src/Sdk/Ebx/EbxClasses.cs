@@ -226,7 +226,7 @@ namespace Sdk.Ebx
         /// saved for assets.
         /// </summary>
         [IsTransient]
-        [global::IsHidden]
+        [IsHidden]
         [DisplayName("Id")]
         [Category("Annotations")]
         [EbxFieldMeta(8310, 8u, null, false, 0)]
@@ -778,7 +778,7 @@ namespace Sdk.Ebx
             ActionCalloutMapping other = (ActionCalloutMapping)obj;
             // Callout is compared as string, so two distinct CString values that hold the same
             // text count as equal.
-            return Action == (object)other.Action && (string)Callout == (string)other.Callout;
+            return Action == other.Action && (string)Callout == (string)other.Callout;
         }
 
         /// <summary>
@@ -852,7 +852,7 @@ namespace Sdk.Ebx
                 return false;
             }
             DelegateTypeInfoRef other = (DelegateTypeInfoRef)obj;
-            return this.Asset == (object)other.Asset && (object)TypeInfo == (object)other.TypeInfo;
+            return this.Asset == other.Asset && TypeInfo == other.TypeInfo;
         }
 
         /// <summary>

@@ -83,9 +83,9 @@ namespace Sdk.Ebx
 			}
 			var d = (EcsRenderMaterialData)obj;
 			// Properties is compared by reference, so two instances holding equal but separate
-			// property bags are unequal. Material and Shader go through the == operator that the
-			// object operand selects.
-			return (object)Properties == (object)d.Properties && (Material == (object)d.Material && Shader == (object)d.Shader);
+			// property bags are unequal. Material and Shader go through the == operator of
+			// PointerRef.
+			return (object)Properties == d.Properties && (Material == d.Material && Shader == d.Shader);
 		}
 
 		public override int GetHashCode ()
@@ -156,7 +156,7 @@ namespace Sdk.Ebx
 			var d = (EcsRenderMaterialSetData)obj;
 			// RuntimeVariation is boxed against object, so the result depends on the == operator
 			// PointerRef defines for an object operand.
-			return RuntimeVariation == (object)d.RuntimeVariation;
+			return RuntimeVariation == d.RuntimeVariation;
 		}
 
 		public override int GetHashCode ()

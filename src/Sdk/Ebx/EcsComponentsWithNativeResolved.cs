@@ -5,14 +5,14 @@ namespace Sdk.Ebx
     /// <summary>
     /// Value-type record (no DataContainer base) that holds only a type reference.
     /// </summary>
-    [EbxClassMeta((EbxFieldCategory)32, (global::System.Byte)8, (EbxClassFlags)16, "Ecs")]
+    [EbxClassMeta(32, 8, 16, "Ecs")]
     [global::System.Runtime.InteropServices.GuidAttribute("418ef842-01a6-0130-d916-4719f7ac3798")]
     [TypeInfoGuid("013001a6-16d9-1947-f7ac-3798f2b7f327")]
     [Hash(-1318134088)]
     public class EcsComponentsWithNativeResolved
     {
         [Hash(781824830)]
-        [EbxFieldMeta((EbxFieldType)32, (global::System.UInt32)0, null, false, (EbxFieldFlags)0)]
+        [EbxFieldMeta(32, (global::System.UInt32)0, null, false, 0)]
         [FieldIndex(0)]
         public global::Sdk.Ebx.TypeInfoRef TypeInfoRef
         {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
                 this._TypeInfoRef = value;
             }
         }
-        protected global::Sdk.Ebx.TypeInfoRef _TypeInfoRef = new global::Sdk.TypeInfoRef();
+        protected global::Sdk.Ebx.TypeInfoRef _TypeInfoRef = new global::Sdk.Ebx.TypeInfoRef();
 
         /// <summary>
         /// TypeInfoRef is compared by reference, not by content, so two separately built refs

@@ -5,14 +5,14 @@ namespace Sdk.Ebx
     /// <summary>
     /// Value record holding one edit as a list of value pairs.
     /// </summary>
-    [EbxClassMeta((EbxFieldCategory)32, (global::System.Byte)8, (EbxClassFlags)8, "Ecs")]
+    [EbxClassMeta(32, 8, 8, "Ecs")]
     [global::System.Runtime.InteropServices.GuidAttribute("8eca4690-8f1c-0ce1-3139-07486c87c9b9")]
     [TypeInfoGuid("0ce18f1c-3931-4807-6c87-c9b98e0db07c")]
     [Hash(-437699476)]
     public class EcsDemiComponentEdit
     {
         [Hash(-1993161060)]
-        [EbxFieldMeta((EbxFieldType)68, (global::System.UInt32)0, typeof(global::Sdk.Ebx.EcsValuePair), true, (EbxFieldFlags)32)]
+        [EbxFieldMeta(68, (global::System.UInt32)0, typeof(global::Sdk.Ebx.EcsValuePair), true, 32)]
         [FieldIndex(0)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.EcsValuePair> Values
         {

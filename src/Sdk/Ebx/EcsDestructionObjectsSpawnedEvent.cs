@@ -8,15 +8,15 @@ namespace Sdk.Ebx {
 		/// identified by its own Hash, EbxFieldMeta and FieldIndex attributes, so keep those
 		/// attributes with their property when reordering.
 		/// </summary>
-		protected global::Sdk.Ebx.Vec3 _OriginalBodyAngularVelocity = new global::Vec3();
-		protected global::Sdk.Ebx.Vec3 _OriginalBodyLinearVelocity = new global::Vec3();
+		protected global::Sdk.Ebx.Vec3 _OriginalBodyAngularVelocity = new global::Sdk.Ebx.Vec3();
+		protected global::Sdk.Ebx.Vec3 _OriginalBodyLinearVelocity = new global::Sdk.Ebx.Vec3();
 		protected PointerRef _DamageDone;
 		/// <summary>
 		/// Starts as an empty list rather than null, so GetHashCode can call
 		/// SpawnedEntities.GetHashCode without a null check unless a caller assigns null.
 		/// </summary>
-		protected global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEntityHandle> _SpawnedEntities = new global::System.Collections.Generic.List<global::EcsEntityHandle>();
-		protected global::Sdk.Ebx.EcsEntityHandle _OldPartState = new global::EcsEntityHandle();
+		protected global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEntityHandle> _SpawnedEntities = new global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEntityHandle>();
+		protected global::Sdk.Ebx.EcsEntityHandle _OldPartState = new global::Sdk.Ebx.EcsEntityHandle();
 		[HashAttribute(-1115744335)]
 		[EbxFieldMetaAttribute(16418, 0)]
 		[FieldIndexAttribute(4)]
@@ -85,7 +85,7 @@ namespace Sdk.Ebx {
 		public override bool Equals(object obj) {
 			if (obj == null || !(obj is EcsDestructionObjectsSpawnedEvent)) return false;
 			EcsDestructionObjectsSpawnedEvent data = (EcsDestructionObjectsSpawnedEvent)obj;
-			return (object) this.OriginalBodyAngularVelocity == (object) data.OriginalBodyAngularVelocity && (object) this.OriginalBodyLinearVelocity == (object) data.OriginalBodyLinearVelocity && this.DamageDone == (object) data.DamageDone && (object) this.SpawnedEntities == (object) data.SpawnedEntities && (object) this.OldPartState == (object) data.OldPartState;
+			return (object) this.OriginalBodyAngularVelocity == data.OriginalBodyAngularVelocity && (object) this.OriginalBodyLinearVelocity == data.OriginalBodyLinearVelocity && this.DamageDone == data.DamageDone && (object) this.SpawnedEntities == data.SpawnedEntities && (object) this.OldPartState == data.OldPartState;
 		}
 
 		public override int GetHashCode() {

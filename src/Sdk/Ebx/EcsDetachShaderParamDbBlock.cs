@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 	[GuidAttribute("ed211d0e-fa9a-9d0d-1891-19c92ad8b82d")]
 	[HashAttribute(81509313)]
 	public class EcsDetachShaderParamDbBlock {
-		protected global::Sdk.Ebx.ParamDbBlockHandle _ParamDbBlock = new global::ParamDbBlockHandle();
+		protected global::Sdk.Ebx.ParamDbBlockHandle _ParamDbBlock = new global::Sdk.Ebx.ParamDbBlockHandle();
 		[HashAttribute(-489119082)]
 		[EbxFieldMetaAttribute(34, 0)]
 		[FieldIndexAttribute(0)]

@@ -62,9 +62,9 @@ namespace Sdk.Ebx {
 		public override bool Equals(object obj) {
 			if (obj == null || !(obj is EcsDynamicEnlightenStaticState)) return false;
 			EcsDynamicEnlightenStaticState data = (EcsDynamicEnlightenStaticState)obj;
-			// EnlightenData is compared through an object cast, while the numeric fields and the
+			// EnlightenData is compared by value, as are the numeric fields and the
 			// flag byte are compared by value.
-			return this.EnlightenData == (object) data.EnlightenData && this.Priority == data.Priority && this.ObjectLayers == data.ObjectLayers && this.FieldFlagChanged0 == data.FieldFlagChanged0;
+			return this.EnlightenData == data.EnlightenData && this.Priority == data.Priority && this.ObjectLayers == data.ObjectLayers && this.FieldFlagChanged0 == data.FieldFlagChanged0;
 		}
 
 		public override int GetHashCode() {

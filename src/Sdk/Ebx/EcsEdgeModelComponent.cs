@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Initialized to a new handle rather than left null.
 		/// </summary>
-		protected global::Sdk.Ebx.EcsEntityHandle _NeighborPart = new global::EcsEntityHandle();
+		protected global::Sdk.Ebx.EcsEntityHandle _NeighborPart = new global::Sdk.Ebx.EcsEntityHandle();
 		[HashAttribute(1139258006)]
 		[EbxFieldMetaAttribute(16418, 24)]
 		[FieldIndexAttribute(0)]

@@ -7,8 +7,8 @@ namespace Sdk.Ebx {
 		/// Both lists start empty rather than null, so GetHashCode can call them without a null
 		/// check unless a caller assigns null.
 		/// </summary>
-		protected global::System.Collections.Generic.List<global::Sdk.Ebx.EcsKeyedValidationError> _FieldErrors = new global::System.Collections.Generic.List<global::EcsKeyedValidationError>();
-		protected global::System.Collections.Generic.List<global::Sdk.Ebx.EcsValidationError> _Errors = new global::System.Collections.Generic.List<global::EcsValidationError>();
+		protected global::System.Collections.Generic.List<global::Sdk.Ebx.EcsKeyedValidationError> _FieldErrors = new global::System.Collections.Generic.List<global::Sdk.Ebx.EcsKeyedValidationError>();
+		protected global::System.Collections.Generic.List<global::Sdk.Ebx.EcsValidationError> _Errors = new global::System.Collections.Generic.List<global::Sdk.Ebx.EcsValidationError>();
 		protected global::System.Guid _ComponentTypeGuid;
 		[HashAttribute(1420951176)]
 		[EbxFieldMetaAttribute(68, 0, typeof(global::Sdk.Ebx.EcsKeyedValidationError), true, 34)]

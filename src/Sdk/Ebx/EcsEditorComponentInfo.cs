@@ -8,7 +8,7 @@ namespace Sdk.Ebx {
 		/// uint values.
 		/// </summary>
 		protected global::System.Collections.Generic.List<uint> _PropertyCollections = new global::System.Collections.Generic.List<uint>();
-		protected global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEditorValueInfo> _ValueInfos = new global::System.Collections.Generic.List<global::EcsEditorValueInfo>();
+		protected global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEditorValueInfo> _ValueInfos = new global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEditorValueInfo>();
 		protected global::System.Guid _ComponentTypeGuid;
 		protected global::Sdk.Ebx.EcsVariantStatus _VariantStatus;
 		protected bool _OverridesComponentType;

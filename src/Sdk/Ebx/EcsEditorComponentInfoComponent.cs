@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
 		/// Starts empty so a component created in code can take entries without first assigning a
 		/// list.
 		/// </summary>
-		protected global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEditorComponentInfo> _ComponentInfos = new global::System.Collections.Generic.List<global::EcsEditorComponentInfo>();
+		protected global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEditorComponentInfo> _ComponentInfos = new global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEditorComponentInfo>();
 		[HashAttribute(-826811188)]
 		[EbxFieldMetaAttribute(68, 32, typeof(global::Sdk.Ebx.EcsEditorComponentInfo), true, 34)]
 		[FieldIndexAttribute(0)]

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Named data container that records which partition and root entity an entity path belongs to.
     /// </summary>
-    [EbxClassMeta((EbxFieldCategory)48, (global::System.Byte)8, (EbxClassFlags)48, "Ecs")]
+    [EbxClassMeta(48, 8, 48, "Ecs")]
     [global::System.Runtime.InteropServices.GuidAttribute("be62bf1f-54b8-0692-4d16-8ba4fc56c60c")]
     [TypeInfoGuid("069254b8-164d-a48b-fc56-c60c6529405e")]
     [Hash(1871989029)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         [global::System.ComponentModel.CategoryAttribute("Annotations")]
         [global::System.ComponentModel.DisplayNameAttribute("Id")]
         [IsTransient()]
-        [EbxFieldMeta((EbxFieldType)8310, (global::System.UInt32)8, null, false, (EbxFieldFlags)0)]
+        [EbxFieldMeta(8310, (global::System.UInt32)8, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id
         {
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         protected CString __id;
 
         [Hash(1311829619)]
-        [EbxFieldMeta((EbxFieldType)115, (global::System.UInt32)24, null, false, (EbxFieldFlags)0)]
+        [EbxFieldMeta(115, (global::System.UInt32)24, null, false, 0)]
         [FieldIndex(1)]
         public CString Name
         {
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
         /// 0.
         /// </summary>
         [Hash(1829996680)]
-        [EbxFieldMeta((EbxFieldType)16723, (global::System.UInt32)32, null, false, (EbxFieldFlags)0)]
+        [EbxFieldMeta(16723, (global::System.UInt32)32, null, false, 0)]
         [FieldIndex(2)]
         public global::System.Guid RootEntityGuid
         {
@@ -96,7 +96,7 @@ namespace Sdk.Ebx
         protected global::System.Guid _RootEntityGuid;
 
         [Hash(1906814920)]
-        [EbxFieldMeta((EbxFieldType)16723, (global::System.UInt32)48, null, false, (EbxFieldFlags)0)]
+        [EbxFieldMeta(16723, (global::System.UInt32)48, null, false, 0)]
         [FieldIndex(0)]
         public global::System.Guid PartitionGuid
         {

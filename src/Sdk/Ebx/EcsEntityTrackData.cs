@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Timeline track scoped to one ECS entity, found by EcsEntityLookupKey.
     /// </summary>
-    [EbxClassMeta((EbxFieldCategory)48, (global::System.Byte)8, (EbxClassFlags)64, "Timeline")]
+    [EbxClassMeta(48, 8, 64, "Timeline")]
     [global::System.Runtime.InteropServices.GuidAttribute("80e67ac0-cb11-e7c6-0594-6fb47e58af86")]
     [TypeInfoGuid("e7c6cb11-9405-b46f-7e58-af8641dae880")]
     [Hash(822962262)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// Child tracks are pointers typed as TimelineTrackData, so any track subclass may appear.
         /// </summary>
         [Hash(-465197158)]
-        [EbxFieldMeta((EbxFieldType)68, (global::System.UInt32)80, typeof(global::Sdk.Ebx.TimelineTrackData), true, (EbxFieldFlags)48)]
+        [EbxFieldMeta(68, (global::System.UInt32)80, typeof(global::Sdk.Ebx.TimelineTrackData), true, 48)]
         [FieldIndex(10)]
         public global::System.Collections.Generic.List<PointerRef> ChildTracks
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         /// the same named field.
         /// </summary>
         [Hash(-337039772)]
-        [EbxFieldMeta((EbxFieldType)16723, (global::System.UInt32)88, null, false, (EbxFieldFlags)0)]
+        [EbxFieldMeta(16723, (global::System.UInt32)88, null, false, 0)]
         [FieldIndex(11)]
         public global::System.Guid EcsEntityLookupKey
         {

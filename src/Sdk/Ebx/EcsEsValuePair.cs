@@ -46,9 +46,9 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			EcsEsValuePair other = (EcsEsValuePair)obj;
-			// Both members are compared by reference, so pairs with equal but separate Value or
+			// Value is compared by value and Key by reference, so pairs with equal but separate
 			// Key objects are unequal.
-			return (object)this.Value == (object)other.Value && (object)this.Key == (object)other.Key;
+			return this.Value == other.Value && (object)this.Key == (object)other.Key;
 		}
 
 		public override int GetHashCode()

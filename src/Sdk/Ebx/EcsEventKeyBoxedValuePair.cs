@@ -50,8 +50,8 @@ namespace Sdk.Ebx
         #region Overrides
 
         /// <summary>
-        /// Value is compared by reference, so two pairs with equal but separate boxed values are
-        /// not equal. Key is compared as a string.
+        /// Value is compared by value, so two pairs with equal but separate boxed values are
+        /// equal. Key is compared as a string.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
                 return false;
 
             var cls = (EcsEventKeyBoxedValuePair)obj;
-            return (object)this.Value == (object)cls.Value && (string)this.Key == (string)cls.Key;
+            return this.Value == cls.Value && (string)this.Key == (string)cls.Key;
         }
 
         /// <summary>

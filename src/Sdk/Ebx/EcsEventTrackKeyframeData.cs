@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Event keyframe that adds a delay to the inherited time and override parameters.
     /// </summary>
-    [EbxClassMeta((EbxFieldCategory)48, (global::System.Byte)8, (EbxClassFlags)40, "Timeline")]
+    [EbxClassMeta(48, 8, 40, "Timeline")]
     [global::System.Runtime.InteropServices.GuidAttribute("63e65477-0181-964f-0ca3-ba969039b17b")]
     [TypeInfoGuid("964f0181-a30c-96ba-9039-b17b701032e4")]
     [Hash(687259797)]
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// Layout starts at 40, right after the base keyframe fields.
         /// </summary>
         [Hash(1227787253)]
-        [EbxFieldMeta((EbxFieldType)32, (global::System.UInt32)40, null, false, (EbxFieldFlags)0)]
+        [EbxFieldMeta(32, (global::System.UInt32)40, null, false, 0)]
         [FieldIndex(3)]
         public global::Sdk.Ebx.EventDelay Delay
         {

@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
     /// the index order.
     /// </summary>
     [Hash(0x19456D6B)]
-    [EbxFieldMeta(0x4022u, 0x0, null)]
+    [EbxFieldMeta(0x4022, 0x0, null)]
     [FieldIndex(11)]
     public Vec4 DisplayRect {
       get {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
     }
     protected Vec4 _DisplayRect = new Vec4();
     [Hash(0x70A11B1E)]
-    [EbxFieldMeta(0x4022u, 0x10, null)]
+    [EbxFieldMeta(0x4022, 0x10, null)]
     [FieldIndex(8)]
     public Vec2 PlayerViewportRectSize {
       get {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
     }
     protected Vec2 _PlayerViewportRectSize = new Vec2();
     [Hash(-0x6C833499)]
-    [EbxFieldMeta(0x4022u, 0x18, null)]
+    [EbxFieldMeta(0x4022, 0x18, null)]
     [FieldIndex(10)]
     public Vec2 WidgetScaledRectSize {
       get {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
     }
     protected Vec2 _WidgetScaledRectSize = new Vec2();
     [Hash(-0x4AEE122E)]
-    [EbxFieldMeta(0x4022u, 0x20, null)]
+    [EbxFieldMeta(0x4022, 0x20, null)]
     [FieldIndex(9)]
     public Vec2 PlayerScaledRectSize {
       get {
@@ -75,7 +75,7 @@ namespace Sdk.Ebx {
     /// offset.
     /// </summary>
     [Hash(-0x53266B54)]
-    [EbxFieldMeta(0x40F3u, 0x28, null)]
+    [EbxFieldMeta(0x40F3, 0x28, null)]
     [FieldIndex(2)]
     public int UpdateOrder {
       get {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(-0x57E77A41)]
-    [EbxFieldMeta(0x4103u, 0x2C, null)]
+    [EbxFieldMeta(0x4103, 0x2C, null)]
     [FieldIndex(4)]
     public uint ScreenIndex {
       get {
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(-0x651973FE)]
-    [EbxFieldMeta(0x4133u, 0x30, null)]
+    [EbxFieldMeta(0x4133, 0x30, null)]
     [FieldIndex(12)]
     public float ScreenDisplayScale {
       get {
@@ -108,7 +108,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(0x15A256F3)]
-    [EbxFieldMeta(0x4133u, 0x34, null)]
+    [EbxFieldMeta(0x4133, 0x34, null)]
     [FieldIndex(3)]
     public float GlobalFadeValue {
       get {
@@ -123,7 +123,7 @@ namespace Sdk.Ebx {
     /// bits wide, while the static state holds only a byte.
     /// </summary>
     [Hash(0x135776B)]
-    [EbxFieldMeta(0x40E3u, 0x38, null)]
+    [EbxFieldMeta(0x40E3, 0x38, null)]
     [FieldIndex(15)]
     public ushort FieldFlagChanged0 {
       get {
@@ -134,7 +134,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(-0x521F2F7B)]
-    [EbxFieldMeta(0x40A3u, 0x3A, null)]
+    [EbxFieldMeta(0x40A3, 0x3A, null)]
     [FieldIndex(1)]
     public bool Enabled {
       get {
@@ -145,7 +145,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(-0x1704493A)]
-    [EbxFieldMeta(0x40A3u, 0x3B, null)]
+    [EbxFieldMeta(0x40A3, 0x3B, null)]
     [FieldIndex(5)]
     public bool SkipRendering {
       get {
@@ -156,7 +156,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(-0x38350EDD)]
-    [EbxFieldMeta(0x22u, 0x3C, null)]
+    [EbxFieldMeta(0x22, 0x3C, null)]
     [FieldIndex(0)]
     public TransformSpaceHandle TransformSpaceHandle {
       get {
@@ -168,7 +168,7 @@ namespace Sdk.Ebx {
     }
     protected TransformSpaceHandle _TransformSpaceHandle = new TransformSpaceHandle();
     [Hash(0x4103A194)]
-    [EbxFieldMeta(0x4022u, 0x48, null)]
+    [EbxFieldMeta(0x4022, 0x48, null)]
     [FieldIndex(7)]
     public ViewportRect PlayerViewportRect {
       get {
@@ -180,7 +180,7 @@ namespace Sdk.Ebx {
     }
     protected ViewportRect _PlayerViewportRect = new ViewportRect();
     [Hash(0x417BFEC6)]
-    [EbxFieldMeta(0x22u, 0x50, null)]
+    [EbxFieldMeta(0x22, 0x50, null)]
     [FieldIndex(13)]
     public EcsRimeLayoutHandle LayoutDataHandle {
       get {
@@ -192,7 +192,7 @@ namespace Sdk.Ebx {
     }
     protected EcsRimeLayoutHandle _LayoutDataHandle = new EcsRimeLayoutHandle();
     [Hash(0x21E21E70)]
-    [EbxFieldMeta(0x4022u, 0x58, null)]
+    [EbxFieldMeta(0x4022, 0x58, null)]
     [FieldIndex(6)]
     public ViewportRect ViewportRect {
       get {
@@ -204,7 +204,7 @@ namespace Sdk.Ebx {
     }
     protected ViewportRect _ViewportRect = new ViewportRect();
     [Hash(-0x1230F81B)]
-    [EbxFieldMeta(0x22u, 0x60, null)]
+    [EbxFieldMeta(0x22, 0x60, null)]
     [FieldIndex(14)]
     public EcsRimeScreenHandle RootRenderBranchHandle {
       get {

@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
     protected byte _FieldFlagChanged0;
     protected bool _EnableDepthCulling;
     [Hash(0x55F3DC97)]
-    [EbxFieldMeta(0x4133u, 0x0, null)]
+    [EbxFieldMeta(0x4133, 0x0, null)]
     [FieldIndex(0)]
     public float PixelSize {
       get {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(0x45AEB504)]
-    [EbxFieldMeta(0x4085u, 0x4, null)]
+    [EbxFieldMeta(0x4085, 0x4, null)]
     [FieldIndex(3)]
     public RimeAnchorPoint AnchorPoint {
       get {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(0x3AE6E3)]
-    [EbxFieldMeta(0x4085u, 0x8, null)]
+    [EbxFieldMeta(0x4085, 0x8, null)]
     [FieldIndex(2)]
     public RimeScreenProjectionMode ProjectionMode {
       get {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(-0x238F9AA5)]
-    [EbxFieldMeta(0x4085u, 0xC, null)]
+    [EbxFieldMeta(0x4085, 0xC, null)]
     [FieldIndex(4)]
     public RimeScreenRenderingPass RenderPass {
       get {
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
     /// This flag field is a single byte here, at 0x10, directly before EnableDepthCulling at 0x11.
     /// </summary>
     [Hash(0x135776B)]
-    [EbxFieldMeta(0x40C3u, 0x10, null)]
+    [EbxFieldMeta(0x40C3, 0x10, null)]
     [FieldIndex(7)]
     public byte FieldFlagChanged0 {
       get {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(0x48A91F21)]
-    [EbxFieldMeta(0x40A3u, 0x11, null)]
+    [EbxFieldMeta(0x40A3, 0x11, null)]
     [FieldIndex(1)]
     public bool EnableDepthCulling {
       get {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(0x3350FB8E)]
-    [EbxFieldMeta(0x22u, 0x14, null)]
+    [EbxFieldMeta(0x22, 0x14, null)]
     [FieldIndex(6)]
     public RimeReverseHandle ReverseHandle {
       get {
@@ -100,7 +100,7 @@ namespace Sdk.Ebx {
     }
     protected RimeReverseHandle _ReverseHandle = new RimeReverseHandle();
     [Hash(0x5C961BC4)]
-    [EbxFieldMeta(0x22u, 0x1C, null)]
+    [EbxFieldMeta(0x22, 0x1C, null)]
     [FieldIndex(5)]
     public RenderViewHandle RenderViewHandle {
       get {

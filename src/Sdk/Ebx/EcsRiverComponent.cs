@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
     protected bool _DisableWidth;
     protected float _PreviewRibbonVerticalOffset;
     [Hash(-0x28D4D7DD)]
-    [EbxFieldMeta(0x22u, 0x20, null)]
+    [EbxFieldMeta(0x22, 0x20, null)]
     [FieldIndex(9)]
     public EcsPropertyBagEdit ExtendableStoragePrototype {
       get {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
     /// ShaderExpressionBase assets. Shader3d limits to SurfaceShaderBaseAsset in the same way.
     /// </summary>
     [Hash(-0x35AE9BD2)]
-    [EbxFieldMeta(0x31u, 0x30, typeof(ShaderExpressionBase))]
+    [EbxFieldMeta(0x31, 0x30, typeof(ShaderExpressionBase))]
     [FieldIndex(8)]
     public PointerRef ShaderExpression2d {
       get {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
     /// before the next entry.
     /// </summary>
     [Hash(0x1C7DF857)]
-    [EbxFieldMeta(0x4123u, 0x38, null)]
+    [EbxFieldMeta(0x4123, 0x38, null)]
     [FieldIndex(6)]
     public ulong ShaderBlockKey {
       get {
@@ -70,7 +70,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(0x19A582D8)]
-    [EbxFieldMeta(0x31u, 0x40, typeof(SurfaceShaderBaseAsset))]
+    [EbxFieldMeta(0x31, 0x40, typeof(SurfaceShaderBaseAsset))]
     [FieldIndex(1)]
     public PointerRef Shader3d {
       get {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(-0x3B8FB7A8)]
-    [EbxFieldMeta(0x4123u, 0x48, null)]
+    [EbxFieldMeta(0x4123, 0x48, null)]
     [FieldIndex(5)]
     public ulong ShaderInstanceKey {
       get {
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
     /// The Guid takes 16 bytes, from 0x50 to 0x60, where ErrorTolerance begins.
     /// </summary>
     [Hash(0x5B58B38B)]
-    [EbxFieldMeta(0x4153u, 0x50, null)]
+    [EbxFieldMeta(0x4153, 0x50, null)]
     [FieldIndex(7)]
     public System.Guid ShaderParameterSourceObjectGuid {
       get {
@@ -106,7 +106,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(-0x50DAABCC)]
-    [EbxFieldMeta(0x4133u, 0x60, null)]
+    [EbxFieldMeta(0x4133, 0x60, null)]
     [FieldIndex(0)]
     public float ErrorTolerance {
       get {
@@ -117,7 +117,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(-0x61A6A16E)]
-    [EbxFieldMeta(0x4103u, 0x64, null)]
+    [EbxFieldMeta(0x4103, 0x64, null)]
     [FieldIndex(2)]
     public uint DrawOrderIndex {
       get {
@@ -128,7 +128,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(0x77F9297B)]
-    [EbxFieldMeta(0x4133u, 0x68, null)]
+    [EbxFieldMeta(0x4133, 0x68, null)]
     [FieldIndex(3)]
     public float TessellationTriangleSize {
       get {
@@ -142,7 +142,7 @@ namespace Sdk.Ebx {
     /// This bool at 0x6C is the last scalar before the 16-byte-aligned mask vectors.
     /// </summary>
     [Hash(-0x7FA7E0D0)]
-    [EbxFieldMeta(0x40A3u, 0x6C, null)]
+    [EbxFieldMeta(0x40A3, 0x6C, null)]
     [FieldIndex(4)]
     public bool SplitToMatchHeightfield {
       get {
@@ -157,7 +157,7 @@ namespace Sdk.Ebx {
     /// FieldIndex is higher than that of UserMaskLeft.
     /// </summary>
     [Hash(-0x4951BA55)]
-    [EbxFieldMeta(0x4022u, 0x70, null)]
+    [EbxFieldMeta(0x4022, 0x70, null)]
     [FieldIndex(15)]
     public Vec4 UserMaskRight {
       get {
@@ -169,7 +169,7 @@ namespace Sdk.Ebx {
     }
     protected Vec4 _UserMaskRight = new Vec4();
     [Hash(0x490A4E0D)]
-    [EbxFieldMeta(0x4022u, 0x80, null)]
+    [EbxFieldMeta(0x4022, 0x80, null)]
     [FieldIndex(14)]
     public Vec4 UserMaskLeft {
       get {
@@ -181,7 +181,7 @@ namespace Sdk.Ebx {
     }
     protected Vec4 _UserMaskLeft = new Vec4();
     [Hash(-0x541CA32)]
-    [EbxFieldMeta(0x4133u, 0x90, null)]
+    [EbxFieldMeta(0x4133, 0x90, null)]
     [FieldIndex(10)]
     public float HorizontalOffset {
       get {
@@ -192,7 +192,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(0xD0141ED)]
-    [EbxFieldMeta(0x4133u, 0x94, null)]
+    [EbxFieldMeta(0x4133, 0x94, null)]
     [FieldIndex(13)]
     public float Width {
       get {
@@ -207,7 +207,7 @@ namespace Sdk.Ebx {
     /// stored.
     /// </summary>
     [Hash(-0x4A4BEFFA)]
-    [EbxFieldMeta(0x40F3u, 0x98, null)]
+    [EbxFieldMeta(0x40F3, 0x98, null)]
     [FieldIndex(11)]
     public int HorizontalSubdivisionCount {
       get {
@@ -218,7 +218,7 @@ namespace Sdk.Ebx {
       }
     }
     [Hash(-0x6CD3C743)]
-    [EbxFieldMeta(0x40A3u, 0x9C, null)]
+    [EbxFieldMeta(0x40A3, 0x9C, null)]
     [FieldIndex(12)]
     public bool DisableWidth {
       get {
@@ -232,7 +232,7 @@ namespace Sdk.Ebx {
     /// This has the highest FieldIndex, 16, and is also the last field in memory, at 0xA0.
     /// </summary>
     [Hash(0x4E988916)]
-    [EbxFieldMeta(0x4133u, 0xA0, null)]
+    [EbxFieldMeta(0x4133, 0xA0, null)]
     [FieldIndex(16)]
     public float PreviewRibbonVerticalOffset {
       get {

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
     /// getters and setters only read and write the field. Nothing here validates, clamps or links
     /// values, so callers must keep values in range themselves.
     /// </summary>
-    [EbxClassMetaAttribute(49U, 16, 208U, "EcsInterop")]
+    [EbxClassMetaAttribute(49, 16, 208, "EcsInterop")]
     [GuidAttribute("04ef0d45-01b5-53fb-3969-e90c44b1d785")]
     [HashAttribute(314408231)]
     public class EcsTubeLightComponent : EcsComponent {

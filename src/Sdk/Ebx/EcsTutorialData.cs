@@ -2,7 +2,7 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Tutorial record holding the input binding that advances a step.
     /// </summary>
-    [EbxClassMetaAttribute(49U, 8, 16, "TormetroUltimateTeamShared")]
+    [EbxClassMetaAttribute(49, 8, 16, "TormetroUltimateTeamShared")]
     [GuidAttribute("7477e4a5-461b-4978-add2-72ca14ea2a80")]
     [HashAttribute(300019804)]
     public class EcsTutorialData : EcsBaseData {

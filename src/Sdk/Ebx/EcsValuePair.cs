@@ -78,8 +78,8 @@ namespace Sdk.Ebx
 		protected global::Sdk.Ebx.EcsValuePair_CachedKeyHash _CachedKeyHash = new global::Sdk.Ebx.EcsValuePair_CachedKeyHash();
 
         /// <summary>
-        /// Value and CachedKeyHash are compared by reference, so two pairs holding equal but
-        /// separate boxed values or hash objects are unequal.
+        /// Value is compared by value and CachedKeyHash by reference, so two pairs holding equal but
+        /// separate hash objects are unequal.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
             EcsValuePair d = (EcsValuePair)obj;
             // Key is compared through its string conversion, so two distinct CString instances
             // with the same text count as equal.
-            return ((object)Value == (object)d.Value && (String)Key == (String)d.Key && (UInt32)KeyHash == (UInt32)d.KeyHash && (object)CachedKeyHash == (object)d.CachedKeyHash);
+            return (Value == d.Value && (String)Key == (String)d.Key && (UInt32)KeyHash == (UInt32)d.KeyHash && (object)CachedKeyHash == (object)d.CachedKeyHash);
         }
 
         /// <summary>

@@ -43,7 +43,7 @@ namespace Sdk.Ebx
         protected List<PointerRef> _PhysicsData = new List<PointerRef>();
 
         /// <summary>
-        /// Both fields are compared by reference. Two separate lists with the same contents do not
+        /// The pointer is compared by value, the list by reference. Two separate lists with the same contents do not
         /// match.
         /// </summary>
         public override bool Equals(object obj)
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
                 return false;
             }
             EdgeModelInfo d = (EdgeModelInfo)(obj);
-            return this.EdgeModelsData == (object)d.EdgeModelsData &&
+            return this.EdgeModelsData == d.EdgeModelsData &&
             (object)PhysicsData == (object)d.PhysicsData;
         }
         /// <summary>

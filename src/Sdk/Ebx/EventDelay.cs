@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Four-byte-aligned value record (alignment 4, unlike the 8 used elsewhere). It holds both a
     /// frame count and a seconds value, and DelayType selects between them.
     /// </summary>
-    [EbxClassMeta((EbxFieldCategory)16416, (global::System.Byte)4, (EbxClassFlags)12, "Reflection")]
+    [EbxClassMeta(16416, 4, 12, "Reflection")]
     [global::System.Runtime.InteropServices.GuidAttribute("35721c9f-1f8c-8116-c907-1398cfb55370")]
     [TypeInfoGuid("81161f8c-07c9-9813-cfb5-5370586a1c85")]
     [Hash(1414575680)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// Unsigned, so a frame delay can never be negative.
         /// </summary>
         [Hash(880623980)]
-        [EbxFieldMeta((EbxFieldType)16643, (global::System.UInt32)0, null, false, (EbxFieldFlags)0)]
+        [EbxFieldMeta(16643, (global::System.UInt32)0, null, false, 0)]
         [FieldIndex(2)]
         public global::System.UInt32 Frames
         {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         protected global::System.UInt32 _Frames;
 
         [Hash(1586967998)]
-        [EbxFieldMeta((EbxFieldType)16517, (global::System.UInt32)4, null, false, (EbxFieldFlags)0)]
+        [EbxFieldMeta(16517, (global::System.UInt32)4, null, false, 0)]
         [FieldIndex(0)]
         public global::Sdk.Ebx.EventDelayType DelayType
         {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         protected global::Sdk.Ebx.EventDelayType _DelayType;
 
         [Hash(333352594)]
-        [EbxFieldMeta((EbxFieldType)16691, (global::System.UInt32)8, null, false, (EbxFieldFlags)0)]
+        [EbxFieldMeta(16691, (global::System.UInt32)8, null, false, 0)]
         [FieldIndex(1)]
         public global::System.Single Seconds
         {

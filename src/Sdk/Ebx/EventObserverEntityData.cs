@@ -230,10 +230,10 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			EventObserverEntry d = (EventObserverEntry)obj;
-			// Reference-typed members (lists, pointer refs, type-info refs) are compared by
+			// Lists and type-info refs are compared by
 			// reference identity through the object cast, so two entries holding equal but
-			// separate lists are not equal; only Guid and ObserverType compare by value.
-			return (Function == (object)d.Function) && (EventType == (object)d.EventType) && (RequiredCapabilities == (object)d.RequiredCapabilities) && (ExecutionDescriptor == (object)d.ExecutionDescriptor) && (UpdatePass == (object)d.UpdatePass) && (Realms == (object)d.Realms) && ((Guid == d.Guid)) && (this.ObserverType == d.ObserverType);
+			// separate lists are not equal; pointer refs, Guid and ObserverType compare by value.
+			return (Function == d.Function) && (EventType == d.EventType) && (RequiredCapabilities == d.RequiredCapabilities) && (ExecutionDescriptor == d.ExecutionDescriptor) && (UpdatePass == d.UpdatePass) && (Realms == d.Realms) && ((Guid == d.Guid)) && (this.ObserverType == d.ObserverType);
 		}
 
 		public override int GetHashCode() {

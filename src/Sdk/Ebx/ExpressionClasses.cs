@@ -233,7 +233,7 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// PortType and GraphPortRegister are compared by reference through the object casts, so
+        /// PortType is compared by value and GraphPortRegister by reference through the object cast, so
         /// two instances holding separate but equal-content copies are not equal; the two scalar
         /// fields are compared by value.
         /// </summary>
@@ -243,7 +243,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             var __o = ((ExpressionPropertyData)(obj));
-            return (object)PortType == (object)__o.PortType && (object)GraphPortRegister == (object)__o.GraphPortRegister && PropertyNameHash == __o.PropertyNameHash && IsReference == __o.IsReference;
+            return PortType == __o.PortType && (object)GraphPortRegister == (object)__o.GraphPortRegister && PropertyNameHash == __o.PropertyNameHash && IsReference == __o.IsReference;
         }
 
         /// <summary>
@@ -440,7 +440,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             var __o = ((ExpressionSceneOpInitParams)(obj));
-            return ExpressionAssetOverride == (object)__o.ExpressionAssetOverride;
+            return ExpressionAssetOverride == __o.ExpressionAssetOverride;
         }
 
         public override int GetHashCode()

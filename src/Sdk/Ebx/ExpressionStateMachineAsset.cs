@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// <summary>
     /// Policy asset that describes a state machine as a branch tree plus optional subtrees.
     /// </summary>
-    [EbxClassMeta((EbxFieldCategory)48, (global::System.Byte)8, (EbxClassFlags)40, "ExpressionStateMachine")]
+    [EbxClassMeta(48, 8, 40, "ExpressionStateMachine")]
     [global::System.Runtime.InteropServices.GuidAttribute("7b2462e9-b6df-1257-f96a-bc519adecc22")]
     [TypeInfoGuid("1257b6df-6af9-51bc-9ade-cc22f3ae6e59")]
     [Hash(-1819801672)]
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// 48.
         /// </summary>
         [Hash(378390953)]
-        [EbxFieldMeta((EbxFieldType)68, (global::System.UInt32)32, typeof(global::Sdk.Ebx.Capability), true, (EbxFieldFlags)24704)]
+        [EbxFieldMeta(68, (global::System.UInt32)32, typeof(global::Sdk.Ebx.Capability), true, 24704)]
         [FieldIndex(5)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.Capability> RequiredCapabilities
         {
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         /// Points to an enum type asset whose values name the states.
         /// </summary>
         [Hash(1407823341)]
-        [EbxFieldMeta((EbxFieldType)49, (global::System.UInt32)40, typeof(global::Sdk.Ebx.EnumTypeInfoAsset), false, (EbxFieldFlags)0)]
+        [EbxFieldMeta(49, (global::System.UInt32)40, typeof(global::Sdk.Ebx.EnumTypeInfoAsset), false, 0)]
         [FieldIndex(3)]
         public PointerRef StateEnum
         {
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
         /// here.
         /// </summary>
         [Hash(-1280638394)]
-        [EbxFieldMeta((EbxFieldType)49, (global::System.UInt32)48, typeof(global::Sdk.Ebx.ESMBranch), false, (EbxFieldFlags)0)]
+        [EbxFieldMeta(49, (global::System.UInt32)48, typeof(global::Sdk.Ebx.ESMBranch), false, 0)]
         [FieldIndex(1)]
         public PointerRef Root
         {
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
         /// Cycles are not prevented here.
         /// </summary>
         [Hash(-471715602)]
-        [EbxFieldMeta((EbxFieldType)68, (global::System.UInt32)56, typeof(global::Sdk.Ebx.ExpressionStateMachineAsset), true, (EbxFieldFlags)48)]
+        [EbxFieldMeta(68, (global::System.UInt32)56, typeof(global::Sdk.Ebx.ExpressionStateMachineAsset), true, 48)]
         [FieldIndex(2)]
         public global::System.Collections.Generic.List<PointerRef> Subtrees
         {
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
         /// Realms list, distinct from the single Realm used on entity rows.
         /// </summary>
         [Hash(1506787672)]
-        [EbxFieldMeta((EbxFieldType)68, (global::System.UInt32)64, typeof(global::Sdk.Ebx.RealmEx), true, (EbxFieldFlags)24704)]
+        [EbxFieldMeta(68, (global::System.UInt32)64, typeof(global::Sdk.Ebx.RealmEx), true, 24704)]
         [FieldIndex(4)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.RealmEx> Realms
         {
@@ -113,7 +113,7 @@ namespace Sdk.Ebx
         /// A single modifier value applies to the whole asset's transitions.
         /// </summary>
         [Hash(1141257506)]
-        [EbxFieldMeta((EbxFieldType)16517, (global::System.UInt32)72, null, false, (EbxFieldFlags)0)]
+        [EbxFieldMeta(16517, (global::System.UInt32)72, null, false, 0)]
         [FieldIndex(6)]
         public global::Sdk.Ebx.ESMTransitionModifier Modifier
         {

@@ -1,5 +1,4 @@
 using System;
-using Stride = Sdk.Stride;
 
 namespace Sdk.Ebx
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using Stride = Sdk.Stride;
 
 namespace Sdk.Ebx
 {

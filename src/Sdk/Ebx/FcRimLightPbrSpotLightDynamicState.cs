@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 /// offset inside this record. The offsets increase in declaration order, which is a different order
 /// from the FieldIndex values.
 /// </summary>
-[EbxClassMetaAttribute(Flags=(ushort)34, Alignment=(byte)16, Size=(ushort)240, Namespace="TormetroRendering")]
+[EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)240, "TormetroRendering")]
 [GuidAttribute("ea670be7-3a05-2858-d576-d8933c9d58c2")]
 [HashAttribute(-42742948)]
 public class FcRimLightPbrSpotLightDynamicState
@@ -1013,9 +1013,9 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// Each instance gets its own Vec3 from this initializer, so the property never starts out as
 	/// null.
 	/// </summary>
-	protected global::Sdk.Ebx.Vec3 _Color = new global::Sdk.Vec3();
-	protected global::Sdk.Ebx.Vec3 _ParticleColorScale = new global::Sdk.Vec3();
-	protected global::Sdk.Ebx.Vec3 _RadiosityColorScale = new global::Sdk.Vec3();
+	protected global::Sdk.Ebx.Vec3 _Color = new global::Sdk.Ebx.Vec3();
+	protected global::Sdk.Ebx.Vec3 _ParticleColorScale = new global::Sdk.Ebx.Vec3();
+	protected global::Sdk.Ebx.Vec3 _RadiosityColorScale = new global::Sdk.Ebx.Vec3();
 	/// <summary>
 	/// No initializer here, so this field holds the default PointerRef until it is set.
 	/// </summary>

@@ -85,7 +85,7 @@ namespace Sdk.Ebx
 		/// Starts as a new Vec2 so XZOffset is non-null on a fresh object; assigning null through
 		/// the setter is not blocked.
 		/// </summary>
-		protected global::Sdk.Ebx.Vec2 _XZOffset = new global::Vec2();
+		protected global::Sdk.Ebx.Vec2 _XZOffset = new global::Sdk.Ebx.Vec2();
 		
 		/// <summary>
 		/// Count and Frequency are uint, so a negative value cannot be stored; a zero value is kept

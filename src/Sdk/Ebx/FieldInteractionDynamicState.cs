@@ -135,7 +135,7 @@ namespace Sdk.Ebx
 		/// Created empty so DynamicInteractions, Equals and GetHashCode work on a new object
 		/// without a list being assigned first.
 		/// </summary>
-		protected global::System.Collections.Generic.List<global::Sdk.Ebx.InteractionDynamicData> _DynamicInteractions = new global::System.Collections.Generic.List<global::InteractionDynamicData>();
+		protected global::System.Collections.Generic.List<global::Sdk.Ebx.InteractionDynamicData> _DynamicInteractions = new global::System.Collections.Generic.List<global::Sdk.Ebx.InteractionDynamicData>();
 		
 		/// <summary>
 		/// CurrentSimTime and SnapshotTime are signed int, unlike the uint sizes and ids elsewhere,

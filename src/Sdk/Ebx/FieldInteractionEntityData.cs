@@ -162,7 +162,7 @@ namespace Sdk.Ebx
 		/// Starts as an empty list so InteractionInfo is non-null on a new object; the setter
 		/// accepts any list, including null.
 		/// </summary>
-		protected global::System.Collections.Generic.List<global::Sdk.Ebx.InteractionInfoData> _InteractionInfo = new global::System.Collections.Generic.List<global::InteractionInfoData>();
+		protected global::System.Collections.Generic.List<global::Sdk.Ebx.InteractionInfoData> _InteractionInfo = new global::System.Collections.Generic.List<global::Sdk.Ebx.InteractionInfoData>();
 		
 		/// <summary>
 		/// PointerRef field with no initializer; it stays at its default until a reference is

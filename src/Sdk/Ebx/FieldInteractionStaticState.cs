@@ -206,7 +206,7 @@ namespace Sdk.Ebx
 		/// Created empty so hashing and equality work on a new object; InteractionTextureName has
 		/// no default.
 		/// </summary>
-		protected global::System.Collections.Generic.List<global::Sdk.Ebx.InteractionInfoData> _InteractionConfigs = new global::System.Collections.Generic.List<global::InteractionInfoData>();
+		protected global::System.Collections.Generic.List<global::Sdk.Ebx.InteractionInfoData> _InteractionConfigs = new global::System.Collections.Generic.List<global::Sdk.Ebx.InteractionInfoData>();
 		
 		protected CString _InteractionTextureName;
 		

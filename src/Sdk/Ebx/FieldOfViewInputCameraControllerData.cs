@@ -72,7 +72,7 @@ namespace Sdk.Ebx
 		/// Created up front so InitialFov is non-null on a new object, unlike the two PointerRef
 		/// fields.
 		/// </summary>
-		protected global::Sdk.Ebx.DynamicCameraFloat _InitialFov = new global::DynamicCameraFloat();
+		protected global::Sdk.Ebx.DynamicCameraFloat _InitialFov = new global::Sdk.Ebx.DynamicCameraFloat();
 		
 		protected PointerRef _WriteFov;
 		

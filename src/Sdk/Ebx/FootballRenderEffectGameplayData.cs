@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected global::System.Collections.Generic.List<PointerRef> _GameplaySettings = new global::System.Collections.Generic.List<PointerRef>();
         protected global::System.Collections.Generic.List<PointerRef> _WorldSettings = new global::System.Collections.Generic.List<PointerRef>();
-        protected global::Sdk.Ebx.AntRef _SpecialMomentGameState = new global::Sdk.AntRef();
+        protected global::Sdk.Ebx.AntRef _SpecialMomentGameState = new global::Sdk.Ebx.AntRef();
         /// <summary>
         /// The metadata names GameplaySetting as the target type of each pointer in this list.
         /// </summary>

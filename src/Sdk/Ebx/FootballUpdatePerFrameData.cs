@@ -54,7 +54,7 @@ namespace Sdk.Ebx
                 _BallLandingIndicator = value;
             }
         }
-        protected global::FrostySdk.Ebx.BallLandingIndicatorData _BallLandingIndicator = new global::Sdk.Ebx.BallLandingIndicatorData();
+        protected global::FrostySdk.Ebx.BallLandingIndicatorData _BallLandingIndicator = new global::FrostySdk.Ebx.BallLandingIndicatorData();
 
         /// <summary>
         /// The two transforms at 208 and 272 are 64 bytes apart, which is the room one
@@ -347,7 +347,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Starts as an empty list, so there are no text boxes until entries are added.
         /// </summary>
-        protected global::System.Collections.Generic.List<global::FrostySdk.Ebx.FootballOnScreenTextBoxData> _OnScreenTextBoxes = new global::System.Collections.Generic.List<global::Sdk.Ebx.FootballOnScreenTextBoxData>();
+        protected global::System.Collections.Generic.List<global::FrostySdk.Ebx.FootballOnScreenTextBoxData> _OnScreenTextBoxes = new global::System.Collections.Generic.List<global::FrostySdk.Ebx.FootballOnScreenTextBoxData>();
 
         /// <summary>
         /// The float, int and enum members from here to offset 640 each take 4 bytes. The type code

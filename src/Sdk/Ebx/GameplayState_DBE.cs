@@ -1,6 +1,5 @@
 using System;
 using Sdk.Ebx;
-using PartitionGuid = global::FrostySdk.Attributes.Guid;
 
 namespace Sdk.Ebx
 {

@@ -902,7 +902,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Created up front so that Equals and GetHashCode can read Position without a null check.
         /// </summary>
-        protected global::Sdk.Ebx.Vec3 _Position = new global::Sdk.Vec3();
+        protected global::Sdk.Ebx.Vec3 _Position = new global::Sdk.Ebx.Vec3();
         
         protected float _LongTermFatigue;
         

@@ -2,7 +2,6 @@ namespace Sdk.Ebx
 {
 	using System;
 	using System.Collections.Generic;
-	using System.ComponentModel;
 	using System.Reflection;
 
 	using Sdk;

@@ -18,11 +18,11 @@ namespace Sdk.Ebx
         /// always has a vector here. The offsets of this field (32) and the next colour (48) are 16
         /// apart, which is the room each Vec3 takes in the layout.
         /// </summary>
-        protected global::Sdk.Ebx.Vec3 _SlicesSecondaryColor = new global::Vec3();
+        protected global::Sdk.Ebx.Vec3 _SlicesSecondaryColor = new global::Sdk.Ebx.Vec3();
         
         [HashAttribute(-1487779066)]
         [EbxFieldMetaAttribute((global::System.UInt16)32, (global::System.UInt32)32, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=29)]
+        [FieldIndexAttribute(29)]
         public global::Sdk.Ebx.Vec3 SlicesSecondaryColor
         { 
             get
@@ -39,11 +39,11 @@ namespace Sdk.Ebx
         /// Stored at offset 48, directly after SlicesSecondaryColor at 32. It keeps FieldIndex 28,
         /// next to that colour's 29, even though the two are declared in the other order.
         /// </summary>
-        protected global::Sdk.Ebx.Vec3 _GeometrySecondaryColor = new global::Vec3();
+        protected global::Sdk.Ebx.Vec3 _GeometrySecondaryColor = new global::Sdk.Ebx.Vec3();
         
         [HashAttribute(-825405461)]
         [EbxFieldMetaAttribute((global::System.UInt16)32, (global::System.UInt32)48, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=28)]
+        [FieldIndexAttribute(28)]
         public global::Sdk.Ebx.Vec3 GeometrySecondaryColor
         { 
             get
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-1695756230)]
         [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)64, typeof(global::Sdk.Ebx.GrassSurfaceLayerData), true, (global::System.UInt16)16416)]
-        [FieldIndexAttribute(index=1)]
+        [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<GrassSurfaceLayerData> Layers
         { 
             get
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(464961888)]
         [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)72, typeof(global::Sdk.Ebx.TextureAsset), false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=10)]
+        [FieldIndexAttribute(10)]
         public PointerRef BladeNormalMap
         { 
             get
@@ -112,7 +112,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(1080112266)]
         [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)80, typeof(global::Sdk.Ebx.TextureAsset), false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=9)]
+        [FieldIndexAttribute(9)]
         public PointerRef BladeColorMap
         { 
             get
@@ -134,7 +134,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(805874199)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)88, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=13)]
+        [FieldIndexAttribute(13)]
         public global::System.Single TextureUDistributionPower
         { 
             get
@@ -151,7 +151,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(2100688945)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)92, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=24)]
+        [FieldIndexAttribute(24)]
         public global::System.Single SlicesYFarDetailNormalContribution
         { 
             get
@@ -172,7 +172,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-1801409620)]
         [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)344, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=2)]
+        [FieldIndexAttribute(2)]
         public global::System.Boolean SlicesYEnabled
         { 
             get
@@ -192,7 +192,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-233093018)]
         [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)345, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=8)]
+        [FieldIndexAttribute(8)]
         public global::System.Boolean StratifiedSamplingEnabled
         { 
             get
@@ -212,7 +212,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(2070086682)]
         [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)346, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=4)]
+        [FieldIndexAttribute(4)]
         public global::System.Boolean InfiniteSlicesEnabled
         { 
             get
@@ -229,7 +229,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(647483412)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)96, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=36)]
+        [FieldIndexAttribute(36)]
         public global::System.Single InfSlicesLowAlphaClipThreshold
         { 
             get
@@ -246,7 +246,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(1439486702)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)100, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=17)]
+        [FieldIndexAttribute(17)]
         public global::System.Single ClumpinessMagnetBladeMassVariation
         { 
             get
@@ -263,7 +263,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(401255731)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)104, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=60)]
+        [FieldIndexAttribute(60)]
         public global::System.Single WindVibrationLFO12Minimum
         { 
             get
@@ -280,7 +280,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-269899277)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)108, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=41)]
+        [FieldIndexAttribute(41)]
         public global::System.Single WindWLFOSpatialFrequencyX
         { 
             get
@@ -302,7 +302,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(1628306674)]
         [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)112, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=75)]
+        [FieldIndexAttribute(75)]
         public global::System.UInt32 SoilVisibilityMinSquareIndex
         { 
             get
@@ -319,7 +319,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(1761414469)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)116, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=18)]
+        [FieldIndexAttribute(18)]
         public global::System.Single GeometryReflectance
         { 
             get
@@ -340,7 +340,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(1803357355)]
         [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)120, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=74)]
+        [FieldIndexAttribute(74)]
         public global::System.UInt32 TerrainTextureVALRONOBias
         { 
             get
@@ -361,7 +361,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-1354319304)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)124, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=7)]
+        [FieldIndexAttribute(7)]
         public global::System.Single MaxDensity
         { 
             get
@@ -383,7 +383,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(1267528445)]
         [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)128, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=66)]
+        [FieldIndexAttribute(66)]
         public global::System.UInt32 PlacementRandomSeed
         { 
             get
@@ -400,7 +400,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-1064131708)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)132, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=26)]
+        [FieldIndexAttribute(26)]
         public global::System.Single SlicesXZFarDetailNormalContribution
         { 
             get
@@ -417,7 +417,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-983726558)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)136, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=71)]
+        [FieldIndexAttribute(71)]
         public global::System.Single SlicesTexGenLerpConstant
         { 
             get
@@ -434,7 +434,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(1161151215)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)140, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=25)]
+        [FieldIndexAttribute(25)]
         public global::System.Single SlicesXZNearDetailNormalContribution
         { 
             get
@@ -451,7 +451,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-1686695067)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)144, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=44)]
+        [FieldIndexAttribute(44)]
         public global::System.Single WindWLFOSlicesAmplitude
         { 
             get
@@ -468,7 +468,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(283163827)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)148, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=38)]
+        [FieldIndexAttribute(38)]
         public global::System.Single InfiniteSlicesNormalDetailDistanceFactor
         { 
             get
@@ -485,7 +485,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(1910401098)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)152, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=80)]
+        [FieldIndexAttribute(80)]
         public global::System.Single DefaultSmoothness
         { 
             get
@@ -505,7 +505,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(48264285)]
         [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)156, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=69)]
+        [FieldIndexAttribute(69)]
         public global::System.UInt32 ColorRandomSeed
         { 
             get
@@ -526,7 +526,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(1323594384)]
         [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)350, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=27)]
+        [FieldIndexAttribute(27)]
         public global::System.Boolean UseConstantSecondaryColor
         { 
             get
@@ -543,7 +543,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-1901091424)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)160, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=79)]
+        [FieldIndexAttribute(79)]
         public global::System.Single DefaultReflectance
         { 
             get
@@ -560,7 +560,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(330833156)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)164, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=22)]
+        [FieldIndexAttribute(22)]
         public global::System.Single GeometryDetailNormalContribution
         { 
             get
@@ -577,7 +577,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-1117283659)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)168, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=33)]
+        [FieldIndexAttribute(33)]
         public global::System.Single SlicesNormalJitterAmount
         { 
             get
@@ -594,7 +594,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-1655118092)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)172, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=35)]
+        [FieldIndexAttribute(35)]
         public global::System.Single LengthMultiplierAmplitude
         { 
             get
@@ -614,7 +614,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-1793015031)]
         [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)176, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=70)]
+        [FieldIndexAttribute(70)]
         public global::System.UInt32 SlicesRandomSeed
         { 
             get
@@ -631,7 +631,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(1082215978)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)180, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=73)]
+        [FieldIndexAttribute(73)]
         public global::System.Single TerrainTexGenLerpConstant
         { 
             get
@@ -651,7 +651,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-818719163)]
         [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)184, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=67)]
+        [FieldIndexAttribute(67)]
         public global::System.UInt32 LayerChoiceRandomSeed
         { 
             get
@@ -668,7 +668,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-162228115)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)188, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=21)]
+        [FieldIndexAttribute(21)]
         public global::System.Single SlicesXZAOFactor
         { 
             get
@@ -685,7 +685,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-1831101563)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)192, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=46)]
+        [FieldIndexAttribute(46)]
         public global::System.Single WindLFO1PhaseSpread
         { 
             get
@@ -702,7 +702,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(1957470207)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)196, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=40)]
+        [FieldIndexAttribute(40)]
         public global::System.Single WindWLFOMaxFrequency
         { 
             get
@@ -719,7 +719,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(485203468)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)200, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=78)]
+        [FieldIndexAttribute(78)]
         public global::System.Single SoilVisibilityMaxHeight
         { 
             get
@@ -736,7 +736,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-1008051609)]
         [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)204, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=72)]
+        [FieldIndexAttribute(72)]
         public global::System.UInt32 SlicesTextureVALRONOBias
         { 
             get
@@ -753,7 +753,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-619728720)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)208, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=45)]
+        [FieldIndexAttribute(45)]
         public global::System.Single WindLFO1Frequency
         { 
             get
@@ -774,7 +774,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(1805340373)]
         [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)212, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=11)]
+        [FieldIndexAttribute(11)]
         public global::System.UInt32 ColorMapVariantCount
         { 
             get
@@ -791,7 +791,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(1652477904)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)216, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=31)]
+        [FieldIndexAttribute(31)]
         public global::System.Single SliceXZRelativeHeight
         { 
             get
@@ -808,7 +808,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(1481840400)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)220, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=57)]
+        [FieldIndexAttribute(57)]
         public global::System.Single WindVibrationGeomIntensity
         { 
             get
@@ -825,7 +825,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-283418233)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)224, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=56)]
+        [FieldIndexAttribute(56)]
         public global::System.Single WindBendingNormalYContribution
         { 
             get
@@ -842,7 +842,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(563017076)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)228, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=16)]
+        [FieldIndexAttribute(16)]
         public global::System.Single ClumpinessMagnetSimStepLength
         { 
             get
@@ -859,7 +859,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-919804779)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)232, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=58)]
+        [FieldIndexAttribute(58)]
         public global::System.Single WindVibrationSlicesIntensity
         { 
             get
@@ -876,7 +876,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-1240445231)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)236, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=51)]
+        [FieldIndexAttribute(51)]
         public global::System.Single WindHFOPhaseSpread
         { 
             get
@@ -893,7 +893,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(1645644690)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)240, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=65)]
+        [FieldIndexAttribute(65)]
         public global::System.Single CollisionWorldNormalYScale
         { 
             get
@@ -910,7 +910,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(964798678)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)244, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=62)]
+        [FieldIndexAttribute(62)]
         public global::System.Single WindSlicesNormalY
         { 
             get
@@ -927,7 +927,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-259848087)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)248, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=55)]
+        [FieldIndexAttribute(55)]
         public global::System.Single WindBendingSlicesIntensity
         { 
             get
@@ -944,7 +944,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(1441779098)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)252, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=61)]
+        [FieldIndexAttribute(61)]
         public global::System.Single WindVibrationNormalYContribution
         { 
             get
@@ -961,7 +961,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-415121206)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)256, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=47)]
+        [FieldIndexAttribute(47)]
         public global::System.Single WindLFO2Frequency
         { 
             get
@@ -981,7 +981,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(538129230)]
         [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)260, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=14)]
+        [FieldIndexAttribute(14)]
         public global::System.UInt32 ClumpinessMagnetCount
         { 
             get
@@ -998,7 +998,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-155102588)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)264, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=64)]
+        [FieldIndexAttribute(64)]
         public global::System.Single CollisionColliderMaxInfluence
         { 
             get
@@ -1015,7 +1015,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(308913469)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)268, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=15)]
+        [FieldIndexAttribute(15)]
         public global::System.Single ClumpinessMagnetStrength
         { 
             get
@@ -1032,7 +1032,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-733065059)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)272, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=50)]
+        [FieldIndexAttribute(50)]
         public global::System.Single WindHFOMaxFrequency
         { 
             get
@@ -1052,7 +1052,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(562130721)]
         [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)347, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=52)]
+        [FieldIndexAttribute(52)]
         public global::System.Boolean WindControlGeometryEnabled
         { 
             get
@@ -1069,7 +1069,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(130881557)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)276, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=54)]
+        [FieldIndexAttribute(54)]
         public global::System.Single WindBendingGeomIntensity
         { 
             get
@@ -1086,7 +1086,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(1009347800)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)280, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=23)]
+        [FieldIndexAttribute(23)]
         public global::System.Single SlicesYNearDetailNormalContribution
         { 
             get
@@ -1103,7 +1103,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-1304752489)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)284, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=77)]
+        [FieldIndexAttribute(77)]
         public global::System.Single SoilVisibilityMinHeight
         { 
             get
@@ -1120,7 +1120,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(1710739978)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)288, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=63)]
+        [FieldIndexAttribute(63)]
         public global::System.Single CollisionColliderMovementStrength
         { 
             get
@@ -1140,7 +1140,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-1900002102)]
         [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)348, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=6)]
+        [FieldIndexAttribute(6)]
         public global::System.Boolean CollisionsEnabled
         { 
             get
@@ -1161,7 +1161,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(1491912868)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)292, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=39)]
+        [FieldIndexAttribute(39)]
         public global::System.Single WindWLFOMinFrequency
         { 
             get
@@ -1178,7 +1178,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(1648735787)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)296, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=43)]
+        [FieldIndexAttribute(43)]
         public global::System.Single WindWLFOGeomAmplitude
         { 
             get
@@ -1195,7 +1195,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(885900378)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)300, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=42)]
+        [FieldIndexAttribute(42)]
         public global::System.Single WindWLFOSpatialFrequencyZ
         { 
             get
@@ -1212,7 +1212,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-1426209017)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)304, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=34)]
+        [FieldIndexAttribute(34)]
         public global::System.Single SlicesViewNormalBendingAmount
         { 
             get
@@ -1229,7 +1229,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(1840802535)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)308, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=59)]
+        [FieldIndexAttribute(59)]
         public global::System.Single WindVibrationLFO12Offset
         { 
             get
@@ -1250,7 +1250,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-1749076179)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)312, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=49)]
+        [FieldIndexAttribute(49)]
         public global::System.Single WindHFOMinFrequency
         { 
             get
@@ -1267,7 +1267,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-1287881705)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)316, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=20)]
+        [FieldIndexAttribute(20)]
         public global::System.Single SlicesYAOFactor
         { 
             get
@@ -1287,7 +1287,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(457510642)]
         [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)349, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=12)]
+        [FieldIndexAttribute(12)]
         public global::System.Boolean FullTextureUCoverage
         { 
             get
@@ -1304,7 +1304,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-1064857445)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)320, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=32)]
+        [FieldIndexAttribute(32)]
         public global::System.Single SlicesPositionJitterAmount
         { 
             get
@@ -1325,7 +1325,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-1307083202)]
         [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)351, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=3)]
+        [FieldIndexAttribute(3)]
         public global::System.Boolean SlicesXZEnabled
         { 
             get
@@ -1346,7 +1346,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-384157700)]
         [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)324, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=76)]
+        [FieldIndexAttribute(76)]
         public global::System.UInt32 SoilVisibilityMaxSquareIndex
         { 
             get
@@ -1366,7 +1366,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-559656982)]
         [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)352, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=53)]
+        [FieldIndexAttribute(53)]
         public global::System.Boolean WindControlSlicesEnabled
         { 
             get
@@ -1386,7 +1386,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-1633872181)]
         [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)328, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=68)]
+        [FieldIndexAttribute(68)]
         public global::System.UInt32 ShapeRandomSeed
         { 
             get
@@ -1403,7 +1403,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-951832617)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)332, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=19)]
+        [FieldIndexAttribute(19)]
         public global::System.Single SlicesReflectance
         { 
             get
@@ -1424,7 +1424,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(995234240)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)336, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=30)]
+        [FieldIndexAttribute(30)]
         public global::System.Single SliceYRelativeHeight
         { 
             get
@@ -1441,7 +1441,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(2057586194)]
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)340, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=48)]
+        [FieldIndexAttribute(48)]
         public global::System.Single WindLFO2PhaseSpread
         { 
             get
@@ -1462,7 +1462,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(-1610424041)]
         [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)354, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=5)]
+        [FieldIndexAttribute(5)]
         public global::System.Boolean WindEnabled
         { 
             get
@@ -1483,7 +1483,7 @@ namespace Sdk.Ebx
         
         [HashAttribute(1430396230)]
         [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)353, null, false, (global::System.UInt16)0)]
-        [FieldIndexAttribute(index=37)]
+        [FieldIndexAttribute(37)]
         public global::System.Boolean EnableParallaxCorrectionForGridMapUv
         { 
             get

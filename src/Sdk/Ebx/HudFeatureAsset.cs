@@ -14,7 +14,7 @@ namespace Sdk.Ebx
     /// </summary>
     [HashAttribute((int)509705382)]
     [EbxFieldMetaAttribute(68, 40, typeof(HudElement), true, 34)]
-    [global::System.Collections.Generic.FieldIndex(1)]
+    [FieldIndex(1)]
     public global::System.Collections.Generic.List<global::Sdk.Ebx.HudElement> HudElements
     {
       get { return _HudElements; }

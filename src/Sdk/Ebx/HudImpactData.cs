@@ -32,7 +32,7 @@ namespace Sdk.Ebx
     /// </summary>
     [HashAttribute((int)1118933989)]
     [EbxFieldMetaAttribute(16691, 0, null, false, 0)]
-    [global::System.Collections.Generic.FieldIndex(4)]
+    [FieldIndex(4)]
     public float MaxTimeVisible
     {
       get { return _MaxTimeVisible; }
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 
     [HashAttribute((int)-448724322)]
     [EbxFieldMetaAttribute(16691, 4, null, false, 0)]
-    [global::System.Collections.Generic.FieldIndex(3)]
+    [FieldIndex(3)]
     public float MinTimeVisible
     {
       get { return _MinTimeVisible; }
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 
     [HashAttribute((int)2032545644)]
     [EbxFieldMetaAttribute(16691, 8, null, false, 0)]
-    [global::System.Collections.Generic.FieldIndex(1)]
+    [FieldIndex(1)]
     public float MinHealth
     {
       get { return _MinHealth; }
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 
     [HashAttribute((int)2035770765)]
     [EbxFieldMetaAttribute(16691, 12, null, false, 0)]
-    [global::System.Collections.Generic.FieldIndex(2)]
+    [FieldIndex(2)]
     public float MaxHealth
     {
       get { return _MaxHealth; }
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
 
     [HashAttribute((int)1801454726)]
     [EbxFieldMetaAttribute(16547, 16, null, false, 0)]
-    [global::System.Collections.Generic.FieldIndex(0)]
+    [FieldIndex(0)]
     public bool Enable
     {
       get { return _Enable; }

@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 
     [HashAttribute((int)-994635334)]
     [EbxFieldMetaAttribute(16627, 32, null, false, 0)]
-    [global::System.Collections.Generic.FieldIndex(1)]
+    [FieldIndex(1)]
     public int CrowdSide
     {
       get { return _CrowdSide; }
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
     /// </summary>
     [HashAttribute((int)1801454726)]
     [EbxFieldMetaAttribute(16547, 36, null, false, 0)]
-    [global::System.Collections.Generic.FieldIndex(2)]
+    [FieldIndex(2)]
     public bool Enable
     {
       get { return _Enable; }

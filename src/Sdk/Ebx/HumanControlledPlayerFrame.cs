@@ -552,20 +552,20 @@ public  class HumanControlledPlayerFrame : global::Sdk.Ebx.DataContainer {
   /// is passed in, though, including null, so callers that assign must not rely on this.
   /// </summary>
   protected List<int> _PlayerBasedDifficultyTypes=new List<int>();
-  protected global::Sdk.Ebx.LinearTransform _VirtualProInidicatorWorldTransform=new global::LinearTransform();
-  protected global::Sdk.Ebx.LinearTransform _IndicatorWorldTransform=new global::LinearTransform();
-  protected global::Sdk.Ebx.LinearTransform _WorldTransform_PressingIndicator_1=new global::LinearTransform();
-  protected global::Sdk.Ebx.LinearTransform _PentaGKMovementWorldTransform=new global::LinearTransform();
-  protected global::Sdk.Ebx.LinearTransform _IndicatorTransform=new global::LinearTransform();
-  protected global::Sdk.Ebx.LinearTransform _PlayerTrajectoryTransform=new global::LinearTransform();
-  protected global::Sdk.Ebx.LinearTransform _PlayerHeadingTransform=new global::LinearTransform();
-  protected global::Sdk.Ebx.LinearTransform _WorldTransform_PressingIndicator_2=new global::LinearTransform();
-  protected global::Sdk.Ebx.LinearTransform _NextDefenderWorldTransform=new global::LinearTransform();
-  protected global::Sdk.Ebx.Vec3 _AdaptiveSwitchingStartPos=new global::Vec3();
-  protected global::Sdk.Ebx.Vec3 _AdaptiveSwitchingSearchPos=new global::Vec3();
-  protected global::Sdk.Ebx.Vec3 _PowerBarWorldPosition=new global::Vec3();
-  protected global::Sdk.Ebx.Vec3 _DeviceColor=new global::Vec3();
-  protected global::Sdk.Ebx.Vec3 _PentaCaptainColor=new global::Vec3();
+  protected global::Sdk.Ebx.LinearTransform _VirtualProInidicatorWorldTransform=new global::Sdk.Ebx.LinearTransform();
+  protected global::Sdk.Ebx.LinearTransform _IndicatorWorldTransform=new global::Sdk.Ebx.LinearTransform();
+  protected global::Sdk.Ebx.LinearTransform _WorldTransform_PressingIndicator_1=new global::Sdk.Ebx.LinearTransform();
+  protected global::Sdk.Ebx.LinearTransform _PentaGKMovementWorldTransform=new global::Sdk.Ebx.LinearTransform();
+  protected global::Sdk.Ebx.LinearTransform _IndicatorTransform=new global::Sdk.Ebx.LinearTransform();
+  protected global::Sdk.Ebx.LinearTransform _PlayerTrajectoryTransform=new global::Sdk.Ebx.LinearTransform();
+  protected global::Sdk.Ebx.LinearTransform _PlayerHeadingTransform=new global::Sdk.Ebx.LinearTransform();
+  protected global::Sdk.Ebx.LinearTransform _WorldTransform_PressingIndicator_2=new global::Sdk.Ebx.LinearTransform();
+  protected global::Sdk.Ebx.LinearTransform _NextDefenderWorldTransform=new global::Sdk.Ebx.LinearTransform();
+  protected global::Sdk.Ebx.Vec3 _AdaptiveSwitchingStartPos=new global::Sdk.Ebx.Vec3();
+  protected global::Sdk.Ebx.Vec3 _AdaptiveSwitchingSearchPos=new global::Sdk.Ebx.Vec3();
+  protected global::Sdk.Ebx.Vec3 _PowerBarWorldPosition=new global::Sdk.Ebx.Vec3();
+  protected global::Sdk.Ebx.Vec3 _DeviceColor=new global::Sdk.Ebx.Vec3();
+  protected global::Sdk.Ebx.Vec3 _PentaCaptainColor=new global::Sdk.Ebx.Vec3();
   /// <summary>
   /// The two IconSwitch lists are separate collections: one holds transforms, the other holds
   /// player ids. Nothing in this class keeps their lengths equal, so code that pairs them by

@@ -11,7 +11,7 @@ public class InteractionInfoData {
         // Texture is compared with the == operator of PointerRef, while Size is compared by
         // reference after boxing; a boxed struct is a new object each time, so that comparison is
         // false even for equal sizes.
-        return Texture == (object)d.Texture && (object)Size == (object)d.Size && MaxCount == d.MaxCount && InteractionType == d.InteractionType;
+        return Texture == d.Texture && (object)Size == d.Size && MaxCount == d.MaxCount && InteractionType == d.InteractionType;
     }
     public override int GetHashCode() {
         // Each field is folded in with the multiplier 16777619 in the same order as the Equals

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
 	/// Data container with a transient display identifier (__Id) and tournament fields starting at
 	/// offset 0x18.
 	/// </summary>
-	[EbxClassMetaAttribute(inType=(ushort)0x0031, alignment=(byte)0x8, size=(ushort)0x30, nameSpace="TormetroUltimateTeamShared")]
+	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x8, (ushort)0x30, "TormetroUltimateTeamShared")]
 	[GuidAttribute("634e78c6-2967-79ac-3cb0-5aeec4234be6")]
-	[HashAttribute(hash=704566282)]
+	[HashAttribute(704566282)]
 	public class LGM_Tournament_Data : DataContainer
 	{
 		/// <summary>
@@ -17,8 +17,8 @@ namespace Sdk.Ebx
 		[IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[EbxFieldMetaAttribute(inType=(ushort)0x2076, offset=0x00000008, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=-2)]
+		[EbxFieldMetaAttribute((ushort)0x2076, 0x00000008, null, false, (ushort)0)]
+		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
 			// The getter never returns __id directly. It always routes through GetId, so derived
@@ -26,9 +26,9 @@ namespace Sdk.Ebx
 			get { return GetId(); }
 			set { __id = value; }
 		}
-		[HashAttribute(hash=-1291334240)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x0073, offset=0x00000018, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=0)]
+		[HashAttribute(-1291334240)]
+		[EbxFieldMetaAttribute((ushort)0x0073, 0x00000018, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public CString TournamentBG
 		{
 			get { return _TournamentBG; }
@@ -37,25 +37,25 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The flags here are 0x0020, while the list fields in LevelSetup use 0x0022.
 		/// </summary>
-		[HashAttribute(hash=1263660680)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x0044, offset=0x00000020, originType=typeof(LGM_Tournament_Match), originKind=true, flags=(ushort)0x0020)]
-		[FieldIndexAttribute(index=6)]
+		[HashAttribute(1263660680)]
+		[EbxFieldMetaAttribute((ushort)0x0044, 0x00000020, typeof(LGM_Tournament_Match), true, (ushort)0x0020)]
+		[FieldIndexAttribute(6)]
 		public System.Collections.Generic.List<LGM_Tournament_Match> Matches
 		{
 			get { return _Matches; }
 			set { _Matches = value; }
 		}
-		[HashAttribute(hash=569490944)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x0073, offset=0x00000028, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=1)]
+		[HashAttribute(569490944)]
+		[EbxFieldMetaAttribute((ushort)0x0073, 0x00000028, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public CString TournamentName
 		{
 			get { return _TournamentName; }
 			set { _TournamentName = value; }
 		}
-		[HashAttribute(hash=-1398481000)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x0073, offset=0x00000030, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=2)]
+		[HashAttribute(-1398481000)]
+		[EbxFieldMetaAttribute((ushort)0x0073, 0x00000030, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public CString TrophyAsset
 		{
 			get { return _TrophyAsset; }
@@ -65,41 +65,41 @@ namespace Sdk.Ebx
 		/// The four enum fields take 4 bytes each, at 0x38 through 0x44. The bool follows them at
 		/// 0x48.
 		/// </summary>
-		[HashAttribute(hash=-377177364)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x4085, offset=0x00000038, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=7)]
+		[HashAttribute(-377177364)]
+		[EbxFieldMetaAttribute((ushort)0x4085, 0x00000038, null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public LGM_Tournament_FinishReason FinishReason
 		{
 			get { return _FinishReason; }
 			set { _FinishReason = value; }
 		}
-		[HashAttribute(hash=-978538572)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x4085, offset=0x0000003c, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=3)]
+		[HashAttribute(-978538572)]
+		[EbxFieldMetaAttribute((ushort)0x4085, 0x0000003c, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public LGM_Tournament_Round StartRound
 		{
 			get { return _StartRound; }
 			set { _StartRound = value; }
 		}
-		[HashAttribute(hash=-2105709258)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x4085, offset=0x00000040, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=4)]
+		[HashAttribute(-2105709258)]
+		[EbxFieldMetaAttribute((ushort)0x4085, 0x00000040, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public LGM_Tournament_Round CurrentRound
 		{
 			get { return _CurrentRound; }
 			set { _CurrentRound = value; }
 		}
-		[HashAttribute(hash=-2011538562)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x4085, offset=0x00000044, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=8)]
+		[HashAttribute(-2011538562)]
+		[EbxFieldMetaAttribute((ushort)0x4085, 0x00000044, null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public LGM_Tournament_GameMode GameMode
 		{
 			get { return _GameMode; }
 			set { _GameMode = value; }
 		}
-		[HashAttribute(hash=928226169)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x40A3, offset=0x00000048, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=5)]
+		[HashAttribute(928226169)]
+		[EbxFieldMetaAttribute((ushort)0x40A3, 0x00000048, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public System.Boolean AnimateRound
 		{
 			get { return _AnimateRound; }

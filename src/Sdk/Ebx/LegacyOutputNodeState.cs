@@ -120,7 +120,7 @@ namespace Sdk.Ebx {
             LegacyOutputNodeState d = (LegacyOutputNodeState)obj;
             // MainSend is compared through an (object) cast on one side. The other six fields are
             // compared by value.
-            return MainSend == (object)d.MainSend && PacketPlayerPtr == d.PacketPlayerPtr && VoicePtr == d.VoicePtr && SampleBufferPtr == d.SampleBufferPtr && CommandTimeStamp == d.CommandTimeStamp && SignalFormat == d.SignalFormat && PacketPlayerHasStarted == d.PacketPlayerHasStarted;
+            return MainSend == d.MainSend && PacketPlayerPtr == d.PacketPlayerPtr && VoicePtr == d.VoicePtr && SampleBufferPtr == d.SampleBufferPtr && CommandTimeStamp == d.CommandTimeStamp && SignalFormat == d.SignalFormat && PacketPlayerHasStarted == d.PacketPlayerHasStarted;
         }
         public override int GetHashCode() {
             return ((((((unchecked(-2128831035 * 16777619) ^ MainSend.GetHashCode()) * 16777619 ^ PacketPlayerPtr.GetHashCode()) * 16777619 ^ VoicePtr.GetHashCode()) * 16777619 ^ SampleBufferPtr.GetHashCode()) * 16777619 ^ CommandTimeStamp.GetHashCode()) * 16777619 ^ SignalFormat.GetHashCode()) * 16777619 ^ PacketPlayerHasStarted.GetHashCode();

@@ -1,5 +1,6 @@
 namespace Sdk.Ebx {
 	using System;
+	using System.ComponentModel;
 	
 	/// <summary>
 	/// Adds no fields of its own; its layout and behaviour come entirely from WorldBlueprint.

@@ -5,26 +5,26 @@ namespace Sdk.Ebx
 	/// while FieldIndexAttribute gives each field's separate index. Keep both values unchanged when
 	/// editing, or reads and writes stop lining up with stored data.
 	/// </summary>
-	[EbxClassMetaAttribute(inType=(ushort)0x0022, alignment=(byte)0x8, size=(ushort)0x20, nameSpace="GameplaySim")]
+	[EbxClassMetaAttribute((ushort)0x0022, (byte)0x8, (ushort)0x20, "GameplaySim")]
 	[GuidAttribute("ec2a7947-22ba-0950-3062-9a6978a48cd5")]
-	[HashAttribute(hash=-285729515)]
+	[HashAttribute(-285729515)]
 	public class LevelSetup
 	{
 		/// <summary>
 		/// Each HashAttribute value identifies its field by hash, so renaming the property leaves
 		/// the stored link intact only if the hash stays the same.
 		/// </summary>
-		[HashAttribute(hash=1311829619)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x0073, offset=0x00000000, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=0)]
+		[HashAttribute(1311829619)]
+		[EbxFieldMetaAttribute((ushort)0x0073, 0x00000000, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public CString Name
 		{
 			get { return _Name; }
 			set { _Name = value; }
 		}
-		[HashAttribute(hash=602978565)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x0073, offset=0x00000008, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=9)]
+		[HashAttribute(602978565)]
+		[EbxFieldMetaAttribute((ushort)0x0073, 0x00000008, null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public CString InitialStartPoint
 		{
 			get { return _InitialStartPoint; }
@@ -34,73 +34,73 @@ namespace Sdk.Ebx
 		/// List fields start as empty lists, not null, so a newly built record can be added to at
 		/// once.
 		/// </summary>
-		[HashAttribute(hash=1054006809)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x0044, offset=0x00000010, originType=typeof(LevelSetupOption), originKind=true, flags=(ushort)0x0022)]
-		[FieldIndexAttribute(index=1)]
+		[HashAttribute(1054006809)]
+		[EbxFieldMetaAttribute((ushort)0x0044, 0x00000010, typeof(LevelSetupOption), true, (ushort)0x0022)]
+		[FieldIndexAttribute(1)]
 		public System.Collections.Generic.List<LevelSetupOption> InclusionOptions
 		{
 			get { return _InclusionOptions; }
 			set { _InclusionOptions = value; }
 		}
-		[HashAttribute(hash=-783372853)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x0073, offset=0x00000018, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=8)]
+		[HashAttribute(-783372853)]
+		[EbxFieldMetaAttribute((ushort)0x0073, 0x00000018, null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public CString InitialDSubLevel
 		{
 			get { return _InitialDSubLevel; }
 			set { _InitialDSubLevel = value; }
 		}
-		[HashAttribute(hash=-1164457186)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x0044, offset=0x00000020, originType=typeof(ServerSubWorld), originKind=true, flags=(ushort)0x0022)]
-		[FieldIndexAttribute(index=10)]
+		[HashAttribute(-1164457186)]
+		[EbxFieldMetaAttribute((ushort)0x0044, 0x00000020, typeof(ServerSubWorld), true, (ushort)0x0022)]
+		[FieldIndexAttribute(10)]
 		public System.Collections.Generic.List<ServerSubWorld> ServerSubWorlds
 		{
 			get { return _ServerSubWorlds; }
 			set { _ServerSubWorlds = value; }
 		}
-		[HashAttribute(hash=-2033577671)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x0073, offset=0x00000028, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=3)]
+		[HashAttribute(-2033577671)]
+		[EbxFieldMetaAttribute((ushort)0x0073, 0x00000028, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public CString StartPoint
 		{
 			get { return _StartPoint; }
 			set { _StartPoint = value; }
 		}
-		[HashAttribute(hash=-275122952)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x4103, offset=0x00000030, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=2)]
+		[HashAttribute(-275122952)]
+		[EbxFieldMetaAttribute((ushort)0x4103, 0x00000030, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public System.UInt32 DifficultyIndex
 		{
 			get { return _DifficultyIndex; }
 			set { _DifficultyIndex = value; }
 		}
-		[HashAttribute(hash=-678295955)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x40A3, offset=0x00000034, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=4)]
+		[HashAttribute(-678295955)]
+		[EbxFieldMetaAttribute((ushort)0x40A3, 0x00000034, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public System.Boolean IsSaveGame
 		{
 			get { return _IsSaveGame; }
 			set { _IsSaveGame = value; }
 		}
-		[HashAttribute(hash=268187342)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x40A3, offset=0x00000035, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=5)]
+		[HashAttribute(268187342)]
+		[EbxFieldMetaAttribute((ushort)0x40A3, 0x00000035, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public System.Boolean HasPersistentSave
 		{
 			get { return _HasPersistentSave; }
 			set { _HasPersistentSave = value; }
 		}
-		[HashAttribute(hash=-1876244628)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x40A3, offset=0x00000036, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=7)]
+		[HashAttribute(-1876244628)]
+		[EbxFieldMetaAttribute((ushort)0x40A3, 0x00000036, null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public System.Boolean OwnedByClient
 		{
 			get { return _OwnedByClient; }
 			set { _OwnedByClient = value; }
 		}
-		[HashAttribute(hash=-1208857266)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x40A3, offset=0x00000037, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=6)]
+		[HashAttribute(-1208857266)]
+		[EbxFieldMetaAttribute((ushort)0x40A3, 0x00000037, null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public System.Boolean ForceReloadResources
 		{
 			get { return _ForceReloadResources; }

@@ -4,18 +4,18 @@ namespace Sdk.Ebx
 	/// Component data with 16-byte alignment. Its single field lies at 0x70, just past the
 	/// 0x70-byte size declared here.
 	/// </summary>
-	[EbxClassMetaAttribute(inType=(ushort)0x0031, alignment=(byte)0x10, size=(ushort)0x0070, nameSpace="GameplayWorldSim")]
+	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x10, (ushort)0x0070, "GameplayWorldSim")]
 	[GuidAttribute("3889ad15-8b85-feb5-85a7-b14678b09b18")]
-	[HashAttribute(hash=694713891)]
+	[HashAttribute(694713891)]
 	public class LightComponentData : GameComponentData
 	{
 		/// <summary>
 		/// Holds a reference whose target type is given as LocalLightEntityData by originType. The
 		/// field shares its hash with LightEffectEntityData.Light.
 		/// </summary>
-		[HashAttribute(hash=-1587547997)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x0031, offset=0x00000070, originType=typeof(LocalLightEntityData), originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=6)]
+		[HashAttribute(-1587547997)]
+		[EbxFieldMetaAttribute((ushort)0x0031, 0x00000070, typeof(LocalLightEntityData), false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public PointerRef Light
 		{
 			get { return _Light; }

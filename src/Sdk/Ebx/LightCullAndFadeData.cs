@@ -4,50 +4,50 @@ namespace Sdk.Ebx
 	/// Value-like record of four floats and one flag, 0x14 bytes in total: four 4-byte floats, then
 	/// the bool at 0x10.
 	/// </summary>
-	[EbxClassMetaAttribute(inType=(ushort)0x4022, alignment=(byte)0x4, size=(ushort)0x0014, nameSpace="RenderBase")]
+	[EbxClassMetaAttribute((ushort)0x4022, (byte)0x4, (ushort)0x0014, "RenderBase")]
 	[GuidAttribute("a704cd2c-5660-d99a-7a35-f66dfd95e8f7")]
-	[HashAttribute(hash=1248968500)]
+	[HashAttribute(1248968500)]
 	public class LightCullAndFadeData
 	{
 		/// <summary>
 		/// The index order (CullScreenArea 0, FadeScreenArea 1, CullDistance 2, FadeDistance 3)
 		/// differs from the offset order. Preserve both orders.
 		/// </summary>
-		[HashAttribute(hash=1200160372)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x4133, offset=0x00000000, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=3)]
+		[HashAttribute(1200160372)]
+		[EbxFieldMetaAttribute((ushort)0x4133, 0x00000000, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public System.Single FadeDistance
 		{
 			get { return _FadeDistance; }
 			set { _FadeDistance = value; }
 		}
-		[HashAttribute(hash=1153668757)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x4133, offset=0x00000004, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=0)]
+		[HashAttribute(1153668757)]
+		[EbxFieldMetaAttribute((ushort)0x4133, 0x00000004, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public System.Single CullScreenArea
 		{
 			get { return _CullScreenArea; }
 			set { _CullScreenArea = value; }
 		}
-		[HashAttribute(hash=1749323153)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x4133, offset=0x00000008, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=1)]
+		[HashAttribute(1749323153)]
+		[EbxFieldMetaAttribute((ushort)0x4133, 0x00000008, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public System.Single FadeScreenArea
 		{
 			get { return _FadeScreenArea; }
 			set { _FadeScreenArea = value; }
 		}
-		[HashAttribute(hash=-177539822)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x4133, offset=0x0000000c, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=2)]
+		[HashAttribute(-177539822)]
+		[EbxFieldMetaAttribute((ushort)0x4133, 0x0000000c, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public System.Single CullDistance
 		{
 			get { return _CullDistance; }
 			set { _CullDistance = value; }
 		}
-		[HashAttribute(hash=2122573011)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x40A3, offset=0x00000010, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=4)]
+		[HashAttribute(2122573011)]
+		[EbxFieldMetaAttribute((ushort)0x40A3, 0x00000010, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public System.Boolean AllowGlobalCullFadeScale
 		{
 			get { return _AllowGlobalCullFadeScale; }

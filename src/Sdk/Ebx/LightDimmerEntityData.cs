@@ -3,34 +3,34 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Adds a player id and two distances after the EntityData fields, starting at 0x20.
 	/// </summary>
-	[EbxClassMetaAttribute(inType=(ushort)0x0031, alignment=(byte)0x8, size=(ushort)0x0020, nameSpace="GameplayWorldSim")]
+	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x8, (ushort)0x0020, "GameplayWorldSim")]
 	[GuidAttribute("6c4d3f05-adaf-ce51-4c04-22a69a9fe1b1")]
-	[HashAttribute(hash=-2106904052)]
+	[HashAttribute(-2106904052)]
 	public class LightDimmerEntityData : EntityData
 	{
 		/// <summary>
 		/// The enum-typed LocalPlayerId takes the 4 bytes at 0x20. Both floats follow at 0x24 and
 		/// 0x28.
 		/// </summary>
-		[HashAttribute(hash=-1731519061)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x4085, offset=0x00000020, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=3)]
+		[HashAttribute(-1731519061)]
+		[EbxFieldMetaAttribute((ushort)0x4085, 0x00000020, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public LocalPlayerId LocalPlayerId
 		{
 			get { return _LocalPlayerId; }
 			set { _LocalPlayerId = value; }
 		}
-		[HashAttribute(hash=288391520)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x4133, offset=0x00000024, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=1)]
+		[HashAttribute(288391520)]
+		[EbxFieldMetaAttribute((ushort)0x4133, 0x00000024, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public System.Single DistanceToFade
 		{
 			get { return _DistanceToFade; }
 			set { _DistanceToFade = value; }
 		}
-		[HashAttribute(hash=1709153748)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x4133, offset=0x00000028, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=2)]
+		[HashAttribute(1709153748)]
+		[EbxFieldMetaAttribute((ushort)0x4133, 0x00000028, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public System.Single DistanceToCull
 		{
 			get { return _DistanceToCull; }

@@ -4,58 +4,58 @@ namespace Sdk.Ebx
 	/// Value-like record with 4-byte alignment. Two cull handles follow three single-byte flags at
 	/// 0x0C to 0x0E.
 	/// </summary>
-	[EbxClassMetaAttribute(inType=(ushort)0x0022, alignment=(byte)0x4, size=(ushort)0x0010, nameSpace="WorldBase")]
+	[EbxClassMetaAttribute((ushort)0x0022, (byte)0x4, (ushort)0x0010, "WorldBase")]
 	[GuidAttribute("b7aa7a3a-3b58-e959-93f6-377ff2f3bc86")]
-	[HashAttribute(hash=-944433452)]
+	[HashAttribute(-944433452)]
 	public class LightDynamicState
 	{
 		/// <summary>
 		/// Indices run in a different order from offsets. ShadowUserSortPriority is first in memory
 		/// but has index 5.
 		/// </summary>
-		[HashAttribute(hash=-199246828)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x4133, offset=0x00000000, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=5)]
+		[HashAttribute(-199246828)]
+		[EbxFieldMetaAttribute((ushort)0x4133, 0x00000000, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public System.Single ShadowUserSortPriority
 		{
 			get { return _ShadowUserSortPriority; }
 			set { _ShadowUserSortPriority = value; }
 		}
-		[HashAttribute(hash=184658771)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x4133, offset=0x00000004, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=2)]
+		[HashAttribute(184658771)]
+		[EbxFieldMetaAttribute((ushort)0x4133, 0x00000004, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public System.Single IntensityMultiplier
 		{
 			get { return _IntensityMultiplier; }
 			set { _IntensityMultiplier = value; }
 		}
-		[HashAttribute(hash=-140683229)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x4103, offset=0x00000008, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=4)]
+		[HashAttribute(-140683229)]
+		[EbxFieldMetaAttribute((ushort)0x4103, 0x00000008, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public System.UInt32 ShadowCacheUpdateCounter
 		{
 			get { return _ShadowCacheUpdateCounter; }
 			set { _ShadowCacheUpdateCounter = value; }
 		}
-		[HashAttribute(hash=2003220366)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x40A3, offset=0x0000000c, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=0)]
+		[HashAttribute(2003220366)]
+		[EbxFieldMetaAttribute((ushort)0x40A3, 0x0000000c, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public System.Boolean IsFirstPerson
 		{
 			get { return _IsFirstPerson; }
 			set { _IsFirstPerson = value; }
 		}
-		[HashAttribute(hash=1604079665)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x40A3, offset=0x0000000d, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=3)]
+		[HashAttribute(1604079665)]
+		[EbxFieldMetaAttribute((ushort)0x40A3, 0x0000000d, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public System.Boolean ShadowCacheEnable
 		{
 			get { return _ShadowCacheEnable; }
 			set { _ShadowCacheEnable = value; }
 		}
-		[HashAttribute(hash=1006933623)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x40A3, offset=0x0000000e, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=1)]
+		[HashAttribute(1006933623)]
+		[EbxFieldMetaAttribute((ushort)0x40A3, 0x0000000e, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public System.Boolean IsEnabled
 		{
 			get { return _IsEnabled; }
@@ -65,17 +65,17 @@ namespace Sdk.Ebx
 		/// The handle fields start as new CullIdHandle instances, so they are non-null by default
 		/// and are safe to hash.
 		/// </summary>
-		[HashAttribute(hash=42830868)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x0022, offset=0x00000010, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=6)]
+		[HashAttribute(42830868)]
+		[EbxFieldMetaAttribute((ushort)0x0022, 0x00000010, null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public CullIdHandle IncludedCullId
 		{
 			get { return _IncludedCullId; }
 			set { _IncludedCullId = value; }
 		}
-		[HashAttribute(hash=447085693)]
-		[EbxFieldMetaAttribute(inType=(ushort)0x0022, offset=0x00000018, originType=null, originKind=false, flags=(ushort)0)]
-		[FieldIndexAttribute(index=7)]
+		[HashAttribute(447085693)]
+		[EbxFieldMetaAttribute((ushort)0x0022, 0x00000018, null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public CullIdHandle ExcludedCullId
 		{
 			get { return _ExcludedCullId; }

@@ -468,7 +468,7 @@ namespace Sdk.Ebx
             LightmapGenMeshInstanceRef b = (LightmapGenMeshInstanceRef)obj;
 
             return (object)Transform == (object)b.Transform
-                && Mesh == (object)b.Mesh
+                && Mesh == b.Mesh
                 && DbPartHash == b.DbPartHash
                 && UseThinEdgeBiasing == b.UseThinEdgeBiasing
                 && CastShadow == b.CastShadow

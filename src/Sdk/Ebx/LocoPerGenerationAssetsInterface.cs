@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         /// asset is loaded.
         /// </summary>
         [Hash(891508723)]
-        [EbxFieldMeta((ushort)49, 40u, typeof(Ebx.BankPointerAsset), false, 0)]
+        [EbxFieldMeta((ushort)49, 40u, typeof(FrostySdk.Ebx.BankPointerAsset), false, 0)]
         [FieldIndex(1)]
         public PointerRef LocoProxyBankPtr
         {

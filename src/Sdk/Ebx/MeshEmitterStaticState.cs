@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             MeshEmitterStaticState d = (MeshEmitterStaticState)obj;
-            return MeshEmitter == (object)d.MeshEmitter && FieldFlagChanged0 == d.FieldFlagChanged0 && (object)TransformSpace == (object)d.TransformSpace;
+            return MeshEmitter == d.MeshEmitter && FieldFlagChanged0 == d.FieldFlagChanged0 && (object)TransformSpace == (object)d.TransformSpace;
         }
 
         /// <summary>

@@ -78,11 +78,11 @@ namespace Sdk.Ebx
 				_FieldFlagChanged0 = value;
 			}
 		}
-		protected Sdk.Ebx.ShaderDrawOrder _ShaderDrawOrder;
+		protected FrostySdk.Ebx.ShaderDrawOrder _ShaderDrawOrder;
 		[EbxFieldMeta((ushort)0x4085, 20, null, false, (ushort)0x0000)]
 		[FieldIndex(13)]
 		[Hash(884161171)]
-		public Sdk.Ebx.ShaderDrawOrder ShaderDrawOrder
+		public FrostySdk.Ebx.ShaderDrawOrder ShaderDrawOrder
 		{
 			get
 			{

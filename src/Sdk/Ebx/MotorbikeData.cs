@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
     [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)224, "ExampleGameplayShared")]
     [GuidAttribute("cc155432-3689-0c92-aece-b26354c25623")]
     [HashAttribute(620617251)]
-    public class MotorbikeData : global::DataContainer {
+    public class MotorbikeData : global::Sdk.Ebx.DataContainer {
         /// <summary>
         /// Backing store for the editable id. An empty value means "use the derived name" (see
         /// GetId), so this field and __Id can differ.
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         protected CString __id;
         protected float _ShortOffgroundGravityMultiplier;
         protected float _JumpForwardLeanMinNoContactTime;
-        protected global::Vec3 _WheelieForce = new global::Vec3();
+        protected global::Sdk.Ebx.Vec3 _WheelieForce = new global::Sdk.Ebx.Vec3();
         protected float _WheelieMaxVelocityDampRange;
         protected float _LeanForceMaxVel;
         protected float _WheelieAngularStartMomentum;
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
         protected float _WheelieStartVelocity;
         protected float _KickstandRoll;
         protected float _WheelieMaxVelocityUndamped;
-        protected global::Vec3 _DampBigJumpImpactCounterForce = new global::Vec3();
+        protected global::Sdk.Ebx.Vec3 _DampBigJumpImpactCounterForce = new global::Sdk.Ebx.Vec3();
         protected float _WheelieMaxAngle;
         protected float _StandStillLeanForce;
         protected float _StoppieStopVelocity;
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
         protected float _WheelieMaxNoContactTime;
         protected float _StoppieMomentum;
         protected float _LeanForce;
-        protected global::Vec3 _WheelieForceBodyOffset = new global::Vec3();
+        protected global::Sdk.Ebx.Vec3 _WheelieForceBodyOffset = new global::Sdk.Ebx.Vec3();
         protected float _WheelieAngularDampingSpeed;
         protected float _StoppieActivationVelocity;
         protected float _WheelieSteeringFactor;
@@ -108,7 +108,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-1920126898)]
         [EbxFieldMetaAttribute((ushort)16418, 32, null, false, (ushort)0)]
         [FieldIndexAttribute(37)]
-        public global::Vec3 WheelieForce {
+        public global::Sdk.Ebx.Vec3 WheelieForce {
             get {
                 return this._WheelieForce;
             }
@@ -228,7 +228,7 @@ namespace Sdk.Ebx {
         [HashAttribute(2060796201)]
         [EbxFieldMetaAttribute((ushort)16418, 48, null, false, (ushort)0)]
         [FieldIndexAttribute(12)]
-        public global::Vec3 DampBigJumpImpactCounterForce {
+        public global::Sdk.Ebx.Vec3 DampBigJumpImpactCounterForce {
             get {
                 return this._DampBigJumpImpactCounterForce;
             }
@@ -384,7 +384,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-221698687)]
         [EbxFieldMetaAttribute((ushort)16418, 64, null, false, (ushort)0)]
         [FieldIndexAttribute(38)]
-        public global::Vec3 WheelieForceBodyOffset {
+        public global::Sdk.Ebx.Vec3 WheelieForceBodyOffset {
             get {
                 return this._WheelieForceBodyOffset;
             }

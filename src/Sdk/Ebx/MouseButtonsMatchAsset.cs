@@ -8,8 +8,8 @@ namespace Sdk.Ebx {
     [HashAttribute(1763832150)]
     public class MouseButtonsMatchAsset : global::Sdk.Ebx.GestureMatchAsset {
         protected PointerRef _MouseButtons;
-        protected global::MouseButtonID _Button;
-        protected global::MouseButtonMatchType _MatchType;
+        protected global::Sdk.Ebx.MouseButtonID _Button;
+        protected global::Sdk.Ebx.MouseButtonMatchType _MatchType;
 
         /// <summary>
         /// This property shares its hash and field index with MouseDeviceAsset.MouseButtons. Both
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         [HashAttribute(2025005493)]
         [EbxFieldMetaAttribute((ushort)16517, 56, null, false, (ushort)0)]
         [FieldIndexAttribute(4)]
-        public global::MouseButtonID Button {
+        public global::Sdk.Ebx.MouseButtonID Button {
             get {
                 return this._Button;
             }
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
         [HashAttribute(2115299913)]
         [EbxFieldMetaAttribute((ushort)16517, 60, null, false, (ushort)0)]
         [FieldIndexAttribute(5)]
-        public global::MouseButtonMatchType MatchType {
+        public global::Sdk.Ebx.MouseButtonMatchType MatchType {
             get {
                 return this._MatchType;
             }

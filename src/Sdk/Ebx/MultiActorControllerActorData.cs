@@ -13,7 +13,7 @@ public class MultiActorControllerActorData {
     /// The vector and quaternion are created up front so a freshly built record never holds null
     /// for them.
     /// </summary>
-    protected global::Vec3 _ActorStartPosition = new global::Vec3();
+    protected global::Sdk.Ebx.Vec3 _ActorStartPosition = new global::Sdk.Ebx.Vec3();
 
     /// <summary>
     /// Declared before the rotation here, but serialized after it at 0x20. The offset in the
@@ -21,14 +21,14 @@ public class MultiActorControllerActorData {
     /// </summary>
     protected PointerRef _SelectionEnumerationValueAsset;
 
-    protected global::Quat _ActorStartRotation = new global::Quat();
+    protected global::Sdk.Ebx.Quat _ActorStartRotation = new global::Sdk.Ebx.Quat();
 
     protected PointerRef _ActorControllerAsset;
 
     [Hash(1751288841)]
     [EbxFieldMeta(16418, 0x0, null, false, 0)]
     [FieldIndexAttribute(0)]
-    public global::Vec3 ActorStartPosition {
+    public global::Sdk.Ebx.Vec3 ActorStartPosition {
         get {
             return this._ActorStartPosition;
         }
@@ -40,7 +40,7 @@ public class MultiActorControllerActorData {
     [Hash(585595359)]
     [EbxFieldMeta(16418, 0x10, null, false, 0)]
     [FieldIndexAttribute(1)]
-    public global::Quat ActorStartRotation {
+    public global::Sdk.Ebx.Quat ActorStartRotation {
         get {
             return this._ActorStartRotation;
         }
@@ -88,8 +88,8 @@ public class MultiActorControllerActorData {
         global::Sdk.Ebx.MultiActorControllerActorData d = ((global::Sdk.Ebx.MultiActorControllerActorData)(obj));
         return (((((object)this.ActorStartPosition == (object)d.ActorStartPosition) 
                     && ((object)this.ActorStartRotation == (object)d.ActorStartRotation)) 
-                    && (this.SelectionEnumerationValueAsset == (object)d.SelectionEnumerationValueAsset)) 
-                    && (this.ActorControllerAsset == (object)d.ActorControllerAsset));
+                    && (this.SelectionEnumerationValueAsset == d.SelectionEnumerationValueAsset)) 
+                    && (this.ActorControllerAsset == d.ActorControllerAsset));
     }
 
     /// <summary>

@@ -11,16 +11,16 @@ public class MultiActorPreviewProxyAsset : global::Sdk.Ebx.ActorGroupAsset {
     /// <summary>
     /// Initialized so that position and orientation are never null on a new instance.
     /// </summary>
-    protected global::Vec3 _Position = new global::Vec3();
+    protected global::Sdk.Ebx.Vec3 _Position = new global::Sdk.Ebx.Vec3();
 
-    protected global::Quat _Orientation = new global::Quat();
+    protected global::Sdk.Ebx.Quat _Orientation = new global::Sdk.Ebx.Quat();
 
     protected PointerRef _Template;
 
     [Hash(-612271407)]
     [EbxFieldMeta(16418, 0x30, null, false, 0)]
     [FieldIndexAttribute(1)]
-    public global::Vec3 Position {
+    public global::Sdk.Ebx.Vec3 Position {
         get {
             return this._Position;
         }
@@ -32,7 +32,7 @@ public class MultiActorPreviewProxyAsset : global::Sdk.Ebx.ActorGroupAsset {
     [Hash(1695452643)]
     [EbxFieldMeta(16418, 0x40, null, false, 0)]
     [FieldIndexAttribute(2)]
-    public global::Quat Orientation {
+    public global::Sdk.Ebx.Quat Orientation {
         get {
             return this._Orientation;
         }

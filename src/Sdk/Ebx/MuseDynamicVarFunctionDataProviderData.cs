@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "MuseSystemShared")]
 	[GuidAttribute("1c760f34-0460-8619-d6c4-c5b5f5b2831d")]
 	[HashAttribute(2068254422)]
-	public class MuseDynamicVarFunctionDataProviderData : global::Sdk.Ebx.IFunctionDataProviderData
+	public class MuseDynamicVarFunctionDataProviderData : global::FrostySdk.Ebx.IFunctionDataProviderData
 	{
 		[HashAttribute(992499478)]
 		[EbxFieldMetaAttribute((ushort)24819, 32u, (global::System.Type)null, false, (ushort)0)]

@@ -51,7 +51,7 @@ public class MusicTimeEventPair
 		MusicTimeEventPair d = (MusicTimeEventPair)obj;
 		// Event is compared by reference, so two separately built refs to the same event are not
 		// equal; Time uses exact float equality.
-		return Event == (object)d.Event && Time == d.Time;
+		return Event == d.Event && Time == d.Time;
 	}
 	public override int GetHashCode()
 	{

@@ -1,4 +1,5 @@
 using System;
+using DescriptionAttribute = System.ComponentModel.DescriptionAttribute;
 namespace Sdk.Ebx
 {
 /// <summary>

@@ -54,7 +54,7 @@ namespace Sdk.Ebx
                 return false;
             }
             OnInputCanceled d = (OnInputCanceled)obj;
-            return (Action == (object)d.Action) && (PlayerId == d.PlayerId);
+            return (Action == d.Action) && (PlayerId == d.PlayerId);
         }
 
         /// <summary>

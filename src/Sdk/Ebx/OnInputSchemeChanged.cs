@@ -73,7 +73,7 @@ namespace Sdk.Ebx
                 return false;
             }
             OnInputSchemeChanged d = (OnInputSchemeChanged)obj;
-            return (NewScheme == (object)d.NewScheme) && (OldScheme == (object)d.OldScheme) && (PlayerId == d.PlayerId);
+            return (NewScheme == d.NewScheme) && (OldScheme == d.OldScheme) && (PlayerId == d.PlayerId);
         }
 
         /// <summary>

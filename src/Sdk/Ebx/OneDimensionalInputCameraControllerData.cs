@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	[EbxClassMetaAttribute(49, 8, 16, "CamerasShared")]
 	[GuidAttribute("c5cebb4a-1103-18ef-b520-b6b62dc660b6")]
 	[HashAttribute(647079731)]
-	public class OneDimensionalInputCameraControllerData : global::InputCameraControllerData
+	public class OneDimensionalInputCameraControllerData : global::Sdk.Ebx.InputCameraControllerData
 	{
 	}
 }

@@ -16,13 +16,13 @@ namespace Sdk.Ebx
 		/// Starts as a fresh Vec3 rather than null, so a newly created category has a color value
 		/// to read before one is assigned.
 		/// </summary>
-		protected global::Vec3 _CategoryColor = new global::Vec3();
+		protected global::Sdk.Ebx.Vec3 _CategoryColor = new global::Sdk.Ebx.Vec3();
 		protected int _SizeInMb;
 
 		[HashAttribute(-792533892)]
 		[EbxFieldMetaAttribute(0x4022, 0x20, null, false, (ushort)0)]
 		[FieldIndexAttribute(4)]
-		public global::Vec3 CategoryColor
+		public global::Sdk.Ebx.Vec3 CategoryColor
 		{
 			get { return _CategoryColor; }
 			set { _CategoryColor = value; }

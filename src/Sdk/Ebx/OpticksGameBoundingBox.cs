@@ -15,8 +15,8 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Both corners start as fresh Vec3 instances so neither is null on a new box.
 		/// </summary>
-		protected global::Vec3 _bottomCorner = new global::Vec3();
-		protected global::Vec3 _topCorner = new global::Vec3();
+		protected global::Sdk.Ebx.Vec3 _bottomCorner = new global::Sdk.Ebx.Vec3();
+		protected global::Sdk.Ebx.Vec3 _topCorner = new global::Sdk.Ebx.Vec3();
 
 		[IsTransientAttribute()]
 		[DisplayNameAttribute("Id")]
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 		[HashAttribute(378269795)]
 		[EbxFieldMetaAttribute(0x4022, 0x20, null, false, (ushort)0)]
 		[FieldIndexAttribute(0)]
-		public global::Vec3 bottomCorner
+		public global::Sdk.Ebx.Vec3 bottomCorner
 		{
 			get { return _bottomCorner; }
 			set { _bottomCorner = value; }
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 		[HashAttribute(497498050)]
 		[EbxFieldMetaAttribute(0x4022, 0x30, null, false, (ushort)0)]
 		[FieldIndexAttribute(1)]
-		public global::Vec3 topCorner
+		public global::Sdk.Ebx.Vec3 topCorner
 		{
 			get { return _topCorner; }
 			set { _topCorner = value; }

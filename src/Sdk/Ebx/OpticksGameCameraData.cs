@@ -19,7 +19,7 @@ namespace Sdk.Ebx
 		protected CString _BehaviorName;
 		protected CString _CameraName;
 		protected CString _CameraStringId;
-		protected global::Vec3 _TargetTransform = new global::Vec3();
+		protected global::Sdk.Ebx.Vec3 _TargetTransform = new global::Sdk.Ebx.Vec3();
 		/// <summary>
 		/// Created up front so Target is never null on a new camera; replacing it swaps the whole
 		/// record.
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-94170816)]
 		[EbxFieldMetaAttribute(0x4022, 0x20, null, false, (ushort)0)]
 		[FieldIndexAttribute(6)]
-		public global::Vec3 TargetTransform
+		public global::Sdk.Ebx.Vec3 TargetTransform
 		{
 			get { return _TargetTransform; }
 			set { _TargetTransform = value; }

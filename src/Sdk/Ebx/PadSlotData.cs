@@ -8,7 +8,7 @@ namespace Sdk.Ebx {
   [EbxClassMeta(0x31, 8, 48, "TormetroBroadcastingShared")]
   [Guid("56793965-3204-38b7-3440-5d9617bf2bd7")]
   [Hash(135910652)]
-  public class PadSlotData : Sdk.DataContainer {
+  public class PadSlotData : Sdk.Ebx.DataContainer {
     /// <summary>
     /// Transient and indexed -2, so this Id is shown in the editor as an annotation and is not one
     /// of the stored fields.

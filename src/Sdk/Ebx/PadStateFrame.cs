@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
   [EbxClassMeta(0x31, 8, 48, "TormetroIndicatorSystemShared")]
   [Guid("b5e6813a-85fc-ba15-8edc-e9279960b7c0")]
   [Hash(-529325907)]
-  public class PadStateFrame : Sdk.DataContainer {
+  public class PadStateFrame : Sdk.Ebx.DataContainer {
     /// <summary>
     /// Transient annotation id with index -2; it is excluded from the ordered field list.
     /// </summary>

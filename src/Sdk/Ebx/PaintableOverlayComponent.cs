@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
   [EbxClassMeta(0x31, 8, 40, "TerrainBase")]
   [Guid("bbb9bf96-2b2a-6c55-049a-1ce2b1280aa2")]
   [Hash(-1087173764)]
-  public class PaintableOverlayComponent : Sdk.EcsComponent {
+  public class PaintableOverlayComponent : Sdk.Ebx.EcsComponent {
     [Hash(-226535714)]
     [EbxFieldMeta(0x4103, 24, null, false, 0)]
     [FieldIndex(0)]

@@ -19,7 +19,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	[HashAttribute(-896377510)]
 	[EbxFieldMetaAttribute((ushort)32, 112u, (global::System.Type)null, false, (ushort)0)]
 	[FieldIndexAttribute(34)]
-	public global::Sdk.Vec3 RadiosityColorScale
+	public global::Sdk.Ebx.Vec3 RadiosityColorScale
 	{
 		get
 		{
@@ -36,7 +36,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	[HashAttribute(-274670312)]
 	[EbxFieldMetaAttribute((ushort)32, 128u, (global::System.Type)null, false, (ushort)0)]
 	[FieldIndexAttribute(8)]
-	public global::Sdk.Vec3 Color
+	public global::Sdk.Ebx.Vec3 Color
 	{
 		get
 		{
@@ -51,7 +51,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	[HashAttribute(106569212)]
 	[EbxFieldMetaAttribute((ushort)32, 144u, (global::System.Type)null, false, (ushort)0)]
 	[FieldIndexAttribute(16)]
-	public global::Sdk.Vec3 ParticleColorScale
+	public global::Sdk.Ebx.Vec3 ParticleColorScale
 	{
 		get
 		{
@@ -68,7 +68,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	/// value is kept as a PointerRef rather than as that type.
 	/// </summary>
 	[HashAttribute(-1370645443)]
-	[EbxFieldMetaAttribute((ushort)49, 160u, typeof(global::Sdk.Ebx.IesProfileAsset), false, (ushort)0)]
+	[EbxFieldMetaAttribute((ushort)49, 160u, typeof(global::FrostySdk.Ebx.IesProfileAsset), false, (ushort)0)]
 	[FieldIndexAttribute(5)]
 	public PointerRef IESProfile
 	{
@@ -908,11 +908,11 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	/// The three Vec3 fields start as new instances so their getters return an object on a new
 	/// entity. The other fields rely on the language defaults instead.
 	/// </summary>
-	protected global::Sdk.Vec3 _RadiosityColorScale = new global::Sdk.Vec3();
+	protected global::Sdk.Ebx.Vec3 _RadiosityColorScale = new global::Sdk.Ebx.Vec3();
 
-	protected global::Sdk.Vec3 _Color = new global::Sdk.Vec3();
+	protected global::Sdk.Ebx.Vec3 _Color = new global::Sdk.Ebx.Vec3();
 
-	protected global::Sdk.Vec3 _ParticleColorScale = new global::Sdk.Vec3();
+	protected global::Sdk.Ebx.Vec3 _ParticleColorScale = new global::Sdk.Ebx.Vec3();
 
 	/// <summary>
 	/// The constructor does no work. Every default comes from the field initialisers and from the

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	/// block: eight floats, six one-byte flags, then one float. Offsets and FieldIndex values must
 	/// stay in step with the binary layout, so do not reorder or insert fields without moving both.
 	/// </summary>
-	[EbxClassMeta((ushort)16416, AssemblyNameAlignment = (byte)4, AssemblyNameLength = (ushort)0x2c, AssemblyNameHash = "AnimationTORMETRODataCodeGen")]
+	[EbxClassMeta((ushort)16416, (byte)4, (ushort)0x2c, "AnimationTORMETRODataCodeGen")]
 	[Guid("d5e9fff7-9f01-1de9-2bed-115fc3ace13a")]
 	[TypeInfoGuidAttribute("1de99f01-ed2b-5f11-c3ac-e13aec75c502")]
 	[Hash(-339545147)]

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	/// Named physics category. Both strings take 8 bytes each, at 0x00 and 0x08, and the flag is at
 	/// 0x10.
 	/// </summary>
-	[EbxClassMeta((ushort)0x0020, AssemblyNameAlignment = (byte)8, AssemblyNameLength = (ushort)0x0010, AssemblyNameHash = "Physics")]
+	[EbxClassMeta((ushort)0x0020, (byte)8, (ushort)0x0010, "Physics")]
 	[Guid("cf84a188-5a65-0b1c-63b2-d48a7aa39bda")]
 	[TypeInfoGuidAttribute("0b1c5a65-b263-8ad4-7aa3-9bda26fa9c9c")]
 	[Hash(1415867389)]

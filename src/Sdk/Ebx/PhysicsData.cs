@@ -7,7 +7,7 @@ namespace Sdk.Ebx
 	/// Asset that groups physics parts, drives and joints, plus three scale factors. FieldIndex
 	/// starts at 1 because the fields shown here follow those of AntAsset.
 	/// </summary>
-	[EbxClassMeta((ushort)0x0030, AssemblyNameAlignment = (byte)8, AssemblyNameLength = (ushort)0x0030, AssemblyNameHash = "AnimationDrivenRagdoll")]
+	[EbxClassMeta((ushort)0x0030, (byte)8, (ushort)0x0030, "AnimationDrivenRagdoll")]
 	[Guid("59f7c4a0-8898-e4bf-532a-263c712ce16e")]
 	[TypeInfoGuidAttribute("e4bf8898-2a53-3c26-712c-e16ed6ba1776")]
 	[Hash(147920643)]
@@ -147,7 +147,7 @@ namespace Sdk.Ebx
 	/// FieldIndex fixes the field order and DataOffset fixes the position, so edit both attributes
 	/// together and leave the order of the properties in the file as it is.
 	/// </summary>
-	[EbxClassMeta((ushort)0x0030, AssemblyNameAlignment = (byte)8, AssemblyNameLength = (ushort)0x0050, AssemblyNameHash = "Physics")]
+	[EbxClassMeta((ushort)0x0030, (byte)8, (ushort)0x0050, "Physics")]
 	[Guid("a5366cb7-5f9d-53b1-81e9-1742f577b041")]
 	[TypeInfoGuidAttribute("53b15f9d-e981-4217-f577-b04162bf20a2")]
 	[Hash(2130824162)]
@@ -391,7 +391,7 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Rigid body entity settings. The fields run from 0x20 to 0x35, each enum taking 4 bytes.
 	/// </summary>
-	[EbxClassMeta((ushort)0x0030, AssemblyNameAlignment = (byte)8, AssemblyNameLength = (ushort)0x0028, AssemblyNameHash = "Physics")]
+	[EbxClassMeta((ushort)0x0030, (byte)8, (ushort)0x0028, "Physics")]
 	[Guid("beb4bd03-a5fa-4d06-a291-4d6f7a65e8b2")]
 	[TypeInfoGuidAttribute("4d06a5fa-91a2-6f4d-7a65-e8b231234680")]
 	[Hash(1943901699)]
@@ -522,7 +522,7 @@ namespace Sdk.Ebx
 	/// Links a bone component reference to a body index. Size is 0x10: 8-byte reference at 0x00,
 	/// uint at 0x08, then padding.
 	/// </summary>
-	[EbxClassMeta((ushort)0x0020, AssemblyNameAlignment = (byte)8, AssemblyNameLength = (ushort)0x0008, AssemblyNameHash = "Physics")]
+	[EbxClassMeta((ushort)0x0020, (byte)8, (ushort)0x0008, "Physics")]
 	[Guid("e2398e70-7fe0-4807-bf60-528694e870a5")]
 	[TypeInfoGuidAttribute("48077fe0-60bf-8652-94e8-70a5fed4bc41")]
 	[Hash(964612056)]

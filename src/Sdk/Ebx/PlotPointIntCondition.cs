@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         /// Hash of field "Variable"
         /// </summary>
         [Hash(-815740857)]
-        [EbxFieldMeta((ushort)49, 24, Type = typeof(PlotInt), IsMemberPointer = false, Flags = 0)]
+        [EbxFieldMeta((ushort)49, 24, typeof(PlotInt), false, 0)]
         [FieldIndex(0)]
         public PointerRef Variable
         {

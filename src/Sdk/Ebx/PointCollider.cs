@@ -12,8 +12,8 @@ namespace Sdk.Ebx {
 		/// Vector fields start as fresh instances, so a new collider never exposes a null vector to
 		/// readers or to GetHashCode.
 		/// </summary>
-		protected global::Vec4 _MotionAndStrength = new global::Vec4();
-		protected global::Vec4 _Position = new global::Vec4();
+		protected global::Sdk.Ebx.Vec4 _MotionAndStrength = new global::Sdk.Ebx.Vec4();
+		protected global::Sdk.Ebx.Vec4 _Position = new global::Sdk.Ebx.Vec4();
 		protected global::System.Guid _ColliderId;
 		protected float _RootRelStrength;
 		protected float _Strength;
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-800220519)]
 		[EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)0, null, (bool)false, (ushort)0 /*0x0000*/)]
 		[FieldIndexAttribute(2)]
-		public global::Vec4 MotionAndStrength
+		public global::Sdk.Ebx.Vec4 MotionAndStrength
 		{
 			get
 			{
@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-612271407)]
 		[EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)16 /*0x10*/, null, (bool)false, (ushort)0 /*0x0000*/)]
 		[FieldIndexAttribute(0)]
-		public global::Vec4 Position
+		public global::Sdk.Ebx.Vec4 Position
 		{
 			get
 			{

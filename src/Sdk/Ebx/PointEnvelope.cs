@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
 	[EbxClassMetaAttribute((ushort)49 /*0x0031*/, (byte)8 /*0x08*/, (ushort)16 /*0x0010*/, "AudioLegacy")]
 	[GuidAttribute("6ceeb908-c2cb-6219-bb68-29efaf711e9b")]
 	[HashAttribute(-1349592591)]
-	public class PointEnvelope : global::DataContainer
+	public class PointEnvelope : global::Sdk.Ebx.DataContainer
 	{
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.PointEnvelopePoint> _Points = new global::System.Collections.Generic.List<global::Sdk.Ebx.PointEnvelopePoint>();
 

@@ -12,9 +12,9 @@ namespace Sdk.Ebx {
 		/// The three colour vectors start as fresh instances, so they are never null after
 		/// construction.
 		/// </summary>
-		protected global::Vec3 _Color = new global::Vec3();
-		protected global::Vec3 _ParticleColorScale = new global::Vec3();
-		protected global::Vec3 _EnlightenColorScale = new global::Vec3();
+		protected global::Sdk.Ebx.Vec3 _Color = new global::Sdk.Ebx.Vec3();
+		protected global::Sdk.Ebx.Vec3 _ParticleColorScale = new global::Sdk.Ebx.Vec3();
+		protected global::Sdk.Ebx.Vec3 _EnlightenColorScale = new global::Sdk.Ebx.Vec3();
 		protected float _Width;
 		protected float _ShadowUserSortPriority;
 		/// <summary>
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-274670312)]
 		[EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)112 /*0x0070*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
 		[FieldIndexAttribute(5)]
-		public global::Vec3 Color
+		public global::Sdk.Ebx.Vec3 Color
 		{
 			get
 			{
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(106569212)]
 		[EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)128 /*0x0080*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
 		[FieldIndexAttribute(14)]
-		public global::Vec3 ParticleColorScale
+		public global::Sdk.Ebx.Vec3 ParticleColorScale
 		{
 			get
 			{
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-414735687)]
 		[EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)144 /*0x0090*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
 		[FieldIndexAttribute(13)]
-		public global::Vec3 EnlightenColorScale
+		public global::Sdk.Ebx.Vec3 EnlightenColorScale
 		{
 			get
 			{

@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
 	[EbxClassMetaAttribute((ushort)49 /*0x0031*/, (byte)8 /*0x08*/, (ushort)24 /*0x0018*/, "AnimationCore")]
 	[GuidAttribute("a1a74c79-69d6-4240-d258-3b1fb21ad9e1")]
 	[HashAttribute(-2078280353)]
-	public class PointerValidatorAsset : global::ValueAsset
+	public class PointerValidatorAsset : global::Sdk.Ebx.ValueAsset
 	{
 		/// <summary>
 		/// Reference kept as a PointerRef, not an object, so the target is resolved by whoever

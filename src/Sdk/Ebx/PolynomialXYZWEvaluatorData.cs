@@ -6,27 +6,27 @@ namespace Sdk.Ebx {
 	[EbxClassMetaAttribute((ushort)49 /*0x0031*/, (byte)16 /*0x10*/, (ushort)128 /*0x0080*/, "Emitter")]
 	[GuidAttribute("0f2a3a19-2113-1ded-778e-f83aaa7b1ad1")]
 	[HashAttribute(94557347)]
-	public class PolynomialXYZWEvaluatorData : global::EvaluatorData
+	public class PolynomialXYZWEvaluatorData : global::Sdk.Ebx.EvaluatorData
 	{
 		/// <summary>
 		/// Fields are declared in offset order, MaxClamp first at 48. The FieldIndex values give a
 		/// different logical order, with the X to W coefficients at 2 to 5.
 		/// </summary>
-		protected global::Vec4 _MaxClamp = new global::Vec4();
-		protected global::Vec4 _XCoefficients = new global::Vec4();
-		protected global::Vec4 _MinClamp = new global::Vec4();
-		protected global::Vec4 _WCoefficients = new global::Vec4();
-		protected global::Vec4 _YCoefficients = new global::Vec4();
-		protected global::Vec4 _ZCoefficients = new global::Vec4();
+		protected global::Sdk.Ebx.Vec4 _MaxClamp = new global::Sdk.Ebx.Vec4();
+		protected global::Sdk.Ebx.Vec4 _XCoefficients = new global::Sdk.Ebx.Vec4();
+		protected global::Sdk.Ebx.Vec4 _MinClamp = new global::Sdk.Ebx.Vec4();
+		protected global::Sdk.Ebx.Vec4 _WCoefficients = new global::Sdk.Ebx.Vec4();
+		protected global::Sdk.Ebx.Vec4 _YCoefficients = new global::Sdk.Ebx.Vec4();
+		protected global::Sdk.Ebx.Vec4 _ZCoefficients = new global::Sdk.Ebx.Vec4();
 		/// <summary>
 		/// Every vector is initialised, so a freshly built evaluator has no null members.
 		/// </summary>
-		protected global::Vec4 _ScaleValue = new global::Vec4();
+		protected global::Sdk.Ebx.Vec4 _ScaleValue = new global::Sdk.Ebx.Vec4();
 
 		[HashAttribute(-1425617234)]
 		[EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)48 /*0x0030*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
 		[FieldIndexAttribute(8)]
-		public global::Vec4 MaxClamp
+		public global::Sdk.Ebx.Vec4 MaxClamp
 		{
 			get
 			{
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(115304684)]
 		[EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)64 /*0x0040*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
 		[FieldIndexAttribute(2)]
-		public global::Vec4 XCoefficients
+		public global::Sdk.Ebx.Vec4 XCoefficients
 		{
 			get
 			{
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(644118977)]
 		[EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)80 /*0x0050*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
 		[FieldIndexAttribute(7)]
-		public global::Vec4 MinClamp
+		public global::Sdk.Ebx.Vec4 MinClamp
 		{
 			get
 			{
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(2009014160)]
 		[EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)96 /*0x0060*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
 		[FieldIndexAttribute(5)]
-		public global::Vec4 WCoefficients
+		public global::Sdk.Ebx.Vec4 WCoefficients
 		{
 			get
 			{
@@ -86,7 +86,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(1332117198)]
 		[EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)112 /*0x0070*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
 		[FieldIndexAttribute(3)]
-		public global::Vec4 YCoefficients
+		public global::Sdk.Ebx.Vec4 YCoefficients
 		{
 			get
 			{
@@ -101,7 +101,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-933893595)]
 		[EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)128 /*0x0080*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
 		[FieldIndexAttribute(4)]
-		public global::Vec4 ZCoefficients
+		public global::Sdk.Ebx.Vec4 ZCoefficients
 		{
 			get
 			{
@@ -116,7 +116,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(703832983)]
 		[EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)144 /*0x0090*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
 		[FieldIndexAttribute(6)]
-		public global::Vec4 ScaleValue
+		public global::Sdk.Ebx.Vec4 ScaleValue
 		{
 			get
 			{

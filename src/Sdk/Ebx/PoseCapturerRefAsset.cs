@@ -5,7 +5,7 @@ namespace Sdk.Ebx {
 	[EbxClassMetaAttribute((ushort)49 /*0x0031*/, (byte)8 /*0x08*/, (ushort)24 /*0x0018*/, "AnimationCore")]
 	[GuidAttribute("074dd6ed-2d10-7fc1-019c-4f9d136dc1ec")]
 	[HashAttribute(518929948)]
-	public class PoseCapturerRefAsset : global::TableValueAsset
+	public class PoseCapturerRefAsset : global::Sdk.Ebx.TableValueAsset
 	{
 	}
 }

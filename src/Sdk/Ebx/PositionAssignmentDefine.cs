@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         /// Hash of field "positionAssignment"
         /// </summary>
         [Hash(-1185314756)]
-        [EbxFieldMeta((ushort)68, 32, Type = typeof(PositionAssignment), IsMemberPointer = true, Flags = 49)]
+        [EbxFieldMeta((ushort)68, 32, typeof(PositionAssignment), true, 49)]
         [FieldIndex(4)]
         public List<PointerRef> positionAssignment
         {

@@ -27,7 +27,7 @@ namespace Sdk.Ebx
         [IsTransient]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [EbxFieldMeta((ushort)8310, 8, FieldFlags = 0)]
+        [EbxFieldMeta((ushort)8310, 8)]
         [FieldIndex(-2)]
         public CString __Id
         {

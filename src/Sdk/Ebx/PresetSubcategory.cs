@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 		/// No offset is given here, so the title is placed at the start of the struct, with
 		/// SubcatId following at 8.
 		/// </summary>
-		[EbxFieldMetaAttribute(0x73)]
+		[EbxFieldMetaAttribute((EbxFieldType)0x73)]
 		[HashAttribute(-59299166)]
 		[FieldIndex(0)]
 		public CString SubcatTitle 

@@ -109,7 +109,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			PrimaryCondition primaryCondition = (PrimaryCondition)obj;
-			return Score == (object)primaryCondition.Score && ThresholdType == primaryCondition.ThresholdType && StatToTest == primaryCondition.StatToTest && GuaranteedThreshold == primaryCondition.GuaranteedThreshold && IsMainStat == primaryCondition.IsMainStat;
+			return Score == primaryCondition.Score && ThresholdType == primaryCondition.ThresholdType && StatToTest == primaryCondition.StatToTest && GuaranteedThreshold == primaryCondition.GuaranteedThreshold && IsMainStat == primaryCondition.IsMainStat;
 		}
 
 		/// <summary>

@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 		/// The omitted offset places PlayerId at 0. OldPlayerId follows at 4, giving the class size
 		/// of 8.
 		/// </summary>
-		[EbxFieldMetaAttribute(0x4085)]
+		[EbxFieldMetaAttribute((EbxFieldType)0x4085)]
 		[HashAttribute(1646638844)]
 		[FieldIndex(0)]
 		public LocalPlayerId PlayerId 

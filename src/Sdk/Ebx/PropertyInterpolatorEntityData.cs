@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         /// The backing field order differs from the field index order. Reading and writing go by
         /// the offsets and indices in the attributes, not by declaration order.
         /// </summary>
-        protected global::Sdk.Ebx.PropertyInterpolationType _InterpolationType;
+        protected global::FrostySdk.Ebx.PropertyInterpolationType _InterpolationType;
         protected global::Sdk.Ebx.PropertyInterpolationMode _InterpolationMode;
         protected bool _DynamicDuration;
         protected bool _ForceFrameCorrectOutput;
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-479526339)]
         [EbxFieldMetaAttribute((global::System.UInt16)16517, 40u, null, false, (System.UInt16)0)]
         [FieldIndexAttribute(2)]
-        public global::Sdk.Ebx.PropertyInterpolationType InterpolationType {
+        public global::FrostySdk.Ebx.PropertyInterpolationType InterpolationType {
             get {
                 return _InterpolationType;
             }

@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			RecolorAlphaTextureStateParam d = (RecolorAlphaTextureStateParam) obj;
-			return TextureInput == (object) d.TextureInput;
+			return TextureInput ==  d.TextureInput;
 		}
 
 		public override int GetHashCode()

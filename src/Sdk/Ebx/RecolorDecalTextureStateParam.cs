@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			RecolorDecalTextureStateParam d = (RecolorDecalTextureStateParam) obj;
-			return TextureInput == (object) d.TextureInput;
+			return TextureInput ==  d.TextureInput;
 		}
 
 		public override int GetHashCode()

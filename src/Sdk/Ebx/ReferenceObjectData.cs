@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using DescriptionAttribute = System.ComponentModel.DescriptionAttribute;
 
 namespace Sdk.Ebx
 {

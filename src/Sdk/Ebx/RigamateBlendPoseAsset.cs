@@ -89,7 +89,7 @@ namespace Sdk.Ebx
     public override int GetHashCode()
     {
       // List hashes are reference hashes, matching the reference comparison in Equals.
-      return (int)(((((0x811C9DC5 * 0x1000193
+      return (int)(((((0x811C9DC5L * 0x1000193
         ^ Name.GetHashCode()) * 0x1000193
         ^ Transforms.GetHashCode()) * 0x1000193
         ^ JointIndices.GetHashCode()) * 0x1000193

@@ -492,7 +492,7 @@ namespace Sdk.Ebx {
 			return 
 				(object)this.BaseLayoutData == (object)d.BaseLayoutData && 
 				(object)this.ChildToPosIndexMapping == (object)d.ChildToPosIndexMapping && 
-				this.ScrollAnimationStyle == (object)d.ScrollAnimationStyle && 
+				this.ScrollAnimationStyle == d.ScrollAnimationStyle && 
 				(object)this.ChildPositions == (object)d.ChildPositions && 
 				(object)this.Children == (object)d.Children && 
 				(object)this.VirtualizationData == (object)d.VirtualizationData && 

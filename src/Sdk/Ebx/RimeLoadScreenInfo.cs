@@ -42,7 +42,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [HashAttribute(628957588), EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.RimeScreenData), false, (ushort)0), FieldIndexAttribute(0)]
+        [HashAttribute(628957588), EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::FrostySdk.Ebx.RimeScreenData), false, (ushort)0), FieldIndexAttribute(0)]
         public PointerRef ScreenData
         {
             get

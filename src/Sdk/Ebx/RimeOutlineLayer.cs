@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
 	)]
 	[GuidAttribute("54148eb8-b96c-6654-112b-b23f4b208802")]
 	[HashAttribute(1970069547)]
-	public class RimeOutlineLayer : global::Sdk.Ebx.RimeFillStyleLayer {
+	public class RimeOutlineLayer : global::FrostySdk.Ebx.RimeFillStyleLayer {
 		/// <summary>
 		/// No range check is applied, so zero or negative thicknesses are stored as given.
 		/// </summary>

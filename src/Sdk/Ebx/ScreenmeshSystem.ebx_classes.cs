@@ -494,7 +494,7 @@ namespace Sdk.Ebx {
             TrainerPassIndicatorStaticState b = (TrainerPassIndicatorStaticState)obj;
             // Each texture reference is compared as its own field, so swapping two textures
             // changes equality even though the set of textures stays the same.
-            return ReceiverTexture == (object)b.ReceiverTexture && LineShadowTexture == (object)b.LineShadowTexture && TargetShadowTexture == (object)b.TargetShadowTexture && ReceiverShadowTexture == (object)b.ReceiverShadowTexture && TargetTexture == (object)b.TargetTexture && LineTexture == (object)b.LineTexture && FieldFlagChanged0 == b.FieldFlagChanged0;
+            return ReceiverTexture == b.ReceiverTexture && LineShadowTexture == b.LineShadowTexture && TargetShadowTexture == b.TargetShadowTexture && ReceiverShadowTexture == b.ReceiverShadowTexture && TargetTexture == b.TargetTexture && LineTexture == b.LineTexture && FieldFlagChanged0 == b.FieldFlagChanged0;
         }
         
         public override int GetHashCode()
@@ -756,7 +756,7 @@ namespace Sdk.Ebx {
             TrainerShotIndicatorStaticState b = (TrainerShotIndicatorStaticState)obj;
             // The arrow and its shadow texture are compared separately, so assigning them in
             // swapped order makes the states unequal.
-            return ShootingArrowTexture == (object)b.ShootingArrowTexture && ShootingArrowShadowTexture == (object)b.ShootingArrowShadowTexture && FieldFlagChanged0 == b.FieldFlagChanged0;
+            return ShootingArrowTexture == b.ShootingArrowTexture && ShootingArrowShadowTexture == b.ShootingArrowShadowTexture && FieldFlagChanged0 == b.FieldFlagChanged0;
         }
         
         public override int GetHashCode()

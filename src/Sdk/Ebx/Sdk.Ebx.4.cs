@@ -699,8 +699,8 @@ namespace Sdk.Ebx
 		/// Both vector-like fields are built eagerly, so they are never null until a caller assigns
 		/// null. They occupy 16 bytes each, at 64 and 80.
 		/// </summary>
-		protected Sdk.Vec4 _RelayVector4Value=new Sdk.Vec4();
-		protected Sdk.Quat _RelayQuaternionValue=new Sdk.Quat();
+		protected Sdk.Ebx.Vec4 _RelayVector4Value=new Sdk.Ebx.Vec4();
+		protected Sdk.Ebx.Quat _RelayQuaternionValue=new Sdk.Ebx.Quat();
 		
 		
 		
@@ -711,7 +711,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-592600556)]
 		[EbxFieldMeta((ushort)32, 64u, null, false, (ushort)0)]
 		[FieldIndexAttribute(3)]
-		public Sdk.Vec4 RelayVector4Value
+		public Sdk.Ebx.Vec4 RelayVector4Value
 		{
 			get {return _RelayVector4Value;}
 			set {_RelayVector4Value = value;}
@@ -719,7 +719,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-96050492)]
 		[EbxFieldMeta((ushort)32, 80u, null, false, (ushort)0)]
 		[FieldIndexAttribute(4)]
-		public Sdk.Quat RelayQuaternionValue
+		public Sdk.Ebx.Quat RelayQuaternionValue
 		{
 			get {return _RelayQuaternionValue;}
 			set {_RelayQuaternionValue = value;}

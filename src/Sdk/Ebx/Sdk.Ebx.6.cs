@@ -348,7 +348,7 @@ namespace Sdk.Ebx
 			// Both comparisons go through object, so Value matches only when it is the same
 			// BoxedValueRef instance as in the other object.
 			return (object)Value == (object)d.Value
-				&& Parameter == (object)d.Parameter;
+				&& Parameter == d.Parameter;
 		}
 		
 		/// Hash calculation.

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using DescriptionAttribute = System.ComponentModel.DescriptionAttribute;
 using System.Reflection;
 
 namespace Sdk.Ebx

@@ -41,7 +41,7 @@ namespace Sdk.Ebx
             SecondaryCondition val = (SecondaryCondition)obj;
             // Score is compared through an object cast, which makes it an equality check on the
             // reference; it does not compare the curves.
-            return Score == (object)val.Score && StatToTest == val.StatToTest && IsMainStat == val.IsMainStat;
+            return Score == val.Score && StatToTest == val.StatToTest && IsMainStat == val.IsMainStat;
         }
 
         public override int GetHashCode()

@@ -136,7 +136,7 @@ namespace Sdk.Ebx {
         [HashAttribute(1995598224)]
         [EbxFieldMetaAttribute((ushort)32, 128u, (System.Type)null, false, (ushort)0)]
         [FieldIndexAttribute(102)]
-        public global::Sdk.Vec3 OutdoorLightScale {
+        public global::Sdk.Ebx.Vec3 OutdoorLightScale {
             // The getter returns the stored value as it is, with no copy or validation of its own.
             // Whether the caller then shares the instance depends on whether Vec3 is a class or a
             // struct.
@@ -153,7 +153,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-1394307184)]
         [EbxFieldMetaAttribute((ushort)32, 144u, (System.Type)null, false, (ushort)0)]
         [FieldIndexAttribute(109)]
-        public global::Sdk.Vec3 HeightFogColorAdd {
+        public global::Sdk.Ebx.Vec3 HeightFogColorAdd {
             get {
                 return this._HeightFogColorAdd;
             }
@@ -165,7 +165,7 @@ namespace Sdk.Ebx {
         [HashAttribute(1815319039)]
         [EbxFieldMetaAttribute((ushort)32, 160u, (System.Type)null, false, (ushort)0)]
         [FieldIndexAttribute(87)]
-        public global::Sdk.Vec3 Light1Color {
+        public global::Sdk.Ebx.Vec3 Light1Color {
             get {
                 return this._Light1Color;
             }
@@ -181,7 +181,7 @@ namespace Sdk.Ebx {
         [HashAttribute(118034536)]
         [EbxFieldMetaAttribute((ushort)32, 176u, (System.Type)null, false, (ushort)0)]
         [FieldIndexAttribute(10)]
-        public global::Sdk.Vec3 CaptureForceLowerColor {
+        public global::Sdk.Ebx.Vec3 CaptureForceLowerColor {
             get {
                 return this._CaptureForceLowerColor;
             }
@@ -193,7 +193,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-586254276)]
         [EbxFieldMetaAttribute((ushort)32, 192u, (System.Type)null, false, (ushort)0)]
         [FieldIndexAttribute(110)]
-        public global::Sdk.Vec3 HeightFogColorMult {
+        public global::Sdk.Ebx.Vec3 HeightFogColorMult {
             get {
                 return this._HeightFogColorMult;
             }
@@ -205,7 +205,7 @@ namespace Sdk.Ebx {
         [HashAttribute(2040808428)]
         [EbxFieldMetaAttribute((ushort)32, 208u, (System.Type)null, false, (ushort)0)]
         [FieldIndexAttribute(108)]
-        public global::Sdk.Vec3 ForwardScatteringOutdoorLightTint {
+        public global::Sdk.Ebx.Vec3 ForwardScatteringOutdoorLightTint {
             get {
                 return this._ForwardScatteringOutdoorLightTint;
             }
@@ -217,7 +217,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-644970635)]
         [EbxFieldMetaAttribute((ushort)32, 224u, (System.Type)null, false, (ushort)0)]
         [FieldIndexAttribute(38)]
-        public global::Sdk.Vec3 CloudLayerSunColor {
+        public global::Sdk.Ebx.Vec3 CloudLayerSunColor {
             get {
                 return this._CloudLayerSunColor;
             }
@@ -233,7 +233,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-642742301)]
         [EbxFieldMetaAttribute((ushort)32, 240u, (System.Type)null, false, (ushort)0)]
         [FieldIndexAttribute(104)]
-        public global::Sdk.Vec4 ForwardScatteringDepthVisibility {
+        public global::Sdk.Ebx.Vec4 ForwardScatteringDepthVisibility {
             get {
                 return this._ForwardScatteringDepthVisibility;
             }
@@ -245,7 +245,7 @@ namespace Sdk.Ebx {
         [HashAttribute(1503803148)]
         [EbxFieldMetaAttribute((ushort)32, 256u, (System.Type)null, false, (ushort)0)]
         [FieldIndexAttribute(77)]
-        public global::Sdk.Vec3 RayleighScatteringCoefficient {
+        public global::Sdk.Ebx.Vec3 RayleighScatteringCoefficient {
             get {
                 return this._RayleighScatteringCoefficient;
             }
@@ -257,7 +257,7 @@ namespace Sdk.Ebx {
         [HashAttribute(1837777474)]
         [EbxFieldMetaAttribute((ushort)32, 272u, (System.Type)null, false, (ushort)0)]
         [FieldIndexAttribute(94)]
-        public global::Sdk.Vec3 Light2Color {
+        public global::Sdk.Ebx.Vec3 Light2Color {
             get {
                 return this._Light2Color;
             }
@@ -269,7 +269,7 @@ namespace Sdk.Ebx {
         [HashAttribute(1908555575)]
         [EbxFieldMetaAttribute((ushort)32, 288u, (System.Type)null, false, (ushort)0)]
         [FieldIndexAttribute(101)]
-        public global::Sdk.Vec3 MiePolarization {
+        public global::Sdk.Ebx.Vec3 MiePolarization {
             get {
                 return this._MiePolarization;
             }
@@ -281,7 +281,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-468166297)]
         [EbxFieldMetaAttribute((ushort)32, 304u, (System.Type)null, false, (ushort)0)]
         [FieldIndexAttribute(61)]
-        public global::Sdk.Vec3 CloudLayer2Color {
+        public global::Sdk.Ebx.Vec3 CloudLayer2Color {
             get {
                 return this._CloudLayer2Color;
             }
@@ -293,7 +293,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-435226133)]
         [EbxFieldMetaAttribute((ushort)32, 320u, (System.Type)null, false, (ushort)0)]
         [FieldIndexAttribute(100)]
-        public global::Sdk.Vec3 RayleighPolarization {
+        public global::Sdk.Ebx.Vec3 RayleighPolarization {
             get {
                 return this._RayleighPolarization;
             }
@@ -305,7 +305,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-496707857)]
         [EbxFieldMetaAttribute((ushort)32, 336u, (System.Type)null, false, (ushort)0)]
         [FieldIndexAttribute(47)]
-        public global::Sdk.Vec3 CloudLayer1Color {
+        public global::Sdk.Ebx.Vec3 CloudLayer1Color {
             get {
                 return this._CloudLayer1Color;
             }
@@ -1519,23 +1519,23 @@ namespace Sdk.Ebx {
         /// The vector fields are initialized to new instances, so a freshly constructed object
         /// never returns null from these getters until a caller assigns one.
         /// </summary>
-        protected global::Sdk.Vec3 _OutdoorLightScale = new global::Sdk.Vec3();
-        protected global::Sdk.Vec3 _HeightFogColorAdd = new global::Sdk.Vec3();
-        protected global::Sdk.Vec3 _Light1Color = new global::Sdk.Vec3();
-        protected global::Sdk.Vec3 _CaptureForceLowerColor = new global::Sdk.Vec3();
-        protected global::Sdk.Vec3 _HeightFogColorMult = new global::Sdk.Vec3();
-        protected global::Sdk.Vec3 _ForwardScatteringOutdoorLightTint = new global::Sdk.Vec3();
-        protected global::Sdk.Vec3 _CloudLayerSunColor = new global::Sdk.Vec3();
+        protected global::Sdk.Ebx.Vec3 _OutdoorLightScale = new global::Sdk.Ebx.Vec3();
+        protected global::Sdk.Ebx.Vec3 _HeightFogColorAdd = new global::Sdk.Ebx.Vec3();
+        protected global::Sdk.Ebx.Vec3 _Light1Color = new global::Sdk.Ebx.Vec3();
+        protected global::Sdk.Ebx.Vec3 _CaptureForceLowerColor = new global::Sdk.Ebx.Vec3();
+        protected global::Sdk.Ebx.Vec3 _HeightFogColorMult = new global::Sdk.Ebx.Vec3();
+        protected global::Sdk.Ebx.Vec3 _ForwardScatteringOutdoorLightTint = new global::Sdk.Ebx.Vec3();
+        protected global::Sdk.Ebx.Vec3 _CloudLayerSunColor = new global::Sdk.Ebx.Vec3();
         /// <summary>
         /// This is the only Vec4 default, matching the ForwardScatteringDepthVisibility property.
         /// </summary>
-        protected global::Sdk.Vec4 _ForwardScatteringDepthVisibility = new global::Sdk.Vec4();
-        protected global::Sdk.Vec3 _RayleighScatteringCoefficient = new global::Sdk.Vec3();
-        protected global::Sdk.Vec3 _Light2Color = new global::Sdk.Vec3();
-        protected global::Sdk.Vec3 _MiePolarization = new global::Sdk.Vec3();
-        protected global::Sdk.Vec3 _CloudLayer2Color = new global::Sdk.Vec3();
-        protected global::Sdk.Vec3 _RayleighPolarization = new global::Sdk.Vec3();
-        protected global::Sdk.Vec3 _CloudLayer1Color = new global::Sdk.Vec3();
+        protected global::Sdk.Ebx.Vec4 _ForwardScatteringDepthVisibility = new global::Sdk.Ebx.Vec4();
+        protected global::Sdk.Ebx.Vec3 _RayleighScatteringCoefficient = new global::Sdk.Ebx.Vec3();
+        protected global::Sdk.Ebx.Vec3 _Light2Color = new global::Sdk.Ebx.Vec3();
+        protected global::Sdk.Ebx.Vec3 _MiePolarization = new global::Sdk.Ebx.Vec3();
+        protected global::Sdk.Ebx.Vec3 _CloudLayer2Color = new global::Sdk.Ebx.Vec3();
+        protected global::Sdk.Ebx.Vec3 _RayleighPolarization = new global::Sdk.Ebx.Vec3();
+        protected global::Sdk.Ebx.Vec3 _CloudLayer1Color = new global::Sdk.Ebx.Vec3();
         
         /// <summary>
         /// The constructor does nothing itself. Scalars start at zero or false, pointer references

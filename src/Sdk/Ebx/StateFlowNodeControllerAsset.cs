@@ -123,12 +123,12 @@ namespace Sdk.Ebx
         /// Element records here are marked 32 while pointer lists are marked 48. Keep that flag
         /// matched to the element kind when changing the element type.
         /// </summary>
-        protected global::System.Collections.Generic.List<global::Sdk.Ebx.TransitionCondition> _EntryConditions = new global::System.Collections.Generic.List<global::Sdk.Ebx.TransitionCondition>();
+        protected global::System.Collections.Generic.List<global::FrostySdk.Ebx.TransitionCondition> _EntryConditions = new global::System.Collections.Generic.List<global::FrostySdk.Ebx.TransitionCondition>();
 
         [HashAttribute(1794090702)]
-        [EbxFieldMetaAttribute((ushort)68, 104u, typeof(global::Sdk.Ebx.TransitionCondition), true, (ushort)32)]
+        [EbxFieldMetaAttribute((ushort)68, 104u, typeof(global::FrostySdk.Ebx.TransitionCondition), true, (ushort)32)]
         [FieldIndexAttribute(8)]
-        public global::System.Collections.Generic.List<global::Sdk.Ebx.TransitionCondition> EntryConditions
+        public global::System.Collections.Generic.List<global::FrostySdk.Ebx.TransitionCondition> EntryConditions
         {
             get
             {

@@ -794,7 +794,7 @@ namespace Sdk.Ebx
 				&& (object)ExternalTaperedCapsuleColliders == (object)d.ExternalTaperedCapsuleColliders
 				&& (object)OverriddenSubsetVertexPositionOffset == (object)d.OverriddenSubsetVertexPositionOffset
 				&& (object)ExternalSphereColliders == (object)d.ExternalSphereColliders
-				&& ColliderSet == (object)d.ColliderSet
+				&& ColliderSet == d.ColliderSet
 				&& PointRadiusDynamicScale == d.PointRadiusDynamicScale
 				&& ForcedSimVALRONO == d.ForcedSimVALRONO
 				&& CoolDownFrameCount == d.CoolDownFrameCount

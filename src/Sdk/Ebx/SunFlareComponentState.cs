@@ -1418,21 +1418,21 @@ namespace Sdk.Ebx
 				(object)Element5SizeScreenPosCurve == (object)d.Element5SizeScreenPosCurve &&
 				(object)Element1RotationDistCurve == (object)d.Element1RotationDistCurve &&
 				(object)Element2AlphaScreenPosCurve == (object)d.Element2AlphaScreenPosCurve &&
-				Element4Shader == (object)d.Element4Shader &&
+				Element4Shader == d.Element4Shader &&
 				Element1ESInstanceKey == d.Element1ESInstanceKey &&
 				Element2ESInstanceKey == d.Element2ESInstanceKey &&
-				Element3Shader == (object)d.Element3Shader &&
+				Element3Shader == d.Element3Shader &&
 				Element4ESInstanceKey == d.Element4ESInstanceKey &&
-				Element3ShaderExpression == (object)d.Element3ShaderExpression &&
-				Element2Shader == (object)d.Element2Shader &&
-				Element1Shader == (object)d.Element1Shader &&
-				Element5Shader == (object)d.Element5Shader &&
+				Element3ShaderExpression == d.Element3ShaderExpression &&
+				Element2Shader == d.Element2Shader &&
+				Element1Shader == d.Element1Shader &&
+				Element5Shader == d.Element5Shader &&
 				Element5ESInstanceKey == d.Element5ESInstanceKey &&
 				Element3ESInstanceKey == d.Element3ESInstanceKey &&
-				Element4ShaderExpression == (object)d.Element4ShaderExpression &&
-				Element1ShaderExpression == (object)d.Element1ShaderExpression &&
-				Element2ShaderExpression == (object)d.Element2ShaderExpression &&
-				Element5ShaderExpression == (object)d.Element5ShaderExpression &&
+				Element4ShaderExpression == d.Element4ShaderExpression &&
+				Element1ShaderExpression == d.Element1ShaderExpression &&
+				Element2ShaderExpression == d.Element2ShaderExpression &&
+				Element5ShaderExpression == d.Element5ShaderExpression &&
 				(object)Element3Size == (object)d.Element3Size &&
 				(object)Element2Size == (object)d.Element2Size &&
 				(object)Element1Size == (object)d.Element1Size &&

@@ -60,7 +60,7 @@ public class SurfaceShaderInstanceData : DataContainer
 	{
 		// Null and "" are handled the same way, so clearing the Id with either value brings back
 		// the fallback.
-		if ((__id ?? "") == "")
+		if (((string)__id ?? "") == "")
 		{
 			// With the global flag on, the module namespace from the class attribute is put in
 			// front. For this class that gives "Render.SurfaceShaderInstanceData".

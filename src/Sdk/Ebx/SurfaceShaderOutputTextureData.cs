@@ -126,7 +126,7 @@ public class SurfaceShaderOutputTextureData
 		}
 		// A null Name and an empty Name count as equal, because both sides are turned into ""
 		// before comparing.
-		return (_Name ?? "") == ((surfaceShaderOutputTextureData._Name ?? "") ?? "") && _MipmapSharpenAmount == surfaceShaderOutputTextureData._MipmapSharpenAmount && _MipCount == surfaceShaderOutputTextureData._MipCount && _CompressedFormat == surfaceShaderOutputTextureData._CompressedFormat && _CompressionQuality == surfaceShaderOutputTextureData._CompressionQuality && _Compress == surfaceShaderOutputTextureData._Compress;
+		return ((string)_Name ?? "") == (((string)surfaceShaderOutputTextureData._Name ?? "") ?? "") && _MipmapSharpenAmount == surfaceShaderOutputTextureData._MipmapSharpenAmount && _MipCount == surfaceShaderOutputTextureData._MipCount && _CompressedFormat == surfaceShaderOutputTextureData._CompressedFormat && _CompressionQuality == surfaceShaderOutputTextureData._CompressionQuality && _Compress == surfaceShaderOutputTextureData._Compress;
 	}
 
 	/// <summary>

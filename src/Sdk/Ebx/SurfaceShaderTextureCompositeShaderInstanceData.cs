@@ -164,7 +164,7 @@ public class SurfaceShaderTextureCompositeShaderInstanceData
 		{
 			return false;
 		}
-		return _TextureHandleParameters == surfaceShaderTextureCompositeShaderInstanceData._TextureHandleParameters && (_SurfaceShaderName ?? "") == ((surfaceShaderTextureCompositeShaderInstanceData._SurfaceShaderName ?? "") ?? "") && _TextureParameters == surfaceShaderTextureCompositeShaderInstanceData._TextureParameters && _VectorParameters == surfaceShaderTextureCompositeShaderInstanceData._VectorParameters && _ConditionalParameters == surfaceShaderTextureCompositeShaderInstanceData._ConditionalParameters && _BoolParameters == surfaceShaderTextureCompositeShaderInstanceData._BoolParameters && _VectorArrayParameters == surfaceShaderTextureCompositeShaderInstanceData._VectorArrayParameters && _Hash == surfaceShaderTextureCompositeShaderInstanceData._Hash;
+		return _TextureHandleParameters == surfaceShaderTextureCompositeShaderInstanceData._TextureHandleParameters && ((string)_SurfaceShaderName ?? "") == (((string)surfaceShaderTextureCompositeShaderInstanceData._SurfaceShaderName ?? "") ?? "") && _TextureParameters == surfaceShaderTextureCompositeShaderInstanceData._TextureParameters && _VectorParameters == surfaceShaderTextureCompositeShaderInstanceData._VectorParameters && _ConditionalParameters == surfaceShaderTextureCompositeShaderInstanceData._ConditionalParameters && _BoolParameters == surfaceShaderTextureCompositeShaderInstanceData._BoolParameters && _VectorArrayParameters == surfaceShaderTextureCompositeShaderInstanceData._VectorArrayParameters && _Hash == surfaceShaderTextureCompositeShaderInstanceData._Hash;
 	}
 
 	/// <summary>

@@ -6,7 +6,7 @@ namespace Sdk.Ebx
 	[EbxClassMetaAttribute(49, 8, 16, "TORMETROGameModesShared")]
 	[GuidAttribute("3718143a-e003-62bd-abca-1f81aaf42ab7")]
 	[HashAttribute(660817126)]
-	public class TORMETRO20VanGilsTeammatesEntityData : global::EntityData
+	public class TORMETRO20VanGilsTeammatesEntityData : global::Sdk.Ebx.EntityData
 	{
 	}
 }

@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             TelstarCrowdVariationSettingsItem d = (TelstarCrowdVariationSettingsItem)obj;
-            return Variation == (object)d.Variation && Key1 == d.Key1 && IsReputationDriven == d.IsReputationDriven;
+            return Variation == d.Variation && Key1 == d.Key1 && IsReputationDriven == d.IsReputationDriven;
         }
 
         /// <summary>

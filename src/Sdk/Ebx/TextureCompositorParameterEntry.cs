@@ -70,7 +70,7 @@ namespace Sdk.Ebx
 			TextureCompositorParameterEntry textureCompositorParameterEntry = (TextureCompositorParameterEntry)obj;
 			// InputType and ParameterKey are compared by reference after the object cast; only
 			// InputHash is compared by value.
-			if ((object)InputType == textureCompositorParameterEntry.InputType && (object)ParameterKey == textureCompositorParameterEntry.ParameterKey && InputHash == textureCompositorParameterEntry.InputHash)
+			if (InputType == textureCompositorParameterEntry.InputType && (object)ParameterKey == textureCompositorParameterEntry.ParameterKey && InputHash == textureCompositorParameterEntry.InputHash)
 			{
 				return true;
 			}

@@ -8,13 +8,13 @@ namespace Sdk.Ebx
     [Hash(-979826884)]
     public class ThemeTokenReference : DataContainer
     {
-        protected global::Frosty.Hash.CString __id;
+        protected CString __id;
         [IsTransient()]
         [DisplayName("Id")]
         [Category("Annotations")]
         [EbxFieldMeta((global::System.UInt16)8310, (global::System.UInt32)8, null, false, (global::System.UInt16)0)]
         [FieldIndex(-2)]
-        public global::Frosty.Hash.CString __Id
+        public CString __Id
         {
             // The getter never returns an empty id; assigning empty restores the derived name.
             get => GetId();
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
                 {
                     // GetType() reads the metadata of the runtime subclass, not necessarily this
                     // class.
-                    var metaAttribute = GetType().GetCustomAttribute<EbxClassMeta>();
+                    var metaAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (metaAttribute != null && metaAttribute.Namespace != "")
                         return metaAttribute.Namespace + "." + GetType().Name;
                 }

@@ -100,7 +100,7 @@ namespace Sdk.Ebx {
 
   protected float _EvalScore;
 
-  protected global::Sdk.Ebx.FbCamId _FbCameraId;
+  protected global::FrostySdk.Ebx.FbCamId _FbCameraId;
 
   protected float _HideStadiumPropsDistanceFromCamera;
 
@@ -1223,7 +1223,7 @@ namespace Sdk.Ebx {
   [HashAttribute(1358428887)]
   [EbxFieldMetaAttribute((ushort)16517, (uint)556, null, false, (ushort)0)]
   [FieldIndexAttribute(152)]
-  public global::Sdk.Ebx.FbCamId FbCameraId
+  public global::FrostySdk.Ebx.FbCamId FbCameraId
   {
    get {
     return _FbCameraId;

@@ -74,7 +74,7 @@ namespace Sdk.Ebx
 		
 		protected PointerRef _LivePadStatesFrame = new PointerRef();
 		
-		protected List<global::Sdk.Ebx.TormetroSMMentorFrame> _SMMentorFrames = new List<global::Sdk.Ebx.TormetroSMMentorFrame>();
+		protected List<global::FrostySdk.Ebx.TormetroSMMentorFrame> _SMMentorFrames = new List<global::FrostySdk.Ebx.TormetroSMMentorFrame>();
 		
 		protected PointerRef _BallTrailFrame = new PointerRef();
 		
@@ -335,7 +335,7 @@ namespace Sdk.Ebx
 				_RadarFrame = value;
 			}
 		}
-		[HashAttribute(1741266277)][EbxFieldMetaAttribute(0x31, 352u, typeof(global::Sdk.Ebx.TormetroSMRivalFrame), false, 0x0)][FieldIndexAttribute(37)]		//Pointer
+		[HashAttribute(1741266277)][EbxFieldMetaAttribute(0x31, 352u, typeof(global::FrostySdk.Ebx.TormetroSMRivalFrame), false, 0x0)][FieldIndexAttribute(37)]		//Pointer
 		public	PointerRef	SMRivalFrame
 		{
 			get{
@@ -443,8 +443,8 @@ namespace Sdk.Ebx
 				_LivePadStatesFrame = value;
 			}
 		}
-		[HashAttribute(1555491927)][EbxFieldMetaAttribute(0x44, 432u, typeof(global::Sdk.Ebx.TormetroSMMentorFrame), true, 0x4022)][FieldIndexAttribute(26)]		//List
-		public	List<global::Sdk.Ebx.TormetroSMMentorFrame>	SMMentorFrames
+		[HashAttribute(1555491927)][EbxFieldMetaAttribute(0x44, 432u, typeof(global::FrostySdk.Ebx.TormetroSMMentorFrame), true, 0x4022)][FieldIndexAttribute(26)]		//List
+		public	List<global::FrostySdk.Ebx.TormetroSMMentorFrame>	SMMentorFrames
 		{
 			get{
 			return _SMMentorFrames;

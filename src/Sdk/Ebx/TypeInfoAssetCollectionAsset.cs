@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(-192105264)]
         [FieldIndex(1)]
-        [EbxFieldMeta(0x0044, 32, typeof(Sdk.Ebx.TypeInfoAsset), true, 0x30)]
+        [EbxFieldMeta(0x0044, 32, typeof(FrostySdk.Ebx.TypeInfoAsset), true, 0x30)]
         public List<PointerRef> TypeInfoAssets
         {
             get => this._TypeInfoAssets;

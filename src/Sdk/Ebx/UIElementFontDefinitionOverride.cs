@@ -63,7 +63,7 @@ namespace Sdk.Ebx
 			UIElementFontDefinitionOverride uIElementFontDefinitionOverride = (UIElementFontDefinitionOverride)obj;
 			// Sd and Hd are compared through the PointerRef == operator against an object-cast
 			// operand, so the result depends on how PointerRef resolves that overload.
-			return Sd == (object)uIElementFontDefinitionOverride.Sd && Hd == (object)uIElementFontDefinitionOverride.Hd && Language == uIElementFontDefinitionOverride.Language;
+			return Sd == uIElementFontDefinitionOverride.Sd && Hd == uIElementFontDefinitionOverride.Hd && Language == uIElementFontDefinitionOverride.Language;
 		}
 
 		public override int GetHashCode()

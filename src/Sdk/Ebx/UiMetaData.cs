@@ -53,7 +53,7 @@ namespace Sdk.Ebx
             UiMetaData uiMetaData = (UiMetaData)obj;
             return (string)this.DescriptionId == (string)uiMetaData.DescriptionId
                 && (string)this.ShortNameId == (string)uiMetaData.ShortNameId
-                && this.Texture == (Object)uiMetaData.Texture
+                && this.Texture == uiMetaData.Texture
                 && (string)this.LongNameId == (string)uiMetaData.LongNameId
                 && (string)this.MediumNameId == (string)uiMetaData.MediumNameId;
         }

@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
       if (obj == null || !(obj is ViewDescriptionGroupItem))
         return false;
       ViewDescriptionGroupItem val =(ViewDescriptionGroupItem)obj;
-      return this.Slot == (object)val.Slot && this.ViewDescription == (object)val.ViewDescription;
+      return this.Slot == val.Slot && this.ViewDescription == val.ViewDescription;
     }
 
     /// <summary>

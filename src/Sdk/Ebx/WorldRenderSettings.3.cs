@@ -1,5 +1,5 @@
 namespace Sdk.Ebx {
-	public partial class WorldRenderSettings : Sdk.Ebx.WorldRenderSettingsBase {
+	public partial class WorldRenderSettings : FrostySdk.Ebx.WorldRenderSettingsBase {
 		/// <summary>Target local IBL shadowmap resolution. Change during runtime as needed to update.</summary>
 		[EbxFieldMeta(16643, 1272U, null, false, 0)]
 		[Hash(964367309)]

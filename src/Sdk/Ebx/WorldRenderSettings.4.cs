@@ -2,9 +2,6 @@ namespace Sdk.Ebx;
 
 using System;
 
-[EbxClassMeta(49, 16, 2112, @"WorldRender")]
-[Guid("70dff163-d75b-c160-90d5-91a819c07356")]
-[Hash(1332712323)]
 public partial class WorldRenderSettings : WorldRenderSettingsBase {
 	/// <summary>
 	/// Both accessors pass the value straight through to the backing field with no clamping or

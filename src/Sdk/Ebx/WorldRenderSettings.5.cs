@@ -3,7 +3,7 @@ namespace Sdk.Ebx
 	[EbxClassMetaAttribute(0x31, 0x10, 0x840, "WorldRender")]
 	[GuidAttribute("70dff163-d75b-c160-90d5-91a819c07356")]
 	[HashAttribute(1332712323)]
-	public partial class WorldRenderSettings : global::Sdk.Ebx.WorldRenderSettingsBase
+	public partial class WorldRenderSettings : global::FrostySdk.Ebx.WorldRenderSettingsBase
 	{
 		/// <summary>
 		/// Every property in this class has the same shape: three attributes followed by a bool

@@ -3,9 +3,6 @@ using System;
 // ReSharper disable once CheckNamespace
 
 namespace Sdk.Ebx {
-[EbxClassMeta(0x31, 0x10, 0x840, "WorldRender")]
-[Guid("70dff163-d75b-c160-90d5-91a819c07356")]
-[Hash(1332712323)]
 public partial class WorldRenderSettings : WorldRenderSettingsBase
 {
   /// <summary>

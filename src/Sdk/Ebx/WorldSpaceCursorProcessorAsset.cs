@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         /// The attribute pairs the referenced type with the ArrayFlag bit, so the editor treats
         /// this reference by the declared type rather than by the PointerRef itself.
         /// </summary>
-        [EbxFieldMeta(typeof(AnimatableIdAsset), EbxFieldType.Struct | EbxFieldType.ArrayFlag)]
+        [EbxFieldMeta(baseType: typeof(AnimatableIdAsset), flags: EbxFieldType.Struct | EbxFieldType.ArrayFlag)]
         [Hash(1194581413)]
         [FieldIndex(3)]
         public PointerRef TargetIdAsset
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         /// Several outputs share the AntAsset type, so only the hash and index tell them apart when
         /// the record is read.
         /// </summary>
-        [EbxFieldMeta(typeof(AntAsset), EbxFieldType.Struct | EbxFieldType.ArrayFlag)]
+        [EbxFieldMeta(baseType: typeof(AntAsset), flags: EbxFieldType.Struct | EbxFieldType.ArrayFlag)]
         [Hash(509477683)]
         [FieldIndex(4)]
         public PointerRef CursorCoordinatesAsset
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta(typeof(AntAsset), EbxFieldType.Struct | EbxFieldType.ArrayFlag)]
+        [EbxFieldMeta(baseType: typeof(AntAsset), flags: EbxFieldType.Struct | EbxFieldType.ArrayFlag)]
         [Hash(1895972152)]
         [FieldIndex(5)]
         public PointerRef DistanceFromCameraAsset
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta(typeof(JointMapTemplateIDAsset), EbxFieldType.Struct | EbxFieldType.ArrayFlag)]
+        [EbxFieldMeta(baseType: typeof(JointMapTemplateIDAsset), flags: EbxFieldType.Struct | EbxFieldType.ArrayFlag)]
         [Hash(-1554703076)]
         [FieldIndex(6)]
         public PointerRef CursorJointIdAsset
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta(typeof(AntAsset), EbxFieldType.Struct | EbxFieldType.ArrayFlag)]
+        [EbxFieldMeta(baseType: typeof(AntAsset), flags: EbxFieldType.Struct | EbxFieldType.ArrayFlag)]
         [Hash(962479497)]
         [FieldIndex(7)]
         public PointerRef CursorWorldPositionAsset
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta(typeof(AntAsset), EbxFieldType.Struct | EbxFieldType.ArrayFlag)]
+        [EbxFieldMeta(baseType: typeof(AntAsset), flags: EbxFieldType.Struct | EbxFieldType.ArrayFlag)]
         [Hash(773309429)]
         [FieldIndex(8)]
         public PointerRef CursorWorldOrientationAsset
@@ -125,7 +125,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [EbxFieldMeta(typeof(AntAsset), EbxFieldType.Struct | EbxFieldType.ArrayFlag)]
+        [EbxFieldMeta(baseType: typeof(AntAsset), flags: EbxFieldType.Struct | EbxFieldType.ArrayFlag)]
         [Hash(-898593764)]
         [FieldIndex(9)]
         public PointerRef CursorStabLineAsset

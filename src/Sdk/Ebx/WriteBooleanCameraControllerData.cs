@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         /// This is a reference to a CameraBooleanAsset rather than an inline value, so it is
         /// written at index 2 after the inline input at index 1.
         /// </summary>
-        [EbxFieldMeta(typeof(CameraBooleanAsset), EbxFieldType.Struct | EbxFieldType.ArrayFlag)]
+        [EbxFieldMeta(baseType: typeof(CameraBooleanAsset), flags: EbxFieldType.Struct | EbxFieldType.ArrayFlag)]
         [Hash(-558582989)]
         [FieldIndex(2)]
         public PointerRef OutputBool

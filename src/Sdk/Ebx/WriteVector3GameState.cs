@@ -13,8 +13,8 @@ namespace Sdk.Ebx
         /// Initialized rather than left null, so a newly created instance can be written without
         /// first assigning Value.
         /// </summary>
-        protected global::Vec3 _Value = new global::Vec3();
-        protected global::AntRef _GameState = new global::AntRef();
+        protected global::Sdk.Ebx.Vec3 _Value = new global::Sdk.Ebx.Vec3();
+        protected global::Sdk.Ebx.AntRef _GameState = new global::Sdk.Ebx.AntRef();
 
         /// <summary>
         /// FieldIndex 2 is higher than GameState's 1 even though Value comes first in memory;
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         [HashAttribute(883009459)]
         [EbxFieldMetaAttribute((ushort)0x4022, (uint)0x00000020, (global::System.Type)null, false, (ushort)0x0000)]
         [FieldIndexAttribute(2)]
-        public global::Vec3 Value
+        public global::Sdk.Ebx.Vec3 Value
         {
             get
             {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         [HashAttribute(-1311032440)]
         [EbxFieldMetaAttribute((ushort)0x0022, (uint)0x00000030, (global::System.Type)null, false, (ushort)0x0000)]
         [FieldIndexAttribute(1)]
-        public global::AntRef GameState
+        public global::Sdk.Ebx.AntRef GameState
         {
             get
             {

@@ -12,13 +12,13 @@ namespace Sdk.Ebx
         /// <summary>
         /// The default instance keeps Value non-null for serialization.
         /// </summary>
-        protected global::LinearTransform _Value = new global::LinearTransform();
-        protected global::AntRef _GameState = new global::AntRef();
+        protected global::Sdk.Ebx.LinearTransform _Value = new global::Sdk.Ebx.LinearTransform();
+        protected global::Sdk.Ebx.AntRef _GameState = new global::Sdk.Ebx.AntRef();
 
         [HashAttribute(883009459)]
         [EbxFieldMetaAttribute((ushort)0x4022, (uint)0x00000020, (global::System.Type)null, false, (ushort)0x0000)]
         [FieldIndexAttribute(2)]
-        public global::LinearTransform Value
+        public global::Sdk.Ebx.LinearTransform Value
         {
             get
             {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         [HashAttribute(-1311032440)]
         [EbxFieldMetaAttribute((ushort)0x0022, (uint)0x00000060, (global::System.Type)null, false, (ushort)0x0000)]
         [FieldIndexAttribute(1)]
-        public global::AntRef GameState
+        public global::Sdk.Ebx.AntRef GameState
         {
             get
             {

@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected PointerRef _OutputYaw;
         protected PointerRef _OutputPitch;
-        protected global::YawPitchUnit _Unit;
+        protected global::Sdk.Ebx.YawPitchUnit _Unit;
         protected bool _UseCurrentCameraPose;
 
         /// <summary>
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         /// later at 0x28.
         /// </summary>
         [HashAttribute(-1924395794)]
-        [EbxFieldMetaAttribute((ushort)0x0031, (uint)0x00000020, typeof(global::CameraFloatAsset), false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute((ushort)0x0031, (uint)0x00000020, typeof(global::Sdk.Ebx.CameraFloatAsset), false, (ushort)0x0000)]
         [FieldIndexAttribute(1)]
         public PointerRef OutputYaw
         {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         }
 
         [HashAttribute(-802215194)]
-        [EbxFieldMetaAttribute((ushort)0x0031, (uint)0x00000028, typeof(global::CameraFloatAsset), false, (ushort)0x0000)]
+        [EbxFieldMetaAttribute((ushort)0x0031, (uint)0x00000028, typeof(global::Sdk.Ebx.CameraFloatAsset), false, (ushort)0x0000)]
         [FieldIndexAttribute(2)]
         public PointerRef OutputPitch
         {
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
         [HashAttribute(680241811)]
         [EbxFieldMetaAttribute((ushort)0x4085, (uint)0x00000030, (global::System.Type)null, false, (ushort)0x0000)]
         [FieldIndexAttribute(3)]
-        public global::YawPitchUnit Unit
+        public global::Sdk.Ebx.YawPitchUnit Unit
         {
             get
             {

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     [HashAttribute(53742320)]
     public class XorEntityData : EntityData
     {
-        protected global::Realm _Realm;
+        protected global::Sdk.Ebx.Realm _Realm;
         protected bool _In2;
         protected bool _In1;
 
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         [HashAttribute(1006414986)]
         [EbxFieldMetaAttribute((ushort)0x4085, (uint)0x00000020, (global::System.Type)null, false, (ushort)0x0000)]
         [FieldIndexAttribute(1)]
-        public global::Realm Realm
+        public global::Sdk.Ebx.Realm Realm
         {
             get
             {

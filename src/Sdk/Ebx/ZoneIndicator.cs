@@ -30,15 +30,15 @@ namespace Sdk.Ebx
         /// The Vec3 fields are initialized so Equals and GetHashCode do not call through null on a
         /// new instance.
         /// </summary>
-        protected global::Vec3 _Pos = new global::Vec3();
-        protected global::Vec3 _Pos3 = new global::Vec3();
-        protected global::Vec3 _Pos2 = new global::Vec3();
-        protected global::Vec3 _Pos4 = new global::Vec3();
+        protected global::Sdk.Ebx.Vec3 _Pos = new global::Sdk.Ebx.Vec3();
+        protected global::Sdk.Ebx.Vec3 _Pos3 = new global::Sdk.Ebx.Vec3();
+        protected global::Sdk.Ebx.Vec3 _Pos2 = new global::Sdk.Ebx.Vec3();
+        protected global::Sdk.Ebx.Vec3 _Pos4 = new global::Sdk.Ebx.Vec3();
 
         [HashAttribute(956836214)]
         [EbxFieldMetaAttribute((ushort)0x4022, (uint)0x00000000, (global::System.Type)null, false, (ushort)0x0000)]
         [FieldIndexAttribute(2)]
-        public global::Vec3 Pos
+        public global::Sdk.Ebx.Vec3 Pos
         {
             get
             {
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
         [HashAttribute(-1243622584)]
         [EbxFieldMetaAttribute((ushort)0x4022, (uint)0x00000010, (global::System.Type)null, false, (ushort)0x0000)]
         [FieldIndexAttribute(4)]
-        public global::Vec3 Pos3
+        public global::Sdk.Ebx.Vec3 Pos3
         {
             get
             {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
         [HashAttribute(1353375420)]
         [EbxFieldMetaAttribute((ushort)0x4022, (uint)0x00000020, (global::System.Type)null, false, (ushort)0x0000)]
         [FieldIndexAttribute(3)]
-        public global::Vec3 Pos2
+        public global::Sdk.Ebx.Vec3 Pos2
         {
             get
             {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
         [HashAttribute(-870690800)]
         [EbxFieldMetaAttribute((ushort)0x4022, (uint)0x00000030, (global::System.Type)null, false, (ushort)0x0000)]
         [FieldIndexAttribute(5)]
-        public global::Vec3 Pos4
+        public global::Sdk.Ebx.Vec3 Pos4
         {
             get
             {

@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Initialized so a new instance serializes without first assigning an origin.
         /// </summary>
-        protected global::Vec2 _LocalSpaceOrigin = new global::Vec2();
+        protected global::Sdk.Ebx.Vec2 _LocalSpaceOrigin = new global::Sdk.Ebx.Vec2();
 
         /// <summary>
         /// Has the highest FieldIndex, 7, yet sits at the lowest offset.
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         [HashAttribute(305311970)]
         [EbxFieldMetaAttribute((ushort)0x4022, (uint)0x00000030, (global::System.Type)null, false, (ushort)0x0000)]
         [FieldIndexAttribute(7)]
-        public global::Vec2 LocalSpaceOrigin
+        public global::Sdk.Ebx.Vec2 LocalSpaceOrigin
         {
             get
             {

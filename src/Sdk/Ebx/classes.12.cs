@@ -80,7 +80,7 @@ namespace Sdk.Ebx {
 			// Casting the right side to object changes which == overload is chosen, so the match
 			// depends on how PointerRef takes part in object comparison rather than on a typed
 			// operator.
-			return TextureAsset == (object)val.TextureAsset && TextureID == val.TextureID;
+			return TextureAsset == val.TextureAsset && TextureID == val.TextureID;
 		}
 		public override int GetHashCode() {
 			return unchecked((int)(((unchecked((int)(0x811C9DC5 * 0x1000193) ^ (((object)TextureAsset).GetHashCode()))) * 0x1000193) ^ (TextureID.GetHashCode())));

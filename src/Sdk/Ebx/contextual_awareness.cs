@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(-460290468)]
 		[FieldIndex(22)]
-		[EbxFieldMeta(24883, 32, 0, false, 0)]
+		[EbxFieldMeta(24883, 32, null, false, 0)]
 		public Single generic_vision_cone_half_angle {
 			get {
 				return _generic_vision_cone_half_angle;
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(815530238)]
 		[FieldIndex(17)]
-		[EbxFieldMeta(24883, 36, 0, false, 0)]
+		[EbxFieldMeta(24883, 36, null, false, 0)]
 		public Single defense_initial_angle_check {
 			get {
 				return _defense_initial_angle_check;
@@ -83,7 +83,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(-1598982983)]
 		[FieldIndex(33)]
-		[EbxFieldMeta(24883, 40, 0, false, 0)]
+		[EbxFieldMeta(24883, 40, null, false, 0)]
 		public Single screenblocker_tacklebox_yoffset {
 			get {
 				return _screenblocker_tacklebox_yoffset;
@@ -98,7 +98,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(-34585536)]
 		[FieldIndex(1)]
-		[EbxFieldMeta(24883, 44, 0, false, 0)]
+		[EbxFieldMeta(24883, 44, null, false, 0)]
 		public Single ballcarrier_center_avoid_volume_direction_angle {
 			get {
 				return _ballcarrier_center_avoid_volume_direction_angle;
@@ -110,7 +110,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(1828529384)]
 		[FieldIndex(5)]
-		[EbxFieldMeta(24883, 48, 0, false, 0)]
+		[EbxFieldMeta(24883, 48, null, false, 0)]
 		public Single ballcarrier_front_facing_angle_check {
 			get {
 				return _ballcarrier_front_facing_angle_check;
@@ -122,7 +122,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(-1794219220)]
 		[FieldIndex(16)]
-		[EbxFieldMeta(24883, 52, 0, false, 0)]
+		[EbxFieldMeta(24883, 52, null, false, 0)]
 		public Single defense_front_facing_angle_check {
 			get {
 				return _defense_front_facing_angle_check;
@@ -138,7 +138,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(-613715863)]
 		[FieldIndex(10)]
-		[EbxFieldMeta(24883, 56, 0, false, 0)]
+		[EbxFieldMeta(24883, 56, null, false, 0)]
 		public Single ballcarrier_stationary_cutoff_speed_percent {
 			get {
 				return _ballcarrier_stationary_cutoff_speed_percent;
@@ -150,7 +150,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(957921288)]
 		[FieldIndex(25)]
-		[EbxFieldMeta(24883, 60, 0, false, 0)]
+		[EbxFieldMeta(24883, 60, null, false, 0)]
 		public Single offense_front_facing_angle_check {
 			get {
 				return _offense_front_facing_angle_check;
@@ -162,7 +162,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(531431000)]
 		[FieldIndex(15)]
-		[EbxFieldMeta(24883, 64, 0, false, 0)]
+		[EbxFieldMeta(24883, 64, null, false, 0)]
 		public Single defense_cpa_time_avoidance_threshold {
 			get {
 				return _defense_cpa_time_avoidance_threshold;
@@ -174,7 +174,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(-1691561459)]
 		[FieldIndex(31)]
-		[EbxFieldMeta(24883, 68, 0, false, 0)]
+		[EbxFieldMeta(24883, 68, null, false, 0)]
 		public Single run_route_initial_angle_check {
 			get {
 				return _run_route_initial_angle_check;
@@ -186,7 +186,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(-1728717293)]
 		[FieldIndex(30)]
-		[EbxFieldMeta(24883, 72, 0, false, 0)]
+		[EbxFieldMeta(24883, 72, null, false, 0)]
 		public Single run_route_front_facing_angle_check {
 			get {
 				return _run_route_front_facing_angle_check;
@@ -198,7 +198,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(1667545504)]
 		[FieldIndex(4)]
-		[EbxFieldMeta(24883, 76, 0, false, 0)]
+		[EbxFieldMeta(24883, 76, null, false, 0)]
 		public Single ballcarrier_cpa_time_avoidance_threshold {
 			get {
 				return _ballcarrier_cpa_time_avoidance_threshold;
@@ -213,7 +213,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(-853489708)]
 		[FieldIndex(19)]
-		[EbxFieldMeta(24883, 80, 0, false, 0)]
+		[EbxFieldMeta(24883, 80, null, false, 0)]
 		public Single defense_linemen_delay {
 			get {
 				return _defense_linemen_delay;
@@ -225,7 +225,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(1606205611)]
 		[FieldIndex(13)]
-		[EbxFieldMeta(24883, 84, 0, false, 0)]
+		[EbxFieldMeta(24883, 84, null, false, 0)]
 		public Single defense_ballcarrier_distance_check {
 			get {
 				return _defense_ballcarrier_distance_check;
@@ -237,7 +237,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(-1684600030)]
 		[FieldIndex(3)]
-		[EbxFieldMeta(24883, 88, 0, false, 0)]
+		[EbxFieldMeta(24883, 88, null, false, 0)]
 		public Single ballcarrier_cpa_player_radius {
 			get {
 				return _ballcarrier_cpa_player_radius;
@@ -249,7 +249,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(-1714397788)]
 		[FieldIndex(6)]
-		[EbxFieldMeta(24883, 92, 0, false, 0)]
+		[EbxFieldMeta(24883, 92, null, false, 0)]
 		public Single ballcarrier_initial_angle_check {
 			get {
 				return _ballcarrier_initial_angle_check;
@@ -261,7 +261,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(66865854)]
 		[FieldIndex(24)]
-		[EbxFieldMeta(24883, 96, 0, false, 0)]
+		[EbxFieldMeta(24883, 96, null, false, 0)]
 		public Single offense_cpa_time_avoidance_threshold {
 			get {
 				return _offense_cpa_time_avoidance_threshold;
@@ -273,7 +273,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(1946270434)]
 		[FieldIndex(26)]
-		[EbxFieldMeta(24883, 100, 0, false, 0)]
+		[EbxFieldMeta(24883, 100, null, false, 0)]
 		public Single offense_initial_angle_check {
 			get {
 				return _offense_initial_angle_check;
@@ -289,7 +289,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(1867966993)]
 		[FieldIndex(11)]
-		[EbxFieldMeta(24883, 104, 0, false, 0)]
+		[EbxFieldMeta(24883, 104, null, false, 0)]
 		public Single ballcarrier_stationary_inner_angle_check {
 			get {
 				return _ballcarrier_stationary_inner_angle_check;
@@ -301,7 +301,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(1893169906)]
 		[FieldIndex(2)]
-		[EbxFieldMeta(24883, 108, 0, false, 0)]
+		[EbxFieldMeta(24883, 108, null, false, 0)]
 		public Single ballcarrier_center_avoid_volume_half_angle {
 			get {
 				return _ballcarrier_center_avoid_volume_half_angle;
@@ -313,7 +313,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(766194052)]
 		[FieldIndex(23)]
-		[EbxFieldMeta(24883, 112, 0, false, 0)]
+		[EbxFieldMeta(24883, 112, null, false, 0)]
 		public Single offense_cpa_player_radius {
 			get {
 				return _offense_cpa_player_radius;
@@ -329,7 +329,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(2099197760)]
 		[FieldIndex(9)]
-		[EbxFieldMeta(24883, 116, 0, false, 0)]
+		[EbxFieldMeta(24883, 116, null, false, 0)]
 		public Single ballcarrier_player_pos_to_test_char_upper_torso_pos_hand_check {
 			get {
 				return _ballcarrier_player_pos_to_test_char_upper_torso_pos_hand_check;
@@ -341,7 +341,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(637571175)]
 		[FieldIndex(14)]
-		[EbxFieldMeta(24883, 120, 0, false, 0)]
+		[EbxFieldMeta(24883, 120, null, false, 0)]
 		public Single defense_cpa_player_radius {
 			get {
 				return _defense_cpa_player_radius;
@@ -353,7 +353,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(127454768)]
 		[FieldIndex(28)]
-		[EbxFieldMeta(24883, 124, 0, false, 0)]
+		[EbxFieldMeta(24883, 124, null, false, 0)]
 		public Single run_route_cpa_player_radius {
 			get {
 				return _run_route_cpa_player_radius;
@@ -365,7 +365,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(-2134512413)]
 		[FieldIndex(21)]
-		[EbxFieldMeta(24883, 128, 0, false, 0)]
+		[EbxFieldMeta(24883, 128, null, false, 0)]
 		public Single generic_sideline_cut_off_distance {
 			get {
 				return _generic_sideline_cut_off_distance;
@@ -377,7 +377,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(2067618112)]
 		[FieldIndex(18)]
-		[EbxFieldMeta(24883, 132, 0, false, 0)]
+		[EbxFieldMeta(24883, 132, null, false, 0)]
 		public Single defense_initial_distance_check {
 			get {
 				return _defense_initial_distance_check;
@@ -389,7 +389,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(1807810609)]
 		[FieldIndex(7)]
-		[EbxFieldMeta(24883, 136, 0, false, 0)]
+		[EbxFieldMeta(24883, 136, null, false, 0)]
 		public Single ballcarrier_initial_distance_check {
 			get {
 				return _ballcarrier_initial_distance_check;
@@ -404,7 +404,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(372832492)]
 		[FieldIndex(32)]
-		[EbxFieldMeta(24883, 140, 0, false, 0)]
+		[EbxFieldMeta(24883, 140, null, false, 0)]
 		public Single run_route_initial_distance_check {
 			get {
 				return _run_route_initial_distance_check;
@@ -416,7 +416,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(254998703)]
 		[FieldIndex(29)]
-		[EbxFieldMeta(24883, 144, 0, false, 0)]
+		[EbxFieldMeta(24883, 144, null, false, 0)]
 		public Single run_route_cpa_time_avoidance_threshold {
 			get {
 				return _run_route_cpa_time_avoidance_threshold;
@@ -428,7 +428,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(-2121987929)]
 		[FieldIndex(27)]
-		[EbxFieldMeta(24883, 148, 0, false, 0)]
+		[EbxFieldMeta(24883, 148, null, false, 0)]
 		public Single offense_initial_distance_check {
 			get {
 				return _offense_initial_distance_check;
@@ -440,7 +440,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(-2005752736)]
 		[FieldIndex(8)]
-		[EbxFieldMeta(24883, 152, 0, false, 0)]
+		[EbxFieldMeta(24883, 152, null, false, 0)]
 		public Single ballcarrier_left_right_avoid_volume_angle {
 			get {
 				return _ballcarrier_left_right_avoid_volume_angle;
@@ -452,7 +452,7 @@ namespace Sdk.Ebx {
 
 		[HashAttribute(419138693)]
 		[FieldIndex(12)]
-		[EbxFieldMeta(24883, 156, 0, false, 0)]
+		[EbxFieldMeta(24883, 156, null, false, 0)]
 		public Single ballcarrier_stationary_outer_angle_check {
 			get {
 				return _ballcarrier_stationary_outer_angle_check;
@@ -467,7 +467,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[HashAttribute(-917086874)]
 		[FieldIndex(20)]
-		[EbxFieldMeta(24883, 160, 0, false, 0)]
+		[EbxFieldMeta(24883, 160, null, false, 0)]
 		public Single generic_distance_check_at_predicted_position {
 			get {
 				return _generic_distance_check_at_predicted_position;

@@ -406,7 +406,7 @@ public class DynamicCameraLinearTransform
     /// Both members start as fresh instances so Equals and GetHashCode can call them without null
     /// checks.
     /// </summary>
-    protected global::Sdk.Ebx.LinearTransform _Value = new global::Sdk.LinearTransform();
+    protected global::Sdk.Ebx.LinearTransform _Value = new global::Sdk.Ebx.LinearTransform();
     protected PointerRef _Variable = new PointerRef();
     public override bool Equals(object obj)
     {

@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(-1309438993)] // (int)HashFrom(ClipAsset)
         [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)40, typeof(ControllerAsset), false, (UInt16)0 )]
-        [FieldIndexAttribute((global::System.UInt32)1 )]
+        [FieldIndexAttribute(1)]
         public PointerRef ClipAsset
 		{
 		    get { return _ClipAsset; }
@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(-1693070578)] // (int)HashFrom(ClipAssetId)
         [EbxFieldMetaAttribute((global::System.UInt16)16675, (global::System.UInt32)48, (global::System.Type)null, false, (UInt16)0 )]
-        [FieldIndexAttribute((global::System.UInt32)2 )]
+        [FieldIndexAttribute(2)]
         public global::System.UInt64 ClipAssetId
 		{
 		    get { return _ClipAssetId; }
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
 		
         [HashAttribute(849257999)] // (int)HashFrom(FrameInfo)
         [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)56, typeof(FrameInfoData), true, (UInt16)16416 )]
-        [FieldIndexAttribute((global::System.UInt32)3 )]
+        [FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<FrameInfoData> FrameInfo
 		{
 		    get { return _FrameInfo; }
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
 		
         [HashAttribute(-1553749840)] // (int)HashFrom(Event)
         [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)64, typeof(EventData), true, (UInt16)16416 )]
-        [FieldIndexAttribute((global::System.UInt32)4 )]
+        [FieldIndexAttribute(4)]
         public global::System.Collections.Generic.List<EventData> Event
 		{
 		    get { return _Event; }
@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
 		
         [HashAttribute(1909631439)] // (int)HashFrom(FeaturesBlob)
         [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)72, typeof(IntVec), true, (UInt16)26656 )]
-        [FieldIndexAttribute((global::System.UInt32)5 )]
+        [FieldIndexAttribute(5)]
         public global::System.Collections.Generic.List<IntVec> FeaturesBlob
 		{
 		    get { return _FeaturesBlob; }
@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
 		
         [HashAttribute(-1189904254)] // (int)HashFrom(MetaDataBlob)
         [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)80, (global::System.Type)null, true, (UInt16)16579 )]
-        [FieldIndexAttribute((global::System.UInt32)6 )]
+        [FieldIndexAttribute(6)]
         public global::System.Collections.Generic.List<Byte> MetaDataBlob
 		{
 		    get { return _MetaDataBlob; }
@@ -89,7 +89,7 @@ namespace Sdk.Ebx {
 		
         [HashAttribute(1613386809)] // (int)HashFrom(PhaseQuotient)
         [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)88, (global::System.Type)null, true, (UInt16)16579 )]
-        [FieldIndexAttribute((global::System.UInt32)7 )]
+        [FieldIndexAttribute(7)]
         public global::System.Collections.Generic.List<Byte> PhaseQuotient
 		{
 		    get { return _PhaseQuotient; }
@@ -99,7 +99,7 @@ namespace Sdk.Ebx {
 		
         [HashAttribute(992156800)] // (int)HashFrom(TrajectoryStates)
         [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)96, typeof(JointState), true, (UInt16)48 )]
-        [FieldIndexAttribute((global::System.UInt32)8 )]
+        [FieldIndexAttribute(8)]
         public global::System.Collections.Generic.List<PointerRef> TrajectoryStates
 		{
 		    get { return _TrajectoryStates; }
@@ -114,7 +114,7 @@ namespace Sdk.Ebx {
 		
         [HashAttribute(1565106963)] // (int)HashFrom(Slots)
         [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)104, typeof(EnumerationValueAsset), true, (UInt16)48 )]
-        [FieldIndexAttribute((global::System.UInt32)9 )]
+        [FieldIndexAttribute(9)]
         public global::System.Collections.Generic.List<PointerRef> Slots
 		{
 		    get { return _Slots; }
@@ -124,7 +124,7 @@ namespace Sdk.Ebx {
 		
         [HashAttribute(-1800314449)] // (int)HashFrom(PerSlotData)
         [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)112, typeof(MotionClipPerSlotData), true, (UInt16)32 )]
-        [FieldIndexAttribute((global::System.UInt32)10 )]
+        [FieldIndexAttribute(10)]
         public global::System.Collections.Generic.List<MotionClipPerSlotData> PerSlotData
 		{
 		    get { return _PerSlotData; }
@@ -139,7 +139,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(1305251995)] // (int)HashFrom(FeaturesBlobNumInts)
         [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)120, (global::System.Type)null, false, (UInt16)0 )]
-        [FieldIndexAttribute((global::System.UInt32)11 )]
+        [FieldIndexAttribute(11)]
         public global::System.UInt32 FeaturesBlobNumInts
 		{
 		    get { return _FeaturesBlobNumInts; }
@@ -149,7 +149,7 @@ namespace Sdk.Ebx {
 		
         [HashAttribute(-1380744276)] // (int)HashFrom(MirrorType)
         [EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)124, (global::System.Type)null, false, (UInt16)0 )]
-        [FieldIndexAttribute((global::System.UInt32)12 )]
+        [FieldIndexAttribute(12)]
         public PTMMirrorType MirrorType
 		{
 		    get { return _MirrorType; }
@@ -159,7 +159,7 @@ namespace Sdk.Ebx {
 		
         [HashAttribute(684964333)] // (int)HashFrom(NumClipTicks)
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)128, (global::System.Type)null, false, (UInt16)0 )]
-        [FieldIndexAttribute((global::System.UInt32)13 )]
+        [FieldIndexAttribute(13)]
         public global::System.Single NumClipTicks
 		{
 		    get { return _NumClipTicks; }
@@ -169,7 +169,7 @@ namespace Sdk.Ebx {
 		
         [HashAttribute(-1035753823)] // (int)HashFrom(NumTicks)
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)132, (global::System.Type)null, false, (UInt16)0 )]
-        [FieldIndexAttribute((global::System.UInt32)14 )]
+        [FieldIndexAttribute(14)]
         public global::System.Single NumTicks
 		{
 		    get { return _NumTicks; }
@@ -179,7 +179,7 @@ namespace Sdk.Ebx {
 		
         [HashAttribute(586241386)] // (int)HashFrom(FrameTypes)
         [EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)136, (global::System.Type)null, false, (UInt16)0 )]
-        [FieldIndexAttribute((global::System.UInt32)15 )]
+        [FieldIndexAttribute(15)]
         public global::System.Int32 FrameTypes
 		{
 		    get { return _FrameTypes; }
@@ -193,7 +193,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(-1488781383)] // (int)HashFrom(IsLooping)
         [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)140, (global::System.Type)null, false, (UInt16)0 )]
-        [FieldIndexAttribute((global::System.UInt32)16 )]
+        [FieldIndexAttribute(16)]
         public global::System.Boolean IsLooping
 		{
 		    get { return _IsLooping; }
@@ -203,7 +203,7 @@ namespace Sdk.Ebx {
 		
         [HashAttribute(1524799001)] // (int)HashFrom(IsUsed)
         [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)141, (global::System.Type)null, false, (UInt16)0 )]
-        [FieldIndexAttribute((global::System.UInt32)17 )]
+        [FieldIndexAttribute(17)]
         public global::System.Boolean IsUsed
 		{
 		    get { return _IsUsed; }
@@ -231,7 +231,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(95481661)] // (int)HashFrom(Phase)
         [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)0, (global::System.Type)null, true, (UInt16)16579 )]
-        [FieldIndexAttribute((global::System.UInt32)0 )]
+        [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<Byte> Phase
 		{
 		    get { return _Phase; }
@@ -298,7 +298,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(2025005493)] // (int)HashFrom(Button)
         [EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)40, (global::System.Type)null, false, (UInt16)0 )]
-        [FieldIndexAttribute((global::System.UInt32)5 )]
+        [FieldIndexAttribute(5)]
         public InputDeviceMotionControllerButtons Button
 		{
 		    get { return _Button; }
@@ -325,7 +325,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(645932505)] // (int)HashFrom(MotionEventType)
         [EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)64, (global::System.Type)null, false, (UInt16)0 )]
-        [FieldIndexAttribute((global::System.UInt32)6 )]
+        [FieldIndexAttribute(6)]
         public global::System.Int32 MotionEventType
 		{
 		    get { return _MotionEventType; }
@@ -335,7 +335,7 @@ namespace Sdk.Ebx {
 		
         [HashAttribute(354109474)] // (int)HashFrom(TerminalEvent)
         [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)68, (global::System.Type)null, false, (UInt16)0 )]
-        [FieldIndexAttribute((global::System.UInt32)7 )]
+        [FieldIndexAttribute(7)]
         public global::System.Boolean TerminalEvent
 		{
 		    get { return _TerminalEvent; }
@@ -374,7 +374,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(-814339933)] // (int)HashFrom(MotionTypesEnumRef)
         [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)56, typeof(AntEnumerationAsset), false, (UInt16)0 )]
-        [FieldIndexAttribute((global::System.UInt32)5 )]
+        [FieldIndexAttribute(5)]
         public PointerRef MotionTypesEnumRef
 		{
 		    get { return _MotionTypesEnumRef; }
@@ -384,7 +384,7 @@ namespace Sdk.Ebx {
 		
         [HashAttribute(729802395)] // (int)HashFrom(ValuesRef)
         [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)64, typeof(EnumerationValueAsset), true, (UInt16)48 )]
-        [FieldIndexAttribute((global::System.UInt32)6 )]
+        [FieldIndexAttribute(6)]
         public global::System.Collections.Generic.List<PointerRef> ValuesRef
 		{
 		    get { return _ValuesRef; }
@@ -412,7 +412,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(729802395)] // (int)HashFrom(ValuesRef)
         [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)48, typeof(EnumerationValueAsset), true, (UInt16)48 )]
-        [FieldIndexAttribute((global::System.UInt32)1 )]
+        [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<PointerRef> ValuesRef
 		{
 		    get { return _ValuesRef; }
@@ -442,7 +442,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(-424752283)] // (int)HashFrom(XAxis)
         [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)40, typeof(InputActionData), true, (UInt16)48 )]
-        [FieldIndexAttribute((global::System.UInt32)2 )]
+        [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<PointerRef> XAxis
 		{
 		    get { return _XAxis; }
@@ -452,7 +452,7 @@ namespace Sdk.Ebx {
 		
         [HashAttribute(731369352)] // (int)HashFrom(YAxis)
         [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)48, typeof(InputActionData), true, (UInt16)48 )]
-        [FieldIndexAttribute((global::System.UInt32)3 )]
+        [FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<PointerRef> YAxis
 		{
 		    get { return _YAxis; }
@@ -462,7 +462,7 @@ namespace Sdk.Ebx {
 		
         [HashAttribute(19844363)] // (int)HashFrom(Wheel)
         [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)56, typeof(InputActionData), true, (UInt16)48 )]
-        [FieldIndexAttribute((global::System.UInt32)4 )]
+        [FieldIndexAttribute(4)]
         public global::System.Collections.Generic.List<PointerRef> Wheel
 		{
 		    get { return _Wheel; }
@@ -477,7 +477,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(886501214)] // (int)HashFrom(MinClampValue)
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)64, (global::System.Type)null, false, (UInt16)0 )]
-        [FieldIndexAttribute((global::System.UInt32)8 )]
+        [FieldIndexAttribute(8)]
         public global::System.Single MinClampValue
 		{
 		    get { return _MinClampValue; }
@@ -491,7 +491,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(2088675670)] // (int)HashFrom(OutputType)
         [EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)68, (global::System.Type)null, false, (UInt16)0 )]
-        [FieldIndexAttribute((global::System.UInt32)7 )]
+        [FieldIndexAttribute(7)]
         public MouseGestureOutputType OutputType
 		{
 		    get { return _OutputType; }
@@ -501,7 +501,7 @@ namespace Sdk.Ebx {
 		
         [HashAttribute(2115299913)] // (int)HashFrom(MatchType)
         [EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)72, (global::System.Type)null, false, (UInt16)0 )]
-        [FieldIndexAttribute((global::System.UInt32)5 )]
+        [FieldIndexAttribute(5)]
         public MouseGestureMatchType MatchType
 		{
 		    get { return _MatchType; }
@@ -511,7 +511,7 @@ namespace Sdk.Ebx {
 		
         [HashAttribute(920954541)] // (int)HashFrom(Sensitivity)
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)76, (global::System.Type)null, false, (UInt16)0 )]
-        [FieldIndexAttribute((global::System.UInt32)11 )]
+        [FieldIndexAttribute(11)]
         public global::System.Single Sensitivity
 		{
 		    get { return _Sensitivity; }
@@ -521,7 +521,7 @@ namespace Sdk.Ebx {
 		
         [HashAttribute(346884900)] // (int)HashFrom(AngleType)
         [EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)80, (global::System.Type)null, false, (UInt16)0 )]
-        [FieldIndexAttribute((global::System.UInt32)6 )]
+        [FieldIndexAttribute(6)]
         public MouseGestureAngleType AngleType
 		{
 		    get { return _AngleType; }
@@ -531,7 +531,7 @@ namespace Sdk.Ebx {
 		
         [HashAttribute(-405686791)] // (int)HashFrom(MaxClampValue)
         [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)84, (global::System.Type)null, false, (UInt16)0 )]
-        [FieldIndexAttribute((global::System.UInt32)9 )]
+        [FieldIndexAttribute(9)]
         public global::System.Single MaxClampValue
 		{
 		    get { return _MaxClampValue; }
@@ -541,7 +541,7 @@ namespace Sdk.Ebx {
 		
         [HashAttribute(1461671527)] // (int)HashFrom(AccumulateMotion)
         [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)88, (global::System.Type)null, false, (UInt16)0 )]
-        [FieldIndexAttribute((global::System.UInt32)12 )]
+        [FieldIndexAttribute(12)]
         public global::System.Boolean AccumulateMotion
 		{
 		    get { return _AccumulateMotion; }
@@ -551,7 +551,7 @@ namespace Sdk.Ebx {
 		
         [HashAttribute(-1298988476)] // (int)HashFrom(ClampSignal)
         [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)89, (global::System.Type)null, false, (UInt16)0 )]
-        [FieldIndexAttribute((global::System.UInt32)10 )]
+        [FieldIndexAttribute(10)]
         public global::System.Boolean ClampSignal
 		{
 		    get { return _ClampSignal; }
@@ -561,7 +561,7 @@ namespace Sdk.Ebx {
 		
         [HashAttribute(-22202248)] // (int)HashFrom(InvertSignal)
         [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)90, (global::System.Type)null, false, (UInt16)0 )]
-        [FieldIndexAttribute((global::System.UInt32)13 )]
+        [FieldIndexAttribute(13)]
         public global::System.Boolean InvertSignal
 		{
 		    get { return _InvertSignal; }
@@ -601,7 +601,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(1362692824)] // (int)HashFrom(Identifier)
         [EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)56, (global::System.Type)null, false, (UInt16)0 )]
-        [FieldIndexAttribute((global::System.UInt32)4 )]
+        [FieldIndexAttribute(4)]
         public InputDeviceMouseButtons Identifier
 		{
 		    get { return _Identifier; }
@@ -624,7 +624,7 @@ namespace Sdk.Ebx {
 		
         [HashAttribute(1362692824)] // (int)HashFrom(Identifier)
         [EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)56, (global::System.Type)null, false, (UInt16)0 )]
-        [FieldIndexAttribute((global::System.UInt32)3 )]
+        [FieldIndexAttribute(3)]
         public InputDeviceMouseButtons Identifier
 		{
 		    get { return _Identifier; }
@@ -652,7 +652,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(2025005493)] // (int)HashFrom(Button)
         [EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)40, (global::System.Type)null, false, (UInt16)0 )]
-        [FieldIndexAttribute((global::System.UInt32)5 )]
+        [FieldIndexAttribute(5)]
         public InputDeviceMouseButtons Button
 		{
 		    get { return _Button; }
@@ -667,7 +667,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [HashAttribute(-1367129160)] // (int)HashFrom(ScaleScrollWheelAxisInput)
         [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)44, (global::System.Type)null, false, (UInt16)0 )]
-        [FieldIndexAttribute((global::System.UInt32)8 )]
+        [FieldIndexAttribute(8)]
         public global::System.Boolean ScaleScrollWheelAxisInput
 		{
 		    get { return _ScaleScrollWheelAxisInput; }
@@ -677,7 +677,7 @@ namespace Sdk.Ebx {
 		
         [HashAttribute(1712869845)] // (int)HashFrom(SimulateJoystickAxis)
         [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)45, (global::System.Type)null, false, (UInt16)0 )]
-        [FieldIndexAttribute((global::System.UInt32)6 )]
+        [FieldIndexAttribute(6)]
         public global::System.Boolean SimulateJoystickAxis
 		{
 		    get { return _SimulateJoystickAxis; }
@@ -687,7 +687,7 @@ namespace Sdk.Ebx {
 		
         [HashAttribute(1391505282)] // (int)HashFrom(RememberExcessInput)
         [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)46, (global::System.Type)null, false, (UInt16)0 )]
-        [FieldIndexAttribute((global::System.UInt32)7 )]
+        [FieldIndexAttribute(7)]
         public global::System.Boolean RememberExcessInput
 		{
 		    get { return _RememberExcessInput; }

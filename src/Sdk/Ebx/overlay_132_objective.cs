@@ -1,7 +1,7 @@
 using System;
 
 namespace Sdk.Ebx {
-	[EbxClassMetaAttribute(ComparisonType = 34, FieldCount = 8, Flags = 24, NameSpace = "PresEcsOverlayServiceShared")]
+	[EbxClassMetaAttribute(34, 8, 24, "PresEcsOverlayServiceShared")]
 	[GuidAttribute("7b4ca375-5850-756f-5c07-7d77bc2caa90")]
 	[HashAttribute(-1867773207)]
 	public class overlay_132_objective {
@@ -10,8 +10,8 @@ namespace Sdk.Ebx {
 		/// with its own field when reordering.
 		/// </summary>
 		[HashAttribute(-1389894011)]
-		[EbxFieldMetaAttribute(Category = null, Flags = 0, FlowType = null, IsEditable = false, Type = 115)]
-		[FieldIndexAttribute(Index = 2)]
+		[EbxFieldMetaAttribute(115, 0, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public CString FeedbackText {
 			get {
 				return _FeedbackText;
@@ -21,8 +21,8 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-1605461831)]
-		[EbxFieldMetaAttribute(Category = null, Flags = 0, FlowType = null, IsEditable = false, Offset = 8, Type = 16627)]
-		[FieldIndexAttribute(Index = 4)]
+		[EbxFieldMetaAttribute(16627, 8, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public Int32 TargetCount {
 			get {
 				return _TargetCount;
@@ -32,8 +32,8 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-1730119085)]
-		[EbxFieldMetaAttribute(Category = null, Flags = 0, FlowType = null, IsEditable = false, Offset = 12, Type = 16627)]
-		[FieldIndexAttribute(Index = 3)]
+		[EbxFieldMetaAttribute(16627, 12, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public Int32 ProgressCount {
 			get {
 				return _ProgressCount;
@@ -43,8 +43,8 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-1416856435)]
-		[EbxFieldMetaAttribute(Category = null, Flags = 0, FlowType = null, IsEditable = false, Offset = 16, Type = 16627)]
-		[FieldIndexAttribute(Index = 1)]
+		[EbxFieldMetaAttribute(16627, 16, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public Int32 FeedbackId {
 			get {
 				return _FeedbackId;
@@ -54,8 +54,8 @@ namespace Sdk.Ebx {
 			}
 		}
 		[HashAttribute(-81897807)]
-		[EbxFieldMetaAttribute(Category = null, Flags = 0, FlowType = null, IsEditable = false, Offset = 20, Type = 16547)]
-		[FieldIndexAttribute(Index = 0)]
+		[EbxFieldMetaAttribute(16547, 20, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public Boolean IsCompleted {
 			get {
 				return _IsCompleted;

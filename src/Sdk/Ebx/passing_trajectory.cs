@@ -5,7 +5,7 @@ namespace Sdk.Ebx
     /// tied to the stored layout, so a property can be renamed in C# without changing what it reads
     /// or writes. The metadata must not be edited along with the name.
     /// </summary>
-    [EbxClassMeta((EbxFieldCategory)49, 8, 120, "FootballAttribsysShared")]
+    [EbxClassMeta(49, 8, 120, "FootballAttribsysShared")]
     [Guid("a3bd4521-04b3-cc01-96ad-994ba8f6d392")]
     [TypeInfoGuid("cc0104b3-ad96-4b99-a8f6-d3925cc3579e")]
     [Hash(1355915763)]

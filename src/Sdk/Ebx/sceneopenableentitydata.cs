@@ -14,9 +14,9 @@ namespace Sdk.Ebx
         /// Each reference starts as a new empty AntRef instead of null, so an unset reference can
         /// still be written.
         /// </summary>
-        protected global::Sdk.Ebx.AntRef _SceneOpListAsset = new global::Sdk.AntRef();
-        protected global::Sdk.Ebx.AntRef _SceneOpMatrixAsset = new global::Sdk.AntRef();
-        protected global::Sdk.Ebx.AntRef _SceneOpAsset = new global::Sdk.AntRef();
+        protected global::Sdk.Ebx.AntRef _SceneOpListAsset = new global::Sdk.Ebx.AntRef();
+        protected global::Sdk.Ebx.AntRef _SceneOpMatrixAsset = new global::Sdk.Ebx.AntRef();
+        protected global::Sdk.Ebx.AntRef _SceneOpAsset = new global::Sdk.Ebx.AntRef();
         protected bool _Enable;
         protected bool _RestoreOnDeInit;
         protected bool _SetOnInit;

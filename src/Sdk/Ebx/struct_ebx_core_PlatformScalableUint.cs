@@ -4,7 +4,6 @@ using EbxFieldMetaAttribute = global::FrostySdk.Attributes.EbxFieldMetaAttribute
 using FieldIndexAttribute = global::FrostySdk.Attributes.FieldIndexAttribute;
 using GuidAttribute = global::FrostySdk.Attributes.GuidAttribute;
 using HashAttribute = global::FrostySdk.Attributes.HashAttribute;
-using InstanceGuidAttribute = global::InstanceGuidAttribute;
 
 namespace Sdk.Ebx
 {

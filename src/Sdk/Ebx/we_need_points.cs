@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
 		/// not the declaration order.
 		/// </summary>
 		[Hash(-1935092071)]
-		[EbxFieldMeta(EbxFieldType.CString, 32, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.CString, 32, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(20)]
 		public CString moment_completed_success_string {
 			get { return _moment_completed_success_string; }
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1610142470)]
-		[EbxFieldMeta(EbxFieldType.CString, 40, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.CString, 40, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(19)]
 		public CString moment_completed_failure_string {
 			get { return _moment_completed_failure_string; }
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(2012551388)]
-		[EbxFieldMeta(EbxFieldType.CString, 48, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.CString, 48, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(21)]
 		public CString moment_found_prompt_string {
 			get { return _moment_found_prompt_string; }
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
 		/// Used as the comparison for the field position check, alongside distance_to_endzone.
 		/// </summary>
 		[Hash(768910960)]
-		[EbxFieldMeta(EbxFieldType.Enum, 56, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.Enum, 56, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(16)]
 		public ComparisonOperand field_position_compare {
 			get { return _field_position_compare; }
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
 		/// 25.
 		/// </summary>
 		[Hash(-1383923005)]
-		[EbxFieldMeta(EbxFieldType.Int32, 60, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.Int32, 60, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(26)]
 		public int score_difference_range_min {
 			get { return _score_difference_range_min; }
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
 		/// Unsigned, so a negative distance cannot be stored.
 		/// </summary>
 		[Hash(-1402772245)]
-		[EbxFieldMeta(EbxFieldType.UInt32, 64, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.UInt32, 64, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(13)]
 		public uint distance_to_endzone {
 			get { return _distance_to_endzone; }
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(141072569)]
-		[EbxFieldMeta(EbxFieldType.Enum, 68, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.Enum, 68, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(22)]
 		public PlayType play_type {
 			get { return _play_type; }
@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-229065736)]
-		[EbxFieldMeta(EbxFieldType.UInt32, 72, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.UInt32, 72, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(14)]
 		public uint distance_to_first_down {
 			get { return _distance_to_first_down; }
@@ -87,7 +87,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-329083921)]
-		[EbxFieldMeta(EbxFieldType.Enum, 76, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.Enum, 76, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(9)]
 		public MomentCompletionCondition completion_condition {
 			get { return _completion_condition; }
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(164421192)]
-		[EbxFieldMeta(EbxFieldType.UInt32, 80, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.UInt32, 80, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(24)]
 		public uint priority {
 			get { return _priority; }
@@ -106,7 +106,7 @@ namespace Sdk.Ebx {
 		/// Unlike current_quarter, current_down is signed.
 		/// </summary>
 		[Hash(-547357499)]
-		[EbxFieldMeta(EbxFieldType.Int32, 84, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.Int32, 84, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(10)]
 		public int current_down {
 			get { return _current_down; }
@@ -117,7 +117,7 @@ namespace Sdk.Ebx {
 		/// The max field comes at index 28, before this min at 29.
 		/// </summary>
 		[Hash(-2069133197)]
-		[EbxFieldMeta(EbxFieldType.UInt32, 88, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.UInt32, 88, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(29)]
 		public uint time_remaining_range_min {
 			get { return _time_remaining_range_min; }
@@ -128,7 +128,7 @@ namespace Sdk.Ebx {
 		/// distance_to_first_down at index 14 and this compare at 15 form one condition.
 		/// </summary>
 		[Hash(-853836974)]
-		[EbxFieldMeta(EbxFieldType.Enum, 92, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.Enum, 92, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(15)]
 		public ComparisonOperand distance_to_first_down_compare {
 			get { return _distance_to_first_down_compare; }
@@ -136,7 +136,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-477697229)]
-		[EbxFieldMeta(EbxFieldType.UInt32, 96, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.UInt32, 96, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(28)]
 		public uint time_remaining_range_max {
 			get { return _time_remaining_range_max; }
@@ -144,7 +144,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1443897345)]
-		[EbxFieldMeta(EbxFieldType.Int32, 100, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.Int32, 100, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(25)]
 		public int score_difference_range_max {
 			get { return _score_difference_range_max; }
@@ -152,7 +152,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-939191772)]
-		[EbxFieldMeta(EbxFieldType.UInt32, 104, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.UInt32, 104, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(23)]
 		public uint presentation_id {
 			get { return _presentation_id; }
@@ -160,7 +160,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1491248017)]
-		[EbxFieldMeta(EbxFieldType.UInt32, 108, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.UInt32, 108, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(11)]
 		public uint current_quarter {
 			get { return _current_quarter; }
@@ -172,7 +172,7 @@ namespace Sdk.Ebx {
 		/// enables one condition's fields.
 		/// </summary>
 		[Hash(-2061448039)]
-		[EbxFieldMeta(EbxFieldType.Boolean, 112, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.Boolean, 112, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(4)]
 		public bool check_play_type {
 			get { return _check_play_type; }
@@ -183,7 +183,7 @@ namespace Sdk.Ebx {
 		/// is_exclusive, is_moment_active and the prompt strings are not tied to any check flag.
 		/// </summary>
 		[Hash(-875849101)]
-		[EbxFieldMeta(EbxFieldType.Boolean, 113, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.Boolean, 113, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(17)]
 		public bool is_exclusive {
 			get { return _is_exclusive; }
@@ -191,7 +191,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(2084794104)]
-		[EbxFieldMeta(EbxFieldType.Boolean, 114, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.Boolean, 114, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(27)]
 		public bool team_is_user_offense {
 			get { return _team_is_user_offense; }
@@ -199,7 +199,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(342097567)]
-		[EbxFieldMeta(EbxFieldType.Boolean, 115, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.Boolean, 115, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(3)]
 		public bool check_field_position {
 			get { return _check_field_position; }
@@ -207,7 +207,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-101751561)]
-		[EbxFieldMeta(EbxFieldType.Boolean, 116, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.Boolean, 116, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(2)]
 		public bool check_down {
 			get { return _check_down; }
@@ -215,7 +215,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(164063481)]
-		[EbxFieldMeta(EbxFieldType.Boolean, 117, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.Boolean, 117, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(5)]
 		public bool check_quarter {
 			get { return _check_quarter; }
@@ -227,7 +227,7 @@ namespace Sdk.Ebx {
 		/// sitting at offset 118.
 		/// </summary>
 		[Hash(-1842192013)]
-		[EbxFieldMeta(EbxFieldType.Boolean, 118, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.Boolean, 118, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(1)]
 		public bool check_distance_to_first_down {
 			get { return _check_distance_to_first_down; }
@@ -235,7 +235,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(122778145)]
-		[EbxFieldMeta(EbxFieldType.Boolean, 119, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.Boolean, 119, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(8)]
 		public bool check_time_remaining {
 			get { return _check_time_remaining; }
@@ -246,7 +246,7 @@ namespace Sdk.Ebx {
 		/// Stored at offset 120 with its own index 12, apart from the check flags.
 		/// </summary>
 		[Hash(2019923952)]
-		[EbxFieldMeta(EbxFieldType.Boolean, 120, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.Boolean, 120, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(12)]
 		public bool disallow_for_special_teams_downs {
 			get { return _disallow_for_special_teams_downs; }
@@ -254,7 +254,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-468645364)]
-		[EbxFieldMeta(EbxFieldType.Boolean, 121, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.Boolean, 121, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(6)]
 		public bool check_score {
 			get { return _check_score; }
@@ -262,7 +262,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(1501794456)]
-		[EbxFieldMeta(EbxFieldType.Boolean, 122, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.Boolean, 122, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(7)]
 		public bool check_team {
 			get { return _check_team; }
@@ -270,7 +270,7 @@ namespace Sdk.Ebx {
 		}
 
 		[Hash(-1688073045)]
-		[EbxFieldMeta(EbxFieldType.Boolean, 123, null, false, EbxFieldCategory.PrimitiveType)]
+		[EbxFieldMeta(EbxFieldType.Boolean, 123, null, false, (ushort)EbxFieldCategory.PrimitiveType)]
 		[FieldIndex(18)]
 		public bool is_moment_active {
 			get { return _is_moment_active; }

@@ -1,0 +1,6 @@
+namespace FrostySdk.Ebx
+{
+	public class AttribSchema_perks_team_aerialpower
+	{
+	}
+}

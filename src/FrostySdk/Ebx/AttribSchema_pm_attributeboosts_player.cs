@@ -1,0 +1,6 @@
+namespace FrostySdk.Ebx
+{
+	public class AttribSchema_pm_attributeboosts_player
+	{
+	}
+}

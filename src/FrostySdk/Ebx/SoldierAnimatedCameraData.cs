@@ -1,0 +1,6 @@
+namespace FrostySdk.Ebx
+{
+	public class SoldierAnimatedCameraData
+	{
+	}
+}

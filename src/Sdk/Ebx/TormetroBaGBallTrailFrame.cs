@@ -1,0 +1,6 @@
+namespace Sdk.Ebx
+{
+	public class TormetroBaGBallTrailFrame
+	{
+	}
+}

@@ -1,0 +1,41 @@
+using FrostySdk.IO;
+using Sdk.Ebx;
+using Xunit;
+
+namespace FrostySdk.Tests
+{
+    public class RecordTests
+    {
+        [Fact]
+        public void RecordsWithEqualFieldsAreEqualAndHashAlike()
+        {
+            var a = new FrostySdk.Ebx.BannedPlayer { Name = "Player", PersonaId = 10, PlatformId = 20 };
+            var b = new FrostySdk.Ebx.BannedPlayer { Name = new CString("Player"), PersonaId = 10, PlatformId = 20 };
+            Assert.Equal(a, b);
+            Assert.Equal(a.GetHashCode(), b.GetHashCode());
+
+            b.PlatformId = 21;
+            Assert.NotEqual(a, b);
+            b.PlatformId = 20;
+            b.Name = "Other";
+            Assert.NotEqual(a, b);
+        }
+
+        [Fact]
+        public void NewRecordStartsWithItsNestedRecordAndLists()
+        {
+            var a = new CollectorButtonPromptsChanged();
+            Assert.NotNull(a.PromptData);
+            Assert.NotNull(a.Entity);
+            var frosty = new FrostySdk.Ebx.CsmUiFeedbackData();
+            Assert.NotNull(frosty.DesiredCsmStatesRef);
+            Assert.NotNull(frosty.FakeIntents);
+
+            var b = new CollectorButtonPromptsChanged { PromptData = a.PromptData, Entity = a.Entity, PlayerId = a.PlayerId };
+            Assert.Equal(a, b);
+            Assert.Equal(a.GetHashCode(), b.GetHashCode());
+            b.PlayerId = LocalPlayerId.LocalPlayerId_1;
+            Assert.NotEqual(a, b);
+        }
+    }
+}
