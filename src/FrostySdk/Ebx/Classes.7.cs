@@ -66,6 +66,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(4)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-293555765)]
 		[EbxFieldMetaAttribute((ushort)24709, 0u, null, false, 0)]
 		public VideoBoardTransitionAsset ForegroundRightAsset
@@ -81,6 +82,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(3)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(785640289)]
 		[EbxFieldMetaAttribute((ushort)24709, 4u, null, false, 0)]
 		public VideoBoardTransitionAsset ForegroundLeftAsset
@@ -96,6 +98,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(0)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1157012035)]
 		[EbxFieldMetaAttribute((ushort)24709, 8u, null, false, 0)]
 		public VideoBoardAsset BackgroundLeftAsset
@@ -111,6 +114,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(1)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(2136134420)]
 		[EbxFieldMetaAttribute((ushort)24709, 12u, null, false, 0)]
 		public VideoBoardAsset BackgroundRightAsset
@@ -126,6 +130,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(2)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1955738561)]
 		[EbxFieldMetaAttribute((ushort)24709, 16u, null, false, 0)]
 		public VideoBoardAsset RibbonVideoAsset
@@ -188,6 +193,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(0)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1194160807)]
 		[EbxFieldMetaAttribute((ushort)8307, 0u, null, false, 0)]
 		public CString Image
@@ -203,6 +209,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(1)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(1687989751)]
 		[EbxFieldMetaAttribute((ushort)26658, 8u, null, false, 0)]
 		public Vec2 Position
@@ -218,6 +225,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(2)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-340513776)]
 		[EbxFieldMetaAttribute((ushort)26658, 16u, null, false, 0)]
 		public Vec2 Size
@@ -233,6 +241,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(3)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1152824291)]
 		[EbxFieldMetaAttribute((ushort)24739, 24u, null, false, 0)]
 		public bool FillVideoBoard
@@ -290,6 +299,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(3)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-340513776)]
 		[EbxFieldMetaAttribute((ushort)26658, 0u, null, false, 0)]
 		public Vec2 Size
@@ -305,6 +315,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(2)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(1687989751)]
 		[EbxFieldMetaAttribute((ushort)26658, 8u, null, false, 0)]
 		public Vec2 Position
@@ -320,6 +331,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(0)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-397493245)]
 		[EbxFieldMetaAttribute((ushort)24819, 16u, null, false, 0)]
 		public int Movie
@@ -335,6 +347,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(4)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1152824291)]
 		[EbxFieldMetaAttribute((ushort)24739, 20u, null, false, 0)]
 		public bool FillVideoBoard
@@ -350,6 +363,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(1)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(1396694178)]
 		[EbxFieldMetaAttribute((ushort)24739, 21u, null, false, 0)]
 		public bool ShouldLoop
@@ -405,6 +419,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(1)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1680010696)]
 		[EbxFieldMetaAttribute((ushort)34, 0u, null, false, 0)]
 		public VideoBoardImageData ImageLayer
@@ -420,6 +435,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(0)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(169139993)]
 		[EbxFieldMetaAttribute((ushort)16418, 32u, null, false, 0)]
 		public VideoBoardMovieData MovieLayer
@@ -435,6 +451,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(2)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1354166585)]
 		[EbxFieldMetaAttribute((ushort)24739, 56u, null, false, 0)]
 		public bool IsLeftVideoBoard
@@ -487,7 +504,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[IsTransientAttribute]
 		[FieldIndexAttribute(-2)]
-		[IsReadOnlyAttribute]
+		[IsReadOnlyAttribute(true)]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
 		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, 0)]
@@ -511,6 +528,7 @@ namespace FrostySdk.Ebx
 		/// ViewDescriptionGroupItem as the element type.
 		/// </summary>
 		[FieldIndexAttribute(0)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-371438712)]
 		[EbxFieldMetaAttribute((ushort)68, 24u, typeof(ViewDescriptionGroupItem), true, 34)]
 		public List<ViewDescriptionGroupItem> Views
@@ -562,6 +580,7 @@ namespace FrostySdk.Ebx
 		/// The field meta restricts this pointer to ViewSlotAsset targets.
 		/// </summary>
 		[FieldIndexAttribute(0)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1404727156)]
 		[EbxFieldMetaAttribute((ushort)49, 0u, typeof(ViewSlotAsset), false, 0)]
 		public PointerRef Slot
@@ -580,6 +599,7 @@ namespace FrostySdk.Ebx
 		/// The field meta restricts this pointer to ViewDescription targets.
 		/// </summary>
 		[FieldIndexAttribute(1)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1725884093)]
 		[EbxFieldMetaAttribute((ushort)49, 8u, typeof(ViewDescription), false, 0)]
 		public PointerRef ViewDescription
@@ -689,6 +709,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(4)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(569827558)]
 		[EbxFieldMetaAttribute((ushort)26658, 0u, null, false, 0)]
 		public Vec3 Color
@@ -704,6 +725,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(1)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(150542872)]
 		[EbxFieldMetaAttribute((ushort)26658, 16u, null, false, 0)]
 		public Vec2 Scale
@@ -719,6 +741,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(2)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(112885579)]
 		[EbxFieldMetaAttribute((ushort)26658, 24u, null, false, 0)]
 		public Vec2 Offset
@@ -734,6 +757,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(5)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(589835755)]
 		[EbxFieldMetaAttribute((ushort)24883, 32u, null, false, 0)]
 		public float Opacity
@@ -749,6 +773,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(3)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(638404859)]
 		[EbxFieldMetaAttribute((ushort)24883, 36u, null, false, 0)]
 		public float Exponent
@@ -764,6 +789,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(6)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1976579720)]
 		[EbxFieldMetaAttribute((ushort)24771, 40u, null, false, 0)]
 		public byte FieldFlagOverride0
@@ -779,6 +805,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(0)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(1827160489)]
 		[EbxFieldMetaAttribute((ushort)24739, 41u, null, false, 0)]
 		public bool Enable
@@ -794,6 +821,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(7)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-673607336)]
 		[EbxFieldMetaAttribute((ushort)24771, 42u, null, false, 0)]
 		public byte FieldFlagChanged0
@@ -821,6 +849,7 @@ namespace FrostySdk.Ebx
 		protected int _MethodIndex;
 
 		[FieldIndexAttribute(11)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-2105280091)]
 		[EbxFieldMetaAttribute((ushort)34, 88u, null, false, 0)]
 		public ClassInfoRef OwnerTypeRef
@@ -836,6 +865,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(12)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-417688073)]
 		[EbxFieldMetaAttribute((ushort)24819, 104u, null, false, 0)]
 		public int MethodIndex
@@ -875,6 +905,7 @@ namespace FrostySdk.Ebx
 		protected bool _Visible;
 
 		[FieldIndexAttribute(4)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(1306780516)]
 		[EbxFieldMetaAttribute((ushort)24883, 32u, null, false, 0)]
 		public float MoveThreshold
@@ -890,6 +921,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(2)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(1565031485)]
 		[EbxFieldMetaAttribute((ushort)24883, 36u, null, false, 0)]
 		public float StickMagnitude
@@ -905,6 +937,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(3)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(703000569)]
 		[EbxFieldMetaAttribute((ushort)24883, 40u, null, false, 0)]
 		public float StickDirection
@@ -920,6 +953,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(1)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-997037432)]
 		[EbxFieldMetaAttribute((ushort)24739, 44u, null, false, 0)]
 		public bool Visible
@@ -974,6 +1008,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(0)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-1555678603)]
 		[EbxFieldMetaAttribute((ushort)26658, 0u, null, false, 0)]
 		public LinearTransform Transform
@@ -989,6 +1024,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(1)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-673607336)]
 		[EbxFieldMetaAttribute((ushort)24771, 64u, null, false, 0)]
 		public byte FieldFlagChanged0
@@ -1017,6 +1053,7 @@ namespace FrostySdk.Ebx
 		protected uint _HideTreshold;
 
 		[FieldIndexAttribute(4)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-953455126)]
 		[EbxFieldMetaAttribute((ushort)24883, 96u, null, false, 0)]
 		public float VisualCullScreenArea
@@ -1032,6 +1069,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndexAttribute(2)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(-565938972)]
 		[EbxFieldMetaAttribute((ushort)24709, 100u, null, false, 0)]
 		public Realm Realm
@@ -1051,6 +1089,7 @@ namespace FrostySdk.Ebx
 		/// in HashAttribute.
 		/// </summary>
 		[FieldIndexAttribute(3)]
+		[IsReadOnlyAttribute(false)]
 		[HashAttribute(1846763063)]
 		[EbxFieldMetaAttribute((ushort)24835, 104u, null, false, 0)]
 		public uint HideTreshold
