@@ -37,5 +37,24 @@ namespace FrostySdk.Tests
             b.PlayerId = LocalPlayerId.LocalPlayerId_1;
             Assert.NotEqual(a, b);
         }
+
+        [Fact]
+        public void ReferenceAndBoxedFieldsCompareByWhatTheyHold()
+        {
+            object target = new object();
+            var a = new FrostySdk.Ebx.MEJournalSystemCategoryContainer { Category = new PointerRef(target) };
+            var b = new FrostySdk.Ebx.MEJournalSystemCategoryContainer { Category = new PointerRef(target), ChildCategories = a.ChildCategories };
+            Assert.Equal(a, b);
+            Assert.Equal(a.GetHashCode(), b.GetHashCode());
+            b.Category = new PointerRef(new object());
+            Assert.NotEqual(a, b);
+
+            var c = new AudioSnapshotParameterValue { BoxedValue = new BoxedValueRef(3), ParameterIndex = 1 };
+            var d = new AudioSnapshotParameterValue { BoxedValue = new BoxedValueRef(3), ParameterIndex = 1 };
+            Assert.Equal(c, d);
+            Assert.Equal(c.GetHashCode(), d.GetHashCode());
+            d.BoxedValue = new BoxedValueRef(4);
+            Assert.NotEqual(c, d);
+        }
     }
 }

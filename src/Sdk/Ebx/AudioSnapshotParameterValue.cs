@@ -60,8 +60,8 @@ namespace Sdk.Ebx
             }
 
             AudioSnapshotParameterValue other = (AudioSnapshotParameterValue)obj;
-            // BoxedValue is compared by reference, so copies holding the same value are unequal.
-            return ReferenceEquals(BoxedValue, other.BoxedValue) && ParameterIndex == other.ParameterIndex;
+            // BoxedValue is compared by value, so copies holding the same value are equal.
+            return BoxedValue == other.BoxedValue && ParameterIndex == other.ParameterIndex;
         }
 
         /// <summary>

@@ -39,8 +39,8 @@ namespace Sdk.Ebx
             }
 
             AudioSnapshotSlewFunction other = (AudioSnapshotSlewFunction)obj;
-            // Equality rests on MethodType being the same TypeRef object, not an equal one.
-            return ReferenceEquals(MethodType, other.MethodType);
+            // Equality rests on MethodType being an equal TypeRef.
+            return MethodType == other.MethodType;
         }
 
         /// <summary>

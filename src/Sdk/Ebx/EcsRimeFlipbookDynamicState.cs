@@ -117,7 +117,7 @@ namespace Sdk.Ebx
             EcsRimeFlipbookDynamicState other = ((EcsRimeFlipbookDynamicState)(obj));
             // The order of terms matches GetHashCode below. Keep them aligned when adding a field
             // so both cover the same set.
-            return ((object.ReferenceEquals(this.Texture, other.Texture) && 
+            return ((this.Texture == other.Texture && 
                 (this.Progress == other.Progress && 
                 (this.ResizeMode == other.ResizeMode && 
                 (this.RestartEventCounter.Equals(other.RestartEventCounter) && 

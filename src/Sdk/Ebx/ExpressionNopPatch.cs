@@ -54,9 +54,8 @@ namespace Sdk.Ebx
 				return false;
 			}
 			ExpressionNopPatch expressionNopPatch = (ExpressionNopPatch)obj;
-			// Value is compared by reference, so two distinct TypeRef objects with the same
-			// contents are not equal.
-			return object.ReferenceEquals(Value, expressionNopPatch.Value) && RegisterOffset == expressionNopPatch.RegisterOffset;
+			// Value is compared by value, so two TypeRefs with the same contents are equal.
+			return Value == expressionNopPatch.Value && RegisterOffset == expressionNopPatch.RegisterOffset;
 		}
 
 		public override int GetHashCode()

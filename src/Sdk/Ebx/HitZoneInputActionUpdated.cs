@@ -87,9 +87,9 @@ namespace Sdk.Ebx
                 return false;
             }
             HitZoneInputActionUpdated other = (HitZoneInputActionUpdated)obj;
-            // Two fields use ReferenceEquals and the other five use ==. MatchTime is a float, so a
+            // SourceEntity uses ReferenceEquals and the other six use ==. MatchTime is a float, so a
             // NaN time makes a record unequal even to itself.
-            return ReferenceEquals(OutputValue, other.OutputValue) && ReferenceEquals(SourceEntity, other.SourceEntity) && Action == other.Action && MatchTime == other.MatchTime && MatchResult == other.MatchResult && PlayerId == other.PlayerId && Hovered == other.Hovered;
+            return OutputValue == other.OutputValue && ReferenceEquals(SourceEntity, other.SourceEntity) && Action == other.Action && MatchTime == other.MatchTime && MatchResult == other.MatchResult && PlayerId == other.PlayerId && Hovered == other.Hovered;
         }
 
         public override int GetHashCode()

@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             ShaderExpressionParameterLiveTweakValue d = (ShaderExpressionParameterLiveTweakValue)obj;
-            return object.ReferenceEquals(Value, d.Value) && ParameterGuid == d.ParameterGuid;
+            return Value == d.Value && ParameterGuid == d.ParameterGuid;
         }
         public override int GetHashCode() {
             // FNV-style mix: seed times prime, XOR each field hash, multiply again. Hashing Value

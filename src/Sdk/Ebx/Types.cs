@@ -174,10 +174,10 @@ namespace Sdk.Ebx
 		{
 			if (obj == null || !(obj is AppearanceExpressionShaderParameterPipelineData)) return false;
 			AppearanceExpressionShaderParameterPipelineData d = (AppearanceExpressionShaderParameterPipelineData)obj;
-			// Value and Key are compared by reference, so two entries holding equal but separate
+			// Key is compared by reference, so two entries holding equal but separate
 			// key objects are unequal. A hash built from Key's value hash may still match for such
 			// entries, which is allowed because equal hashes don't require equality.
-			return ReferenceEquals(Value, d.Value) && ReferenceEquals(Key, d.Key) && EventHash == d.EventHash && PropertyHash == d.PropertyHash && Flags == d.Flags;
+			return Value == d.Value && ReferenceEquals(Key, d.Key) && EventHash == d.EventHash && PropertyHash == d.PropertyHash && Flags == d.Flags;
 		}
 
 		public override int GetHashCode()
