@@ -30,6 +30,9 @@ namespace FrostySdk.Tests
             var frosty = new FrostySdk.Ebx.CsmUiFeedbackData();
             Assert.NotNull(frosty.DesiredCsmStatesRef);
             Assert.NotNull(frosty.FakeIntents);
+            // Each new sphere creates its own Vec3, and they compare by value.
+            Assert.Equal(new FrostySdk.Ebx.CollisionSphere(), new FrostySdk.Ebx.CollisionSphere());
+            Assert.Equal(new FrostySdk.Ebx.CollisionSphere().GetHashCode(), new FrostySdk.Ebx.CollisionSphere().GetHashCode());
 
             var b = new CollectorButtonPromptsChanged { PromptData = a.PromptData, Entity = a.Entity, PlayerId = a.PlayerId };
             Assert.Equal(a, b);

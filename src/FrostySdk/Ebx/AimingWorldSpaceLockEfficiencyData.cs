@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class AimingWorldSpaceLockEfficiencyData
+	public record AimingWorldSpaceLockEfficiencyData
 	{
 	}
 }

@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class Animated3pOnlyWeaponBinding
+	public record Animated3pOnlyWeaponBinding
 	{
 	}
 }

@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class BFUIInputModeSettings
+	public record BFUIInputModeSettings
 	{
 	}
 }

@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class BlueLockMinMax
+	public record BlueLockMinMax
 	{
 	}
 }

@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class CameraImpactShake
+	public record CameraImpactShake
 	{
 	}
 }

@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class CinebotSprungArmData
+	public record CinebotSprungArmData
 	{
 	}
 }

@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class ClimateTypeSettings
+	public record ClimateTypeSettings
 	{
 	}
 }

@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class CraniumFGDBPlayer
+	public record CraniumFGDBPlayer
 	{
 	}
 }

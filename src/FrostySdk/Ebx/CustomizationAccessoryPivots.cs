@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class CustomizationAccessoryPivots
+	public record CustomizationAccessoryPivots
 	{
 	}
 }

@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class CustomizationOptions
+	public record CustomizationOptions
 	{
 	}
 }

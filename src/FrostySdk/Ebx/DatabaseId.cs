@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class DatabaseId
+	public record DatabaseId
 	{
 	}
 }

@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class DroidCompanionBinding
+	public record DroidCompanionBinding
 	{
 	}
 }

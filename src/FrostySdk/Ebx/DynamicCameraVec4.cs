@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class DynamicCameraVec4
+	public record DynamicCameraVec4
 	{
 	}
 }

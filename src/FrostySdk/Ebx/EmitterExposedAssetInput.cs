@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class EmitterExposedAssetInput
+	public record EmitterExposedAssetInput
 	{
 	}
 }

@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class FollowMoverSpec
+	public record FollowMoverSpec
 	{
 	}
 }

@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class HlslBool
+	public record HlslBool
 	{
 	}
 }

@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class ICEChannel
+	public record ICEChannel
 	{
 	}
 }

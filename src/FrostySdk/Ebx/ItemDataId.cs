@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class ItemDataId
+	public record ItemDataId
 	{
 	}
 }

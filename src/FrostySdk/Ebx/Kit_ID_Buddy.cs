@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class Kit_ID_Buddy
+	public record Kit_ID_Buddy
 	{
 	}
 }

@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class Kit_ID_BuddyVehicle
+	public record Kit_ID_BuddyVehicle
 	{
 	}
 }

@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class LeagueStandings
+	public record LeagueStandings
 	{
 	}
 }

@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class MPModeData
+	public record MPModeData
 	{
 	}
 }

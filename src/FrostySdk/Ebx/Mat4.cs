@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class Mat4
+	public record Mat4
 	{
 	}
 }

@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class PickupSettingsData
+	public record PickupSettingsData
 	{
 	}
 }

@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class PlayerInfoWidgetData
+	public record PlayerInfoWidgetData
 	{
 	}
 }

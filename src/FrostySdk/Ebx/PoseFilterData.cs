@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class PoseFilterData
+	public record PoseFilterData
 	{
 	}
 }

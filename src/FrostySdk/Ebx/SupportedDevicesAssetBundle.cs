@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class SupportedDevicesAssetBundle
+	public record SupportedDevicesAssetBundle
 	{
 	}
 }

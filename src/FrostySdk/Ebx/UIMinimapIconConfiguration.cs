@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class UIMinimapIconConfiguration
+	public record UIMinimapIconConfiguration
 	{
 	}
 }

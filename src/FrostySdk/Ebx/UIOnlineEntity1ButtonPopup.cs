@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class UIOnlineEntity1ButtonPopup
+	public record UIOnlineEntity1ButtonPopup
 	{
 	}
 }

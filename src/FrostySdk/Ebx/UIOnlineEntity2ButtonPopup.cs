@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class UIOnlineEntity2ButtonPopup
+	public record UIOnlineEntity2ButtonPopup
 	{
 	}
 }

@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class UIWorldZoneDistanceConfiguration
+	public record UIWorldZoneDistanceConfiguration
 	{
 	}
 }

@@ -1,6 +1,6 @@
 namespace FrostySdk.Ebx
 {
-	public class ZoneStreamerInfo
+	public record ZoneStreamerInfo
 	{
 	}
 }

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	public class DynamicCameraVec3
+	public record DynamicCameraVec3
 	{
 	}
 }

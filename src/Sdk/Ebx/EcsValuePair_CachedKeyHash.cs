@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	public class EcsValuePair_CachedKeyHash
+	public record EcsValuePair_CachedKeyHash
 	{
 	}
 }

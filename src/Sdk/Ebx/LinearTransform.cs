@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	public class LinearTransform
+	public record LinearTransform
 	{
 	}
 }

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	public class MaterialDecl
+	public record MaterialDecl
 	{
 	}
 }

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	public class UIAutoMappedTexture
+	public record UIAutoMappedTexture
 	{
 	}
 }

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	public class Vec2
+	public record Vec2
 	{
 	}
 }

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	public class Vec2Simd
+	public record Vec2Simd
 	{
 	}
 }

@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	public class Vec3
+	public record Vec3
 	{
 	}
 }

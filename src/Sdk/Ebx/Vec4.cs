@@ -1,6 +1,6 @@
 namespace Sdk.Ebx
 {
-	public class Vec4
+	public record Vec4
 	{
 	}
 }
