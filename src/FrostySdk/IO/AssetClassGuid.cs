@@ -21,7 +21,5 @@ namespace FrostySdk.IO
 		public override bool Equals(object obj) => obj is AssetClassGuid other && this == other;
 
 		public override int GetHashCode() => ExportedGuid.GetHashCode();
-
-		public override string ToString() => ExportedGuid.ToString();
 	}
 }
