@@ -54,9 +54,9 @@ namespace Sdk.Ebx {
             }
         }
         [HashAttribute(-186806788)]
-        [EbxFieldMetaAttribute((ushort)68, 72u, typeof(global::Sdk.Ebx.BoolOverride), true, (ushort)24704)]
+        [EbxFieldMetaAttribute((ushort)68, 72u, typeof(FrostySdk.Ebx.BoolOverride), true, (ushort)24704)]
         [FieldIndexAttribute(2)]
-        public global::System.Collections.Generic.List<global::Sdk.Ebx.BoolOverride> ClampMaximumValrono
+        public global::System.Collections.Generic.List<FrostySdk.Ebx.BoolOverride> ClampMaximumValrono
 		{
             get
 			{
@@ -323,7 +323,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected global::Sdk.Ebx.CrowdTextureArray _StaticTextureArray = new global::Sdk.Ebx.CrowdTextureArray();
 		protected global::System.Collections.Generic.List<PointerRef> _MorphTargets = new global::System.Collections.Generic.List<PointerRef>();
-		protected global::System.Collections.Generic.List<global::Sdk.Ebx.BoolOverride> _ClampMaximumValrono = new global::System.Collections.Generic.List<global::Sdk.Ebx.BoolOverride>();
+		protected global::System.Collections.Generic.List<FrostySdk.Ebx.BoolOverride> _ClampMaximumValrono = new global::System.Collections.Generic.List<FrostySdk.Ebx.BoolOverride>();
 		protected global::System.Collections.Generic.List<PointerRef> _Mesh = new global::System.Collections.Generic.List<PointerRef>();
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdVertexAnimationType> _VertexAnimationType = new global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdVertexAnimationType>();
 		protected global::System.Collections.Generic.List<byte> _Priority = new global::System.Collections.Generic.List<byte>();

@@ -17,7 +17,7 @@ public class SwarmMeshEntityData : ComponentEntityData
 	protected PointerRef _MorphTargets;
 	protected PointerRef _Mesh;
 	protected bool _TargetTrackingEnabled;
-	protected global::Sdk.Ebx.BoolOverride _ClampMaximumValrono;
+	protected FrostySdk.Ebx.BoolOverride _ClampMaximumValrono;
 	protected uint _VariationHash;
 	protected bool _IsPropItem;
 	protected byte _Priority;
@@ -69,7 +69,7 @@ public class SwarmMeshEntityData : ComponentEntityData
 	[HashAttribute(-186806788)]
 	[EbxFieldMetaAttribute((ushort)16517, 144u, (global::System.Type)null, false, (ushort)0)]
 	[FieldIndexAttribute(14)]
-	public global::Sdk.Ebx.BoolOverride ClampMaximumValrono {
+	public FrostySdk.Ebx.BoolOverride ClampMaximumValrono {
 		get {
 			return _ClampMaximumValrono;
 		}

@@ -1,6 +1,0 @@
-namespace Sdk.Ebx
-{
-	public enum BoolOverride
-	{
-	}
-}
