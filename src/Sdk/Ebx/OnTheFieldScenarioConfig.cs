@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMeta(24709, 48, null, false, 0)]
 		[FieldIndex(19)]
 		[Hash(1379294998)]
-		public Team TimeoutTeam {
+		public FrostySdk.Ebx.Team TimeoutTeam {
 			get {
 				return _TimeoutTeam;
 			}
@@ -177,7 +177,7 @@ namespace Sdk.Ebx {
 		[EbxFieldMeta(24709, 88, null, false, 0)]
 		[FieldIndex(7)]
 		[Hash(-717490568)]
-		public Team OffTeam {
+		public FrostySdk.Ebx.Team OffTeam {
 			get {
 				return _OffTeam;
 			}
@@ -482,7 +482,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected PointerRef _DefensePlay;
 		protected PointerRef _OffensePlay;
-		protected Team _TimeoutTeam;
+		protected FrostySdk.Ebx.Team _TimeoutTeam;
 		protected int _HomeTimeouts;
 		protected Quarter _Quarter;
 		protected float _MaxPlayArtDelay;
@@ -492,7 +492,7 @@ namespace Sdk.Ebx {
 		protected int _StoryDrive;
 		protected int _AwayScore;
 		protected int _QuarterTimeAdjustment;
-		protected Team _OffTeam;
+		protected FrostySdk.Ebx.Team _OffTeam;
 		protected int _SoloEligibleReceiverId;
 		protected float _MinPlayArtDelay;
 		protected int _TimeOnClock;

@@ -40,8 +40,8 @@ namespace Sdk.Ebx {
 		[Hash(1379294998)]
 		[EbxFieldMeta(24709, 16, null, false, 0)]
 		[FieldIndex(18)]
-		public Team TimeoutTeam { get { return _TimeoutTeam; } set { _TimeoutTeam = value; } }
-		protected Team _TimeoutTeam;
+		public FrostySdk.Ebx.Team TimeoutTeam { get { return _TimeoutTeam; } set { _TimeoutTeam = value; } }
+		protected FrostySdk.Ebx.Team _TimeoutTeam;
 
 		[Hash(-1231837000)]
 		[EbxFieldMeta(24819, 20, null, false, 0)]
@@ -112,8 +112,8 @@ namespace Sdk.Ebx {
 		[Hash(-717490568)]
 		[EbxFieldMeta(24709, 56, null, false, 0)]
 		[FieldIndex(6)]
-		public Team OffTeam { get { return _OffTeam; } set { _OffTeam = value; } }
-		protected Team _OffTeam;
+		public FrostySdk.Ebx.Team OffTeam { get { return _OffTeam; } set { _OffTeam = value; } }
+		protected FrostySdk.Ebx.Team _OffTeam;
 
 		[Hash(-471923041)]
 		[EbxFieldMeta(24819, 60, null, false, 0)]
@@ -275,9 +275,8 @@ namespace Sdk.Ebx {
 			    return false;
 		    }
 		    var instance = (OnTheFieldScenarioData)obj;
-		    // The two references are cast to object, so == compares boxed values by reference
-		    // rather than calling a value comparison; two separately boxed references are never
-		    // equal here even with identical contents.
+		    // The two references are compared by value with PointerRef's ==, so two separate
+		    // references with identical contents are equal.
 		    return DefensePlay == instance.DefensePlay && OffensePlay == instance.OffensePlay && TimeoutTeam == instance.TimeoutTeam && HomeTimeouts == instance.HomeTimeouts && Quarter == instance.Quarter && MaxPlayArtDelay == instance.MaxPlayArtDelay && LineOfScrimmage == instance.LineOfScrimmage && SlowDown == instance.SlowDown && AwayTimeouts == instance.AwayTimeouts && StoryDrive == instance.StoryDrive && AwayScore == instance.AwayScore && QuarterTimeAdjustment == instance.QuarterTimeAdjustment && OffTeam == instance.OffTeam && SoloEligibleReceiverId == instance.SoloEligibleReceiverId && MinPlayArtDelay == instance.MinPlayArtDelay && TimeOnClock == instance.TimeOnClock && YardsToGo == instance.YardsToGo && AwayScoreAdjustment == instance.AwayScoreAdjustment && Down == instance.Down && HomeScore == instance.HomeScore && FieldOrientation == instance.FieldOrientation && HomeScoreAdjustment == instance.HomeScoreAdjustment && SkipTwoMinuteWarning == instance.SkipTwoMinuteWarning && ForcePostGame == instance.ForcePostGame && OffsetLineOfScrimmage == instance.OffsetLineOfScrimmage && GoToPause == instance.GoToPause && SkipHuddle == instance.SkipHuddle && ForceOffPlayArt == instance.ForceOffPlayArt && ForceStopClock == instance.ForceStopClock && DisableAllPassingIcons == instance.DisableAllPassingIcons && ForceDefPlayArt == instance.ForceDefPlayArt && IncrementalStats == instance.IncrementalStats && ForceQuickSnap == instance.ForceQuickSnap && GenerateStats == instance.GenerateStats && IncrementDown == instance.IncrementDown && HidePlayCall == instance.HidePlayCall;
 	    }
 
