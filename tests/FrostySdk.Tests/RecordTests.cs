@@ -59,5 +59,38 @@ namespace FrostySdk.Tests
             d.BoxedValue = new BoxedValueRef(4);
             Assert.NotEqual(c, d);
         }
+
+        [Fact]
+        public void StructFieldsOnceComparedThroughObjectCompareByValue()
+        {
+            object font = new object();
+            AssertByValue(new AutoCreatedDispatcher { ParameterType = new TypeRef("A") }, (a, b) => { b.FieldOffset = a.FieldOffset; b.ParameterType = new TypeRef("A"); }, b => b.ParameterType = new TypeRef("B"));
+            AssertByValue(new PortInfo { PortType = new TypeRef("A") }, (a, b) => b.PortType = new TypeRef("A"), b => b.PortType = new TypeRef("B"));
+            AssertByValue(new ShaderExpressionParameterValue { Value = new BoxedValueRef(3) }, (a, b) => b.Value = new BoxedValueRef(3), b => b.Value = new BoxedValueRef(4));
+            AssertByValue(new TimelineKeyBoxedValuePair { Value = new BoxedValueRef(3) }, (a, b) => b.Value = new BoxedValueRef(3), b => b.Value = new BoxedValueRef(4));
+            AssertByValue(new TrueTypeFontInfo { Font = new PointerRef(font) }, (a, b) => b.Font = new PointerRef(font), b => b.Font = new PointerRef(new object()));
+            AssertByValue(new UIImTextCommandConfig { Style = new PointerRef(font) }, (a, b) => b.Style = new PointerRef(font), b => b.Effect = new PointerRef(font));
+            AssertByValue(new ZallenixZoneTexture { ZoneTexture = new PointerRef(font) }, (a, b) => b.ZoneTexture = new PointerRef(font), b => b.ZoneTexture = new PointerRef(new object()));
+        }
+
+        private static void AssertByValue<T>(T a, System.Action<T, T> share, System.Action<T> change) where T : new()
+        {
+            var b = new T();
+            share(a, b);
+            Assert.Equal(a, b);
+            Assert.Equal(a.GetHashCode(), b.GetHashCode());
+            change(b);
+            Assert.NotEqual(a, b);
+        }
+
+        [Fact]
+        public void EnumFieldsStartAtTheirFirstMember()
+        {
+            var a = new OnTheFieldScenarioData();
+            Assert.Equal(FrostySdk.Ebx.Team.Team_Home, a.TimeoutTeam);
+            Assert.Equal(a, new OnTheFieldScenarioData());
+            Assert.Equal(a.GetHashCode(), new OnTheFieldScenarioData().GetHashCode());
+            Assert.Equal(FrostySdk.Ebx.BoolOverride.BoolOverride_Inherit, new RenderingOverrides().RaytraceEnable);
+        }
     }
 }

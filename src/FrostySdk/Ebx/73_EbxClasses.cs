@@ -200,9 +200,8 @@ namespace FrostySdk.Ebx {
                 return false;
             }
             LegacyMixerSoundComponentState a = (LegacyMixerSoundComponentState)obj;
-            // Mixer is compared with the == operator, with the right side cast to object. Whether
-            // two PointerRef values count as equal depends on which operator overload is chosen,
-            // not on the referenced asset.
+            // Mixer is compared by value with the PointerRef == operator, so two states are equal
+            // when they point at the same mixer object and hold the same MixerInstance.
             return Mixer == a.Mixer && MixerInstance == a.MixerInstance;
         }
         public override int GetHashCode() {

@@ -173,8 +173,8 @@ namespace FrostySdk.Ebx
         }
 
         /// <summary>
-        /// Every field must match. TargetTexture is compared after a cast to object, so it is
-        /// checked by reference; Name is compared by its string value.
+        /// Every field must match. TargetTexture is compared by value with the PointerRef ==
+        /// operator; Name is compared by its string value.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -259,8 +259,7 @@ namespace FrostySdk.Ebx
 			// The cast to object makes this a reference comparison, so the check is on the same
 			// FunctionTypeInfoRef instance, not on its contents.
 			if ((object)Function != (object)_o.Function) return false;
-			// The right side is boxed to object, so this comparison goes through object, not
-			// through any PointerRef-specific operator.
+			// UpdatePass is compared by value through the PointerRef != operator.
 			if (UpdatePass != _o.UpdatePass) return false;
 			if (FieldOffset != _o.FieldOffset) return false;
 			return true;

@@ -667,8 +667,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			UIDrawRadarIconCommandStaticState obj2 = (UIDrawRadarIconCommandStaticState)obj;
-			// DirectionShapeAsset is compared with `!=` against an object-cast operand. Whatever
-			// the PointerRef type defines, this is the object comparison.
+			// DirectionShapeAsset is compared by value with the PointerRef `!=` operator.
 			if (DirectionShapeAsset != obj2.DirectionShapeAsset || (object)DirectionShapeSize != (object)obj2.DirectionShapeSize || WorldRadius != obj2.WorldRadius || IconType != obj2.IconType || Dummy != obj2.Dummy)
 			{
 				return false;

@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// The row count is compared by value, the blueprint through the object overload.
+		/// The row count and the blueprint are both compared by value.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			MessageV3Action messageV3Action = (MessageV3Action)obj;
-			// The type string is compared by contents, Data as an object reference.
+			// The type string is compared by contents, Data by value with PointerRef's ==.
 			return (string)type == (string)messageV3Action.type && Data == messageV3Action.Data;
 		}
 

@@ -103,7 +103,7 @@ namespace FrostySdk.Ebx
 			}
 			MessageV3Render messageV3Render = (MessageV3Render)obj;
 			// Strings are cast to string so that their contents are compared, while Data is
-			// compared as an object reference.
+			// compared by value with PointerRef's ==.
 			return (string)asset == (string)messageV3Render.asset && (string)contentId == (string)messageV3Render.contentId && (string)text == (string)messageV3Render.text && (string)adUnitId == (string)messageV3Render.adUnitId && Data == messageV3Render.Data;
 		}
 

@@ -134,8 +134,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			MessageV3Track messageV3Track = (MessageV3Track)obj;
-			// Each string is cast so that contents are compared; Data is compared as a reference
-			// through its object form.
+			// Each string is cast so that contents are compared; Data is compared by value with
+			// PointerRef's ==.
 			return (string)experimentGrp == (string)messageV3Track.experimentGrp && (string)trackingTag == (string)messageV3Track.trackingTag && (string)view == (string)messageV3Track.view && (string)action == (string)messageV3Track.action && (string)conv == (string)messageV3Track.conv && (string)error == (string)messageV3Track.error && Data == messageV3Track.Data;
 		}
 

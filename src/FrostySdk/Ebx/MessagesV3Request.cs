@@ -116,7 +116,7 @@ namespace FrostySdk.Ebx
 
 		/// <summary>
 		/// pidMap, didMap and State are references to JsonMap objects, and equality compares them
-		/// by reference.
+		/// by value with PointerRef's ==.
 		/// </summary>
 		[FieldIndex(7)]
 		[EbxFieldMeta(53, 28, typeof(JsonMap), false, 0)]
@@ -204,7 +204,7 @@ namespace FrostySdk.Ebx
 			}
 			MessagesV3Request messagesV3Request = (MessagesV3Request)obj;
 			// String fields are compared by value, ints and the bool directly, and the three map
-			// references by identity.
+			// references by value with PointerRef's ==.
 			return (string)govId == (string)messagesV3Request.govId && (string)clientId == (string)messagesV3Request.clientId && (string)yob == (string)messagesV3Request.yob && age == messagesV3Request.age && (string)geo == (string)messagesV3Request.geo && (string)debugIp == (string)messagesV3Request.debugIp && rand == messagesV3Request.rand && pidMap == messagesV3Request.pidMap && didMap == messagesV3Request.didMap && State == messagesV3Request.State && isDebug == messagesV3Request.isDebug;
 		}
 

@@ -31,8 +31,8 @@ namespace FrostySdk.Ebx
 				return false;
 
 			MoraleRefill item = (MoraleRefill)obj;
-			// RefillCurve and RefillMultipliers go through object comparison here, while
-			// DelayAfterDecrease is compared by value.
+			// RefillMultipliers goes through object comparison here, while RefillCurve and
+			// DelayAfterDecrease are compared by value.
 			return RefillCurve == item.RefillCurve && DelayAfterDecrease == item.DelayAfterDecrease && (object)RefillMultipliers == (object)item.RefillMultipliers;
 		}
 

@@ -71,8 +71,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			PerformanceTuningItemData performanceTuningItemData = (PerformanceTuningItemData)obj;
-			// The reference is compared with ==, cast to object, so it is reference identity, not
-			// value equality.
+			// The reference is compared by value with PointerRef's ==, so it matches when both point
+			// at the same object.
 			if (PerformanceTuningData == performanceTuningItemData.PerformanceTuningData && SliderRangeMax == performanceTuningItemData.SliderRangeMax)
 			{
 				return SliderRangeMin == performanceTuningItemData.SliderRangeMin;

@@ -133,9 +133,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			RimeVectorShapeElementDataDynamicState rimeVectorShapeElementDataDynamicState = (RimeVectorShapeElementDataDynamicState)obj;
-			// BaseLayoutData is compared by reference. Shape is boxed through the object cast, so
-			// the == here is a reference test on two separate boxes rather than a value compare of
-			// the pointers.
+			// BaseLayoutData is compared by reference. Shape is compared by value with
+			// PointerRef's ==.
 			return (object)BaseLayoutData == rimeVectorShapeElementDataDynamicState.BaseLayoutData && Shape == rimeVectorShapeElementDataDynamicState.Shape && ResizeMode == rimeVectorShapeElementDataDynamicState.ResizeMode && ExtraGeometry == rimeVectorShapeElementDataDynamicState.ExtraGeometry && GlowSize == rimeVectorShapeElementDataDynamicState.GlowSize && FieldFlagChanged0 == rimeVectorShapeElementDataDynamicState.FieldFlagChanged0 && ScaleLineWidths == rimeVectorShapeElementDataDynamicState.ScaleLineWidths;
 		}
 

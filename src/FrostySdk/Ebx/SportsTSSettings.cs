@@ -64,9 +64,9 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			SportsTSSettings sportsTSSettings = (SportsTSSettings)obj;
-			// The cast to object forces reference equality on ValronoGroupOverride, which bypasses any
-			// == overload on PointerRef. RigamateValronoGroup uses == on a class with no overload
-			// shown, so it is compared by reference too, not by value.
+			// ValronoGroupOverride goes through the == overload on PointerRef, so it is compared by
+			// value. RigamateValronoGroup uses == on a class with no overload shown, so it is
+			// compared by reference, not by value.
 			if (ValronoGroupOverride == sportsTSSettings.ValronoGroupOverride && RigamateValronoGroup == sportsTSSettings.RigamateValronoGroup)
 			{
 				return UseCustomValronoDetermination == sportsTSSettings.UseCustomValronoDetermination;

@@ -67,7 +67,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// A reference to a JsonMap; it can be null, and equality compares it by identity.
+		/// A reference to a JsonMap; it can be null, and equality compares it by value.
 		/// </summary>
 		[EbxFieldMeta(53, 16, typeof(JsonMap), false, 0)]
 		[FieldIndex(4)]
@@ -120,8 +120,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			TrackingV3Request trackingV3Request = (TrackingV3Request)obj;
-			// The four strings are compared by value, while pidMap and the tag list must be the
-			// very same instances.
+			// The four strings are compared by value, pidMap by value with PointerRef's ==, and the
+			// tag list must be the very same instance.
 			return (string)govId == (string)trackingV3Request.govId && (string)clientId == (string)trackingV3Request.clientId && (string)tId == (string)trackingV3Request.tId && (string)tIdT == (string)trackingV3Request.tIdT && pidMap == trackingV3Request.pidMap && trackingTagList == trackingV3Request.trackingTagList;
 		}
 

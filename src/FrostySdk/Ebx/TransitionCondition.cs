@@ -113,7 +113,7 @@ namespace FrostySdk.Ebx
                 return false;
 
             TransitionCondition val = (TransitionCondition)obj;
-            // Each PointerRef is compared against a boxed object, so this comparison goes through
+            // Each PointerRef is compared by value, so this comparison goes through the
             // operator overloads on PointerRef.
             return (object)ChildConditions == (object)val.ChildConditions && Target == val.Target && Blend == val.Blend && StartTick == val.StartTick && Length == val.Length && ConditionType == val.ConditionType && BoolChannel1 == val.BoolChannel1 && BoolChannel2 == val.BoolChannel2 && BoolCompareMode == val.BoolCompareMode && IntChannel == val.IntChannel && IntValue == val.IntValue && FloatChannel == val.FloatChannel && FloatValue == val.FloatValue && NumericCompareMode == val.NumericCompareMode && AlwaysActive == val.AlwaysActive && Invert == val.Invert;
         }

@@ -218,8 +218,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			UIImTextCommandConfig other = (UIImTextCommandConfig)obj;
-			// Effect and Style are compared against the other record's values cast to object.
-			// Whether this compares values or references depends on PointerRef's == overloads.
+			// Effect and Style are compared against the other record's values with PointerRef's
+			// == overloads, which compare by value.
 			if (Effect == other.Effect && Style == other.Style && Scale == other.Scale && Offset == other.Offset && HorizontalAlignment == other.HorizontalAlignment && VerticalAlignment == other.VerticalAlignment && Scrollable == other.Scrollable && ClipToRect == other.ClipToRect && PasswordMode == other.PasswordMode && UseLocaleDirection == other.UseLocaleDirection)
 			{
 				return Wordwrap == other.Wordwrap;

@@ -706,8 +706,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			WeaponSpecialAssignmentTimeScopesSetup weaponSpecialAssignmentTimeScopesSetup = (WeaponSpecialAssignmentTimeScopesSetup)obj;
-			// Each == compares a PointerRef against a boxed object, so it is a reference check
-			// rather than a value check, even though GetHashCode below combines the value hashes.
+			// Each == compares two PointerRef values, so it is a value check, in step with the value
+			// hashes that GetHashCode below combines.
 			return _Default == weaponSpecialAssignmentTimeScopesSetup.Default && _InOneLife == weaponSpecialAssignmentTimeScopesSetup.InOneLife && _InOneRound == weaponSpecialAssignmentTimeScopesSetup.InOneRound;
 		}
 

@@ -66,7 +66,7 @@ namespace Sdk.Ebx
             unchecked
             {
                 int hash = (int)2166136261;
-                // Object must hash consistently with the reference comparison in Equals, or equal
+                // Object must hash consistently with the value comparison in Equals, or equal
                 // instances could land in different buckets.
                 hash = (hash * 16777619) ^ Object.GetHashCode();
                 hash = (hash * 16777619) ^ Offset.GetHashCode();

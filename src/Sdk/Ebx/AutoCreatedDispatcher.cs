@@ -43,9 +43,9 @@ namespace Sdk.Ebx
                 return false;
             AutoCreatedDispatcher data = (AutoCreatedDispatcher)obj;
 
-            // Both sides are cast to object, so this compares references, not contents. Two
-            // separate equal-looking instances still differ.
-            if ((object)_ParameterType != (object)data._ParameterType) return false;
+            // The type reference is compared by value. FieldOffset is cast to object, so it
+            // compares references, not contents: two separate equal-looking offsets still differ.
+            if (_ParameterType != data._ParameterType) return false;
             if ((object)FieldOffset != (object)data.FieldOffset) return false;
 
             return true;

@@ -49,8 +49,7 @@ namespace Sdk.Ebx
                 return false;
             AutoCreatedField data = (AutoCreatedField)obj;
 
-            // PointerRef is compared after boxing one side to object, so the result depends on how
-            // PointerRef defines !=.
+            // PointerRef is compared by value, through the != that PointerRef defines.
             if (Asset != data.Asset) return false;
             if ((object)FieldOffset != (object)data.FieldOffset) return false;
             if (PatchData != data.PatchData) return false;

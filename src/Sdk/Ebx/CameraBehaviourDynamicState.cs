@@ -148,8 +148,8 @@ namespace Sdk.Ebx {
             }
         }
         /// <summary>
-        /// The transforms and BehaviourData are compared by reference, so two states with equal but
-        /// separate transform objects are not equal. The scalars are compared by value, and a float
+        /// The transforms are compared by reference, so two states with equal but separate transform
+        /// objects are not equal. BehaviourData and the scalars are compared by value, and a float
         /// NaN blend factor never equals itself.
         /// </summary>
         public override bool Equals(object obj) {

@@ -320,7 +320,7 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// Compares every property, including TimelineData, whose == has an object operand, and
+		/// Compares every property, including TimelineData, through the value == of PointerRef, and
 		/// DebugName, which is compared as string. A change to the property set has to be matched
 		/// here and in GetHashCode so that equal values still hash alike.
 		/// </summary>

@@ -21,8 +21,8 @@ public class ExpressionStateData
     [HashAttribute(-682437072)]
     public ExpressionRegister GraphPortRegister { get => _GraphPortRegister; set { _GraphPortRegister = value; } }
     /// <summary>
-    /// Equality compares values, so two equal but distinct PortType instances leave
-    /// the objects equal.
+    /// PortType is compared by value and GraphPortRegister by reference, so two equal but
+    /// distinct PortType instances leave the objects equal.
     /// </summary>
     public override bool Equals(object obj)
     {
@@ -39,7 +39,7 @@ public class ExpressionStateData
     public override int GetHashCode()
     {
       // FNV-style mixing of both fields. The result depends on the fields' own GetHashCode, so it
-      // can disagree with the reference-based Equals.
+      // can disagree with the partly reference-based Equals.
       return (unchecked((int)2166136261u * 16777619) ^ PortType.GetHashCode()) * 16777619 ^ GraphPortRegister.GetHashCode();
     }
   }

@@ -757,7 +757,7 @@ namespace Sdk.Ebx
 			}
 			RimeScreenImplStaticState rimeScreenImplStaticState = (RimeScreenImplStaticState)obj;
 			// ScreenData and RenderTarget are compared with the PointerRef inequality operator
-			// against an object, while DebugName is cast to string and compared by text. Two
+			// (a value comparison), while DebugName is cast to string and compared by text. Two
 			// distinct CString instances with the same characters therefore count as equal.
 			if (ScreenData != rimeScreenImplStaticState.ScreenData || (string)DebugName != (string)rimeScreenImplStaticState.DebugName || RenderTarget != rimeScreenImplStaticState.RenderTarget || (object)ScreenSamplerSettings != rimeScreenImplStaticState.ScreenSamplerSettings || FieldFlagChanged0 != rimeScreenImplStaticState.FieldFlagChanged0 || FieldOfView != rimeScreenImplStaticState.FieldOfView || RenderPass != rimeScreenImplStaticState.RenderPass || ViewId != rimeScreenImplStaticState.ViewId || LocalPlayerId != rimeScreenImplStaticState.LocalPlayerId || ZPlane != rimeScreenImplStaticState.ZPlane || ProjectionMode != rimeScreenImplStaticState.ProjectionMode || Compartment != rimeScreenImplStaticState.Compartment || UseGameViewProjection != rimeScreenImplStaticState.UseGameViewProjection || CenterScreen != rimeScreenImplStaticState.CenterScreen || ApplyRenderTargetSorting != rimeScreenImplStaticState.ApplyRenderTargetSorting || CreateRenderTargetStencil != rimeScreenImplStaticState.CreateRenderTargetStencil || (object)RenderViewHandle != rimeScreenImplStaticState.RenderViewHandle || (object)RootWidget != rimeScreenImplStaticState.RootWidget)
 			{

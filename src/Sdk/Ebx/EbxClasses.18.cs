@@ -1002,8 +1002,8 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // The constant is folded at compile time, so the hash depends solely on Value's own
-            // hash; it follows Value's GetHashCode, which keeps it consistent with Equals only
-            // while equal references are required.
+            // hash; it follows Value's GetHashCode, which keeps it consistent with the value
+            // comparison in Equals.
             return unchecked(-2128831035 * 16777619) ^
                 ((object)this.Value).GetHashCode();
         }

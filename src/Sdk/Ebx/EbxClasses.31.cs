@@ -251,8 +251,8 @@ namespace Sdk.Ebx {
 		}
 		
 		/// <summary>
-		/// Two arguments are equal only when they hold the very same BoxedValueRef instance and the
-		/// same ArgumentType; distinct BoxedValueRef objects with matching content compare unequal.
+		/// Two arguments are equal when their BoxedValueRef values compare equal by value and they
+		/// have the same ArgumentType; separate BoxedValueRefs with matching content compare equal.
 		/// Null or any other type gives false.
 		/// </summary>
 		public override bool Equals(object obj) {

@@ -402,7 +402,6 @@ namespace Sdk.Ebx
             EntityAbilityData entityAbility = (EntityAbilityData) obj;
             // PointerRef's != compares by value, so two PointerRef values
             // with the same target are treated as equal.
-            // instance.
             if (this.ActivateLogic != entityAbility.ActivateLogic)
             {
                 return false;

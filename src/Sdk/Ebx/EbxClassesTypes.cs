@@ -154,8 +154,8 @@ namespace Sdk.Ebx
 				return false;
 			}
 			var d = (EcsRenderMaterialSetData)obj;
-			// RuntimeVariation is boxed against object, so the result depends on the == operator
-			// PointerRef defines for an object operand.
+			// RuntimeVariation is compared with the == operator PointerRef defines, so two
+			// references to the same target are equal.
 			return RuntimeVariation == d.RuntimeVariation;
 		}
 

@@ -78,7 +78,8 @@ namespace Sdk.Ebx {
 		}
 
 		/// <summary>
-		/// Compares fields with reference equality on object casts. SpawnedEntities therefore
+		/// Compares fields with reference equality on object casts, except DamageDone, which
+		/// PointerRef's == compares by value. SpawnedEntities therefore
 		/// matches only when both events hold the same list instance, not lists with equal
 		/// contents.
 		/// </summary>

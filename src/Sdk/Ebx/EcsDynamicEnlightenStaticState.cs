@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
 			if (obj == null || !(obj is EcsDynamicEnlightenStaticState)) return false;
 			EcsDynamicEnlightenStaticState data = (EcsDynamicEnlightenStaticState)obj;
 			// EnlightenData is compared by value, as are the numeric fields and the
-			// flag byte are compared by value.
+			// flag byte.
 			return this.EnlightenData == data.EnlightenData && this.Priority == data.Priority && this.ObjectLayers == data.ObjectLayers && this.FieldFlagChanged0 == data.FieldFlagChanged0;
 		}
 

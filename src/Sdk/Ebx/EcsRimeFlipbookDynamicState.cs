@@ -15,8 +15,8 @@ namespace Sdk.Ebx
     public class EcsRimeFlipbookDynamicState
     {
         /// <summary>
-        /// Compared by reference in Equals. Two states pointing at equal but distinct PointerRef
-        /// instances are unequal. GetHashCode calls into this value, so it must be hashable when
+        /// Compared by value in Equals through PointerRef's ==, so two states pointing at the same
+        /// target are equal. GetHashCode calls into this value, so it must be hashable when
         /// unset.
         /// </summary>
         protected PointerRef _Texture;
@@ -105,7 +105,7 @@ namespace Sdk.Ebx
         [FieldIndex(8)]
         public bool ClipToBounds { get { return _ClipToBounds; } set { _ClipToBounds = value; } }
         /// <summary>
-        /// Value fields are compared with == or Equals, and the texture by reference. Progress or
+        /// All fields, the texture included, are compared by value with == or Equals. Progress or
         /// PlaybackRate holding NaN makes the state unequal to itself.
         /// </summary>
         public override bool Equals(object obj)

@@ -43,8 +43,8 @@ namespace Sdk.Ebx
         protected List<PointerRef> _PhysicsData = new List<PointerRef>();
 
         /// <summary>
-        /// The pointer is compared by value, the list by reference. Two separate lists with the same contents do not
-        /// match.
+        /// The pointer is compared by value, the list by reference. Two separate lists with the same
+        /// contents do not match.
         /// </summary>
         public override bool Equals(object obj)
         {

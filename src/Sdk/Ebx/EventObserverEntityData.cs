@@ -230,9 +230,9 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			EventObserverEntry d = (EventObserverEntry)obj;
-			// Lists and type-info refs are compared by
-			// reference identity through the object cast, so two entries holding equal but
-			// separate lists are not equal; pointer refs, Guid and ObserverType compare by value.
+			// Lists and Function, a plain class, are compared by reference identity with ==, so
+			// two entries holding equal but separate lists are not equal; the EventType record,
+			// pointer refs, Guid and ObserverType compare by value.
 			return (Function == d.Function) && (EventType == d.EventType) && (RequiredCapabilities == d.RequiredCapabilities) && (ExecutionDescriptor == d.ExecutionDescriptor) && (UpdatePass == d.UpdatePass) && (Realms == d.Realms) && ((Guid == d.Guid)) && (this.ObserverType == d.ObserverType);
 		}
 

@@ -9,8 +9,8 @@ public class InteractionInfoData {
 
         InteractionInfoData d = (InteractionInfoData)obj;
         // Texture is compared with the == operator of PointerRef, while Size is compared by
-        // reference after boxing; a boxed struct is a new object each time, so that comparison is
-        // false even for equal sizes.
+        // reference through the object cast; Vec2 is a record class, so two separate Vec2 records
+        // are unequal there even with equal sizes.
         return Texture == d.Texture && (object)Size == d.Size && MaxCount == d.MaxCount && InteractionType == d.InteractionType;
     }
     public override int GetHashCode() {

@@ -118,7 +118,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             LegacyOutputNodeState d = (LegacyOutputNodeState)obj;
-            // MainSend is compared through an (object) cast on one side. The other six fields are
+            // MainSend goes through the == operator of PointerRef. All seven fields are
             // compared by value.
             return MainSend == d.MainSend && PacketPlayerPtr == d.PacketPlayerPtr && VoicePtr == d.VoicePtr && SampleBufferPtr == d.SampleBufferPtr && CommandTimeStamp == d.CommandTimeStamp && SignalFormat == d.SignalFormat && PacketPlayerHasStarted == d.PacketPlayerHasStarted;
         }

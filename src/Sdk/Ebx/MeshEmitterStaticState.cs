@@ -47,8 +47,8 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// MeshEmitter and TransformSpace are compared as object references, so only the same
-        /// instances count as equal; the flag byte is compared by value.
+        /// TransformSpace is compared as an object reference, so only the same instance counts as
+        /// equal; MeshEmitter and the flag byte are compared by value.
         /// </summary>
         public override bool Equals(object obj) {
             if (obj == null || !(obj is MeshEmitterStaticState)) {

@@ -49,7 +49,7 @@ public class MusicTimeEventPair
 		if (obj == null || !(obj is MusicTimeEventPair))
 			return false;
 		MusicTimeEventPair d = (MusicTimeEventPair)obj;
-		// Event is compared by reference, so two separately built refs to the same event are not
+		// Event is compared by value, so two separately built refs to the same event are
 		// equal; Time uses exact float equality.
 		return Event == d.Event && Time == d.Time;
 	}

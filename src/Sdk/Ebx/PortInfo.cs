@@ -39,8 +39,8 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// PortType is compared by reference, so equal type references held in separate instances
-        /// make two ports unequal.
+        /// PortType is compared by value, so equal type references held in separate instances
+        /// make two ports equal.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             PortInfo d = (PortInfo)obj;
-            return (object)PortType == (object)d.PortType && PortHash == d.PortHash;
+            return PortType == d.PortType && PortHash == d.PortHash;
         }
 
         public override int GetHashCode()

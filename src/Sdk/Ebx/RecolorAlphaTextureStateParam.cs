@@ -24,8 +24,7 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// Equality compares the TextureInput values through an object cast. The == here is
-		/// therefore reference equality on boxed copies, not a PointerRef value comparison.
+		/// Equality compares the TextureInput values with the PointerRef value comparison.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -480,8 +480,8 @@ namespace Sdk.Ebx {
 		
 		/// <summary>
 		/// Nested objects and lists are compared by reference, not by content, so two states loaded
-		/// separately with identical data compare unequal; only enums, numbers and flags are
-		/// compared by value.
+		/// separately with identical data compare unequal; only enums, numbers, flags and the
+		/// ScrollAnimationStyle pointer are compared by value.
 		/// </summary>
 		public override bool Equals(object obj) {
 			if (obj == null || !(obj is global::Sdk.Ebx.RimeFreeformListElementDataDynamicState)) {

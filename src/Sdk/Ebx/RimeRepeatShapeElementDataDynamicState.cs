@@ -368,8 +368,8 @@ namespace Sdk.Ebx {
 		protected float _RadialStepAngle;
 
 		/// <summary>
-		/// Equality mixes two rules: the nested layout, pivot, scale, translation and Shape are
-		/// compared by object reference, while enums, floats and uints are compared by value.
+		/// Equality mixes two rules: the nested layout, pivot, scale and translation are compared
+		/// by object reference, while Shape, enums, floats and uints are compared by value.
 		/// </summary>
 		public override bool Equals(object obj) {
 			if (obj == null || !(obj is RimeRepeatShapeElementDataDynamicState)) {

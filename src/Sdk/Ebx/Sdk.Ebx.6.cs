@@ -345,9 +345,9 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is ShaderExpressionParameterValue))
 				return false;
 			var d = (ShaderExpressionParameterValue)obj;
-			// Both comparisons go through object, so Value matches only when it is the same
-			// BoxedValueRef instance as in the other object.
-			return (object)Value == (object)d.Value
+			// Both comparisons are by value, so Value matches when it holds a value equal to the
+			// one in the other object.
+			return Value == d.Value
 				&& Parameter == d.Parameter;
 		}
 		

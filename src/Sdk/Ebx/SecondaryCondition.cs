@@ -39,7 +39,7 @@ namespace Sdk.Ebx
                 return false;
             }
             SecondaryCondition val = (SecondaryCondition)obj;
-            // Score is compared through an object cast, which makes it an equality check on the
+            // Score is compared by PointerRef value, which makes it an equality check on the
             // reference; it does not compare the curves.
             return Score == val.Score && StatToTest == val.StatToTest && IsMainStat == val.IsMainStat;
         }

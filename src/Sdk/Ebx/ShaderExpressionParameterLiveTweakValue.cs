@@ -26,8 +26,8 @@ namespace Sdk.Ebx {
             }
         }
         /// <summary>
-        /// Value is compared by reference. Two tweaks whose boxed values hold equal contents but
-        /// are separate instances are not equal.
+        /// Value is compared through BoxedValueRef's value equality. Two tweaks whose boxed values
+        /// hold equal contents are equal even when they are separate instances.
         /// </summary>
         public override bool Equals(object obj) {
             if (obj == null || !(obj is ShaderExpressionParameterLiveTweakValue)) {
@@ -37,9 +37,8 @@ namespace Sdk.Ebx {
             return Value == d.Value && ParameterGuid == d.ParameterGuid;
         }
         public override int GetHashCode() {
-            // FNV-style mix: seed times prime, XOR each field hash, multiply again. Hashing Value
-            // by content while equality uses reference stays consistent only if BoxedValueRef
-            // keeps the default object hash.
+            // FNV-style mix: seed times prime, XOR each field hash, multiply again. Value is
+            // hashed by its content, which agrees with the value comparison in Equals.
             return (unchecked(-2128831035 * 16777619) ^ Value.GetHashCode()) * 16777619 ^ ParameterGuid.GetHashCode();
         }
         protected global::System.Guid _ParameterGuid;

@@ -333,8 +333,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             SphereIBLStaticState d = (SphereIBLStaticState)obj;
-            // BakedTexture and StaticIblGroup are compared against an object-typed operand, so
-            // which == is chosen depends on the operators PointerRef defines.
+            // BakedTexture and StaticIblGroup are compared by value through PointerRef's ==.
             return (object)LocalOffset == (object)d.LocalOffset && BakedTexture == d.BakedTexture && StaticIblGroup == d.StaticIblGroup && Guid == d.Guid && InfluenceExpandDistance == d.InfluenceExpandDistance && Mode == d.Mode && RenderPriority == d.RenderPriority && UpdatePriorityBias == d.UpdatePriorityBias && FieldFlagChanged0 == d.FieldFlagChanged0 && CaptureDistance == d.CaptureDistance && InfluenceFadeDistance == d.InfluenceFadeDistance && CaptureFadeDistance == d.CaptureFadeDistance && ObjectLayers == d.ObjectLayers && StaticIblGroupPriority == d.StaticIblGroupPriority && CaptureGBuffer == d.CaptureGBuffer && CaptureIndirectLighting == d.CaptureIndirectLighting && CaptureFog == d.CaptureFog && CaptureSkyMask == d.CaptureSkyMask && DoNotUpdateBakedTexture == d.DoNotUpdateBakedTexture && UseProxyReprojection == d.UseProxyReprojection && CaptureSky == d.CaptureSky && UpdateWhenMoving == d.UpdateWhenMoving && AllowEnergyIncreaseInNormalization == d.AllowEnergyIncreaseInNormalization && (object)TransformSpace == (object)d.TransformSpace;
         }
         public override int GetHashCode() {

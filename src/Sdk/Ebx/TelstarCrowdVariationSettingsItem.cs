@@ -45,8 +45,8 @@ namespace Sdk.Ebx {
         }
         
         /// <summary>
-        /// Variation is cast to object, so it is compared by reference and two distinct but equal
-        /// PointerRef instances compare unequal. Key1 and the flag are compared by value.
+        /// Variation is compared as a PointerRef value, so two distinct but equal PointerRef
+        /// instances compare equal. Key1 and the flag are compared by value too.
         /// </summary>
         public override bool Equals(object obj) {
             if (obj == null || !(obj is TelstarCrowdVariationSettingsItem)) {

@@ -68,8 +68,8 @@ namespace Sdk.Ebx
 				return false;
 			}
 			TextureCompositorParameterEntry textureCompositorParameterEntry = (TextureCompositorParameterEntry)obj;
-			// InputType and ParameterKey are compared by reference after the object cast; only
-			// InputHash is compared by value.
+			// ParameterKey is compared by reference after the object cast; InputType and
+			// InputHash are compared by value.
 			if (InputType == textureCompositorParameterEntry.InputType && (object)ParameterKey == textureCompositorParameterEntry.ParameterKey && InputHash == textureCompositorParameterEntry.InputHash)
 			{
 				return true;

@@ -35,9 +35,9 @@ namespace Sdk.Ebx {
 				return false;
 
 			TimelineKeyBoxedValuePair data = (TimelineKeyBoxedValuePair)obj;
-			// The casts to object make this a reference comparison: two distinct BoxedValueRef
-			// instances never match, even with the same contents.
-			return (object)Value == (object)data.Value &&
+			// This is a value comparison: two distinct BoxedValueRef instances match when they
+			// hold the same contents.
+			return Value == data.Value &&
 				(string)Key == (string)data.Key;
 		}
 

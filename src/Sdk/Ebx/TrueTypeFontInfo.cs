@@ -34,9 +34,9 @@ namespace Sdk.Ebx {
       TrueTypeFontInfo other;
       if (obj == null || (!(obj is TrueTypeFontInfo))) return false;
       other = (TrueTypeFontInfo)obj;
-      // The font is compared by reference identity, not by value, so two separate references to
-      // the same asset compare unequal.
-      if ((object)Font != (object)other.Font) return false;
+      // The font is compared by value, so two separate references to the same asset compare
+      // equal.
+      if (Font != other.Font) return false;
       // The family is compared through its string conversion, so equal text counts as equal
       // whatever the instance.
       if (((string)FontFamily) != ((string)other.FontFamily)) return false;

@@ -61,8 +61,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			UIElementFontDefinitionOverride uIElementFontDefinitionOverride = (UIElementFontDefinitionOverride)obj;
-			// Sd and Hd are compared through the PointerRef == operator against an object-cast
-			// operand, so the result depends on how PointerRef resolves that overload.
+			// Sd and Hd are compared through the PointerRef == operator, a value comparison.
 			return Sd == uIElementFontDefinitionOverride.Sd && Hd == uIElementFontDefinitionOverride.Hd && Language == uIElementFontDefinitionOverride.Language;
 		}
 

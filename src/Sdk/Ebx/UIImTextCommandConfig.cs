@@ -71,8 +71,8 @@ namespace Sdk.Ebx
     public bool Wordwrap { get; set; }
 
     /// <summary>
-    /// Returns false for null or any other type. The (object) casts make Effect and Style compare
-    /// by reference, while floats, enums and bools compare by value.
+    /// Returns false for null or any other type. Effect and Style compare by value, as do the
+    /// floats, enums and bools.
     /// </summary>
     public override bool Equals(object obj)
     {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
       UIImTextCommandConfig sdkStruct = (UIImTextCommandConfig) obj;
       // Floats are widened to double before comparing, so NaN never equals NaN here and 0.0 equals
       // -0.0.
-      return (object) this.Effect == (object) sdkStruct.Effect && (object) this.Style == (object) sdkStruct.Style && (double) this.Scale == (double) sdkStruct.Scale && (double) this.Offset == (double) sdkStruct.Offset && this.HorizontalAlignment == sdkStruct.HorizontalAlignment && this.VerticalAlignment == sdkStruct.VerticalAlignment && this.Scrollable == sdkStruct.Scrollable && this.ClipToRect == sdkStruct.ClipToRect && this.PasswordMode == sdkStruct.PasswordMode && this.UseLocaleDirection == sdkStruct.UseLocaleDirection && this.Wordwrap == sdkStruct.Wordwrap;
+      return this.Effect == sdkStruct.Effect && this.Style == sdkStruct.Style && (double) this.Scale == (double) sdkStruct.Scale && (double) this.Offset == (double) sdkStruct.Offset && this.HorizontalAlignment == sdkStruct.HorizontalAlignment && this.VerticalAlignment == sdkStruct.VerticalAlignment && this.Scrollable == sdkStruct.Scrollable && this.ClipToRect == sdkStruct.ClipToRect && this.PasswordMode == sdkStruct.PasswordMode && this.UseLocaleDirection == sdkStruct.UseLocaleDirection && this.Wordwrap == sdkStruct.Wordwrap;
     }
 
     public override int GetHashCode()

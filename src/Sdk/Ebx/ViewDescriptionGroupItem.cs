@@ -33,8 +33,8 @@ namespace Sdk.Ebx {
     protected PointerRef _Slot;
     protected PointerRef _ViewDescription;
     /// <summary>
-    /// Equal only when both references match. Slot and ViewDescription are each compared through an
-    /// object cast.
+    /// Equal only when both references match. Slot and ViewDescription are each compared by
+    /// PointerRef value.
     /// </summary>
     public override bool Equals(object obj) {
       if (obj == null || !(obj is ViewDescriptionGroupItem))

@@ -42,8 +42,8 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			ZallenixZoneTexture c = (ZallenixZoneTexture)obj;
-			// The texture reference is compared as object, which tests identity.
-			if (!(((object)this.ZoneTexture == (object)c.ZoneTexture)
+			// The texture reference is compared by value.
+			if (!((this.ZoneTexture == c.ZoneTexture)
 				&& (this.NumZonesPerChannel == c.NumZonesPerChannel)
 				&& (this.NumTextureChannels == c.NumTextureChannels))) {
 				return false;

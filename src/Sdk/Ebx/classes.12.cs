@@ -77,9 +77,7 @@ namespace Sdk.Ebx {
 		public override bool Equals(object obj) {
 			if (obj == null || !(obj is BannerDecalStateTexture)) { return false; }
 			BannerDecalStateTexture val = (BannerDecalStateTexture)obj;
-			// Casting the right side to object changes which == overload is chosen, so the match
-			// depends on how PointerRef takes part in object comparison rather than on a typed
-			// operator.
+			// TextureAsset is compared by value through PointerRef's typed == operator.
 			return TextureAsset == val.TextureAsset && TextureID == val.TextureID;
 		}
 		public override int GetHashCode() {
