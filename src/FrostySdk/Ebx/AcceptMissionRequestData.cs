@@ -24,9 +24,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			AcceptMissionRequestData o = (AcceptMissionRequestData)obj;
-			// == on a class without an operator overload compares references, so separate equal
-			// parameter objects do not match here.
-			return parameters == o.parameters;
+			// Compare parameter objects by value through their own Equals.
+			return object.Equals(parameters, o.parameters);
 		}
 		
 		public override int GetHashCode()
