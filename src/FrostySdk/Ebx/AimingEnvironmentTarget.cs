@@ -18,9 +18,9 @@ namespace FrostySdk.Ebx
                 return false;
             }
             AimingEnvironmentTarget other = (AimingEnvironmentTarget)obj;
-            // The vectors are cast to object, so == compares references: copies holding equal
-            // coordinates are still unequal, while GetHashCode uses the vectors' own hashes.
-            return (object)Position == (object)other.Position && (object)SnapPosition == (object)other.SnapPosition && (object)Velocity == (object)other.Velocity && Id == other.Id && Radius == other.Radius && SnapRadius == other.SnapRadius && IsSticky == other.IsSticky && IsSnap == other.IsSnap;
+            // The vectors are compared through their own Equals, matching GetHashCode, which uses
+            // the vectors' own hashes.
+            return Equals(Position, other.Position) && Equals(SnapPosition, other.SnapPosition) && Equals(Velocity, other.Velocity) && Id == other.Id && Radius == other.Radius && SnapRadius == other.SnapRadius && IsSticky == other.IsSticky && IsSnap == other.IsSnap;
         }
         public override int GetHashCode()
         {
