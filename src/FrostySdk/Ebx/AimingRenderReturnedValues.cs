@@ -18,9 +18,9 @@ namespace FrostySdk.Ebx
                 return false;
             }
             AimingRenderReturnedValues other = (AimingRenderReturnedValues)obj;
-            // The vectors and RecoilCompensation are compared by reference through object casts,
-            // so equal values held in distinct instances make Equals false.
-            return (object)AimerPosition == (object)other.AimerPosition && (object)LastHitPosition == (object)other.LastHitPosition && (object)RecoilCompensation == (object)other.RecoilCompensation && LastApplyAnglesFromSimTick == other.LastApplyAnglesFromSimTick && Yaw == other.Yaw && Pitch == other.Pitch && InputMagnitude == other.InputMagnitude && SnapZoomBreakAway == other.SnapZoomBreakAway && UseAimAssist == other.UseAimAssist && AllowBlendOut == other.AllowBlendOut;
+            // The vectors and RecoilCompensation are compared by value through their Equals,
+            // so equal values held in distinct instances compare equal.
+            return object.Equals(AimerPosition, other.AimerPosition) && object.Equals(LastHitPosition, other.LastHitPosition) && object.Equals(RecoilCompensation, other.RecoilCompensation) && LastApplyAnglesFromSimTick == other.LastApplyAnglesFromSimTick && Yaw == other.Yaw && Pitch == other.Pitch && InputMagnitude == other.InputMagnitude && SnapZoomBreakAway == other.SnapZoomBreakAway && UseAimAssist == other.UseAimAssist && AllowBlendOut == other.AllowBlendOut;
         }
         public override int GetHashCode()
         {
