@@ -31,8 +31,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			ArubaRetrieveMessagesRequestData arubaRetrieveMessagesRequestData = (ArubaRetrieveMessagesRequestData)obj;
-			// Equal only when both records share the same parameters instance.
-			return (object)parameters == (object)arubaRetrieveMessagesRequestData.parameters;
+			// Equal when both records hold parameters with equal values.
+			return object.Equals(parameters, arubaRetrieveMessagesRequestData.parameters);
 		}
 
 		public override int GetHashCode()
