@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
         {
             if (obj == null || !(obj is AutoPatrolParams)) return false;
             AutoPatrolParams data = (AutoPatrolParams)obj;
-            return (object)PatrolAreaCenter == (object)data.PatrolAreaCenter && PatrolAreaInnerRadius == data.PatrolAreaInnerRadius && PatrolAreaOuterRadius == data.PatrolAreaOuterRadius && WayPointLists == data.WayPointLists;
+            return PatrolAreaCenter.Equals(data.PatrolAreaCenter) && PatrolAreaInnerRadius == data.PatrolAreaInnerRadius && PatrolAreaOuterRadius == data.PatrolAreaOuterRadius && WayPointLists == data.WayPointLists;
         }
 
         public override int GetHashCode()
