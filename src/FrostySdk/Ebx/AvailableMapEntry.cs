@@ -110,11 +110,11 @@ namespace FrostySdk.Ebx
 			return ((string)LevelName == (string)am.LevelName &&
 				(string)GameMode == (string)am.GameMode &&
 				(string)LevelLocation == (string)am.LevelLocation &&
-				GameSize == am.GameSize &&
-				Rounds == am.Rounds &&
-				PreRoundSize == am.PreRoundSize &&
-				WarmUpSize == am.WarmUpSize &&
-				AllowedSpectators == am.AllowedSpectators);
+				Equals(GameSize, am.GameSize) &&
+				Equals(Rounds, am.Rounds) &&
+				Equals(PreRoundSize, am.PreRoundSize) &&
+				Equals(WarmUpSize, am.WarmUpSize) &&
+				Equals(AllowedSpectators, am.AllowedSpectators));
 		}
 
 		public override int GetHashCode()
