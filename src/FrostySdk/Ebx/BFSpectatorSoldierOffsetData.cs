@@ -201,19 +201,19 @@ namespace FrostySdk.Ebx
 				return false;
 			BFSpectatorSoldierOffsetData val = (BFSpectatorSoldierOffsetData)obj;
 			return
-				(object)StandState == (object)val.StandState && 
-				(object)CrouchState == (object)val.CrouchState && 
-				(object)ProneState == (object)val.ProneState && 
-				(object)SprintStandState == (object)val.SprintStandState && 
-				(object)SprintCrouchState == (object)val.SprintCrouchState && 
-				(object)FreefallState == (object)val.FreefallState && 
-				(object)ParachuteState == (object)val.ParachuteState && 
-				(object)SwimmingState == (object)val.SwimmingState && 
-				(object)VaultingState == (object)val.VaultingState && 
-				(object)LadderState == (object)val.LadderState && 
-				(object)ReviveState == (object)val.ReviveState && 
-				(object)ManDownState == (object)val.ManDownState && 
-				(object)DownedState == (object)val.DownedState;
+				Equals(StandState, val.StandState) && 
+				Equals(CrouchState, val.CrouchState) && 
+				Equals(ProneState, val.ProneState) && 
+				Equals(SprintStandState, val.SprintStandState) && 
+				Equals(SprintCrouchState, val.SprintCrouchState) && 
+				Equals(FreefallState, val.FreefallState) && 
+				Equals(ParachuteState, val.ParachuteState) && 
+				Equals(SwimmingState, val.SwimmingState) && 
+				Equals(VaultingState, val.VaultingState) && 
+				Equals(LadderState, val.LadderState) && 
+				Equals(ReviveState, val.ReviveState) && 
+				Equals(ManDownState, val.ManDownState) && 
+				Equals(DownedState, val.DownedState);
 		}
 
 		/// <summary>
