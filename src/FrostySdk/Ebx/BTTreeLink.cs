@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
 		/// Links to another tree by reference rather than holding child nodes itself, so the linked
 		/// tree is kept as a separate object.
 		/// </summary>
-		[EbxFieldMeta(EbxFieldType.Struct, 64, typeof(BehaviorTreeData)), Hash(1614885998)][FieldIndex(8)]
+		[EbxFieldMeta(EbxFieldType.Pointer, 64, typeof(BehaviorTreeData)), Hash(1614885998)][FieldIndex(8)]
 		public PointerRef Tree { get => _Tree; set => _Tree = value; }
 	}
 }
