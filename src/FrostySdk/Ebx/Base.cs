@@ -495,7 +495,7 @@ namespace FrostySdk.Ebx
 			TormetroGrassColliderStaticState o = (TormetroGrassColliderStaticState)obj;
 
 			return
-				WearBoneIndices == o.WearBoneIndices &&
+				Equals(WearBoneIndices, o.WearBoneIndices) &&
 				FieldFlagChanged0 == o.FieldFlagChanged0 &&
 				IsGoalie == o.IsGoalie;
 		}
