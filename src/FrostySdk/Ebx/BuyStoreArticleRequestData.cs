@@ -18,9 +18,9 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is BuyStoreArticleRequestData))
 				return false;
 			BuyStoreArticleRequestData rhs = (BuyStoreArticleRequestData)obj;
-			// Compares references, not contents, so two separately built payloads with the same
-			// data are not equal. The hash uses the payload's own GetHashCode.
-			if (!((object)payload==(object)rhs.payload))
+			// Compares payload contents, so two separately built payloads with the same
+			// data are equal. The hash uses the payload's own GetHashCode.
+			if (!object.Equals(payload, rhs.payload))
 				return false;
 			return true;
 		}
