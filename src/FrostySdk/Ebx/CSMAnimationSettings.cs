@@ -126,9 +126,8 @@ namespace FrostySdk.Ebx
         }
 
         /// <summary>
-        /// Equality is by value for the plain fields but by reference identity for the two AntRef
-        /// members, so two settings that hold separately built but equal AntRefs do not compare
-        /// equal.
+        /// Equality is by value for the plain fields and uses the AntRef equality for the two AntRef
+        /// members, so two settings that hold separately built but equal AntRefs compare equal.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -139,7 +138,7 @@ namespace FrostySdk.Ebx
             CSMAnimationSettings cSMAnimationSetting = (CSMAnimationSettings)obj;
             // Float comparison uses ==, so NaN in StartOffset or Rate makes an instance unequal
             // even to itself.
-            return object.ReferenceEquals(AnimationController, cSMAnimationSetting.AnimationController) && object.ReferenceEquals(BlendMaskAsset, cSMAnimationSetting.BlendMaskAsset) && StartOffset == cSMAnimationSetting.StartOffset && Rate == cSMAnimationSetting.Rate && ExtractVelocity == cSMAnimationSetting.ExtractVelocity && Looping == cSMAnimationSetting.Looping && Mirror == cSMAnimationSetting.Mirror;
+            return object.Equals(AnimationController, cSMAnimationSetting.AnimationController) && object.Equals(BlendMaskAsset, cSMAnimationSetting.BlendMaskAsset) && StartOffset == cSMAnimationSetting.StartOffset && Rate == cSMAnimationSetting.Rate && ExtractVelocity == cSMAnimationSetting.ExtractVelocity && Looping == cSMAnimationSetting.Looping && Mirror == cSMAnimationSetting.Mirror;
         }
 
         /// <summary>
