@@ -28,8 +28,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Matches only another CameraModifierBinding. The AntRef is compared by reference, not by
-		/// content.
+		/// Matches only another CameraModifierBinding. The AntRef is compared by value.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -38,7 +37,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			CameraModifierBinding cameraModifierBinding = (CameraModifierBinding)obj;
-			return ReferenceEquals(CameraSmallSpaceActive, cameraModifierBinding.CameraSmallSpaceActive);
+			return Equals(CameraSmallSpaceActive, cameraModifierBinding.CameraSmallSpaceActive);
 		}
 
 		public override int GetHashCode()
