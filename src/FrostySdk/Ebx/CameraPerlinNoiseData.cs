@@ -57,10 +57,9 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			CameraPerlinNoiseData o = (CameraPerlinNoiseData)obj;
-			// Frequency and Magnitude are compared by reference, not by value, so two separately
-			// built but identical instances are unequal here. GetHashCode still hashes them by
-			// their own GetHashCode.
-			return (((object)Frequency == o.Frequency && (object)Magnitude == o.Magnitude && Enabled.Equals(o.Enabled)));
+			// Frequency and Magnitude are compared by value, so two separately built but identical
+			// instances are equal here. GetHashCode still hashes them by their own GetHashCode.
+			return ((Frequency.Equals(o.Frequency) && Magnitude.Equals(o.Magnitude) && Enabled.Equals(o.Enabled)));
 		}
 
 		public override int GetHashCode() {
