@@ -44,8 +44,8 @@ namespace FrostySdk.Ebx
 			}
 		}
 		/// <summary>
-		/// Fields are compared with reference equality on the AntRef objects. Two bindings are
-		/// equal only when both fields point to the same AntRef instances.
+		/// Fields are compared with value equality on the AntRef objects. Two bindings are
+		/// equal when both fields hold equal AntRef values.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -54,9 +54,9 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			CharacterAnimatableMeshProxyComponentBinding other = (CharacterAnimatableMeshProxyComponentBinding)obj;
-			if ((object)Enable == (object)other.Enable)
+			if (object.Equals(Enable, other.Enable))
 			{
-				return (object)WriteTransformToAimRotationBone == (object)other.WriteTransformToAimRotationBone;
+				return object.Equals(WriteTransformToAimRotationBone, other.WriteTransformToAimRotationBone);
 			}
 			return false;
 		}
