@@ -253,10 +253,9 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is CharacterStateMovementInputScaling))
                 return false;
             CharacterStateMovementInputScaling val = (CharacterStateMovementInputScaling)obj;
-            // Compares the nested hill settings with ==, which for this class is reference
-            // equality, so two scalings holding distinct but identical HillModification objects
-            // compare unequal.
-            return ForwardConstant == val.ForwardConstant && BackwardConstant == val.BackwardConstant && LeftConstant == val.LeftConstant && RightConstant == val.RightConstant && UpHillMaxAngle == val.UpHillMaxAngle && UpHillModification == val.UpHillModification && DownHillModification == val.DownHillModification;
+            // Compares the nested hill settings by value through their own Equals, so two scalings
+            // holding distinct but identical HillModification objects compare equal.
+            return ForwardConstant == val.ForwardConstant && BackwardConstant == val.BackwardConstant && LeftConstant == val.LeftConstant && RightConstant == val.RightConstant && UpHillMaxAngle == val.UpHillMaxAngle && Equals(UpHillModification, val.UpHillModification) && Equals(DownHillModification, val.DownHillModification);
         }
 
         public override int GetHashCode()
@@ -268,7 +267,7 @@ namespace FrostySdk.Ebx
             num = (num * 16777619) ^ RightConstant.GetHashCode();
             num = (num * 16777619) ^ UpHillMaxAngle.GetHashCode();
             // Hashes the nested objects by value through their own GetHashCode, so equal-content
-            // copies hash alike even though Equals above may still report them unequal.
+            // copies hash alike, matching Equals above.
             num = (num * 16777619) ^ UpHillModification.GetHashCode();
             num = (num * 16777619) ^ DownHillModification.GetHashCode();
             return num;
