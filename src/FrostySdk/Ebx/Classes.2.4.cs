@@ -256,9 +256,8 @@ namespace FrostySdk.Ebx
 				return false;
 
 			SchematicsEventSubscriberPatch _o = (SchematicsEventSubscriberPatch)obj;
-			// The cast to object makes this a reference comparison, so the check is on the same
-			// FunctionTypeInfoRef instance, not on its contents.
-			if ((object)Function != (object)_o.Function) return false;
+			// Equals compares the FunctionTypeInfoRef by its contents, not by instance.
+			if (!Function.Equals(_o.Function)) return false;
 			// UpdatePass is compared by value through the PointerRef != operator.
 			if (UpdatePass != _o.UpdatePass) return false;
 			if (FieldOffset != _o.FieldOffset) return false;
@@ -570,10 +569,10 @@ namespace FrostySdk.Ebx
 				return false;
 
 			ScreenSpaceLensFlareElement _o = (ScreenSpaceLensFlareElement)obj;
-			// Both colours are compared by reference through the object casts. Two separately
-			// built Vec3 values with the same components are therefore not equal here.
-			if ((object)InnerColor != (object)_o.InnerColor) return false;
-			if ((object)OuterColor != (object)_o.OuterColor) return false;
+			// Both colours are compared by value through Equals. Two separately built Vec3
+			// values with the same components are therefore equal here.
+			if (!InnerColor.Equals(_o.InnerColor)) return false;
+			if (!OuterColor.Equals(_o.OuterColor)) return false;
 			// Float fields use ==, so NaN never equals itself, and an element holding NaN in any
 			// of these fields is never equal to anything, itself included. 0.0 and -0.0 compare
 			// equal here.
