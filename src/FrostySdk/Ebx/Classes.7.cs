@@ -401,7 +401,7 @@ namespace FrostySdk.Ebx
 				return false;
 			VideoBoardLayerData objA = (VideoBoardLayerData)obj;
 			// Equality requires both nested layers and the side flag to match.
-			if ((ImageLayer == objA.ImageLayer && MovieLayer == objA.MovieLayer))
+			if ((object.Equals(ImageLayer, objA.ImageLayer) && object.Equals(MovieLayer, objA.MovieLayer)))
 				return IsLeftVideoBoard == objA.IsLeftVideoBoard;
 			return false;
 		}
