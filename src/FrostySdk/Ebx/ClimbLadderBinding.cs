@@ -103,11 +103,11 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			ClimbLadderBinding climbLadderBinding = (ClimbLadderBinding)obj;
-			// Fields are compared by reference, not by value. Two bindings with equal but separate
-			// AntRef objects are therefore not equal.
-			if (object.ReferenceEquals(ClimbLadderPhase, climbLadderBinding.ClimbLadderPhase) && object.ReferenceEquals(ClimbLadderConnectPhase, climbLadderBinding.ClimbLadderConnectPhase) && object.ReferenceEquals(ClimbLadderTransitionPhase, climbLadderBinding.ClimbLadderTransitionPhase) && object.ReferenceEquals(OnLadder, climbLadderBinding.OnLadder))
+			// Fields are compared by value, so two bindings with equal but separate
+			// AntRef objects are equal.
+			if (object.Equals(ClimbLadderPhase, climbLadderBinding.ClimbLadderPhase) && object.Equals(ClimbLadderConnectPhase, climbLadderBinding.ClimbLadderConnectPhase) && object.Equals(ClimbLadderTransitionPhase, climbLadderBinding.ClimbLadderTransitionPhase) && object.Equals(OnLadder, climbLadderBinding.OnLadder))
 			{
-				return object.ReferenceEquals(LadderTopTransition, climbLadderBinding.LadderTopTransition);
+				return object.Equals(LadderTopTransition, climbLadderBinding.LadderTopTransition);
 			}
 			return false;
 		}
