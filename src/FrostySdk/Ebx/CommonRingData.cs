@@ -108,9 +108,9 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			CommonRingData commonRingData = (CommonRingData)obj;
-			// Struct-like members are compared with reference equality, so two separately built
-			// but identical GlowData or Vec4 values make Equals return false.
-			if ((object)RingFill == (object)commonRingData.RingFill && (object)RingOuterGlow == (object)commonRingData.RingOuterGlow && (object)RingInnerGlow == (object)commonRingData.RingInnerGlow && (object)PlayerRingColor == (object)commonRingData.PlayerRingColor)
+			// Struct-like members are compared by value, so two separately built
+			// but identical GlowData or Vec4 values compare equal.
+			if (object.Equals(RingFill, commonRingData.RingFill) && object.Equals(RingOuterGlow, commonRingData.RingOuterGlow) && object.Equals(RingInnerGlow, commonRingData.RingInnerGlow) && object.Equals(PlayerRingColor, commonRingData.PlayerRingColor))
 			{
 				return GlowHeightOffset == commonRingData.GlowHeightOffset;
 			}
