@@ -31,8 +31,8 @@ namespace FrostySdk.Ebx
 
 
 		/// <summary>
-		/// Test2 is compared by reference through the object casts, so two separate nested
-		/// instances with equal contents do not count as equal here.
+		/// Test2 is compared through its own Equals, so two separate nested
+		/// instances with equal contents count as equal here.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -41,7 +41,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			ComplexDataMECStructTest val = (ComplexDataMECStructTest)obj;
-			return ((string)Name == (string)val.Name && (object)Test2 == (object)val.Test2);
+			return ((string)Name == (string)val.Name && object.Equals(Test2, val.Test2));
 		}
 
 
