@@ -83,11 +83,11 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			CrowdFlagDistributionTunables val = (CrowdFlagDistributionTunables)obj;
-			// Rows are compared by reference, so two containers are equal only when they hold the
-			// very same row objects. Equal-valued copies do not count.
-			if (((object)_DoubleFlag == (object)val.DoubleFlag) && ((object)_OversizeFlag == (object)val.OversizeFlag) && ((object)_LargeFlag == (object)val.LargeFlag))
+			// Rows are compared by value, so two containers are equal when their rows hold equal
+			// values. Equal-valued copies count.
+			if (object.Equals(_DoubleFlag, val.DoubleFlag) && object.Equals(_OversizeFlag, val.OversizeFlag) && object.Equals(_LargeFlag, val.LargeFlag))
 			{
-				return (object)_StandardFlag == (object)val.StandardFlag;
+				return object.Equals(_StandardFlag, val.StandardFlag);
 			}
 			return false;
 		}
