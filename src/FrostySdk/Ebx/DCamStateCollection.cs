@@ -125,11 +125,11 @@ namespace FrostySdk.Ebx
 				return false;
 
 			DCamStateData val = (DCamStateData)obj;
-			// Transform and Target are compared by reference, so two states with equal but
-			// separately allocated transforms or targets are not equal.
-			if (!ReferenceEquals(Transform, val.Transform))
+			// Transform and Target are compared by value, so two states with equal but
+			// separately allocated transforms or targets are equal.
+			if (!object.Equals(Transform, val.Transform))
 				return false;
-			if (!ReferenceEquals(Target, val.Target))
+			if (!object.Equals(Target, val.Target))
 				return false;
 			if (FocalLength != val.FocalLength)
 				return false;
