@@ -2,8 +2,8 @@ using FrostySdk.Attributes;
 
 namespace FrostySdk.Ebx {
   /// <summary>
-  /// Debug rendering options held in nullable fields; every getter casts, so reading an option that
-  /// was never set throws InvalidOperationException.
+  /// Debug rendering options held in nullable fields; reading an option that was never set
+  /// returns the default value of its type.
   /// </summary>
   [GuidAttribute("b3f2f607-83df-c3f9-78fe-e2952d5c460c"), TypeInfoGuidAttribute("001995a6-5a55-e13b-c636-4bf59e4bb200"), EbxClassMetaAttribute((ushort)0, (byte)0, (ushort)448, "WorldSim")]
   public class DebugRenderComponentData : VisualEnvironmentComponentData {
@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx {
     /// </summary>
     [FieldIndexAttribute(7), HashAttribute(-1572645689), EbxFieldMetaAttribute((ushort)1, 122u, (System.Type)null, false, (ushort)0)] public bool Visible {
       get {
-        return (bool) _Visible ;
+        return _Visible.GetValueOrDefault();
       }
       set {
         _Visible = value;
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(2), HashAttribute(574533369), EbxFieldMetaAttribute((ushort)1, 124u, (System.Type)null, false, (ushort)0)] public bool RenderAbstractParticleRange {
       get {
-        return (bool) _RenderAbstractParticleRange ;
+        return _RenderAbstractParticleRange.GetValueOrDefault();
       }
       set {
         _RenderAbstractParticleRange = value;
@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(48), HashAttribute(1678142693), EbxFieldMetaAttribute((ushort)0, 126u, (System.Type)null, false, (ushort)0)] public bool AllowMixedPartition {
       get {
-        return (bool) _AllowMixedPartition ;
+        return _AllowMixedPartition.GetValueOrDefault();
       }
       set {
         _AllowMixedPartition = value;
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(0), HashAttribute(-1453025827), EbxFieldMetaAttribute((ushort)1, 126u, (System.Type)null, false, (ushort)0)] public bool Comic {
       get {
-        return (bool) _Comic ;
+        return _Comic.GetValueOrDefault();
       }
       set {
         _Comic = value;
@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(1), HashAttribute(-1458753767), EbxFieldMetaAttribute((ushort)1, 127u, (System.Type)null, false, (ushort)0)] public bool DrawTriangles {
       get {
-        return (bool) _DrawTriangles ;
+        return _DrawTriangles.GetValueOrDefault();
       }
       set {
         _DrawTriangles = value;
@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(5), HashAttribute(549841243), EbxFieldMetaAttribute((ushort)1, 128u, (System.Type)null, false, (ushort)0)] public bool Wireframe {
       get {
-        return (bool) _Wireframe ;
+        return _Wireframe.GetValueOrDefault();
       }
       set {
         _Wireframe = value;
@@ -61,7 +61,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(4), HashAttribute(-508549257), EbxFieldMetaAttribute((ushort)1, 129u, (System.Type)null, false, (ushort)0)] public bool WorldPhysicsFilter {
       get {
-        return (bool) _WorldPhysicsFilter ;
+        return _WorldPhysicsFilter.GetValueOrDefault();
       }
       set {
         _WorldPhysicsFilter = value;
@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(10), HashAttribute(-1943021795), EbxFieldMetaAttribute((ushort)1, 130u, (System.Type)null, false, (ushort)0)] public bool DrawTextures {
       get {
-        return (bool) _DrawTextures ;
+        return _DrawTextures.GetValueOrDefault();
       }
       set {
         _DrawTextures = value;
@@ -77,19 +77,19 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(13), HashAttribute(-1024132967), EbxFieldMetaAttribute((ushort)1, 131u, (System.Type)null, false, (ushort)0)] public bool RenderAsStatic {
       get {
-        return (bool) _RenderAsStatic ;
+        return _RenderAsStatic.GetValueOrDefault();
       }
       set {
         _RenderAsStatic = value;
       }
     }
     /// <summary>
-    /// One of only two float options here; the other is DotSize. Both throw on read while unset,
+    /// One of only two float options here; the other is DotSize. Both read as the default while unset,
     /// like the bools.
     /// </summary>
     [FieldIndexAttribute(18), HashAttribute(1094374656), EbxFieldMetaAttribute((ushort)24883, 132u, (System.Type)null, false, (ushort)0)] public float LineWidth {
       get {
-        return (float) _LineWidth ;
+        return _LineWidth.GetValueOrDefault();
       }
       set {
         _LineWidth = value;
@@ -97,7 +97,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(41), HashAttribute(-1926453251), EbxFieldMetaAttribute((ushort)1, 136u, (System.Type)null, false, (ushort)0)] public bool RenderSoundTraceObstruction {
       get {
-        return (bool) _RenderSoundTraceObstruction ;
+        return _RenderSoundTraceObstruction.GetValueOrDefault();
       }
       set {
         _RenderSoundTraceObstruction = value;
@@ -105,7 +105,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(42), HashAttribute(-0732344726), EbxFieldMetaAttribute((ushort)1, 137u, (System.Type)null, false, (ushort)0)] public bool RenderSoundTraceOcclusion {
       get {
-        return (bool) _RenderSoundTraceOcclusion ;
+        return _RenderSoundTraceOcclusion.GetValueOrDefault();
       }
       set {
         _RenderSoundTraceOcclusion = value;
@@ -113,7 +113,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(49), HashAttribute(1211842658), EbxFieldMetaAttribute((ushort)0, 138u, (System.Type)null, false, (ushort)0)] public bool ExcludeFromCascade {
       get {
-        return (bool) _ExcludeFromCascade ;
+        return _ExcludeFromCascade.GetValueOrDefault();
       }
       set {
         _ExcludeFromCascade = value;
@@ -121,7 +121,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(43), HashAttribute(872147379), EbxFieldMetaAttribute((ushort)1, 139u, (System.Type)null, false, (ushort)0)] public bool RenderSoundTraceReverb {
       get {
-        return (bool) _RenderSoundTraceReverb ;
+        return _RenderSoundTraceReverb.GetValueOrDefault();
       }
       set {
         _RenderSoundTraceReverb = value;
@@ -132,7 +132,7 @@ namespace FrostySdk.Ebx {
     /// </summary>
     [FieldIndexAttribute(17), HashAttribute(-675064545), EbxFieldMetaAttribute((ushort)24883, 140u, (System.Type)null, false, (ushort)0)] public float DotSize {
       get {
-        return (float) _DotSize ;
+        return _DotSize.GetValueOrDefault();
       }
       set {
         _DotSize = value;
@@ -140,7 +140,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(19), HashAttribute(-156453473), EbxFieldMetaAttribute((ushort)1, 144u, (System.Type)null, false, (ushort)0)] public bool DisableThresholdCull {
       get {
-        return (bool) _DisableThresholdCull ;
+        return _DisableThresholdCull.GetValueOrDefault();
       }
       set {
         _DisableThresholdCull = value;
@@ -148,7 +148,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(38), HashAttribute(1605725966), EbxFieldMetaAttribute((ushort)0, 145u, (System.Type)null, false, (ushort)0)] public bool EditorOnly {
       get {
-        return (bool) _EditorOnly ;
+        return _EditorOnly.GetValueOrDefault();
       }
       set {
         _EditorOnly = value;
@@ -156,7 +156,7 @@ namespace FrostySdk.Ebx {
     }
     [FieldIndexAttribute(12), HashAttribute(-971851481), EbxFieldMetaAttribute((ushort)0, 146u, (System.Type)null, false, (ushort)0)] public bool IsStrippedFromKeepInMemoryObjects {
       get {
-        return (bool) _IsStrippedFromKeepInMemoryObjects ;
+        return _IsStrippedFromKeepInMemoryObjects.GetValueOrDefault();
       }
       set {
         _IsStrippedFromKeepInMemoryObjects = value;
