@@ -55,7 +55,7 @@ namespace FrostySdk.Ebx
         }
 
         /// <summary>
-        /// Quantization compares by reference, so equal settings held in separate objects do not
+        /// Quantization compares by value, so equal settings held in separate objects
         /// match.
         /// </summary>
         public override bool Equals(object obj)
@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
             if (!(obj is DiceIntNetworkDescriptor))
                 return false;
             DiceIntNetworkDescriptor other = (DiceIntNetworkDescriptor)obj;
-            return MemoryOffset == other.MemoryOffset && Quantization == other.Quantization;
+            return MemoryOffset == other.MemoryOffset && Equals(Quantization, other.Quantization);
         }
 
         /// <summary>
