@@ -209,9 +209,8 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Constrain is compared with ==. Because DirectorCameraConstrain is a class that does not
-		/// overload ==, this checks reference identity rather than calling its Equals, so two
-		/// separately built but equal constraints make the positions unequal. Every float uses ==,
+		/// Constrain is compared through its Equals, so two separately built but equal constraints
+		/// leave the positions equal. Every float uses ==,
 		/// so a NaN in any of them makes the comparison false.
 		/// </summary>
 		public override bool Equals(object obj)
@@ -221,7 +220,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			DirectorCameraPosition directorCameraPosition = (DirectorCameraPosition)obj;
-			return this.Constrain == directorCameraPosition.Constrain && this.Position == directorCameraPosition.Position && this.MaxVelocity == directorCameraPosition.MaxVelocity && this.ConstrainEaseIn == directorCameraPosition.ConstrainEaseIn && this.ConstrainEaseOut == directorCameraPosition.ConstrainEaseOut && this.EaseOut == directorCameraPosition.EaseOut && this.EaseIn == directorCameraPosition.EaseIn && this.ConstrainMaxVelocity == directorCameraPosition.ConstrainMaxVelocity && this.ProportionalGain == directorCameraPosition.ProportionalGain && this.UseTarget == directorCameraPosition.UseTarget && this.UseCameraTargetGain == directorCameraPosition.UseCameraTargetGain && this.UsePrevPosition == directorCameraPosition.UsePrevPosition && this.LockPosition == directorCameraPosition.LockPosition && this.UsePrevVelocity == directorCameraPosition.UsePrevVelocity && this.OffsetMotion == directorCameraPosition.OffsetMotion;
+			return object.Equals(this.Constrain, directorCameraPosition.Constrain) && this.Position == directorCameraPosition.Position && this.MaxVelocity == directorCameraPosition.MaxVelocity && this.ConstrainEaseIn == directorCameraPosition.ConstrainEaseIn && this.ConstrainEaseOut == directorCameraPosition.ConstrainEaseOut && this.EaseOut == directorCameraPosition.EaseOut && this.EaseIn == directorCameraPosition.EaseIn && this.ConstrainMaxVelocity == directorCameraPosition.ConstrainMaxVelocity && this.ProportionalGain == directorCameraPosition.ProportionalGain && this.UseTarget == directorCameraPosition.UseTarget && this.UseCameraTargetGain == directorCameraPosition.UseCameraTargetGain && this.UsePrevPosition == directorCameraPosition.UsePrevPosition && this.LockPosition == directorCameraPosition.LockPosition && this.UsePrevVelocity == directorCameraPosition.UsePrevVelocity && this.OffsetMotion == directorCameraPosition.OffsetMotion;
 		}
 
 		/// <summary>
