@@ -282,10 +282,10 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			DirectorCameraRotation a = (DirectorCameraRotation)obj;
-			// Tilt, Dutch and Pan are class instances compared with ==, which is reference
-			// equality for this class. Two rotations whose components hold the same numbers but
-			// are separate objects are not equal.
-			if ((Tilt == a.Tilt) && (Dutch == a.Dutch) && (Pan == a.Pan) && EaseIn == a.EaseIn && EaseOut == a.EaseOut && UsePrev == a.UsePrev && OffsetMotion == a.OffsetMotion && Constrain == a.Constrain && Lock == a.Lock)
+			// Tilt, Dutch and Pan are class instances compared by value through their Equals.
+			// Two rotations whose components hold the same numbers are equal even when the
+			// components are separate objects.
+			if (object.Equals(Tilt, a.Tilt) && object.Equals(Dutch, a.Dutch) && object.Equals(Pan, a.Pan) && EaseIn == a.EaseIn && EaseOut == a.EaseOut && UsePrev == a.UsePrev && OffsetMotion == a.OffsetMotion && Constrain == a.Constrain && Lock == a.Lock)
 			{
 				return UsePrevVelocity == a.UsePrevVelocity;
 			}
@@ -294,8 +294,7 @@ namespace FrostySdk.Ebx
 
 		/// <summary>
 		/// Hashes the components with their value-based GetHashCode. Two rotations with equal
-		/// component values therefore get the same hash even when Equals says they differ, which
-		/// hashing allows.
+		/// component values therefore get the same hash, matching Equals.
 		/// </summary>
 		public override int GetHashCode()
 		{
