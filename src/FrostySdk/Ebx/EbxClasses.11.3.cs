@@ -171,8 +171,8 @@ namespace FrostySdk.Ebx
             }
             UIDrawDitherDynamicState o = (UIDrawDitherDynamicState)obj;
             return 
-                (object)Rect == (object)o.Rect &&
-                (object)Color == (object)o.Color &&
+                object.Equals(Rect, o.Rect) &&
+                object.Equals(Color, o.Color) &&
                 DitherSize == o.DitherSize &&
                 RotationDegrees == o.RotationDegrees &&
                 Falloff == o.Falloff &&
