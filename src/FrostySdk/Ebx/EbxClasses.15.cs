@@ -233,15 +233,14 @@ namespace FrostySdk.Ebx
         protected bool _Enabled;
 
         /// <summary>
-        /// Equality compares Transform by reference, so two instances holding equal but separate
-        /// transforms are unequal; Opacity and Enabled compare by value.
+        /// Equality compares Transform, Opacity and Enabled by value.
         /// </summary>
         public override bool Equals(object obj)
         {
             if (obj == null || !(obj is BallLandingIndicatorData))
                 return false;
             var other = ((BallLandingIndicatorData)obj);
-            return ReferenceEquals(Transform, other.Transform) &&
+            return Equals(Transform, other.Transform) &&
                     Opacity == other.Opacity &&
                     Enabled == other.Enabled &&
                     true;
@@ -252,8 +251,8 @@ namespace FrostySdk.Ebx
             // multiply-then-xor by the FNV prime, wrapping on overflow in the default unchecked
             // context.
             int hash = unchecked((int)2166136261);
-            // Transform is hashed by its own GetHashCode while Equals compares it by reference, so
-            // a null Transform throws here but not in Equals.
+            // Transform is hashed by its own GetHashCode, so a null Transform throws here but not
+            // in Equals.
             hash = (hash * 16777619) ^ Transform.GetHashCode();
             hash = (hash * 16777619) ^ Opacity.GetHashCode();
             hash = (hash * 16777619) ^ Enabled.GetHashCode();
