@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
 	{
 		/// <summary>
 		/// Every binding starts as its own AntRef instance, so a fresh object never has null
-		/// bindings, and two fresh objects never compare equal under the reference-based Equals.
+		/// bindings, and two fresh objects compare equal only when AntRef's own Equals says so.
 		/// </summary>
 		protected AntRef _Enabled = new AntRef();
 		protected AntRef _SteerLeftRight = new AntRef();
@@ -89,9 +89,9 @@ namespace FrostySdk.Ebx
 		}
 
         /// <summary>
-        /// Equals uses reference identity per field while GetHashCode calls each field's own
-        /// GetHashCode. If AntRef hashes by value, objects that hash alike can still be unequal,
-        /// which dictionaries tolerate; the reverse would not hold.
+        /// Equals calls each field's own Equals and GetHashCode calls each field's own
+        /// GetHashCode, so equal objects hash alike as long as AntRef keeps that pair consistent;
+        /// objects that hash alike can still be unequal, which dictionaries tolerate.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -99,10 +99,9 @@ namespace FrostySdk.Ebx
                 return false;
 
             SoldierParachuteBinding val = (SoldierParachuteBinding)obj;
-            // Equality compares every binding by reference, not by value, so two bindings are
-            // equal only when they share the same AntRef instances. A copy holding equal but
-            // separate AntRef objects compares unequal.
-            return (ReferenceEquals(Enabled, val.Enabled) && ReferenceEquals(SteerLeftRight, val.SteerLeftRight) && ReferenceEquals(AccelerateBrake, val.AccelerateBrake) && ReferenceEquals(Pitch, val.Pitch) && ReferenceEquals(Roll, val.Roll) && ReferenceEquals(RelativeForwardAngle, val.RelativeForwardAngle) && ReferenceEquals(DisableTimer, val.DisableTimer));
+            // Equality compares every binding by value through AntRef's own Equals, so a copy
+            // holding equal but separate AntRef objects compares equal.
+            return (Equals(Enabled, val.Enabled) && Equals(SteerLeftRight, val.SteerLeftRight) && Equals(AccelerateBrake, val.AccelerateBrake) && Equals(Pitch, val.Pitch) && Equals(Roll, val.Roll) && Equals(RelativeForwardAngle, val.RelativeForwardAngle) && Equals(DisableTimer, val.DisableTimer));
         }
 
         public override int GetHashCode()
@@ -359,28 +358,28 @@ namespace FrostySdk.Ebx
                 return false;
 
             SoldierReviveBinding val = (SoldierReviveBinding)obj;
-            // Every one of the eighteen bindings must be the identical instance for equality;
+            // Every one of the eighteen bindings must be equal by value for equality;
             // adding a binding means extending this chain and the hash below together, or equal
             // objects may hash differently.
             return (
-	            ReferenceEquals(Active, val.Active) && 
-	            ReferenceEquals(Aborted, val.Aborted) && 
-	            ReferenceEquals(IsRevivingActor, val.IsRevivingActor) && 
-	            ReferenceEquals(IsRevivableActor, val.IsRevivableActor) &&
-                ReferenceEquals(SequenceTime, val.SequenceTime) && 
-	            ReferenceEquals(IsRevivable, val.IsRevivable) && 
-	            ReferenceEquals(IsInjured, val.IsInjured) && 
-	            ReferenceEquals(IsRagdollOnBack, val.IsRagdollOnBack) && 
-	            ReferenceEquals(ReviverDistance, val.ReviverDistance) &&
-                ReferenceEquals(ReviverPosition, val.ReviverPosition) && 
-	            ReferenceEquals(ReviveePosition, val.ReviveePosition) && 
-	            ReferenceEquals(ReviveAngle, val.ReviveAngle) && 
-	            ReferenceEquals(ReviveeSlopePitch, val.ReviveeSlopePitch) &&
-                ReferenceEquals(ReviveeSlopeRoll, val.ReviveeSlopeRoll) && 
-	            ReferenceEquals(ReviveType, val.ReviveType) && 
-	            ReferenceEquals(PredictedRevive, val.PredictedRevive) && 
-	            ReferenceEquals(PredictedReviveType, val.PredictedReviveType) &&
-                ReferenceEquals(SkipReviveAnimation, val.SkipReviveAnimation));
+	            Equals(Active, val.Active) && 
+	            Equals(Aborted, val.Aborted) && 
+	            Equals(IsRevivingActor, val.IsRevivingActor) && 
+	            Equals(IsRevivableActor, val.IsRevivableActor) &&
+                Equals(SequenceTime, val.SequenceTime) && 
+	            Equals(IsRevivable, val.IsRevivable) && 
+	            Equals(IsInjured, val.IsInjured) && 
+	            Equals(IsRagdollOnBack, val.IsRagdollOnBack) && 
+	            Equals(ReviverDistance, val.ReviverDistance) &&
+                Equals(ReviverPosition, val.ReviverPosition) && 
+	            Equals(ReviveePosition, val.ReviveePosition) && 
+	            Equals(ReviveAngle, val.ReviveAngle) && 
+	            Equals(ReviveeSlopePitch, val.ReviveeSlopePitch) &&
+                Equals(ReviveeSlopeRoll, val.ReviveeSlopeRoll) && 
+	            Equals(ReviveType, val.ReviveType) && 
+	            Equals(PredictedRevive, val.PredictedRevive) && 
+	            Equals(PredictedReviveType, val.PredictedReviveType) &&
+                Equals(SkipReviveAnimation, val.SkipReviveAnimation));
         }
 
         public override int GetHashCode()
