@@ -223,8 +223,8 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Two indicators are equal when all six fields match. Pos..Pos4 match only by reference
-		/// (see below); Material and InZone match by value.
+		/// Two indicators are equal when all six fields match. Pos..Pos4 match through Vec3
+		/// equality (see below); Material and InZone match by value.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -235,11 +235,10 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			ZoneIndicator zoneIndicator = (ZoneIndicator)obj;
-			// Vec3 fields are compared with reference equality, since each is cast to object
-			// before ==. Two indicators holding equal but separate Vec3 instances are therefore
-			// unequal, while GetHashCode hashes the Vec3 values; this pairing holds only while
-			// Vec3 instances are shared between the compared indicators.
-			return (object)Pos4 == (object)zoneIndicator.Pos4 && (object)Pos2 == (object)zoneIndicator.Pos2 && (object)Pos == (object)zoneIndicator.Pos && (object)Pos3 == (object)zoneIndicator.Pos3 && Material == zoneIndicator.Material && InZone == zoneIndicator.InZone;
+			// Vec3 fields are compared through Equals, so two indicators holding equal but
+			// separate Vec3 instances are equal, in step with GetHashCode hashing the Vec3
+			// values.
+			return Equals(Pos4, zoneIndicator.Pos4) && Equals(Pos2, zoneIndicator.Pos2) && Equals(Pos, zoneIndicator.Pos) && Equals(Pos3, zoneIndicator.Pos3) && Material == zoneIndicator.Material && InZone == zoneIndicator.InZone;
 		}
 
 		public override int GetHashCode()
