@@ -987,7 +987,7 @@ namespace FrostySdk.Ebx
 
 		/// <summary>
 		/// Compares all twelve fields. The numbers are compared by value, the CString fields as
-		/// string values, and SpartaUserId and MemberAttributes with ==.
+		/// string values, SpartaUserId with its Equals, and MemberAttributes with ==.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -996,7 +996,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			BFSpartaPartyMember bFSpartaPartyMember = (BFSpartaPartyMember)obj;
-			return GameGroupId == bFSpartaPartyMember.GameGroupId && PartyId == bFSpartaPartyMember.PartyId && PersonaId == bFSpartaPartyMember.PersonaId && this.SpartaUserId == bFSpartaPartyMember.SpartaUserId && OriginalPartyId == bFSpartaPartyMember.OriginalPartyId && (string)DisplayName == (string)bFSpartaPartyMember.DisplayName && Rank == bFSpartaPartyMember.Rank && (string)ProfileImageUrl == (string)bFSpartaPartyMember.ProfileImageUrl && (string)OnlineId == (string)bFSpartaPartyMember.OnlineId && (string)JoinStatus == (string)bFSpartaPartyMember.JoinStatus && MemberAttributes == bFSpartaPartyMember.MemberAttributes && IsLeader == bFSpartaPartyMember.IsLeader;
+			return GameGroupId == bFSpartaPartyMember.GameGroupId && PartyId == bFSpartaPartyMember.PartyId && PersonaId == bFSpartaPartyMember.PersonaId && object.Equals(this.SpartaUserId, bFSpartaPartyMember.SpartaUserId) && OriginalPartyId == bFSpartaPartyMember.OriginalPartyId && (string)DisplayName == (string)bFSpartaPartyMember.DisplayName && Rank == bFSpartaPartyMember.Rank && (string)ProfileImageUrl == (string)bFSpartaPartyMember.ProfileImageUrl && (string)OnlineId == (string)bFSpartaPartyMember.OnlineId && (string)JoinStatus == (string)bFSpartaPartyMember.JoinStatus && MemberAttributes == bFSpartaPartyMember.MemberAttributes && IsLeader == bFSpartaPartyMember.IsLeader;
 		}
 
 		/// <summary>
