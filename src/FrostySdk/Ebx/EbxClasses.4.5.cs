@@ -545,10 +545,10 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is PlotActionReference))
                 return false;
             PlotActionReference plotActionReference = (PlotActionReference)obj;
-            // Equality compares ActionType by value, but ActionSchematic with the == operator and
-            // PlotFlagReference by object identity. Two instances whose flag references hold the
-            // same data but are separate objects are therefore not equal.
-            return this.ActionType == plotActionReference.ActionType && this.ActionSchematic == plotActionReference.ActionSchematic && (object)this.PlotFlagReference == (object)plotActionReference.PlotFlagReference;
+            // Equality compares ActionType by value, ActionSchematic with the == operator and
+            // PlotFlagReference through its own Equals. Two instances whose flag references hold the
+            // same data but are separate objects are therefore equal.
+            return this.ActionType == plotActionReference.ActionType && this.ActionSchematic == plotActionReference.ActionSchematic && object.Equals(this.PlotFlagReference, plotActionReference.PlotFlagReference);
         }
 
         /// <summary>
@@ -563,8 +563,8 @@ namespace FrostySdk.Ebx
             int hashCode1 = num * 16777619 ^ this.ActionType.GetHashCode();
             int hashCode2 = hashCode1 * 16777619 ^ this.ActionSchematic.GetHashCode();
             // This hashes PlotFlagReference by its own GetHashCode while Equals compares it by
-            // reference. That is consistent only if PlotFlagReference keeps identity-based
-            // hashing. A null PlotFlagReference throws here, so the field is created non-null and
+            // its own Equals. That is consistent only if PlotFlagReference keeps those two in
+            // step. A null PlotFlagReference throws here, so the field is created non-null and
             // must stay set.
             int hashCode3 = hashCode2 * 16777619 ^ this.PlotFlagReference.GetHashCode();
             return hashCode3;
