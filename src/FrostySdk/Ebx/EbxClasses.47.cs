@@ -61,8 +61,8 @@ namespace FrostySdk.Ebx
 		protected AntRef _InputExclusiveRight = new AntRef();
 
 		/// <summary>
-		/// Two bindings are equal only when every field holds the very same AntRef instance. Two
-		/// separate AntRef objects with the same contents still compare unequal here.
+		/// Two bindings are equal when every field holds an equal AntRef value. Two separate
+		/// AntRef objects with the same contents compare equal here.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -72,19 +72,19 @@ namespace FrostySdk.Ebx
 			AIInputBinding other = (AIInputBinding)obj;
 			// This compares through the properties, so an override of a property would change what
 			// is compared.
-			return ReferenceEquals(InputForward, other.InputForward)
-				&& ReferenceEquals(InputBackward, other.InputBackward)
-				&& ReferenceEquals(InputLeft, other.InputLeft)
-				&& ReferenceEquals(InputRight, other.InputRight)
-				&& ReferenceEquals(InputExclusiveForward, other.InputExclusiveForward)
-				&& ReferenceEquals(InputExclusiveBackward, other.InputExclusiveBackward)
-				&& ReferenceEquals(InputExclusiveLeft, other.InputExclusiveLeft)
-				&& ReferenceEquals(InputExclusiveRight, other.InputExclusiveRight);
+			return Equals(InputForward, other.InputForward)
+				&& Equals(InputBackward, other.InputBackward)
+				&& Equals(InputLeft, other.InputLeft)
+				&& Equals(InputRight, other.InputRight)
+				&& Equals(InputExclusiveForward, other.InputExclusiveForward)
+				&& Equals(InputExclusiveBackward, other.InputExclusiveBackward)
+				&& Equals(InputExclusiveLeft, other.InputExclusiveLeft)
+				&& Equals(InputExclusiveRight, other.InputExclusiveRight);
 		}
 
 		/// <summary>
-		/// Equal objects share the same field instances, so they always produce the same hash,
-		/// which keeps this consistent with Equals.
+		/// Equal objects hold equal field values, so they produce the same hash, which keeps this
+		/// consistent with Equals.
 		/// </summary>
 		public override int GetHashCode()
 		{
@@ -153,8 +153,8 @@ namespace FrostySdk.Ebx
 		protected AntRef _StationaryInvestigateEndAngle = new AntRef();
 
 		/// <summary>
-		/// Equality is by reference for each field, as in AIInputBinding. A value-equal copy of an
-		/// AntRef does not match.
+		/// Equality is by value for each field, as in AIInputBinding. A value-equal copy of an
+		/// AntRef matches.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -162,14 +162,14 @@ namespace FrostySdk.Ebx
 				return false;
 
 			AIInvestigateBinding other = (AIInvestigateBinding)obj;
-			return ReferenceEquals(HasInvestigateTarget, other.HasInvestigateTarget)
-				&& ReferenceEquals(InvestigateTarget, other.InvestigateTarget)
-				&& ReferenceEquals(InvestigateTargetYawRad, other.InvestigateTargetYawRad)
-				&& ReferenceEquals(InvestigateTargetWorldYawRad, other.InvestigateTargetWorldYawRad)
-				&& ReferenceEquals(this.InvestigateState, other.InvestigateState)
-				&& ReferenceEquals(NewInvestigationStarted, other.NewInvestigationStarted)
-				&& ReferenceEquals(TriggerInvestigateEndTurn, other.TriggerInvestigateEndTurn)
-				&& ReferenceEquals(StationaryInvestigateEndAngle, other.StationaryInvestigateEndAngle);
+			return Equals(HasInvestigateTarget, other.HasInvestigateTarget)
+				&& Equals(InvestigateTarget, other.InvestigateTarget)
+				&& Equals(InvestigateTargetYawRad, other.InvestigateTargetYawRad)
+				&& Equals(InvestigateTargetWorldYawRad, other.InvestigateTargetWorldYawRad)
+				&& Equals(this.InvestigateState, other.InvestigateState)
+				&& Equals(NewInvestigationStarted, other.NewInvestigationStarted)
+				&& Equals(TriggerInvestigateEndTurn, other.TriggerInvestigateEndTurn)
+				&& Equals(StationaryInvestigateEndAngle, other.StationaryInvestigateEndAngle);
 		}
 
 		/// <summary>
