@@ -677,7 +677,7 @@ namespace FrostySdk.Ebx
 			if (!(obj is MESoldierTargetingComponentBinding))
 				return false;
 			MESoldierTargetingComponentBinding wrapper = (MESoldierTargetingComponentBinding)obj;
-			return (object)AimingPitch == (object)wrapper.AimingPitch && (object)AimingYaw == (object)wrapper.AimingYaw && (object)AimingFriendly == (object)wrapper.AimingFriendly && (object)AimingDistance == (object)wrapper.AimingDistance && (object)DistanceToTarget == (object)wrapper.DistanceToTarget && (object)WorldAngleToTargetYaw == (object)wrapper.WorldAngleToTargetYaw && (object)AngleToTargetYaw == (object)wrapper.AngleToTargetYaw && (object)AngleToTargetPitch == (object)wrapper.AngleToTargetPitch && (object)TargetInLineOfSight == (object)wrapper.TargetInLineOfSight;
+			return object.Equals(AimingPitch, wrapper.AimingPitch) && object.Equals(AimingYaw, wrapper.AimingYaw) && object.Equals(AimingFriendly, wrapper.AimingFriendly) && object.Equals(AimingDistance, wrapper.AimingDistance) && object.Equals(DistanceToTarget, wrapper.DistanceToTarget) && object.Equals(WorldAngleToTargetYaw, wrapper.WorldAngleToTargetYaw) && object.Equals(AngleToTargetYaw, wrapper.AngleToTargetYaw) && object.Equals(AngleToTargetPitch, wrapper.AngleToTargetPitch) && object.Equals(TargetInLineOfSight, wrapper.TargetInLineOfSight);
 		}
 
 		/// <summary>
