@@ -172,9 +172,9 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is ManeuverProbabilities))
 				return false;
 			ManeuverProbabilities val = (ManeuverProbabilities)obj;
-			// The children are classes with no == operator of their own, so each == here compares
-			// references, not the float values inside them.
-			return Side == val.Side && Front == val.Front && Behind == val.Behind && Other == val.Other;
+			// The children are classes with no == operator of their own, so each is compared
+			// through Equals, which checks the float values inside them.
+			return Equals(Side, val.Side) && Equals(Front, val.Front) && Equals(Behind, val.Behind) && Equals(Other, val.Other);
 		}
 
 		public override int GetHashCode()
