@@ -273,12 +273,11 @@ public class PlayerMESoldierMovementComponentBinding
 			return false;
 		}
 		PlayerMESoldierMovementComponentBinding playerMESoldierMovementComponentBinding = (PlayerMESoldierMovementComponentBinding)obj;
-		// Equality is by reference on each AntRef, not by value. Two bindings holding equal but
-		// distinct AntRef objects compare unequal, so copying a binding field by field does not
-		// keep it equal to the source.
-		if ((object)LeftStickAngle == (object)playerMESoldierMovementComponentBinding.LeftStickAngle && (object)RelativeLeftStickAngle == (object)playerMESoldierMovementComponentBinding.RelativeLeftStickAngle)
+		// Equality is by value on each AntRef. Two bindings holding equal AntRef values compare
+		// equal, so copying a binding field by field keeps it equal to the source.
+		if (object.Equals(LeftStickAngle, playerMESoldierMovementComponentBinding.LeftStickAngle) && object.Equals(RelativeLeftStickAngle, playerMESoldierMovementComponentBinding.RelativeLeftStickAngle))
 		{
-			return (object)MovementBlocked == (object)playerMESoldierMovementComponentBinding.MovementBlocked;
+			return object.Equals(MovementBlocked, playerMESoldierMovementComponentBinding.MovementBlocked);
 		}
 		return false;
 	}
