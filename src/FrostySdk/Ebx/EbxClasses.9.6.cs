@@ -185,7 +185,7 @@ public class CharacterProxyShapeData
 		CharacterProxyShapeData o = (CharacterProxyShapeData)obj;
 		// Value equality over all six fields, compared in declaration order; two shapes with the
 		// same name but any differing number or index are unequal.
-		return (string)Name == (string)o.Name && CharacterHeight == o.CharacterHeight && CharacterStepHeight == o.CharacterStepHeight && CharacterRadius == o.CharacterRadius && ShapeIndex == o.ShapeIndex && (object)MaterialPair == (object)o.MaterialPair;
+		return (string)Name == (string)o.Name && CharacterHeight == o.CharacterHeight && CharacterStepHeight == o.CharacterStepHeight && CharacterRadius == o.CharacterRadius && ShapeIndex == o.ShapeIndex && object.Equals(MaterialPair, o.MaterialPair);
 	}
 
 	public override int GetHashCode()
@@ -201,7 +201,7 @@ public class CharacterProxyShapeData
 		hash = hash * 16777619 ^ CharacterStepHeight.GetHashCode();
 		hash = hash * 16777619 ^ CharacterRadius.GetHashCode();
 		hash = hash * 16777619 ^ ShapeIndex.GetHashCode();
-		// MaterialPair is hashed by its own GetHashCode while Equals compares it by reference;
+		// MaterialPair is hashed by its own GetHashCode while Equals compares it by its own Equals;
 		// objects equal here must still produce the same hash.
 		hash = hash * 16777619 ^ MaterialPair.GetHashCode();
 		return hash;
