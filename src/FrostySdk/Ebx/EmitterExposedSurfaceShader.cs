@@ -40,9 +40,9 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is EmitterExposedSurfaceShader))
 				return false;
 			var CastedObj = obj as EmitterExposedSurfaceShader;
-			// The object casts make this a reference comparison, so copies with identical shader
-			// data compare as unequal.
-			return (((object)SurfaceShaderData == (object)CastedObj.SurfaceShaderData));
+			// The nested shader data is compared by value, so copies with identical shader
+			// data compare as equal.
+			return (object.Equals(SurfaceShaderData, CastedObj.SurfaceShaderData));
         }
 
 		public override int GetHashCode()
