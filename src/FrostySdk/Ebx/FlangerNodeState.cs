@@ -192,9 +192,9 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			FlangerNodeState flangerNodeState = (FlangerNodeState)obj;
-			// KernelState only matches when both sides hold the same instance. The float fields
+			// KernelState matches when its contents are equal. The float fields
 			// compare with ==, so a field holding NaN never matches.
-			return object.ReferenceEquals(_KernelState, flangerNodeState.KernelState) && PreviousDelay == flangerNodeState.PreviousDelay && SignalFormat == flangerNodeState.SignalFormat && LargestDelayCurrentFeedback == flangerNodeState.LargestDelayCurrentFeedback && LargestDelayCurrent == flangerNodeState.LargestDelayCurrent && PreviousFeedback == flangerNodeState.PreviousFeedback && RemainingDecaySampleCount == flangerNodeState.RemainingDecaySampleCount && DelayMax == flangerNodeState.DelayMax && PreviousModulationFrequency == flangerNodeState.PreviousModulationFrequency && FeedbackMode == flangerNodeState.FeedbackMode;
+			return object.Equals(_KernelState, flangerNodeState.KernelState) && PreviousDelay == flangerNodeState.PreviousDelay && SignalFormat == flangerNodeState.SignalFormat && LargestDelayCurrentFeedback == flangerNodeState.LargestDelayCurrentFeedback && LargestDelayCurrent == flangerNodeState.LargestDelayCurrent && PreviousFeedback == flangerNodeState.PreviousFeedback && RemainingDecaySampleCount == flangerNodeState.RemainingDecaySampleCount && DelayMax == flangerNodeState.DelayMax && PreviousModulationFrequency == flangerNodeState.PreviousModulationFrequency && FeedbackMode == flangerNodeState.FeedbackMode;
 		}
 
 		public override int GetHashCode()
