@@ -48,8 +48,8 @@ public class FloatCameraBehaviourOverride
 	}
 
 	/// <summary>
-	/// Two overrides are equal only when they hold the very same Value instance and the same
-	/// PropertyId. Separate but identical DynamicCameraFloat objects compare unequal.
+	/// Two overrides are equal when their Value objects are equal and they have the same
+	/// PropertyId. Separate but identical DynamicCameraFloat objects compare equal.
 	/// </summary>
 	public override bool Equals(object obj)
 	{
@@ -58,7 +58,7 @@ public class FloatCameraBehaviourOverride
 			return false;
 		}
 		FloatCameraBehaviourOverride other = (FloatCameraBehaviourOverride)obj;
-		if (ReferenceEquals(Value, other.Value))
+		if (object.Equals(Value, other.Value))
 		{
 			return PropertyId.Equals(other.PropertyId);
 		}
