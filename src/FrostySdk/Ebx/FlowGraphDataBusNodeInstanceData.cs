@@ -18,12 +18,12 @@ namespace FrostySdk.Ebx {
     public FlowGraphDataBusNodeInstanceData() {
     }
     /// <summary>
-    /// Reading this before a value is set throws InvalidOperationException, because the cast
-    /// unwraps a null bool?.
+    /// Reading this before a value is set returns false, because the getter
+    /// falls back to the default of a null bool?.
     /// </summary>
     [FieldIndexAttribute(3), HashAttribute(1921201154), EbxFieldMetaAttribute((ushort)12424, 16u, (System.Type)null, false, (ushort)0)] public bool bIsInputDataBus {
       get {
-        return (bool) _bIsInputDataBus ;
+        return _bIsInputDataBus.GetValueOrDefault();
       }
       set {
         _bIsInputDataBus = value;
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx {
     /// </summary>
     [FieldIndexAttribute(0), HashAttribute(845187505), EbxFieldMetaAttribute((ushort)12883, 24u, (System.Type)null, false, (ushort)0)] public long DataBusDescriptorIndex {
       get {
-        return (long) _DataBusDescriptorIndex ;
+        return _DataBusDescriptorIndex.GetValueOrDefault();
       }
       set {
         _DataBusDescriptorIndex = value;
@@ -47,8 +47,8 @@ namespace FrostySdk.Ebx {
     /// </summary>
     protected PointerRef _DataBus = new PointerRef();
     /// <summary>
-    /// Nullable so an unset value can be told apart from false; the getter casts without a null
-    /// check.
+    /// Nullable so an unset value can be told apart from false; the getter returns false when
+    /// unset.
     /// </summary>
     protected bool? _bIsInputDataBus;
     protected long? _DataBusDescriptorIndex;
