@@ -70,8 +70,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			// Equality relies on == for the nested class types, not on their Equals overrides.
-			return SpeedControlParams == ((FollowMoveSettings)obj).SpeedControlParams && RepathParams == ((FollowMoveSettings)obj).RepathParams && PoseParams == ((FollowMoveSettings)obj).PoseParams;
+			// Equality relies on the Equals overrides of the nested class types.
+			return object.Equals(SpeedControlParams, ((FollowMoveSettings)obj).SpeedControlParams) && object.Equals(RepathParams, ((FollowMoveSettings)obj).RepathParams) && object.Equals(PoseParams, ((FollowMoveSettings)obj).PoseParams);
 		}
 
 		public override int GetHashCode()
