@@ -6,11 +6,11 @@ namespace FrostySdk.Ebx {
   /// </summary>
   public partial class SubWorldReferenceObjectData {
     /// <summary>
-    /// The getter's cast throws while _IsLevelVariation is still null.
+    /// The getter returns false while _IsLevelVariation is still null.
     /// </summary>
     [FieldIndexAttribute(1), HashAttribute(1381982281), EbxFieldMetaAttribute((ushort)1537, 20u, (System.Type)null, false, (ushort)0)] public bool IsLevelVariation {
       get {
-        return (bool) _IsLevelVariation ;
+        return _IsLevelVariation.GetValueOrDefault();
       }
       set {
         _IsLevelVariation = value;
