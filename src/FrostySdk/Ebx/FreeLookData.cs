@@ -103,10 +103,10 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			FreeLookData val = (FreeLookData)obj;
-			// Heading and Lerp are compared by reference through the object casts, not by value.
-			// Two copies holding identical values are therefore unequal unless they share the same
-			// instance.
-			if (FreeLookResetTime == val.FreeLookResetTime && RecenterTime == val.RecenterTime && (object)Heading == (object)val.Heading && (object)Lerp == (object)val.Lerp)
+			// Heading and Lerp are compared by value through their own Equals.
+			// Two copies holding identical values are therefore equal even when they are separate
+			// instances.
+			if (FreeLookResetTime == val.FreeLookResetTime && RecenterTime == val.RecenterTime && object.Equals(Heading, val.Heading) && object.Equals(Lerp, val.Lerp))
 			{
 				return EnableFreeLookControls == val.EnableFreeLookControls;
 			}
@@ -118,8 +118,8 @@ namespace FrostySdk.Ebx
 			int hash = -2128831035;
 			hash = hash * 16777619 ^ FreeLookResetTime.GetHashCode();
 			hash = hash * 16777619 ^ RecenterTime.GetHashCode();
-			// These hashes do use the nested values' contents, so they need not match the
-			// reference-based test in Equals.
+			// These hashes do use the nested values' contents, matching the
+			// value-based test in Equals.
 			hash = hash * 16777619 ^ Heading.GetHashCode();
 			hash = hash * 16777619 ^ Lerp.GetHashCode();
 			hash = hash * 16777619 ^ EnableFreeLookControls.GetHashCode();
