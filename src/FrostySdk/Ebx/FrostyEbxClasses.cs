@@ -762,11 +762,10 @@ namespace FrostySdk.Ebx
 
 			ItemEventHandlerDto typedObj = (ItemEventHandlerDto)obj;
 			// Compares the two CStrings as strings, so equal text matches even when the wrappers
-			// are different objects. The activity comparison is by reference, so two
-			// ItemEventHandlerDto values with equal but separate ActivityDto instances are not
-			// equal.
+			// are different objects. The activity comparison uses ActivityDto's own Equals, so
+			// separate instances with the same content match.
 			return (string)targetType == (string)typedObj.targetType
-				 && (object)activity == (object)typedObj.activity
+				 && Equals(activity, typedObj.activity)
 				 && (string)filter == (string)typedObj.filter;
 		}
 
