@@ -45,8 +45,8 @@ namespace FrostySdk.Ebx
 			GenericObjectiveScoreName genericObjectiveScoreName = (GenericObjectiveScoreName)obj;
 			if (GenericObjectiveType == genericObjectiveScoreName.GenericObjectiveType)
 			{
-				// Reference identity, not content, decides equality of the score name.
-				return (object)ScoreName == (object)genericObjectiveScoreName.ScoreName;
+				// Content, not reference identity, decides equality of the score name.
+				return object.Equals(ScoreName, genericObjectiveScoreName.ScoreName);
 			}
 			return false;
 		}
