@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
                 return false;
             }
             var rhs = (GetChallengeCategoriesRequestData)obj;
-            return parameters == rhs.parameters;
+            return Equals(parameters, rhs.parameters);
         }
 
         /// <summary>
