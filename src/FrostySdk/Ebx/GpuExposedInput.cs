@@ -76,9 +76,9 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 
-			// Value is compared by reference through the object casts, so two inputs holding
-			// separate but equal Vec4 instances are unequal here.
-			return (object)Value == (object)objA.Value
+			// Value is compared through its own Equals, so two inputs holding
+			// separate but equal Vec4 instances are equal here.
+			return object.Equals(Value, objA.Value)
 				&& ExposableType == objA.ExposableType
 				&& PropertyId == objA.PropertyId
 				&& IntValue == objA.IntValue;
@@ -89,8 +89,7 @@ namespace FrostySdk.Ebx
 			// FNV-style mixing: start from 2166136261 and, for each field, multiply by 16777619
 			// and XOR its hash; the arithmetic wraps rather than throwing on overflow.
 			int result = unchecked((int)2166136261);
-			// Uses Value's own hash, which may match for Vec4s that Equals treats as different, as
-			// it compares them by reference.
+			// Uses Value's own hash, matching how Equals compares Value by its contents.
 			result = (result * 16777619) ^ Value.GetHashCode();
 			result = (result * 16777619) ^ ExposableType.GetHashCode();
 			result = (result * 16777619) ^ PropertyId.GetHashCode();
