@@ -69,8 +69,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Equality here is by reference: the object casts make each plugin ref match only the same
-		/// instance.
+		/// Equality here is by value: each plugin ref is compared with its own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -79,10 +78,10 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			GrainPlayerVoicePlugins other = (GrainPlayerVoicePlugins)obj;
-			return (object)SndPlayer == (object)other.SndPlayer
-				&& (object)Rechannel == (object)other.Rechannel
-				&& (object)Resample == (object)other.Resample
-				&& (object)Gain == (object)other.Gain;
+			return SndPlayer.Equals(other.SndPlayer)
+				&& Rechannel.Equals(other.Rechannel)
+				&& Resample.Equals(other.Resample)
+				&& Gain.Equals(other.Gain);
 		}
 
 		/// <summary>
