@@ -247,32 +247,32 @@ namespace FrostySdk.Ebx
 		protected AntRef _HitExplosionBlastImpulse = new AntRef();
 		protected AntRef _HitExplosionShockwaveImpulse = new AntRef();
 		/// <summary>
-		/// Two bindings are equal only when every field holds the very same AntRef instance. Two
-		/// separately built AntRefs with identical contents compare unequal.
+		/// Two bindings are equal when every field holds an AntRef that compares equal. Two
+		/// separately built AntRefs with identical contents compare equal.
 		/// </summary>
 		public override bool Equals(object obj) 
 		{
 			if (obj == null || !(obj is HitReactionComponentBinding)) return false; 
 			HitReactionComponentBinding val = (HitReactionComponentBinding)obj; 
-			 	// ReferenceEquals ignores any Equals that AntRef defines. Copying a binding field
-			 	// by field gives an object that is not equal to the source unless the instances
-			 	// are shared.
-			 	return ReferenceEquals(Hit, val.Hit)  
-			&& ReferenceEquals(Damage, val.Damage)  
-			&& ReferenceEquals(HitByAIPlayer, val.HitByAIPlayer)  
-			&& ReferenceEquals(AllowKillFromAnimation, val.AllowKillFromAnimation)  
-			&& ReferenceEquals(Direction, val.Direction)  
-			&& ReferenceEquals(FiringDistance, val.FiringDistance)  
-			&& ReferenceEquals(BoneType, val.BoneType)  
-			&& ReferenceEquals(ImpactType, val.ImpactType)  
-			&& ReferenceEquals(Immortal, val.Immortal)  
-			&& ReferenceEquals(RandomAnimationIndex, val.RandomAnimationIndex)  
-			&& ReferenceEquals(HitPosition, val.HitPosition)  
-			&& ReferenceEquals(HitDirection, val.HitDirection)  
-			&& ReferenceEquals(HitExplosion, val.HitExplosion)  
-			&& ReferenceEquals(HitExplosionDirection, val.HitExplosionDirection)  
-			&& ReferenceEquals(HitExplosionBlastImpulse, val.HitExplosionBlastImpulse)  
-			&& ReferenceEquals(HitExplosionShockwaveImpulse, val.HitExplosionShockwaveImpulse);
+			 	// Equals defers to any Equals that AntRef defines. Copying a binding field
+			 	// by field gives an object that is equal to the source even when the instances
+			 	// are not shared.
+			 	return Equals(Hit, val.Hit)  
+			&& Equals(Damage, val.Damage)  
+			&& Equals(HitByAIPlayer, val.HitByAIPlayer)  
+			&& Equals(AllowKillFromAnimation, val.AllowKillFromAnimation)  
+			&& Equals(Direction, val.Direction)  
+			&& Equals(FiringDistance, val.FiringDistance)  
+			&& Equals(BoneType, val.BoneType)  
+			&& Equals(ImpactType, val.ImpactType)  
+			&& Equals(Immortal, val.Immortal)  
+			&& Equals(RandomAnimationIndex, val.RandomAnimationIndex)  
+			&& Equals(HitPosition, val.HitPosition)  
+			&& Equals(HitDirection, val.HitDirection)  
+			&& Equals(HitExplosion, val.HitExplosion)  
+			&& Equals(HitExplosionDirection, val.HitExplosionDirection)  
+			&& Equals(HitExplosionBlastImpulse, val.HitExplosionBlastImpulse)  
+			&& Equals(HitExplosionShockwaveImpulse, val.HitExplosionShockwaveImpulse);
 		}
 
 		/// <summary>
