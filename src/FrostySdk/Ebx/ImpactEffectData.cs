@@ -108,11 +108,11 @@ namespace FrostySdk.Ebx
 		{
 			if (obj == null || !(obj is ImpactEffectData)) return false; 
 			ImpactEffectData val = (ImpactEffectData)obj; 
-			 	// The reference types compare by instance while the numbers compare by value. An
-			 	// ImpactEffectData equals another only if they share the Vec3 and MaterialDecl
-			 	// objects.
-			 	return ReferenceEquals(ImpactRay, val.ImpactRay)  
-			&& ReferenceEquals(Material, val.Material)  
+			 	// The reference types compare through their Equals and the numbers compare by value.
+			 	// An ImpactEffectData equals another when the Vec3 and MaterialDecl contents
+			 	// match.
+			 	return ImpactRay.Equals(val.ImpactRay)  
+			&& Material.Equals(val.Material)  
 			&& ImpactBoneId == val.ImpactBoneId  
 			&& ImpactRayOffset == val.ImpactRayOffset  
 			&& ImpactId == val.ImpactId  
