@@ -36,9 +36,8 @@ namespace FrostySdk.Ebx
 
 			InstanceEmitterInput c = (InstanceEmitterInput)obj;
    
-			// Value is compared by object reference after boxing, so two equal vectors in separate
-			// instances compare unequal; Name is compared as text.
-			return ((object)Value == (object)c.Value && (string)Name == (string)c.Name);
+			// Value is compared by its contents; Name is compared as text.
+			return (Value.Equals(c.Value) && (string)Name == (string)c.Name);
 		}
          
 		public override int GetHashCode() {
