@@ -75,9 +75,9 @@ namespace FrostySdk.Ebx
 			// separately, and nothing here keeps it in step with the name.
 			if ((string)EventName == (string)intChangedEventDescriptor.EventName && EventHash == intChangedEventDescriptor.EventHash)
 			{
-				// Uses ==, which IntChangedEventCriteria does not overload, so this is reference
-				// equality, not its field-by-field Equals.
-				return Criteria == intChangedEventDescriptor.Criteria;
+				// Uses the field-by-field Equals of IntChangedEventCriteria rather than reference
+				// equality.
+				return object.Equals(Criteria, intChangedEventDescriptor.Criteria);
 			}
 			return false;
 		}
