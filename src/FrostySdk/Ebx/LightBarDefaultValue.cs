@@ -53,8 +53,8 @@ namespace FrostySdk.Ebx
 		}
 
 	    /// <summary>
-	    /// Null or a non-LightBarDefaultValue object returns false. Color is compared after casting
-	    /// both sides to object.
+	    /// Null or a non-LightBarDefaultValue object returns false. Color is compared by value
+	    /// using its Equals.
 	    /// </summary>
 	    public override bool Equals(object obj)
 	    {
@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
 
 	        LightBarDefaultValue other = (LightBarDefaultValue)obj;
 
-	        return (object)Color == (object)other.Color && Priority == other.Priority && LocalPlayerId == other.LocalPlayerId;
+	        return object.Equals(Color, other.Color) && Priority == other.Priority && LocalPlayerId == other.LocalPlayerId;
         }
 
 	    /// <summary>
