@@ -43,8 +43,8 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is MESoldierHealthComponentBinding))
 				return false;
 			var val = (MESoldierHealthComponentBinding)obj;
-			// Compares each of the four fields pairwise after casting both operands to object.
-			return (object)TookDamage == (object)val.TookDamage && (object)DamageYaw == (object)val.DamageYaw && (object)DamageRelativeYaw == (object)val.DamageRelativeYaw && (object)DamageForce == (object)val.DamageForce;
+			// Compares each of the four fields pairwise by value.
+			return Equals(TookDamage, val.TookDamage) && Equals(DamageYaw, val.DamageYaw) && Equals(DamageRelativeYaw, val.DamageRelativeYaw) && Equals(DamageForce, val.DamageForce);
 		}
 		public override int GetHashCode()
 		{
