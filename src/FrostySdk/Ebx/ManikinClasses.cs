@@ -18,17 +18,17 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			ManikinItemTransform manikinItemTransform = (ManikinItemTransform)obj;
-			// The (object) casts force the built-in == on object for these Vec3 values, so no ==
+			// object.Equals compares these Vec3 values through their Equals method, so no ==
 			// overload defined for Vec3 is used.
-			if ((object)Translation != (object)manikinItemTransform.Translation)
+			if (!object.Equals(Translation, manikinItemTransform.Translation))
 			{
 				return false;
 			}
-			if ((object)Rotation != (object)manikinItemTransform.Rotation)
+			if (!object.Equals(Rotation, manikinItemTransform.Rotation))
 			{
 				return false;
 			}
-			if ((object)Scale != (object)manikinItemTransform.Scale)
+			if (!object.Equals(Scale, manikinItemTransform.Scale))
 			{
 				return false;
 			}
