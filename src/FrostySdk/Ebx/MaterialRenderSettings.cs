@@ -108,9 +108,9 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			MaterialRenderSettings materialRenderSettings = (MaterialRenderSettings)obj;
-			// MaterialColor has no == overload here, so the two color fields are compared by
-			// reference, not by their Equals.
-			if (PrimitiveColor == materialRenderSettings.PrimitiveColor && TriangleColor == materialRenderSettings.TriangleColor && Material == materialRenderSettings.Material && FilterAlpha == materialRenderSettings.FilterAlpha)
+			// MaterialColor has no == overload here, so the two color fields are compared
+			// through their Equals.
+			if (object.Equals(PrimitiveColor, materialRenderSettings.PrimitiveColor) && object.Equals(TriangleColor, materialRenderSettings.TriangleColor) && Material == materialRenderSettings.Material && FilterAlpha == materialRenderSettings.FilterAlpha)
 			{
 				return Render == materialRenderSettings.Render;
 			}
