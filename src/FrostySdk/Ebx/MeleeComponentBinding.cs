@@ -93,9 +93,9 @@ namespace FrostySdk.Ebx
             }
 
             MeleeComponentBinding val = (MeleeComponentBinding)obj;
-            // Each field is compared as an object reference, so two bindings built separately with
-            // equal contents do not compare equal.
-            return ((object)PitchAngle == (object)val.PitchAngle) && ((object)MeleeAntGSActive == (object)val.MeleeAntGSActive) && ((object)MeleeAntGSFinish == (object)val.MeleeAntGSFinish) && ((object)MeleeAntGSDirection == (object)val.MeleeAntGSDirection);
+            // Each field is compared by value, so two bindings built separately with
+            // equal contents compare equal.
+            return Equals(PitchAngle, val.PitchAngle) && Equals(MeleeAntGSActive, val.MeleeAntGSActive) && Equals(MeleeAntGSFinish, val.MeleeAntGSFinish) && Equals(MeleeAntGSDirection, val.MeleeAntGSDirection);
         }
 
         public override int GetHashCode()
