@@ -70,8 +70,8 @@ namespace FrostySdk.Ebx
 		protected MeleeTiming _Back = new MeleeTiming();
 
 		/// <summary>
-		/// Compares the four directions with ==, which for MeleeTiming, a class, is reference
-		/// comparison. Field-wise equality is not reached through this method.
+		/// Compares the four directions with object.Equals, which for MeleeTiming, a class, uses its
+		/// value equality. Field-wise equality is reached through this method.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -80,7 +80,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			MeleeModifierDirectionData other = (MeleeModifierDirectionData)obj;
-			return Front == other.Front && Right == other.Right && Left == other.Left && Back == other.Back;
+			return object.Equals(Front, other.Front) && object.Equals(Right, other.Right) && object.Equals(Left, other.Left) && object.Equals(Back, other.Back);
 		}
 
 		/// <summary>
