@@ -140,7 +140,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Two instances are equal only if every field matches and Pos is the very same object.
+		/// Two instances are equal only if every field matches, with Pos compared by value.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -149,9 +149,9 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			MoveInfo moveInfo = (MoveInfo)obj;
-			// Pos is compared by reference, so two copies holding equal coordinates still make the
-			// objects unequal.
-			return (object)this.Pos == (object)moveInfo.Pos && this.Id == moveInfo.Id && this.FaceAngle == moveInfo.FaceAngle && this.IsBall == moveInfo.IsBall && this.IsAngle == moveInfo.IsAngle && this.IsActor == moveInfo.IsActor && this.IsProp == moveInfo.IsProp && this.IsMove == moveInfo.IsMove;
+			// Pos is compared by value, so two copies holding equal coordinates make the
+			// objects equal.
+			return object.Equals(this.Pos, moveInfo.Pos) && this.Id == moveInfo.Id && this.FaceAngle == moveInfo.FaceAngle && this.IsBall == moveInfo.IsBall && this.IsAngle == moveInfo.IsAngle && this.IsActor == moveInfo.IsActor && this.IsProp == moveInfo.IsProp && this.IsMove == moveInfo.IsMove;
 		}
 
 		/// <summary>
@@ -161,7 +161,7 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int num = -2128831035;
-			// Pos is hashed by value, while Equals compares it by reference.
+			// Pos is hashed by value, as Equals compares it by value.
 			num = (num * 16777619 ^ this.Pos.GetHashCode());
 			num = (num * 16777619 ^ this.Id.GetHashCode());
 			num = (num * 16777619 ^ this.FaceAngle.GetHashCode());
