@@ -66,9 +66,9 @@ namespace FrostySdk.Ebx
 				return false;
 
 			OccluderVolumeDynamicState val = (obj as OccluderVolumeDynamicState);
-			// Transform is compared by reference, so two states holding separate but equal
-			// transforms are not equal.
-			if (!ReferenceEquals(Transform, val.Transform))
+			// Transform is compared by value, so two states holding separate but equal
+			// transforms are equal.
+			if (!Equals(Transform, val.Transform))
 				return false;
 			if (!FieldFlagChanged0.Equals(val.FieldFlagChanged0))
 				return false;
