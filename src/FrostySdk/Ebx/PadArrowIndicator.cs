@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			PadArrowIndicator val = (PadArrowIndicator)obj;
-			return ReferenceEquals(Pos, val.Pos) && Angle == val.Angle;
+			return Pos.Equals(val.Pos) && Angle == val.Angle;
 		}
 
 		/// <summary>
