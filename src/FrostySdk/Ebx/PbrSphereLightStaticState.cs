@@ -29,8 +29,7 @@ namespace FrostySdk.Ebx
         }
 
         /// <summary>
-        /// States match only when the flag byte is equal and both refer to the same TransformSpace
-        /// instance. Two separate handles with equal contents compare unequal.
+        /// States match only when the flag byte is equal and both TransformSpace handles are equal.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -39,7 +38,7 @@ namespace FrostySdk.Ebx
             PbrSphereLightStaticState st_PbrSphereLightStaticState = (PbrSphereLightStaticState)obj;
 
             return (FieldFlagChanged0 == st_PbrSphereLightStaticState.FieldFlagChanged0) &&
-                (object)TransformSpace == (object)st_PbrSphereLightStaticState.TransformSpace;
+                Equals(TransformSpace, st_PbrSphereLightStaticState.TransformSpace);
         }
 
         public override int GetHashCode()
