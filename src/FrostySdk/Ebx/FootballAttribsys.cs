@@ -3,13 +3,13 @@ using FrostySdk.Attributes;
 namespace FrostySdk.Ebx {
   /// <summary>
   /// Attribsys asset with a single nullable float; reading max_diving_distance before it is set
-  /// throws.
+  /// returns 0.
   /// </summary>
   [EbxClassMetaAttribute((ushort)0, (byte)0, (ushort)320, "FootballAttribsysShared"), TypeInfoGuidAttribute("00199701-0a76-31d6-fce3-00f464ab6695"), GuidAttribute("9e1808b0-d631-760a-d6fc-e300f464ab66")]
   public class totalcontroldives : AttribsysDataAsset {
     [FieldIndexAttribute(1), HashAttribute(-1681793307), EbxFieldMetaAttribute((ushort)4, 32u, (System.Type)null, false, (ushort)0)] public float max_diving_distance {
       get {
-        return (float) _max_diving_distance ;
+        return _max_diving_distance.GetValueOrDefault();
       }
       set {
         _max_diving_distance = value;
