@@ -16,13 +16,13 @@ namespace FrostySdk.Ebx
 		protected PointerRef _BlackBoard;
 		protected List<PointerRef> _BehaviorTrees = new List<PointerRef>();
 
-		[EbxFieldMeta(EbxFieldType.Struct, 32, typeof(FootballBlackboardData)), Hash(-1614625279)][FieldIndex(1)]
+		[EbxFieldMeta(EbxFieldType.Pointer, 32, typeof(FootballBlackboardData)), Hash(-1614625279)][FieldIndex(1)]
 		public PointerRef BlackBoard { get => _BlackBoard; set => _BlackBoard = value; }
 		/// <summary>
-		/// Although named for behaviour trees, each element is typed as an AssignmentMapping struct
-		/// reference; the list starts empty rather than null.
+		/// Although named for behaviour trees, each element is typed as a reference to an
+		/// AssignmentMapping; the list starts empty rather than null.
 		/// </summary>
-		[EbxFieldMeta(EbxFieldType.Array, 40, typeof(AssignmentMapping), true, (ushort)EbxFieldType.Struct), Hash(1192937733)][FieldIndex(2)]
+		[EbxFieldMeta(EbxFieldType.Array, 40, typeof(AssignmentMapping), true, (ushort)EbxFieldType.Pointer), Hash(1192937733)][FieldIndex(2)]
 		public List<PointerRef> BehaviorTrees { get => _BehaviorTrees; set => _BehaviorTrees = value; }
 	}
 }
