@@ -107,7 +107,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// FieldIndex 3 sits at offset 9 while FieldFlagOverride0 has index 2 at offset 8, so index
+		/// FieldIndex 3 sits at offset 8 while FieldFlagOverride0 has index 2 at offset 9, so index
 		/// order and byte order differ here; keep both as given.
 		/// </summary>
 		[Hash(-673607336), FieldIndex(3), EbxFieldMeta(24771, 8u, (Type)null, false, 0)]
