@@ -38,7 +38,7 @@ namespace FrostySdk
 			{
 				if (obj == null || !(obj is ActiveForce_Effect)) return false;
 				ActiveForce_Effect cmp = (ActiveForce_Effect)obj;
-				return ((EffectAsset == cmp.EffectAsset) && (EffectSetup == cmp.EffectSetup));
+				return ((EffectAsset == cmp.EffectAsset) && (object.Equals(EffectSetup, cmp.EffectSetup)));
 			}
 
 			public override int GetHashCode()

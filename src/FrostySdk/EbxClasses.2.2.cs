@@ -420,7 +420,7 @@ namespace FrostySdk
 				TrustDescription o = (TrustDescription)obj;
 				// Equality covers both localized references and nothing else, matching the two
 				// fields folded into GetHashCode so equal values hash alike.
-				return Name == o.Name && Description == o.Description;
+				return object.Equals(Name, o.Name) && object.Equals(Description, o.Description);
 			}
 
             [SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations")]

@@ -106,7 +106,7 @@ namespace FrostySdk {
 
 				var o = (PlotConditionReference)obj;
 
-				return ConditionSchematic == o.ConditionSchematic && ConditionExpression == o.ConditionExpression && ConditionType == o.ConditionType && PlotFlagReference == o.PlotFlagReference && DesiredValue == o.DesiredValue;
+				return ConditionSchematic == o.ConditionSchematic && ConditionExpression == o.ConditionExpression && ConditionType == o.ConditionType && object.Equals(PlotFlagReference, o.PlotFlagReference) && DesiredValue == o.DesiredValue;
 			}
 
 			/// <summary>

@@ -29,7 +29,7 @@ namespace FrostySdk
 			{
 				if (obj == null || !(obj is PlotFlagReference)) return false;
 				PlotFlagReference cmp = (PlotFlagReference)obj;
-				return ((PlotFlagId == cmp.PlotFlagId));
+				return ((object.Equals(PlotFlagId, cmp.PlotFlagId)));
 			}
 
 			public override int GetHashCode()

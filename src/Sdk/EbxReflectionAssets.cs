@@ -81,13 +81,13 @@ namespace Ebx {
 			// The casts to object make the nested sticks and triggers compare by reference. Two
 			// states with the same values in separate GamepadStickState instances are not equal
 			// here.
-			if ((object)this.LeftStick != (object)other.LeftStick) return false;
+			if (!object.Equals(this.LeftStick, other.LeftStick)) return false;
 
-			if ((object)this.RightStick != (object)other.RightStick) return false;
+			if (!object.Equals(this.RightStick, other.RightStick)) return false;
 
-			if ((object)this.LeftTrigger != (object)other.LeftTrigger) return false;
+			if (!object.Equals(this.LeftTrigger, other.LeftTrigger)) return false;
 
-			if ((object)this.RightTrigger != (object)other.RightTrigger) return false;
+			if (!object.Equals(this.RightTrigger, other.RightTrigger)) return false;
 
 			if (this.Hold != other.Hold) return false;
 
@@ -184,7 +184,7 @@ namespace Ebx {
 
 			if (this.maxTime != other.maxTime) return false;
 
-			if ((object)this.validState != (object)other.validState) return false;
+			if (!object.Equals(this.validState, other.validState)) return false;
 
 			if (this.invalidStates != other.invalidStates) return false;
 

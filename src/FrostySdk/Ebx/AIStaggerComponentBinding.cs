@@ -84,11 +84,11 @@ namespace FrostySdk.Ebx
 				return false;
 
 			AIStaggerComponentBinding o = (AIStaggerComponentBinding) obj;
-			return TriggerStagger == o.TriggerStagger &&
-				StaggerType == o.StaggerType &&
-				StaggerCanMove == o.StaggerCanMove &&
-				StaggerYaw == o.StaggerYaw &&
-				StaggerYawWorld == o.StaggerYawWorld;
+			return object.Equals(TriggerStagger, o.TriggerStagger) &&
+				object.Equals(StaggerType, o.StaggerType) &&
+				object.Equals(StaggerCanMove, o.StaggerCanMove) &&
+				object.Equals(StaggerYaw, o.StaggerYaw) &&
+				object.Equals(StaggerYawWorld, o.StaggerYawWorld);
 		}
 
 		/// <summary>

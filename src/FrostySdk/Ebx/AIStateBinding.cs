@@ -56,9 +56,9 @@ namespace FrostySdk.Ebx
 				return false;
 
 			AIStateBinding o = (AIStateBinding) obj;
-			return AwarenessState == o.AwarenessState &&
-				AlertTransitionVariation == o.AlertTransitionVariation &&
-				SuspicionLevel == o.SuspicionLevel;
+			return object.Equals(AwarenessState, o.AwarenessState) &&
+				object.Equals(AlertTransitionVariation, o.AlertTransitionVariation) &&
+				object.Equals(SuspicionLevel, o.SuspicionLevel);
 		}
 
 		/// <summary>

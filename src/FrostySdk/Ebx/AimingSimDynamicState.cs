@@ -850,7 +850,7 @@ namespace FrostySdk.Ebx
 			// The float properties are compared with ==, so a NaN in any of them makes Equals
 			// return false, even when an object is compared with itself. Object, struct and enum
 			// properties use whatever == their types define.
-			return AimingEnvironmentTarget == val.AimingEnvironmentTarget
+			return object.Equals(AimingEnvironmentTarget, val.AimingEnvironmentTarget)
 				&& CharacterEntitySpaceComponentTransform == val.CharacterEntitySpaceComponentTransform
 				&& LockAimTransform == val.LockAimTransform
 				&& AimerRootPosition == val.AimerRootPosition
@@ -861,7 +861,7 @@ namespace FrostySdk.Ebx
 				&& ReticleSpeed == val.ReticleSpeed
 				&& SurfaceAngularVelocity == val.SurfaceAngularVelocity
 				&& SoliderAimingSimulationData == val.SoliderAimingSimulationData
-				&& AimingConstraints == val.AimingConstraints
+				&& object.Equals(AimingConstraints, val.AimingConstraints)
 				&& SimAimingInput == val.SimAimingInput
 				&& AimScale == val.AimScale
 				&& AttractDistanceFallOff == val.AttractDistanceFallOff

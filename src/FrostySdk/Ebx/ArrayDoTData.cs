@@ -72,7 +72,7 @@ namespace FrostySdk.Ebx
 				&& DoTTickDamage == dot.DoTTickDamage
 				&& DoTSuppressionValue == dot.DoTSuppressionValue
 				&& DoTSuppressionType == dot.DoTSuppressionType
-				&& (object)DamageMaterial == (object)dot.DamageMaterial);
+				&& object.Equals(DamageMaterial, dot.DamageMaterial));
 		}
 
 		public override int GetHashCode()

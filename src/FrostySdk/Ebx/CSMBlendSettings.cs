@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
                 return false;
             
             CSMBlendSettings cSMBlendSettings = (CSMBlendSettings)obj;
-            return BlendAsset == cSMBlendSettings.BlendAsset && BlendTime == cSMBlendSettings.BlendTime && BlendType == cSMBlendSettings.BlendType && DofWeightCurves == cSMBlendSettings.DofWeightCurves && OverriddenBlendAssetBlendTime == cSMBlendSettings.OverriddenBlendAssetBlendTime && EvaluateTagsDuringBlend == cSMBlendSettings.EvaluateTagsDuringBlend;
+            return object.Equals(BlendAsset, cSMBlendSettings.BlendAsset) && BlendTime == cSMBlendSettings.BlendTime && BlendType == cSMBlendSettings.BlendType && object.Equals(DofWeightCurves, cSMBlendSettings.DofWeightCurves) && OverriddenBlendAssetBlendTime == cSMBlendSettings.OverriddenBlendAssetBlendTime && EvaluateTagsDuringBlend == cSMBlendSettings.EvaluateTagsDuringBlend;
         }
 
         public override int GetHashCode()

@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
 				return false;
 
 			CableMeshInput val = (CableMeshInput)obj;
-			return ((Data == val.Data)
+			return ((object.Equals(Data, val.Data))
 				&& (References == val.References));
 		}
 

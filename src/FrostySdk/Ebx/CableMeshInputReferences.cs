@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
 				return false;
 
 			CableMeshInputReferences val = (CableMeshInputReferences)obj;
-			return ((Shader == val.Shader)
+			return ((object.Equals(Shader, val.Shader))
 				&& (ValronoGroup == val.ValronoGroup)
 				&& (ProceduralAnimation == val.ProceduralAnimation));
 		}

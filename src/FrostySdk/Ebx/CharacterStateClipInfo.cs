@@ -66,7 +66,7 @@ namespace FrostySdk.Ebx {
 			CharacterStateClipInfo o = obj as CharacterStateClipInfo;
 			// Float fields are compared with ==, so NaN never equals itself, and such entries are
 			// never equal even to a copy of themselves.
-			return Length == o.Length && ClipOffset == o.ClipOffset && Controller == o.Controller
+			return Length == o.Length && ClipOffset == o.ClipOffset && object.Equals(Controller, o.Controller)
 				&& StartTime == o.StartTime && StartInTime == o.StartInTime && EndInTime == o.EndInTime
 				&& Scale == o.Scale && BlendTime == o.BlendTime && Looping == o.Looping && Mirrored == o.Mirrored;
 		}

@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
             CharacterStateControllerStateList o = (CharacterStateControllerStateList)obj;
             // Equality and hashing both go through SlotList. The == here uses reference equality
             // unless the type overloads it, and this type does not.
-            return SlotList == o.SlotList;
+            return object.Equals(SlotList, o.SlotList);
         }
 
         public override int GetHashCode()

@@ -687,7 +687,7 @@ namespace FrostySdk.Ebx
 			UIDrawEulaCommandStaticState val = (UIDrawEulaCommandStaticState)obj;
 			// Config is compared with ==. UICustomTextConfig overrides Equals but not the ==
 			// operator.
-			return Config == val.Config && BlendMode == val.BlendMode && LineBreakSpacing == val.LineBreakSpacing && ParagraphSpacing == val.ParagraphSpacing && FieldFlagChanged0 == val.FieldFlagChanged0;
+			return object.Equals(Config, val.Config) && BlendMode == val.BlendMode && LineBreakSpacing == val.LineBreakSpacing && ParagraphSpacing == val.ParagraphSpacing && FieldFlagChanged0 == val.FieldFlagChanged0;
 		}
 
 		public override int GetHashCode()

@@ -482,7 +482,7 @@ namespace FrostySdk.Ebx
             // FragmentationDebug is compared with ==, which on a class without an overloaded
             // operator is a reference check, while the filter text is compared by value through
             // its string conversion.
-            return FragmentationDebug == cls.FragmentationDebug
+            return object.Equals(FragmentationDebug, cls.FragmentationDebug)
 && (string)IncomingReplicationStatusReportFilter == (string)cls.IncomingReplicationStatusReportFilter
 && ReportReplicationWarningsAfterFrames == cls.ReportReplicationWarningsAfterFrames
 && IncomingReplicationStatusReportMaxDelta == cls.IncomingReplicationStatusReportMaxDelta

@@ -477,7 +477,7 @@ namespace FrostySdk.Ebx
 			TelemetryAssets o = (TelemetryAssets)obj;
 			// Nested records compare by reference, so this ignores their own Equals; two assets
 			// with equal but distinct nested objects differ.
-			return (ReferenceEquals(currencies, o.currencies) && ReferenceEquals(items, o.items));
+			return (object.Equals(currencies, o.currencies) && object.Equals(items, o.items));
 		}
 
 		public override int GetHashCode()
@@ -648,7 +648,7 @@ namespace FrostySdk.Ebx
 			TelemetryCurrencyObject o = (TelemetryCurrencyObject)obj;
 			// Reference comparison: two objects are equal only when they share one currencies
 			// instance.
-			return (ReferenceEquals(currencies, o.currencies));
+			return (object.Equals(currencies, o.currencies));
 		}
 
 		public override int GetHashCode()

@@ -130,7 +130,7 @@ namespace FrostySdk.Ebx
 
 			MessageBoxInputConfigData val = (MessageBoxInputConfigData)obj;
 			return Concept == val.Concept
-				&& InputTextReference == val.InputTextReference
+				&& object.Equals(InputTextReference, val.InputTextReference)
 				&& (string)ButtonIconTextureID == (string)val.ButtonIconTextureID;
 		}
 

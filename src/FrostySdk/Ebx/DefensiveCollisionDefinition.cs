@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is DefensiveCollisionDefinition))
 				return false;
 			DefensiveCollisionDefinition instance = (DefensiveCollisionDefinition)obj;
-			return (BoneOffset == instance.BoneOffset && BoneId == instance.BoneId && Radius == instance.Radius && TargetIndex == instance.TargetIndex && DisableLayer == instance.DisableLayer && MaxAttachmentDepth == instance.MaxAttachmentDepth);
+			return (BoneOffset == instance.BoneOffset && object.Equals(BoneId, instance.BoneId) && Radius == instance.Radius && TargetIndex == instance.TargetIndex && DisableLayer == instance.DisableLayer && MaxAttachmentDepth == instance.MaxAttachmentDepth);
 		}
 
 		/// <summary>

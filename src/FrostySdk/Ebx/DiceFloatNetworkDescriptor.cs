@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
             if (!(obj is DiceFloatNetworkDescriptor))
                 return false;
             DiceFloatNetworkDescriptor other = (DiceFloatNetworkDescriptor)obj;
-            return MemoryOffset == other.MemoryOffset && Quantization == other.Quantization;
+            return MemoryOffset == other.MemoryOffset && object.Equals(Quantization, other.Quantization);
         }
 
         /// <summary>

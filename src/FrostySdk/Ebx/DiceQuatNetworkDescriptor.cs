@@ -64,7 +64,7 @@ namespace FrostySdk.Ebx
             if (!(obj is DiceQuatNetworkDescriptor))
                 return false;
             DiceQuatNetworkDescriptor other = (DiceQuatNetworkDescriptor)obj;
-            return MemoryOffset == other.MemoryOffset && Quantization == other.Quantization;
+            return MemoryOffset == other.MemoryOffset && object.Equals(Quantization, other.Quantization);
         }
 
         /// <summary>

@@ -150,7 +150,7 @@ namespace FrostySdk.Ebx
 				return false;
 
 			var temp = (DrcNodeState)obj;
-			return (object)KernelState == (object)temp.KernelState && LookAheadDelay == temp.LookAheadDelay && SidechainFormat == temp.SidechainFormat && SignalFormat == temp.SignalFormat && MakeupGain == temp.MakeupGain && RemainingDecaySampleCount == temp.RemainingDecaySampleCount && LookAheadDelaySamplesMaximum == temp.LookAheadDelaySamplesMaximum && ReleaseTime == temp.ReleaseTime && AttackTime == temp.AttackTime && LookAheadDelaySamples == temp.LookAheadDelaySamples && ChannelMode == temp.ChannelMode && Threshold == temp.Threshold && LookAheadMode == temp.LookAheadMode && LookAheadDelayEnabled == temp.LookAheadDelayEnabled && DrcIsOn == temp.DrcIsOn && GroupChannels == temp.GroupChannels && SidechainEnabled == temp.SidechainEnabled;
+			return object.Equals(KernelState, temp.KernelState) && LookAheadDelay == temp.LookAheadDelay && SidechainFormat == temp.SidechainFormat && SignalFormat == temp.SignalFormat && MakeupGain == temp.MakeupGain && RemainingDecaySampleCount == temp.RemainingDecaySampleCount && LookAheadDelaySamplesMaximum == temp.LookAheadDelaySamplesMaximum && ReleaseTime == temp.ReleaseTime && AttackTime == temp.AttackTime && LookAheadDelaySamples == temp.LookAheadDelaySamples && ChannelMode == temp.ChannelMode && Threshold == temp.Threshold && LookAheadMode == temp.LookAheadMode && LookAheadDelayEnabled == temp.LookAheadDelayEnabled && DrcIsOn == temp.DrcIsOn && GroupChannels == temp.GroupChannels && SidechainEnabled == temp.SidechainEnabled;
 		}
 
 		public override int GetHashCode()

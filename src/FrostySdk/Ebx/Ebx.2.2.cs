@@ -157,7 +157,7 @@ namespace FrostySdk.Ebx
             if(obj == null || !(obj is WeakPointData))
                 return false;
             WeakPointData _WeakPointData = (WeakPointData)obj;
-            if(BoneSocket != _WeakPointData.BoneSocket)
+            if(!object.Equals(BoneSocket, _WeakPointData.BoneSocket))
                 return false;
             if(CapsuleLength != _WeakPointData.CapsuleLength)
                 return false;

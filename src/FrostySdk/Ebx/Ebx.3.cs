@@ -471,10 +471,10 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is Vec4NetworkQuantization))
                 return false;
             Vec4NetworkQuantization val = (Vec4NetworkQuantization)obj;
-            return XQuant == val.XQuant
-                && YQuant == val.YQuant
-                && ZQuant == val.ZQuant
-                && WQuant == val.WQuant
+            return object.Equals(XQuant, val.XQuant)
+                && object.Equals(YQuant, val.YQuant)
+                && object.Equals(ZQuant, val.ZQuant)
+                && object.Equals(WQuant, val.WQuant)
                 ;
         }
 

@@ -72,16 +72,16 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is Animated1pOnlyWeaponBinding))
 				return false;
 			Animated1pOnlyWeaponBinding val = (Animated1pOnlyWeaponBinding)obj;
-			return	UndeployFinished == val.UndeployFinished &&
-					CameraFreeWeight == val.CameraFreeWeight &&
-					Deploy1P == val.Deploy1P &&
-					SkipDeploy1P == val.SkipDeploy1P &&
-					NumberOfBulletsLeftInMag == val.NumberOfBulletsLeftInMag &&
-					MagCapacity == val.MagCapacity &&
-					HideWeapon1p == val.HideWeapon1p &&
-					WeaponCharmPosition == val.WeaponCharmPosition &&
-					WeaponCharmRelativeCollisionPlanePosition == val.WeaponCharmRelativeCollisionPlanePosition &&
-					WeaponCharmRotationOffset == val.WeaponCharmRotationOffset;
+			return	object.Equals(UndeployFinished, val.UndeployFinished) &&
+					object.Equals(CameraFreeWeight, val.CameraFreeWeight) &&
+					object.Equals(Deploy1P, val.Deploy1P) &&
+					object.Equals(SkipDeploy1P, val.SkipDeploy1P) &&
+					object.Equals(NumberOfBulletsLeftInMag, val.NumberOfBulletsLeftInMag) &&
+					object.Equals(MagCapacity, val.MagCapacity) &&
+					object.Equals(HideWeapon1p, val.HideWeapon1p) &&
+					object.Equals(WeaponCharmPosition, val.WeaponCharmPosition) &&
+					object.Equals(WeaponCharmRelativeCollisionPlanePosition, val.WeaponCharmRelativeCollisionPlanePosition) &&
+					object.Equals(WeaponCharmRotationOffset, val.WeaponCharmRotationOffset);
 		}
 
 		/// <summary>

@@ -295,7 +295,7 @@ namespace FrostySdk.Ebx {
             // InputConcepts is a List, so == compares references: two items holding equal concept
             // lists in different list objects are not equal here, and GetHashCode below uses the
             // list's identity hash to match.
-            return InputConcepts == rhs.InputConcepts && Label == rhs.Label && Highlighted == rhs.Highlighted && Disabled == rhs.Disabled;
+            return InputConcepts == rhs.InputConcepts && object.Equals(Label, rhs.Label) && Highlighted == rhs.Highlighted && Disabled == rhs.Disabled;
         }
         public override int GetHashCode() {
             unchecked {
@@ -356,7 +356,7 @@ namespace FrostySdk.Ebx {
             if (obj == null || !(obj is BWStatsUIData))
                 return false;
             var rhs = (BWStatsUIData)obj;
-            return Name == rhs.Name && Description == rhs.Description && ShortDescription == rhs.ShortDescription && DisplayAsPercentage == rhs.DisplayAsPercentage && DisplayDecimals == rhs.DisplayDecimals && DisplaySign == rhs.DisplaySign && InvertUIDisplay == rhs.InvertUIDisplay;
+            return object.Equals(Name, rhs.Name) && object.Equals(Description, rhs.Description) && object.Equals(ShortDescription, rhs.ShortDescription) && DisplayAsPercentage == rhs.DisplayAsPercentage && DisplayDecimals == rhs.DisplayDecimals && DisplaySign == rhs.DisplaySign && InvertUIDisplay == rhs.InvertUIDisplay;
         }
         public override int GetHashCode() {
             unchecked {
@@ -438,7 +438,7 @@ namespace FrostySdk.Ebx {
             if (obj == null || !(obj is BWAnimationControlledComponentBinding))
                 return false;
             var rhs = (BWAnimationControlledComponentBinding)obj;
-            return AnimationControlled == rhs.AnimationControlled && CannedAnimation == rhs.CannedAnimation && EnableSetPositionRigOp == rhs.EnableSetPositionRigOp;
+            return object.Equals(AnimationControlled, rhs.AnimationControlled) && object.Equals(CannedAnimation, rhs.CannedAnimation) && object.Equals(EnableSetPositionRigOp, rhs.EnableSetPositionRigOp);
         }
         public override int GetHashCode() {
             unchecked {

@@ -402,7 +402,7 @@ namespace FrostySdk.Ebx
 			UIDrawPlainTextCommandStaticState val = obj as UIDrawPlainTextCommandStaticState;
 			// Config is compared with UITextCommandConfig.Equals only if that type overloads `==`.
 			// Otherwise this is reference equality, so separate but identical configs differ.
-			return Config == val.Config && KeyboardFontColor == val.KeyboardFontColor && KeyboardRectangleColor == val.KeyboardRectangleColor && StyleMapConfig == val.StyleMapConfig && AnimationAsset == val.AnimationAsset && BlurLightnessSettings == val.BlurLightnessSettings && MinimumFontSize == val.MinimumFontSize && LocalPlayerId == val.LocalPlayerId && Dummy == val.Dummy && FieldFlagChanged0 == val.FieldFlagChanged0 && UseFontColor == val.UseFontColor && BlurredFill == val.BlurredFill;
+			return object.Equals(Config, val.Config) && KeyboardFontColor == val.KeyboardFontColor && KeyboardRectangleColor == val.KeyboardRectangleColor && StyleMapConfig == val.StyleMapConfig && AnimationAsset == val.AnimationAsset && BlurLightnessSettings == val.BlurLightnessSettings && MinimumFontSize == val.MinimumFontSize && LocalPlayerId == val.LocalPlayerId && Dummy == val.Dummy && FieldFlagChanged0 == val.FieldFlagChanged0 && UseFontColor == val.UseFontColor && BlurredFill == val.BlurredFill;
 		}
 
 		public override int GetHashCode()
@@ -620,7 +620,7 @@ namespace FrostySdk.Ebx
 				return false;
 			
 			UIDrawRadarCaptureAreaCommandDynamicState val = obj as UIDrawRadarCaptureAreaCommandDynamicState;
-			return PlayerTransform == val.PlayerTransform && Rect == val.Rect && Color == val.Color && VectorPolygonDynamicParams == val.VectorPolygonDynamicParams && FieldFlagChanged0 == val.FieldFlagChanged0;
+			return PlayerTransform == val.PlayerTransform && Rect == val.Rect && Color == val.Color && object.Equals(VectorPolygonDynamicParams, val.VectorPolygonDynamicParams) && FieldFlagChanged0 == val.FieldFlagChanged0;
 		}
 
 		public override int GetHashCode()
@@ -703,7 +703,7 @@ namespace FrostySdk.Ebx
 			UIDrawRadarCaptureAreaCommandStaticState val = obj as UIDrawRadarCaptureAreaCommandStaticState;
 			// Three lists are compared here by reference: CaptureAreas, CaptureAreaColor and
 			// OutlineColor. Edited copies with equal contents count as different.
-			return CaptureAreas == val.CaptureAreas && CaptureAreaColor == val.CaptureAreaColor && OutlineColor == val.OutlineColor && VectorPolygonStaticParams == val.VectorPolygonStaticParams && WorldRadius == val.WorldRadius && OutlineLineWidth == val.OutlineLineWidth && Dummy == val.Dummy && FieldFlagChanged0 == val.FieldFlagChanged0 && EnableOutline == val.EnableOutline;
+			return CaptureAreas == val.CaptureAreas && CaptureAreaColor == val.CaptureAreaColor && OutlineColor == val.OutlineColor && object.Equals(VectorPolygonStaticParams, val.VectorPolygonStaticParams) && WorldRadius == val.WorldRadius && OutlineLineWidth == val.OutlineLineWidth && Dummy == val.Dummy && FieldFlagChanged0 == val.FieldFlagChanged0 && EnableOutline == val.EnableOutline;
 		}
 
 		public override int GetHashCode()

@@ -101,8 +101,8 @@ namespace FrostySdk.Ebx
 			// and to GetHashCode, or equal objects may hash differently.
 			return (Rect == val.Rect) &&
 				(Color == val.Color) &&
-				(VectorPolygonDynamicParams == val.VectorPolygonDynamicParams) &&
-				(DynamicScanlineParams == val.DynamicScanlineParams) &&
+				(object.Equals(VectorPolygonDynamicParams, val.VectorPolygonDynamicParams)) &&
+				(object.Equals(DynamicScanlineParams, val.DynamicScanlineParams)) &&
 				(Radius == val.Radius) &&
 				(CornerRoundness == val.CornerRoundness) &&
 				(GlowWidth == val.GlowWidth) &&
@@ -253,7 +253,7 @@ namespace FrostySdk.Ebx
 			// The comparison order follows field storage rather than property order. Reordering it
 			// is harmless for Equals, but the hash order must stay as it is for hashes to keep
 			// their values.
-			return (VectorPolygonStaticParams == val.VectorPolygonStaticParams) &&
+			return (object.Equals(VectorPolygonStaticParams, val.VectorPolygonStaticParams)) &&
 				(Sides == val.Sides) &&
 				(LineWidthBehavior == val.LineWidthBehavior) &&
 				(CornerType == val.CornerType) &&
@@ -422,7 +422,7 @@ namespace FrostySdk.Ebx
 			UIDrawSinglePixelLineCommandDynamicState val = (UIDrawSinglePixelLineCommandDynamicState)obj;
 			return (Rect == val.Rect) &&
 				(Color == val.Color) &&
-				(VectorPolygonDynamicParams == val.VectorPolygonDynamicParams) &&
+				(object.Equals(VectorPolygonDynamicParams, val.VectorPolygonDynamicParams)) &&
 				(FieldFlagChanged0 == val.FieldFlagChanged0);
 		}
 
@@ -525,7 +525,7 @@ namespace FrostySdk.Ebx
 				return false;
 
 			UIDrawSinglePixelLineCommandStaticState val = (UIDrawSinglePixelLineCommandStaticState)obj;
-			return (VectorPolygonStaticParams == val.VectorPolygonStaticParams) &&
+			return (object.Equals(VectorPolygonStaticParams, val.VectorPolygonStaticParams)) &&
 				(DashWidth == val.DashWidth) &&
 				(DashSpace == val.DashSpace) &&
 				(DashOffset == val.DashOffset) &&

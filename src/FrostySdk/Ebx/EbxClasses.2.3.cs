@@ -133,7 +133,7 @@ namespace FrostySdk.Ebx {
             // Equality compares every AntRef by reference through the object casts, so two
             // bindings with equal but separately created AntRef values are not equal; only
             // instances sharing the same sixteen AntRef objects compare true.
-            return (object)IsAnimationControlled == (object)inst.IsAnimationControlled && (object)AntCurrentSpeed == (object)inst.AntCurrentSpeed && (object)Translation == (object)inst.Translation && (object)RotationQuat == (object)inst.RotationQuat && (object)OutMovementSpeed == (object)inst.OutMovementSpeed && (object)OutRelativeMove == (object)inst.OutRelativeMove && (object)OutFacingAngle == (object)inst.OutFacingAngle && (object)OutRelativeFacingAngle == (object)inst.OutRelativeFacingAngle && (object)IsPhysicsDrivenBehavior == (object)inst.IsPhysicsDrivenBehavior && (object)EnablePhysicsMotion == (object)inst.EnablePhysicsMotion && (object)EnableSteering == (object)inst.EnableSteering && (object)Sprint == (object)inst.Sprint && (object)GunDown == (object)inst.GunDown && (object)AimPitch == (object)inst.AimPitch && (object)AiAimPitchValue == (object)inst.AiAimPitchValue && (object)AiHasFocusAim == (object)inst.AiHasFocusAim;
+            return object.Equals(IsAnimationControlled, inst.IsAnimationControlled) && object.Equals(AntCurrentSpeed, inst.AntCurrentSpeed) && object.Equals(Translation, inst.Translation) && object.Equals(RotationQuat, inst.RotationQuat) && object.Equals(OutMovementSpeed, inst.OutMovementSpeed) && object.Equals(OutRelativeMove, inst.OutRelativeMove) && object.Equals(OutFacingAngle, inst.OutFacingAngle) && object.Equals(OutRelativeFacingAngle, inst.OutRelativeFacingAngle) && object.Equals(IsPhysicsDrivenBehavior, inst.IsPhysicsDrivenBehavior) && object.Equals(EnablePhysicsMotion, inst.EnablePhysicsMotion) && object.Equals(EnableSteering, inst.EnableSteering) && object.Equals(Sprint, inst.Sprint) && object.Equals(GunDown, inst.GunDown) && object.Equals(AimPitch, inst.AimPitch) && object.Equals(AiAimPitchValue, inst.AiAimPitchValue) && object.Equals(AiHasFocusAim, inst.AiHasFocusAim);
         }
 
         /// <summary>
@@ -230,7 +230,7 @@ namespace FrostySdk.Ebx {
             
             var inst = (AISharedBinding)obj;
             // As with the larger binding, both slots are compared by reference, not by value.
-            return (object)RelativeAim == (object)inst.RelativeAim && (object)DesiredSteering == (object)inst.DesiredSteering;
+            return object.Equals(RelativeAim, inst.RelativeAim) && object.Equals(DesiredSteering, inst.DesiredSteering);
         }
 
         /// <summary>
@@ -534,7 +534,7 @@ namespace FrostySdk.Ebx {
             
             var inst = (BattleAIProjectileBinding)obj;
             // Equality holds only when both records share the same AntRef instance.
-            return (object)ProjectileFiringState == (object)inst.ProjectileFiringState;
+            return object.Equals(ProjectileFiringState, inst.ProjectileFiringState);
         }
 
         public override int GetHashCode() {

@@ -413,7 +413,7 @@ public class SetActiveCharacterRequestData
 		// Uses the == operator on the parameters class, which does not overload it, so this
 		// compares references; two requests holding separate but equal parameter objects are
 		// unequal here.
-		return (parameters == inst.parameters);
+		return (object.Equals(parameters, inst.parameters));
 	}
 
 	public override int GetHashCode()
@@ -512,7 +512,7 @@ public class SetCharacterAppearanceRequestData
 		SetCharacterAppearanceRequestData inst = (SetCharacterAppearanceRequestData)obj;
 		// Both fields must match. parameters is compared by reference, as in the other request
 		// types, and payload through the PointerRef equality operator.
-		return (parameters == inst.parameters && payload == inst.payload);
+		return (object.Equals(parameters, inst.parameters) && payload == inst.payload);
 	}
 
 	public override int GetHashCode()
@@ -581,7 +581,7 @@ public class SetCharacterEquipmentRequestData
 			return false;
 
 		SetCharacterEquipmentRequestData inst = (SetCharacterEquipmentRequestData)obj;
-		return (parameters == inst.parameters && payload == inst.payload);
+		return (object.Equals(parameters, inst.parameters) && payload == inst.payload);
 	}
 
 	public override int GetHashCode()
@@ -660,7 +660,7 @@ public class SetCharacterNameRequestData
 			return false;
 
 		SetCharacterNameRequestData inst = (SetCharacterNameRequestData)obj;
-		return (parameters == inst.parameters);
+		return (object.Equals(parameters, inst.parameters));
 	}
 
 	public override int GetHashCode()
@@ -725,7 +725,7 @@ public class SetCharacterSkillTreeRequestData
 			return false;
 
 		SetCharacterSkillTreeRequestData inst = (SetCharacterSkillTreeRequestData)obj;
-		return (parameters == inst.parameters && payload == inst.payload);
+		return (object.Equals(parameters, inst.parameters) && payload == inst.payload);
 	}
 
 	public override int GetHashCode()

@@ -920,9 +920,9 @@ namespace FrostySdk.Ebx
 			TelemetryGameEndCustomHeader inst = (TelemetryGameEndCustomHeader)obj;
 			// The nested records and the list are compared by reference. Two headers with equal
 			// but separate settings objects are not equal.
-			if ((object)match_settings != (object)inst.match_settings)
+			if (!object.Equals(match_settings, inst.match_settings))
 				return false;
-			if ((object)match_results != (object)inst.match_results)
+			if (!object.Equals(match_results, inst.match_results))
 				return false;
 			if ((object)wave_objectives != (object)inst.wave_objectives)
 				return false;
@@ -1145,7 +1145,7 @@ namespace FrostySdk.Ebx
 			TelemetryMatchSettingsCustomHeader inst = (TelemetryMatchSettingsCustomHeader)obj;
 			// As in the game-end header, the nested settings object is compared by reference, so
 			// copying a header's values into a new object does not make the two equal.
-			if ((object)match_settings != (object)inst.match_settings)
+			if (!object.Equals(match_settings, inst.match_settings))
 				return false;
 			return true;
 		}

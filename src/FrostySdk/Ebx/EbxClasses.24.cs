@@ -709,7 +709,7 @@ namespace FrostySdk.Ebx
 			FootballBannerDecalDynamicState type = (FootballBannerDecalDynamicState)obj;
 			// Equality compares the two nested state values with ==, so it follows whatever
 			// equality those types define, plus the single changed-flag byte.
-			return BannerState == type.BannerState && CommonState == type.CommonState && FieldFlagChanged0 == type.FieldFlagChanged0;
+			return object.Equals(BannerState, type.BannerState) && object.Equals(CommonState, type.CommonState) && FieldFlagChanged0 == type.FieldFlagChanged0;
 		}
 
 		public override int GetHashCode()

@@ -63,7 +63,7 @@ namespace FrostySdk.Ebx
 			// Equality compares the five AntRef values with ==, so it depends on how AntRef
 			// defines that operator; GetHashCode must stay in step with it, or equal bindings
 			// could hash differently.
-			return this.CollisionLeft == val.CollisionLeft && this.CollisionRight == val.CollisionRight && this.CollisionFront == val.CollisionFront && this.CollisionBack == val.CollisionBack && this.RagdollDeath == val.RagdollDeath;
+			return object.Equals(this.CollisionLeft, val.CollisionLeft) && object.Equals(this.CollisionRight, val.CollisionRight) && object.Equals(this.CollisionFront, val.CollisionFront) && object.Equals(this.CollisionBack, val.CollisionBack) && object.Equals(this.RagdollDeath, val.RagdollDeath);
 		}
 
 		public override int GetHashCode()

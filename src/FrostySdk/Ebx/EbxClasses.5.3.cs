@@ -518,8 +518,8 @@ namespace FrostySdk.Ebx
 
             CreatureIdleBinding targ = (CreatureIdleBinding)obj;
 
-            return (IdleTurnAngle == targ.IdleTurnAngle)
-                && (IdleTurnTrigger == targ.IdleTurnTrigger)
+            return (object.Equals(IdleTurnAngle, targ.IdleTurnAngle))
+                && (object.Equals(IdleTurnTrigger, targ.IdleTurnTrigger))
             ;
         }
 

@@ -488,7 +488,7 @@ namespace FrostySdk.Ebx
                 return false;
 
             ContentManagerDescriptor cl = (ContentManagerDescriptor)obj;
-            return ((object)Content == (object)cl.Content
+            return (object.Equals(Content, cl.Content)
                 && ContentLayer == cl.ContentLayer
                 && GameViewIndex == cl.GameViewIndex
                 && StreamRealm == cl.StreamRealm

@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx {
         public override bool Equals(object obj) {
             if (!(obj is FallingBinding)) {
                 return false;
-            } FallingBinding offset = (FallingBinding)obj; return ((FallingDistanceToGround == offset.FallingDistanceToGround) && (FallHigh == offset.FallHigh));
+            } FallingBinding offset = (FallingBinding)obj; return ((object.Equals(FallingDistanceToGround, offset.FallingDistanceToGround)) && (object.Equals(FallHigh, offset.FallHigh)));
         }
 
         /// <summary>

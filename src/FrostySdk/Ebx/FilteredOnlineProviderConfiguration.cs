@@ -122,7 +122,7 @@ namespace FrostySdk.Ebx {
         public override bool Equals(object obj) {
             if (!(obj is FilteredOnlineProviderConfiguration)) {
                 return false;
-            } FilteredOnlineProviderConfiguration offset = (FilteredOnlineProviderConfiguration)obj; return ((((((ConfigType == offset.ConfigType) && (BuildType == offset.BuildType)) && (Environments == offset.Environments)) && (BranchNames == offset.BranchNames)) && (Config == offset.Config)));
+            } FilteredOnlineProviderConfiguration offset = (FilteredOnlineProviderConfiguration)obj; return ((((((ConfigType == offset.ConfigType) && (BuildType == offset.BuildType)) && (Environments == offset.Environments)) && (BranchNames == offset.BranchNames)) && (object.Equals(Config, offset.Config))));
         }
 
         /// <summary>

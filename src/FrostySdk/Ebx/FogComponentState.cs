@@ -1019,8 +1019,8 @@ namespace FrostySdk.Ebx
             // but left out of the hash, that is still consistent. But if a field is hashed and not
             // compared, two equal objects can get different hashes. Add any new field to both
             // methods.
-            return (HeightFogParticipatingMedia == o.HeightFogParticipatingMedia) &&
-                (DepthFogParticipatingMedia == o.DepthFogParticipatingMedia) &&
+            return (object.Equals(HeightFogParticipatingMedia, o.HeightFogParticipatingMedia)) &&
+                (object.Equals(DepthFogParticipatingMedia, o.DepthFogParticipatingMedia)) &&
                 (TransparencyFadeCurve == o.TransparencyFadeCurve) &&
                 (HeightFogCurve == o.HeightFogCurve) &&
                 (ForwardLightScatteringColor == o.ForwardLightScatteringColor) &&

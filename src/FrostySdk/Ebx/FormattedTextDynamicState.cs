@@ -71,7 +71,7 @@ namespace FrostySdk.Ebx
 
 			// The list is compared by reference, so two states holding separate lists with the
 			// same paragraphs are not equal.
-			return BaseLayoutData == b.BaseLayoutData
+			return object.Equals(BaseLayoutData, b.BaseLayoutData)
 				&& Paragraphs == b.Paragraphs
 				&& ScrollDelta == b.ScrollDelta
 				&& FieldFlagChanged0 == b.FieldFlagChanged0;

@@ -140,7 +140,7 @@ namespace FrostySdk.Ebx
 			if ((obj == null) || !(obj is StatAxiomParameterData))
 				return false;
 			var val = (StatAxiomParameterData)obj;
-			return ParameterType == val.ParameterType && ParameterIndex == val.ParameterIndex && KeyIndex == val.KeyIndex && ImmediateValue == val.ImmediateValue;
+			return ParameterType == val.ParameterType && ParameterIndex == val.ParameterIndex && KeyIndex == val.KeyIndex && object.Equals(ImmediateValue, val.ImmediateValue);
 		}
 
 		/// <summary>
@@ -183,7 +183,7 @@ namespace FrostySdk.Ebx
 			if ((obj == null) || !(obj is StatAxiomFilterData))
 				return false;
 			var val = (StatAxiomFilterData)obj;
-			return LeftParameter == val.LeftParameter && Operation == val.Operation && RightParameter == val.RightParameter;
+			return object.Equals(LeftParameter, val.LeftParameter) && Operation == val.Operation && object.Equals(RightParameter, val.RightParameter);
 		}
 
 		/// <summary>

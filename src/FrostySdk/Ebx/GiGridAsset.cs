@@ -423,8 +423,8 @@ namespace FrostySdk.Ebx
 			// Data and Coord are compared with ==, which for these classes means the same
 			// instance. Two cells with equal coordinates held in separate GiGridCellCoord objects
 			// compare unequal.
-			return Data == value.Data
-				&& Coord == value.Coord
+			return object.Equals(Data, value.Data)
+				&& object.Equals(Coord, value.Coord)
 				&& StreamingFlags == value.StreamingFlags;
 		}
 

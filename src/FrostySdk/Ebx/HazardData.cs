@@ -35,8 +35,8 @@ namespace FrostySdk.Ebx
                 return false;
             HazardData reference = (HazardData)obj;
             return
-                Hazard == reference.Hazard &&
-                Severity == reference.Severity;
+                object.Equals(Hazard, reference.Hazard) &&
+                object.Equals(Severity, reference.Severity);
         }
 
         /// <summary>

@@ -667,51 +667,51 @@ namespace FrostySdk.Ebx
 				return false;
 			InformAnimationOfPhysicsCommonBinding cls = (InformAnimationOfPhysicsCommonBinding)obj;
 			// Evaluation stops at the first link that differs.
-			return AimLeftRight == cls.AimLeftRight 
-				&& AimUpDown == cls.AimUpDown 
-				&& Crouch == cls.Crouch 
-				&& InAir == cls.InAir 
-				&& Skydive == cls.Skydive 
-				&& Parachute == cls.Parachute 
-				&& Swim == cls.Swim 
-				&& Sliding == cls.Sliding 
-				&& PhysicsState == cls.PhysicsState 
-				&& InputBackward == cls.InputBackward 
-				&& InputForward == cls.InputForward 
-				&& InputLeft == cls.InputLeft 
-				&& InputRight == cls.InputRight 
-				&& HasInput == cls.HasInput 
-				&& InputExclusiveBackward == cls.InputExclusiveBackward 
-				&& InputExclusiveForward == cls.InputExclusiveForward 
-				&& InputExclusiveLeft == cls.InputExclusiveLeft 
-				&& InputExclusiveRight == cls.InputExclusiveRight 
-				&& IsEnemy == cls.IsEnemy 
-				&& Jump == cls.Jump 
-				&& LeanLeftRight == cls.LeanLeftRight 
-				&& Prone == cls.Prone 
-				&& Sprint == cls.Sprint 
-				&& AllowSprintSlide == cls.AllowSprintSlide 
-				&& PoseTransitionTime == cls.PoseTransitionTime 
-				&& GroundSupported == cls.GroundSupported 
-				&& GroundNormal == cls.GroundNormal 
-				&& GroundDistance == cls.GroundDistance 
-				&& GroundAngleZ == cls.GroundAngleZ 
-				&& GroundAngleX == cls.GroundAngleX 
-				&& GroundAngleFromNormal == cls.GroundAngleFromNormal 
-				&& GroundLeftAngleFromNormal == cls.GroundLeftAngleFromNormal 
-				&& TrajectoryAngleFromNormal == cls.TrajectoryAngleFromNormal 
-				&& TrajectoryLeftAngleFromNormal == cls.TrajectoryLeftAngleFromNormal 
-				&& IsClientAnimatable == cls.IsClientAnimatable 
-				&& CustomizationScreen == cls.CustomizationScreen 
-				&& Minimal3pServer == cls.Minimal3pServer 
-				&& VerticalImpact == cls.VerticalImpact 
-				&& VerticalImpactSpeed == cls.VerticalImpactSpeed 
-				&& FalseSignal == cls.FalseSignal 
-				&& WindDirection == cls.WindDirection 
-				&& WindStrength == cls.WindStrength 
-				&& WaterDepth == cls.WaterDepth 
-				&& EyeWaterDepth == cls.EyeWaterDepth 
-				&& DesiredRelativeMovementAngle == cls.DesiredRelativeMovementAngle;
+			return object.Equals(AimLeftRight, cls.AimLeftRight) 
+				&& object.Equals(AimUpDown, cls.AimUpDown) 
+				&& object.Equals(Crouch, cls.Crouch) 
+				&& object.Equals(InAir, cls.InAir) 
+				&& object.Equals(Skydive, cls.Skydive) 
+				&& object.Equals(Parachute, cls.Parachute) 
+				&& object.Equals(Swim, cls.Swim) 
+				&& object.Equals(Sliding, cls.Sliding) 
+				&& object.Equals(PhysicsState, cls.PhysicsState) 
+				&& object.Equals(InputBackward, cls.InputBackward) 
+				&& object.Equals(InputForward, cls.InputForward) 
+				&& object.Equals(InputLeft, cls.InputLeft) 
+				&& object.Equals(InputRight, cls.InputRight) 
+				&& object.Equals(HasInput, cls.HasInput) 
+				&& object.Equals(InputExclusiveBackward, cls.InputExclusiveBackward) 
+				&& object.Equals(InputExclusiveForward, cls.InputExclusiveForward) 
+				&& object.Equals(InputExclusiveLeft, cls.InputExclusiveLeft) 
+				&& object.Equals(InputExclusiveRight, cls.InputExclusiveRight) 
+				&& object.Equals(IsEnemy, cls.IsEnemy) 
+				&& object.Equals(Jump, cls.Jump) 
+				&& object.Equals(LeanLeftRight, cls.LeanLeftRight) 
+				&& object.Equals(Prone, cls.Prone) 
+				&& object.Equals(Sprint, cls.Sprint) 
+				&& object.Equals(AllowSprintSlide, cls.AllowSprintSlide) 
+				&& object.Equals(PoseTransitionTime, cls.PoseTransitionTime) 
+				&& object.Equals(GroundSupported, cls.GroundSupported) 
+				&& object.Equals(GroundNormal, cls.GroundNormal) 
+				&& object.Equals(GroundDistance, cls.GroundDistance) 
+				&& object.Equals(GroundAngleZ, cls.GroundAngleZ) 
+				&& object.Equals(GroundAngleX, cls.GroundAngleX) 
+				&& object.Equals(GroundAngleFromNormal, cls.GroundAngleFromNormal) 
+				&& object.Equals(GroundLeftAngleFromNormal, cls.GroundLeftAngleFromNormal) 
+				&& object.Equals(TrajectoryAngleFromNormal, cls.TrajectoryAngleFromNormal) 
+				&& object.Equals(TrajectoryLeftAngleFromNormal, cls.TrajectoryLeftAngleFromNormal) 
+				&& object.Equals(IsClientAnimatable, cls.IsClientAnimatable) 
+				&& object.Equals(CustomizationScreen, cls.CustomizationScreen) 
+				&& object.Equals(Minimal3pServer, cls.Minimal3pServer) 
+				&& object.Equals(VerticalImpact, cls.VerticalImpact) 
+				&& object.Equals(VerticalImpactSpeed, cls.VerticalImpactSpeed) 
+				&& object.Equals(FalseSignal, cls.FalseSignal) 
+				&& object.Equals(WindDirection, cls.WindDirection) 
+				&& object.Equals(WindStrength, cls.WindStrength) 
+				&& object.Equals(WaterDepth, cls.WaterDepth) 
+				&& object.Equals(EyeWaterDepth, cls.EyeWaterDepth) 
+				&& object.Equals(DesiredRelativeMovementAngle, cls.DesiredRelativeMovementAngle);
 		}
 		
 		/// <summary>

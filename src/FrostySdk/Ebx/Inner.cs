@@ -497,7 +497,7 @@ namespace FrostySdk.Ebx
 			// Equality uses == on AntRef values, so it holds only as far as AntRef defines == for
 			// its fields; GetHashCode must combine the same three members so equal bindings hash
 			// alike.
-			return (ChargePrepared == rhs.ChargePrepared && ChargeActivated == rhs.ChargeActivated && ChargeImpact == rhs.ChargeImpact);
+			return (object.Equals(ChargePrepared, rhs.ChargePrepared) && object.Equals(ChargeActivated, rhs.ChargeActivated) && object.Equals(ChargeImpact, rhs.ChargeImpact));
 		}
 
 		public override int GetHashCode()

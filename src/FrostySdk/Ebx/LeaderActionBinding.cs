@@ -31,8 +31,8 @@ namespace FrostySdk.Ebx
                 return false;
 
             var other = (LeaderActionBinding)obj;
-            return LeaderToMemberAngle == other.LeaderToMemberAngle && 
-                SendOrderAck == other.SendOrderAck;
+            return object.Equals(LeaderToMemberAngle, other.LeaderToMemberAngle) && 
+                object.Equals(SendOrderAck, other.SendOrderAck);
         }
 
         /// <summary>

@@ -34,9 +34,9 @@ namespace FrostySdk.Ebx {
 
 			MEChassisComponentBinding item = (MEChassisComponentBinding)obj;
 
-			if (XZGForceMag != item.XZGForceMag) return false;
-			if (XZGForceAngle != item.XZGForceAngle) return false;
-			if (YGForceMag != item.YGForceMag) return false;
+			if (!object.Equals(XZGForceMag, item.XZGForceMag)) return false;
+			if (!object.Equals(XZGForceAngle, item.XZGForceAngle)) return false;
+			if (!object.Equals(YGForceMag, item.YGForceMag)) return false;
 
 			return true;
 		}

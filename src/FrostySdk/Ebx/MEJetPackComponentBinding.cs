@@ -106,7 +106,7 @@ namespace FrostySdk.Ebx
 			MEJetPackComponentBinding c = (MEJetPackComponentBinding)obj;
 			// Uses == on AntRef, so the result follows whatever equality AntRef defines for that
 			// operator.
-			return JumpButtonDown == c.JumpButtonDown && StartJumping == c.StartJumping && IsJumping == c.IsJumping && LandingPredictedTime == c.LandingPredictedTime && IsLanding == c.IsLanding && ForwardSpeed == c.ForwardSpeed && LateralSpeed == c.LateralSpeed && JumpMeleePitch == c.JumpMeleePitch && JumpStateEnum == c.JumpStateEnum;
+			return object.Equals(JumpButtonDown, c.JumpButtonDown) && object.Equals(StartJumping, c.StartJumping) && object.Equals(IsJumping, c.IsJumping) && object.Equals(LandingPredictedTime, c.LandingPredictedTime) && object.Equals(IsLanding, c.IsLanding) && object.Equals(ForwardSpeed, c.ForwardSpeed) && object.Equals(LateralSpeed, c.LateralSpeed) && object.Equals(JumpMeleePitch, c.JumpMeleePitch) && object.Equals(JumpStateEnum, c.JumpStateEnum);
 		}
 
 		/// <summary>

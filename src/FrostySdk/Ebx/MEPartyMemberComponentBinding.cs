@@ -45,13 +45,13 @@ namespace FrostySdk.Ebx
 				return false;
 
 			var other = (MEPartyMemberComponentBinding)(obj);
-			if (!ReferenceEquals(PlayerDistance, other.PlayerDistance))
+			if (!object.Equals(PlayerDistance, other.PlayerDistance))
 				return false;
 
-			if (!ReferenceEquals(PlayerRelativeAngle, other.PlayerRelativeAngle))
+			if (!object.Equals(PlayerRelativeAngle, other.PlayerRelativeAngle))
 				return false;
 
-			if (!ReferenceEquals(PlayerRelativeSpeed, other.PlayerRelativeSpeed))
+			if (!object.Equals(PlayerRelativeSpeed, other.PlayerRelativeSpeed))
 				return false;
 
 			return true;

@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
 			MEPowersComponentBinding val = (MEPowersComponentBinding)obj;
 			// Equality compares only IsPowerActive, so two bindings are equal whenever that
 			// reference compares equal with ==.
-			return IsPowerActive == val.IsPowerActive;
+			return object.Equals(IsPowerActive, val.IsPowerActive);
 		}
 
 		public override int GetHashCode()

@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
 			MEPrimerResistanceMapping val = (MEPrimerResistanceMapping)obj;
 			// The scale is compared with float ==, so NaN never equals itself, and 0.0 equals
 			// -0.0.
-			return PrimerRef == val.PrimerRef && PrimerScale == val.PrimerScale;
+			return object.Equals(PrimerRef, val.PrimerRef) && PrimerScale == val.PrimerScale;
 		}
 
 		public override int GetHashCode()

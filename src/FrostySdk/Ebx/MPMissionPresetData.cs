@@ -71,7 +71,7 @@ namespace FrostySdk.Ebx
 			var rhs = (MPMissionPresetData)obj;
 			// The nested records and the list are compared with ==. For the list this is a
 			// reference comparison.
-			return MissionDisplayName == rhs.MissionDisplayName && LevelData == rhs.LevelData && DifficultyData == rhs.DifficultyData && EnemyTypeData == rhs.EnemyTypeData && ModiferDataList == rhs.ModiferDataList;
+			return object.Equals(MissionDisplayName, rhs.MissionDisplayName) && LevelData == rhs.LevelData && DifficultyData == rhs.DifficultyData && object.Equals(EnemyTypeData, rhs.EnemyTypeData) && ModiferDataList == rhs.ModiferDataList;
 		}
 
 		public override int GetHashCode() {

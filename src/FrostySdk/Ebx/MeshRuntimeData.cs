@@ -208,7 +208,7 @@ namespace FrostySdk.Ebx
             && (ObjectVariationNameHash==a.ObjectVariationNameHash)
             && (MeshAsset == a.MeshAsset)
             && (ClothAsset == a.ClothAsset)
-            && (MorphDofSet == a.MorphDofSet)
+            && (object.Equals(MorphDofSet, a.MorphDofSet))
             && (AttachJointIndex==a.AttachJointIndex)
             && (LoosePartPhysics == a.LoosePartPhysics)
             && (BoneFakePhysics == a.BoneFakePhysics)

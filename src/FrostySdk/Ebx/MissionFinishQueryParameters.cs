@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
 
             MissionFinishQueryParameters data = (MissionFinishQueryParameters)obj;
             // The report is compared with ==, so only the same report instance matches.
-            return MissionReport == data.MissionReport && GameId == data.GameId;
+            return object.Equals(MissionReport, data.MissionReport) && GameId == data.GameId;
         }
         public override int GetHashCode()
         {

@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
 
             MissionFinishRequestData data = (MissionFinishRequestData)obj;
             // Parameters compares by instance; the name compares by its text.
-            return Parameters == data.Parameters && LiveMissionName.ToString() == data.LiveMissionName.ToString();
+            return object.Equals(Parameters, data.Parameters) && LiveMissionName.ToString() == data.LiveMissionName.ToString();
         }
         public override int GetHashCode()
         {

@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
 				return false;
 			var cls = (MissionReportRequestData)obj;
 
-			return parameters == cls.parameters;
+			return object.Equals(parameters, cls.parameters);
 		}
 
 		public override int GetHashCode()

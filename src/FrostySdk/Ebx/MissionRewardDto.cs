@@ -115,7 +115,7 @@ namespace FrostySdk.Ebx
 			// Strings are cast to string so they compare by text content.
 			return (string)definitionId == (string)cls.definitionId
 				&& mission == cls.mission
-				&& missionDefinition == cls.missionDefinition
+				&& object.Equals(missionDefinition, cls.missionDefinition)
 				&& (string)teamName == (string)cls.teamName
 				&& deltaExp == cls.deltaExp
 				&& finalExp == cls.finalExp

@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 			// here overrides == for them.
 			return (string)definitionName == (string)cls.definitionName
 				&& stackSize == cls.stackSize
-				&& instanceAttributes == cls.instanceAttributes;
+				&& object.Equals(instanceAttributes, cls.instanceAttributes);
 		}
 
 		public override int GetHashCode()

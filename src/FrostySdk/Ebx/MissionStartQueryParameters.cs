@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
 			// Only LiveMissionName is compared by text content, through the cast to string.
 			return MatchId == cls.MatchId
 				&& (string)LiveMissionName == (string)cls.LiveMissionName
-				&& StartMissionModifiers == cls.StartMissionModifiers;
+				&& object.Equals(StartMissionModifiers, cls.StartMissionModifiers);
 		}
 
 		public override int GetHashCode()

@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
 				return false;
 			var cls = (MissionStartRequestData)obj;
 
-			return Parameters == cls.Parameters;
+			return object.Equals(Parameters, cls.Parameters);
 		}
 
 		public override int GetHashCode()

@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
 			MoraleRefill item = (MoraleRefill)obj;
 			// RefillMultipliers goes through object comparison here, while RefillCurve and
 			// DelayAfterDecrease are compared by value.
-			return RefillCurve == item.RefillCurve && DelayAfterDecrease == item.DelayAfterDecrease && (object)RefillMultipliers == (object)item.RefillMultipliers;
+			return RefillCurve == item.RefillCurve && DelayAfterDecrease == item.DelayAfterDecrease && object.Equals(RefillMultipliers, item.RefillMultipliers);
 		}
 
 		public override int GetHashCode()

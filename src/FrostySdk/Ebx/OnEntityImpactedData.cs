@@ -80,7 +80,7 @@ namespace FrostySdk.Ebx
 				&& DamageModifier == other.DamageModifier
 				&& ForceModifier == other.ForceModifier
 				&& SourceItemHash == other.SourceItemHash
-				&& Damage == other.Damage
+				&& object.Equals(Damage, other.Damage)
 				&& IsFromAoE == other.IsFromAoE
 				&& IsWeakPointBonusAllowed == other.IsWeakPointBonusAllowed
 				&& InvertChracterTargetMask == other.InvertChracterTargetMask;

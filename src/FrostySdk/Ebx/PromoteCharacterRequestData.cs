@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
 		{
 			if (obj == null || !(obj is PromoteCharacterRequestData)) return false;
 			PromoteCharacterRequestData classObject = (PromoteCharacterRequestData)obj;
-			if (parameters != classObject.parameters) return false;
+			if (!object.Equals(parameters, classObject.parameters)) return false;
 			return true;
 		}
 

@@ -80,11 +80,11 @@ namespace FrostySdk.Ebx
             PronePoseAdjustBinding binding = (PronePoseAdjustBinding)obj;
 
             return
-                ReferenceEquals(RaycastUpdated, binding.RaycastUpdated) &&
-                ReferenceEquals(ProneLegDistanceFromGround, binding.ProneLegDistanceFromGround) &&
-                ReferenceEquals(ProneLegRaycastDirection, binding.ProneLegRaycastDirection) &&
-                ReferenceEquals(ProneLegAngle, binding.ProneLegAngle) &&
-                ReferenceEquals(ProneOnBack, binding.ProneOnBack);
+                object.Equals(RaycastUpdated, binding.RaycastUpdated) &&
+                object.Equals(ProneLegDistanceFromGround, binding.ProneLegDistanceFromGround) &&
+                object.Equals(ProneLegRaycastDirection, binding.ProneLegRaycastDirection) &&
+                object.Equals(ProneLegAngle, binding.ProneLegAngle) &&
+                object.Equals(ProneOnBack, binding.ProneOnBack);
         }
 
         /// <summary>

@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 		{
 			if (obj == null || !(obj is PurchaseStrikeTeamRequestData)) return false;
 			PurchaseStrikeTeamRequestData classObject = (PurchaseStrikeTeamRequestData)obj;
-			if (parameters != classObject.parameters) return false;
+			if (!object.Equals(parameters, classObject.parameters)) return false;
 			return true;
 		}
 

@@ -26,7 +26,7 @@ namespace FrostySdk.Ebx
                 return false;
 
             RecallStrikeTeamRequestData rhs = (RecallStrikeTeamRequestData)obj;
-            return parameters == rhs.parameters;
+            return object.Equals(parameters, rhs.parameters);
         }
 
         public override int GetHashCode()

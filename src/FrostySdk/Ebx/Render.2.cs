@@ -77,7 +77,7 @@ namespace FrostySdk.Ebx
 
             var val = (VolumetricDynamicState)obj;
             return Transform == val.Transform &&
-                ParticipatingMedia == val.ParticipatingMedia &&
+                object.Equals(ParticipatingMedia, val.ParticipatingMedia) &&
                 DensityTexture == val.DensityTexture &&
                 RefreshCounter == val.RefreshCounter &&
                 AmbientLightingScale == val.AmbientLightingScale &&

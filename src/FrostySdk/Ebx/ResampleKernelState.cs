@@ -125,8 +125,8 @@ namespace FrostySdk.Ebx
             ResampleKernelState val = (ResampleKernelState)obj;
             // Every field takes part, so two states are equal only when all ten values match. The
             // nested states are compared with ==.
-            return BiquadLowPassState == val.BiquadLowPassState
-                && InterpState == val.InterpState
+            return object.Equals(BiquadLowPassState, val.BiquadLowPassState)
+                && object.Equals(InterpState, val.InterpState)
                 && Mode == val.Mode 
                 && InterpHistoryCount == val.InterpHistoryCount 
                 && NormalizedCutoffFrequency == val.NormalizedCutoffFrequency 

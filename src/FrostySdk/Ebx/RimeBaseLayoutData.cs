@@ -265,7 +265,7 @@ namespace FrostySdk.Ebx
 			return Transform == b.Transform
 				&& ColorLinear == b.ColorLinear
 				&& TransformPivot == b.TransformPivot
-				&& Padding == b.Padding
+				&& object.Equals(Padding, b.Padding)
 				&& SizingWeight == b.SizingWeight
 				&& SizingPivot == b.SizingPivot
 				&& AuthoredHeight == b.AuthoredHeight

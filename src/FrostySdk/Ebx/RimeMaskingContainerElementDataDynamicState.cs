@@ -132,7 +132,7 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is RimeMaskingContainerElementDataDynamicState))
 				return false;
 			RimeMaskingContainerElementDataDynamicState cast = (RimeMaskingContainerElementDataDynamicState)obj;
-			return BaseLayoutData == cast.BaseLayoutData &&
+			return object.Equals(BaseLayoutData, cast.BaseLayoutData) &&
 					Children == cast.Children &&
 					Masks == cast.Masks &&
 					MaskThreshold == cast.MaskThreshold &&

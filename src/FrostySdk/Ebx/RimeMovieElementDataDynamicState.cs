@@ -170,7 +170,7 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is RimeMovieElementDataDynamicState))
 				return false;
 			RimeMovieElementDataDynamicState cast = (RimeMovieElementDataDynamicState)obj;
-			return BaseLayoutData == cast.BaseLayoutData &&
+			return object.Equals(BaseLayoutData, cast.BaseLayoutData) &&
 					UvRect == cast.UvRect &&
 					BorderColor == cast.BorderColor &&
 					ResizeMode == cast.ResizeMode &&

@@ -176,13 +176,13 @@ namespace FrostySdk.Ebx
 			// Reference-typed members such as CString and the nested structs are compared with ==.
 			// Whether that compares values or references depends on their own operator overloads,
 			// so equality here follows whatever those types define.
-			return BaseLayoutData == val.BaseLayoutData
-				&& ConsoleKeyboard == val.ConsoleKeyboard
+			return object.Equals(BaseLayoutData, val.BaseLayoutData)
+				&& object.Equals(ConsoleKeyboard, val.ConsoleKeyboard)
 				&& FontEffect == val.FontEffect
 				&& PlaceholderText == val.PlaceholderText
 				&& Text == val.Text
 				&& FontStyle == val.FontStyle
-				&& SimEventQueueItem == val.SimEventQueueItem
+				&& object.Equals(SimEventQueueItem, val.SimEventQueueItem)
 				&& PointSize == val.PointSize
 				&& MaxLength == val.MaxLength
 				&& ElementState == val.ElementState
@@ -504,7 +504,7 @@ namespace FrostySdk.Ebx
 				return false;
 
 			RimeTextureElementDataDynamicState val = (RimeTextureElementDataDynamicState)obj;
-			return BaseLayoutData == val.BaseLayoutData
+			return object.Equals(BaseLayoutData, val.BaseLayoutData)
 				&& UvRect == val.UvRect
 				&& Texture == val.Texture
 				&& ResizeMode == val.ResizeMode

@@ -60,7 +60,7 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is RuntimeTextureOverrideStaticState))
 				return false;
 			RuntimeTextureOverrideStaticState val = (RuntimeTextureOverrideStaticState)obj;
-			return ParamKey == val.ParamKey && TextureNameHash.Equals(val.TextureNameHash) && FieldFlagChanged0.Equals(val.FieldFlagChanged0) && ParamBlockHandle == val.ParamBlockHandle;
+			return object.Equals(ParamKey, val.ParamKey) && TextureNameHash.Equals(val.TextureNameHash) && FieldFlagChanged0.Equals(val.FieldFlagChanged0) && ParamBlockHandle == val.ParamBlockHandle;
 		}
 		/// <summary>
 		/// Same FNV-style mix as the other records; the hash follows the same four fields Equals

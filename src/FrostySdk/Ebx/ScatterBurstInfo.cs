@@ -190,7 +190,7 @@ namespace FrostySdk.Ebx
                 && ReferenceEquals(ZoomedScatterProjectiles, other.ZoomedScatterProjectiles)
                 && ReferenceEquals(FireEffects1p, other.FireEffects1p)
                 && ReferenceEquals(FireEffects3p, other.FireEffects3p)
-                && ReferenceEquals(Rumble, other.Rumble)
+                && object.Equals(Rumble, other.Rumble)
                 && MinimumPowerToFire == other.MinimumPowerToFire
                 && MinimumSpeedMultiplier == other.MinimumSpeedMultiplier
                 && MaximumSpeedMultiplier == other.MaximumSpeedMultiplier

@@ -173,7 +173,7 @@ namespace FrostySdk.Ebx
             SensingArea other = (SensingArea)obj;
             return AwareTimeDistanceCurve == other.AwareTimeDistanceCurve
                 && AwareTimeAngleCurve == other.AwareTimeAngleCurve
-                && AreaId == other.AreaId
+                && object.Equals(AreaId, other.AreaId)
                 && Range == other.Range
                 && Angle == other.Angle
                 && AngleAbove == other.AngleAbove

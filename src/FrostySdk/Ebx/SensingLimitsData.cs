@@ -143,11 +143,11 @@ namespace FrostySdk.Ebx
 				return this.MaxVolume == valueStruct.MaxVolume
 						 && this.MaxSize == valueStruct.MaxSize
 						 && this.MaxSpeed == valueStruct.MaxSpeed
-						 && this.IdleLimits == valueStruct.IdleLimits
-						 && this.FallbackLimits == valueStruct.FallbackLimits
-						 && this.CombatLimits == valueStruct.CombatLimits
-						 && this.BerserkLimits == valueStruct.BerserkLimits
-						 && this.AlertLimits == valueStruct.AlertLimits;
+						 && object.Equals(this.IdleLimits, valueStruct.IdleLimits)
+						 && object.Equals(this.FallbackLimits, valueStruct.FallbackLimits)
+						 && object.Equals(this.CombatLimits, valueStruct.CombatLimits)
+						 && object.Equals(this.BerserkLimits, valueStruct.BerserkLimits)
+						 && object.Equals(this.AlertLimits, valueStruct.AlertLimits);
 			}
 		}
 		/// <summary>

@@ -60,7 +60,7 @@ namespace FrostySdk.Ebx
 			var o = (ShaderColorParamsComponentState)obj;
 			// The Vec4 test casts both sides to object, so it compares references: two separate
 			// Vec4 instances with equal components make this return false.
-			return (object)Vec4Value == (object)o.Vec4Value && ParameterName == o.ParameterName && FieldFlagOverride0 == o.FieldFlagOverride0 && FieldFlagChanged0 == o.FieldFlagChanged0;
+			return object.Equals(Vec4Value, o.Vec4Value) && ParameterName == o.ParameterName && FieldFlagOverride0 == o.FieldFlagOverride0 && FieldFlagChanged0 == o.FieldFlagChanged0;
 		}
 
 		public override int GetHashCode()

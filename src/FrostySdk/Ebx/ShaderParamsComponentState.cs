@@ -91,7 +91,7 @@ namespace FrostySdk.Ebx
 			
 			// Uses the != operator of each field type, so equality of keys and strings depends on
 			// how those types define it.
-			if (ParameterKey != casted.ParameterKey) return false;
+			if (!object.Equals(ParameterKey, casted.ParameterKey)) return false;
 			if (Vec4Value != casted.Vec4Value) return false;
 			if (ParameterName != casted.ParameterName) return false;
 			if (ConditionalName != casted.ConditionalName) return false;

@@ -78,11 +78,11 @@ namespace FrostySdk.Ebx
 
 			SkillGroup ss = (SkillGroup)obj;
 			// Returns false at the first field that differs.
-			return (GroupName == ss.GroupName)
+			return (object.Equals(GroupName, ss.GroupName))
 				&& (TypeId == ss.TypeId)
 				&& (SkillLinesList == ss.SkillLinesList)
 				&& (GroupIconStr == ss.GroupIconStr)
-				&& (DisplayDescription == ss.DisplayDescription)
+				&& (object.Equals(DisplayDescription, ss.DisplayDescription))
 				&& (UniqueIdHash == ss.UniqueIdHash);
 		}
 		

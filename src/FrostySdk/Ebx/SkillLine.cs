@@ -117,8 +117,8 @@ namespace FrostySdk.Ebx
 				return false;
 
 			SkillLine ss = (SkillLine)obj;
-			return (Name == ss.Name)
-				&& (Description == ss.Description)
+			return (object.Equals(Name, ss.Name))
+				&& (object.Equals(Description, ss.Description))
 				&& (SkillRankList == ss.SkillRankList)
 				&& (LineIconStr == ss.LineIconStr)
 				&& (PreviewMovie == ss.PreviewMovie)

@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 			SkillLineUIData ss = (SkillLineUIData)obj;
 			return (UniqueIdHash == ss.UniqueIdHash)
 				&& (LineIconStr == ss.LineIconStr)
-				&& (Name == ss.Name);
+				&& (object.Equals(Name, ss.Name));
 		}
 		
 		public override int GetHashCode()

@@ -79,7 +79,7 @@ namespace FrostySdk.Ebx
 			return (EvolutionList == ss.EvolutionList)
 				&& (UnlockedItemList == ss.UnlockedItemList)
 				&& (AcquireConditions == ss.AcquireConditions)
-				&& (AcquireConditionText == ss.AcquireConditionText)
+				&& (object.Equals(AcquireConditionText, ss.AcquireConditionText))
 				&& (ShowInformationWhenLocked == ss.ShowInformationWhenLocked);
 		}
 		

@@ -43,7 +43,7 @@ namespace FrostySdk.Ebx {
             // Float fields compare with ==, so NaN never equals NaN and a slider holding NaN is
             // never equal to itself.
             return SliderName == o.SliderName &&
-                SliderLocalizedName == o.SliderLocalizedName &&
+                object.Equals(SliderLocalizedName, o.SliderLocalizedName) &&
                 Maximum == o.Maximum &&
                 Minimum == o.Minimum &&
                 Default == o.Default &&

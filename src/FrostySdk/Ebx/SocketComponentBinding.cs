@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx {
                 return false;
 
             SocketComponentBinding o = (SocketComponentBinding)obj;
-            return MirrorGameState == o.MirrorGameState;
+            return object.Equals(MirrorGameState, o.MirrorGameState);
         }
 
         public override int GetHashCode()

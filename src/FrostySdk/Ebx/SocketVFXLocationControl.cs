@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx {
 
             SocketVFXLocationControl o = (SocketVFXLocationControl)obj;
             return Offset == o.Offset &&
-                Socket == o.Socket &&
+                object.Equals(Socket, o.Socket) &&
                 StayAttached == o.StayAttached &&
                 PreserveOrientation == o.PreserveOrientation &&
                 OffsetFromCharacterForward == o.OffsetFromCharacterForward;

@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is StagePreviewGameState))
 				return false;
 			StagePreviewGameState cast = (StagePreviewGameState)obj;
-			return GameStateRef == cast.GameStateRef && 
+			return object.Equals(GameStateRef, cast.GameStateRef) && 
 			Value == cast.Value;
 		}
 

@@ -136,7 +136,7 @@ namespace FrostySdk.Ebx
             if (!(obj is StateListDescriptor))
                 return false;
             StateListDescriptor other = (StateListDescriptor)obj;
-            return StateDescriptors == other.StateDescriptors && StateListSize == other.StateListSize && DefaultBools == other.DefaultBools && BoolCount == other.BoolCount && Replication == other.Replication && Correction == other.Correction;
+            return StateDescriptors == other.StateDescriptors && StateListSize == other.StateListSize && DefaultBools == other.DefaultBools && BoolCount == other.BoolCount && object.Equals(Replication, other.Replication) && object.Equals(Correction, other.Correction);
         }
 
         /// <summary>

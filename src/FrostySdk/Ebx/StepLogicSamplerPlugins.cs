@@ -76,7 +76,7 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is StepLogicSamplerPlugins))
                 return false;
             StepLogicSamplerPlugins cObj = (StepLogicSamplerPlugins)obj;
-            return (_SndPlayer == cObj._SndPlayer && _Resample == cObj._Resample && _Pause == cObj._Pause && _Gain == cObj._Gain && _GainFader == cObj._GainFader);
+            return (object.Equals(_SndPlayer, cObj._SndPlayer) && object.Equals(_Resample, cObj._Resample) && object.Equals(_Pause, cObj._Pause) && object.Equals(_Gain, cObj._Gain) && object.Equals(_GainFader, cObj._GainFader));
         }
 
         /// <summary>

@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is SurvivalWaveDefinition))
 				return false;
 			SurvivalWaveDefinition val = (SurvivalWaveDefinition)obj;
-			return Wave == val.Wave && NextWaveThreshold == val.NextWaveThreshold && TimeBetweenWaves == val.TimeBetweenWaves && UseNextWaveThreshold == val.UseNextWaveThreshold;
+			return object.Equals(Wave, val.Wave) && NextWaveThreshold == val.NextWaveThreshold && TimeBetweenWaves == val.TimeBetweenWaves && UseNextWaveThreshold == val.UseNextWaveThreshold;
 		}
 
 		public override int GetHashCode()

@@ -61,7 +61,7 @@ namespace FrostySdk.Ebx
 			TerrainTrackingBinding value = (TerrainTrackingBinding)obj;
 			// Equality compares all three references. A field added later must be compared here
 			// and also hashed in GetHashCode.
-			return (Position == value.Position) && (IsActive == value.IsActive) && (Normal == value.Normal);
+			return (object.Equals(Position, value.Position)) && (object.Equals(IsActive, value.IsActive)) && (object.Equals(Normal, value.Normal));
 		}
 
 		public override int GetHashCode()

@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
                 return false;
 
             TransformKeyFrameData val = (TransformKeyFrameData)obj;
-            return (object)TransAndScale == (object)val.TransAndScale && (object)Rotation == (object)val.Rotation && Time == val.Time;
+            return object.Equals(TransAndScale, val.TransAndScale) && object.Equals(Rotation, val.Rotation) && Time == val.Time;
         }
 
         public override int GetHashCode()

@@ -561,7 +561,7 @@ namespace FrostySdk.Ebx
                 return false;
 
             UIChatLogSettings val = (UIChatLogSettings)obj;
-            return this.Settings == val.Settings && this.Mode == val.Mode;
+            return object.Equals(this.Settings, val.Settings) && this.Mode == val.Mode;
         }
 
         public override int GetHashCode()

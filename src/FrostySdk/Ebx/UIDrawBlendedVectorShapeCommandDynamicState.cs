@@ -119,7 +119,7 @@ namespace FrostySdk.Ebx
 			UIDrawBlendedVectorShapeCommandDynamicState b = (UIDrawBlendedVectorShapeCommandDynamicState)obj;
 			// The nested parameter objects use ==, which here compares references, not their
 			// overridden Equals.
-			return Rect == b.Rect && Color == b.Color && RepeatParams == b.RepeatParams && BlendValue == b.BlendValue && DynamicVectorShapeParams == b.DynamicVectorShapeParams && FieldFlagChanged0 == b.FieldFlagChanged0;
+			return Rect == b.Rect && Color == b.Color && object.Equals(RepeatParams, b.RepeatParams) && BlendValue == b.BlendValue && object.Equals(DynamicVectorShapeParams, b.DynamicVectorShapeParams) && FieldFlagChanged0 == b.FieldFlagChanged0;
 		}
 
 		public override int GetHashCode()

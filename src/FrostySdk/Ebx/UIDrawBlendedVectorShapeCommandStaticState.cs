@@ -99,7 +99,7 @@ namespace FrostySdk.Ebx
 			UIDrawBlendedVectorShapeCommandStaticState b = (UIDrawBlendedVectorShapeCommandStaticState)obj;
 			// Frames uses == on List, which compares references, so two equal-content frame lists
 			// are unequal.
-			return StaticVectorShapeParams == b.StaticVectorShapeParams && Frames == b.Frames && Dummy == b.Dummy && IsRepeating == b.IsRepeating && FieldFlagChanged0 == b.FieldFlagChanged0;
+			return object.Equals(StaticVectorShapeParams, b.StaticVectorShapeParams) && Frames == b.Frames && Dummy == b.Dummy && IsRepeating == b.IsRepeating && FieldFlagChanged0 == b.FieldFlagChanged0;
 		}
 
 		public override int GetHashCode()

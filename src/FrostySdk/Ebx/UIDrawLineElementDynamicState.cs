@@ -77,7 +77,7 @@ namespace FrostySdk.Ebx
             // Points compares by list reference, while VectorPolygonDynamicParams goes through ==
             // on a class with no operator overload, so that is also a reference comparison, not
             // its field-wise Equals.
-            return this.Rect == val.Rect && this.Color == val.Color && this.Points == val.Points && this.VectorPolygonDynamicParams == val.VectorPolygonDynamicParams && this.CapType == val.CapType && this.CornerType == val.CornerType && this.NrOfPoints == val.NrOfPoints && this.Progress == val.Progress && this.FieldFlagChanged0 == val.FieldFlagChanged0;
+            return this.Rect == val.Rect && this.Color == val.Color && this.Points == val.Points && object.Equals(this.VectorPolygonDynamicParams, val.VectorPolygonDynamicParams) && this.CapType == val.CapType && this.CornerType == val.CornerType && this.NrOfPoints == val.NrOfPoints && this.Progress == val.Progress && this.FieldFlagChanged0 == val.FieldFlagChanged0;
         }
 
         public override int GetHashCode()

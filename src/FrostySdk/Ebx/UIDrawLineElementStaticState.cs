@@ -60,7 +60,7 @@ namespace FrostySdk.Ebx
             UIDrawLineElementStaticState val = (UIDrawLineElementStaticState)obj;
             // VectorPolygonStaticParams is a class without an == overload, so this compares
             // references, while the hash below uses its field-wise GetHashCode.
-            return this.BlurLightnessSettings == val.BlurLightnessSettings && this.VectorPolygonStaticParams == val.VectorPolygonStaticParams && this.LocalPlayerId == val.LocalPlayerId && this.Dummy == val.Dummy && this.RelativeCoordinates == val.RelativeCoordinates && this.BlurredBackground == val.BlurredBackground && this.FieldFlagChanged0 == val.FieldFlagChanged0;
+            return this.BlurLightnessSettings == val.BlurLightnessSettings && object.Equals(this.VectorPolygonStaticParams, val.VectorPolygonStaticParams) && this.LocalPlayerId == val.LocalPlayerId && this.Dummy == val.Dummy && this.RelativeCoordinates == val.RelativeCoordinates && this.BlurredBackground == val.BlurredBackground && this.FieldFlagChanged0 == val.FieldFlagChanged0;
         }
 
         public override int GetHashCode()

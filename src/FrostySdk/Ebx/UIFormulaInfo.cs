@@ -71,7 +71,7 @@ namespace FrostySdk.Ebx
             UIFormulaInfo other = ((UIFormulaInfo)(obj));
             // Uses == on each member, so the reference-type members compare by whatever equality
             // operator those types define, not necessarily by content.
-            return FormulaDescription == other.FormulaDescription && FormulaInfo == other.FormulaInfo && AltFormulaInfo == other.AltFormulaInfo && ShowCondition == other.ShowCondition && Truncate == other.Truncate;
+            return object.Equals(FormulaDescription, other.FormulaDescription) && FormulaInfo == other.FormulaInfo && object.Equals(AltFormulaInfo, other.AltFormulaInfo) && ShowCondition == other.ShowCondition && Truncate == other.Truncate;
         }
 
         public override int GetHashCode()

@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
                 return false;
 
             Vec3NetworkQuantization val = (Vec3NetworkQuantization)obj;
-            return (object)XQuant == (object)val.XQuant && (object)YQuant == (object)val.YQuant && (object)ZQuant == (object)val.ZQuant;
+            return object.Equals(XQuant, val.XQuant) && object.Equals(YQuant, val.YQuant) && object.Equals(ZQuant, val.ZQuant);
         }
 
         public override int GetHashCode()

@@ -61,11 +61,11 @@ namespace FrostySdk.Ebx
 				return false;
 
 			var o = (VehicleEntryListenerReadBinding)obj;
-			return InVehicleNode == o.InVehicleNode
-				&& InVehicleTransitionNode == o.InVehicleTransitionNode
-				&& VehicleAlignIndex == o.VehicleAlignIndex
-				&& VehicleEntryIndexUpdated == o.VehicleEntryIndexUpdated
-				&& VehicleAllowedToSwitchSeat == o.VehicleAllowedToSwitchSeat;
+			return object.Equals(InVehicleNode, o.InVehicleNode)
+				&& object.Equals(InVehicleTransitionNode, o.InVehicleTransitionNode)
+				&& object.Equals(VehicleAlignIndex, o.VehicleAlignIndex)
+				&& object.Equals(VehicleEntryIndexUpdated, o.VehicleEntryIndexUpdated)
+				&& object.Equals(VehicleAllowedToSwitchSeat, o.VehicleAllowedToSwitchSeat);
 		}
 
 		public override int GetHashCode()

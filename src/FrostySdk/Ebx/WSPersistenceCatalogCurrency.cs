@@ -139,7 +139,7 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is WSPersistenceCatalogCurrency)) return false;
             WSPersistenceCatalogCurrency val = (WSPersistenceCatalogCurrency)obj;
             // Balance and Support use the == operator of their own types.
-            return Balance == val.Balance && Support == val.Support && Currency == val.Currency && (string)Name == (string)val.Name && (string)Description == (string)val.Description && Premium == val.Premium;
+            return object.Equals(Balance, val.Balance) && object.Equals(Support, val.Support) && Currency == val.Currency && (string)Name == (string)val.Name && (string)Description == (string)val.Description && Premium == val.Premium;
         }
 
         /// <summary>

@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
 				return false;
 			WaterInteractLevelSettings c = (WaterInteractLevelSettings)obj;
 			// Equality depends on how PlatformScalableInt defines ==.
-			return MaxSimulationCount == c.MaxSimulationCount && MaxVisibleWaterSurfaceCount == c.MaxVisibleWaterSurfaceCount && RenderGridWidth == c.RenderGridWidth && RenderGridHeight == c.RenderGridHeight && MinAmbientSimulationResolution == c.MinAmbientSimulationResolution && MaxAmbientSimulationResolution == c.MaxAmbientSimulationResolution && Enabled == c.Enabled && Override == c.Override;
+			return object.Equals(MaxSimulationCount, c.MaxSimulationCount) && object.Equals(MaxVisibleWaterSurfaceCount, c.MaxVisibleWaterSurfaceCount) && object.Equals(RenderGridWidth, c.RenderGridWidth) && object.Equals(RenderGridHeight, c.RenderGridHeight) && object.Equals(MinAmbientSimulationResolution, c.MinAmbientSimulationResolution) && object.Equals(MaxAmbientSimulationResolution, c.MaxAmbientSimulationResolution) && Enabled == c.Enabled && Override == c.Override;
 		}
 
 		public override int GetHashCode()

@@ -653,7 +653,7 @@ namespace FrostySdk.Ebx
 				return false;
 
 			ItemCountTracker control = (ItemCountTracker)obj;
-			return Item == control.Item && ItemCountFlag == control.ItemCountFlag;
+			return Item == control.Item && object.Equals(ItemCountFlag, control.ItemCountFlag);
 
 		}
 

@@ -161,9 +161,9 @@ namespace FrostySdk.Ebx
 		{
 			UIDrawRectCommandDynamicState objA = obj as UIDrawRectCommandDynamicState;
 			if (object.ReferenceEquals(objA, null)) return false;
-			if ((object)NonPremultipliedColor != (object)objA.NonPremultipliedColor) return false;
-			if ((object)Rect != (object)objA.Rect) return false;
-			if ((object)UvRect != (object)objA.UvRect) return false;
+			if (!object.Equals(NonPremultipliedColor, objA.NonPremultipliedColor)) return false;
+			if (!object.Equals(Rect, objA.Rect)) return false;
+			if (!object.Equals(UvRect, objA.UvRect)) return false;
 			if (this.ShaderProgram != objA.ShaderProgram) return false;
 			if (FieldFlagChanged0 != objA.FieldFlagChanged0) return false;
 			if (FieldFlagTeleported0 != objA.FieldFlagTeleported0) return false;
@@ -246,7 +246,7 @@ namespace FrostySdk.Ebx
 		{
 			UIDrawSlicedTextureCommandDynamicState objA = obj as UIDrawSlicedTextureCommandDynamicState;
 			if (object.ReferenceEquals(objA, null)) return false;
-			if ((object)Rect != (object)objA.Rect) return false;
+			if (!object.Equals(Rect, objA.Rect)) return false;
 			if (FieldFlagChanged0 != objA.FieldFlagChanged0) return false;
 			return true;
 		}
@@ -345,7 +345,7 @@ namespace FrostySdk.Ebx
 		{
 			UIDrawSlicedTextureCommandStaticState objA = obj as UIDrawSlicedTextureCommandStaticState;
 			if (object.ReferenceEquals(objA, null)) return false;
-			if ((object)UvRect != (object)objA.UvRect) return false;
+			if (!object.Equals(UvRect, objA.UvRect)) return false;
 			if (SliceLeft != objA.SliceLeft) return false;
 			if (PaddingRight != objA.PaddingRight) return false;
 			if (PaddingTop != objA.PaddingTop) return false;

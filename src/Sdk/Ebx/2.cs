@@ -131,7 +131,7 @@ namespace Sdk.Ebx
 		/// values do not match.
 		/// </summary>
 		public override bool Equals(object obj)
-		{ if (obj == null || !(obj is DynamicCameraVec2)) return false; DynamicCameraVec2 d = (DynamicCameraVec2)obj; return Variable == d.Variable && ReferenceEquals(Value, d.Value); }
+		{ if (obj == null || !(obj is DynamicCameraVec2)) return false; DynamicCameraVec2 d = (DynamicCameraVec2)obj; return Variable == d.Variable && object.Equals(Value, d.Value); }
 		/// <summary>
 		/// Value is initialized below, but if it is assigned null, GetHashCode throws.
 		/// </summary>

@@ -62,7 +62,7 @@ namespace Sdk.Ebx
             AmbisonicOutputNodeState other = (AmbisonicOutputNodeState)obj;
             return DeclickValues == other.DeclickValues &&
                 UpdateCount == other.UpdateCount &&
-                Endpoint == other.Endpoint &&
+                object.Equals(Endpoint, other.Endpoint) &&
                 OutputFormat == other.OutputFormat;
         }
         public override int GetHashCode()

@@ -81,7 +81,7 @@ namespace Sdk.Ebx
 		{
 			if (obj is null || !(obj is AnimationEntry typedObj))
 				return false;
-			return (ReferenceEquals(EventSequence, typedObj.EventSequence) && ReferenceEquals(CompletionEvent, typedObj.CompletionEvent) && ReferenceEquals(TriggerEvent, typedObj.TriggerEvent) && Animation == typedObj.Animation && AnimationType == typedObj.AnimationType && LoopDelay == typedObj.LoopDelay && TimeScale == typedObj.TimeScale && LoopCount == typedObj.LoopCount && StartDelay == typedObj.StartDelay && ConsumeTrigger == typedObj.ConsumeTrigger && LoopInfinite == typedObj.LoopInfinite && AutoStart == typedObj.AutoStart && Looping == typedObj.Looping && Reverse == typedObj.Reverse);
+			return (object.Equals(EventSequence, typedObj.EventSequence) && object.Equals(CompletionEvent, typedObj.CompletionEvent) && object.Equals(TriggerEvent, typedObj.TriggerEvent) && Animation == typedObj.Animation && AnimationType == typedObj.AnimationType && LoopDelay == typedObj.LoopDelay && TimeScale == typedObj.TimeScale && LoopCount == typedObj.LoopCount && StartDelay == typedObj.StartDelay && ConsumeTrigger == typedObj.ConsumeTrigger && LoopInfinite == typedObj.LoopInfinite && AutoStart == typedObj.AutoStart && Looping == typedObj.Looping && Reverse == typedObj.Reverse);
 		}
 		/// <summary>
 		/// Throws if any nested reference or Animation was set to null. Fields are mixed in the

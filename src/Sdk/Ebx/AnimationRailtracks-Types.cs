@@ -33,7 +33,7 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is PrecalculatedDrasticTableDefinition)) return false;
             PrecalculatedDrasticTableDefinition t = (PrecalculatedDrasticTableDefinition)obj;
             return
-                (BaseTable == t.BaseTable);
+                (object.Equals(BaseTable, t.BaseTable));
         }
         public override int GetHashCode()
         {
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is PrecalculatedMaxSpeedTableDefinition)) return false;
             PrecalculatedMaxSpeedTableDefinition t = (PrecalculatedMaxSpeedTableDefinition)obj;
             return
-                (BaseTable == t.BaseTable);
+                (object.Equals(BaseTable, t.BaseTable));
         }
         public override int GetHashCode()
         {
@@ -107,7 +107,7 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is PrecalculatedReachRangeTableDefinition)) return false;
             PrecalculatedReachRangeTableDefinition t = (PrecalculatedReachRangeTableDefinition)obj;
             return
-                (BaseTable == t.BaseTable) &&
+                (object.Equals(BaseTable, t.BaseTable)) &&
                 (TimeFloors == t.TimeFloors);
         }
         /// <summary>
@@ -182,7 +182,7 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is PrecalculatedReachRange)) return false;
             PrecalculatedReachRange t = (PrecalculatedReachRange)obj;
             return
-                (TableDef == t.TableDef) &&
+                (object.Equals(TableDef, t.TableDef)) &&
                 (EnableAccelRangeExtrapolation == t.EnableAccelRangeExtrapolation) &&
                 (IsPrecalculating == t.IsPrecalculating) &&
                 (SizeOfReachCircleArray == t.SizeOfReachCircleArray) &&
@@ -224,7 +224,7 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is PrecalculatedTableDefinition)) return false;
             PrecalculatedTableDefinition t = (PrecalculatedTableDefinition)obj;
             return
-                (BaseTable == t.BaseTable);
+                (object.Equals(BaseTable, t.BaseTable));
         }
         public override int GetHashCode()
         {
@@ -340,8 +340,8 @@ namespace Sdk.Ebx
             // Lists and nested records are compared with ==. For the List fields this is reference
             // identity, so two instances holding equal elements in separate lists are not equal.
             return
-                (TableDef == t.TableDef) &&
-                (TurnSpeedDef == t.TurnSpeedDef) &&
+                (object.Equals(TableDef, t.TableDef)) &&
+                (object.Equals(TurnSpeedDef, t.TurnSpeedDef)) &&
                 (DrasticTurnDef == t.DrasticTurnDef) &&
                 (EnableAccelRangeExtrapolation == t.EnableAccelRangeExtrapolation) &&
                 (IsPrecalculating == t.IsPrecalculating) &&
@@ -426,7 +426,7 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is PrecalculatedTurnPath)) return false;
             PrecalculatedTurnPath t = (PrecalculatedTurnPath)obj;
             return
-                (TableDef == t.TableDef) &&
+                (object.Equals(TableDef, t.TableDef)) &&
                 (EnableAccelRangeExtrapolation == t.EnableAccelRangeExtrapolation) &&
                 (IsPrecalculating == t.IsPrecalculating) &&
                 (SizeOfEndStateArray == t.SizeOfEndStateArray) &&

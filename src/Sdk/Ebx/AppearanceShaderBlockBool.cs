@@ -53,7 +53,7 @@ namespace Sdk.Ebx
 
 			AppearanceShaderBlockBool v = (AppearanceShaderBlockBool)obj;
 			return (this.Value == v.Value &&
-				this.Name == v.Name);
+				object.Equals(this.Name, v.Name));
 		}
 
 		public override int GetHashCode()

@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 
 			AppearanceShaderBlockConditional v = (AppearanceShaderBlockConditional)obj;
 			return (this.Value == v.Value &&
-				this.Name == v.Name);
+				object.Equals(this.Name, v.Name));
 		}
 
 		public override int GetHashCode()

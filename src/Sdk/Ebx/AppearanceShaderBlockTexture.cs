@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 				return false;
 
 			AppearanceShaderBlockTexture v = (AppearanceShaderBlockTexture)obj;
-			return (this.Name == v.Name &&
+			return (object.Equals(this.Name, v.Name) &&
 				this.Value == v.Value);
 		}
 

@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 
 			AppearanceShaderBlockVec v = (AppearanceShaderBlockVec)obj;
 			return (this.Values == v.Values &&
-				this.Name == v.Name);
+				object.Equals(this.Name, v.Name));
 		}
 
 		public override int GetHashCode()

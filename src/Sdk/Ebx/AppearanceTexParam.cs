@@ -72,7 +72,7 @@ namespace Sdk.Ebx
 			AppearanceTexParam v = (AppearanceTexParam)obj;
 			return (this.Asset == v.Asset && 
 				this.Name == v.Name &&
-				this.Key == v.Key);
+				object.Equals(this.Key, v.Key));
 		}
 
 		public override int GetHashCode()

@@ -70,7 +70,7 @@ namespace Sdk.Ebx
 
 			AppearanceTextureHandleParameter v = (AppearanceTextureHandleParameter)obj;
 			return (this.Name == v.Name &&
-				this.Key == v.Key &&
+				object.Equals(this.Key, v.Key) &&
 				this.Handle == v.Handle);
 		}
 

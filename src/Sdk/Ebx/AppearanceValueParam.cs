@@ -71,7 +71,7 @@ namespace Sdk.Ebx
 			AppearanceValueParam v = (AppearanceValueParam)obj;
 			return (this.Value == v.Value &&
 				this.Name == v.Name &&
-				this.Key == v.Key);
+				object.Equals(this.Key, v.Key));
 		}
 
 		public override int GetHashCode()

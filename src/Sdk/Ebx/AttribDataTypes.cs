@@ -526,7 +526,7 @@ namespace Sdk.Ebx
             // Both members compare by reference, not by content. Two mappings holding separate but
             // identical BlendMappingData objects or separate lists with the same modifiers are
             // therefore unequal.
-            return (object)BaseMappingData == (object)rhs.BaseMappingData && Modifiers == rhs.Modifiers;
+            return object.Equals(BaseMappingData, rhs.BaseMappingData) && Modifiers == rhs.Modifiers;
         }
 
         public override  int GetHashCode()

@@ -46,7 +46,7 @@ namespace Sdk.Ebx
             // The type reference is compared by value. FieldOffset is cast to object, so it
             // compares references, not contents: two separate equal-looking offsets still differ.
             if (_ParameterType != data._ParameterType) return false;
-            if ((object)FieldOffset != (object)data.FieldOffset) return false;
+            if (!object.Equals(FieldOffset, data.FieldOffset)) return false;
 
             return true;
         }

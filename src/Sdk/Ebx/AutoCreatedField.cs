@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 
             // PointerRef is compared by value, through the != that PointerRef defines.
             if (Asset != data.Asset) return false;
-            if ((object)FieldOffset != (object)data.FieldOffset) return false;
+            if (!object.Equals(FieldOffset, data.FieldOffset)) return false;
             if (PatchData != data.PatchData) return false;
 
             return true;

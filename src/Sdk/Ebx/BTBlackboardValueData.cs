@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
                 return false;
             BTBlackboardValueData o = (BTBlackboardValueData)obj;
             return 
-                ((object)ValueData == (object)o.ValueData);
+                (object.Equals(ValueData, o.ValueData));
         }
     
         /// <summary>

@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
                 return false;
             BTBlackboardVarBindingData o = (BTBlackboardVarBindingData)obj;
             return 
-                ((object)VariableBindingData == (object)o.VariableBindingData);
+                (object.Equals(VariableBindingData, o.VariableBindingData));
         }
     
         /// <summary>

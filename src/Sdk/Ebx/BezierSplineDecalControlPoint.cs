@@ -64,7 +64,7 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is BezierSplineDecalControlPoint))
 				return false;
 			BezierSplineDecalControlPoint c = (BezierSplineDecalControlPoint)obj;
-			return ReferenceEquals(UpVector, c.UpVector) && ReferenceEquals(Position, c.Position) && ReferenceEquals(InTangent, c.InTangent) && ReferenceEquals(OutTangent, c.OutTangent);
+			return object.Equals(UpVector, c.UpVector) && object.Equals(Position, c.Position) && object.Equals(InTangent, c.InTangent) && object.Equals(OutTangent, c.OutTangent);
 		}
 
 		/// <summary>

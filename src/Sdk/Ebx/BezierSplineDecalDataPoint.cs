@@ -106,7 +106,7 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is BezierSplineDecalDataPoint))
 				return false;
 			BezierSplineDecalDataPoint c = (BezierSplineDecalDataPoint)obj;
-			return ReferenceEquals(UserMaskRight, c.UserMaskRight) && ReferenceEquals(UserMaskLeft, c.UserMaskLeft) && Lambda == c.Lambda && Right == c.Right && WidthCombine == c.WidthCombine && Left == c.Left && UserMaskCombine == c.UserMaskCombine;
+			return object.Equals(UserMaskRight, c.UserMaskRight) && object.Equals(UserMaskLeft, c.UserMaskLeft) && Lambda == c.Lambda && Right == c.Right && WidthCombine == c.WidthCombine && Left == c.Left && UserMaskCombine == c.UserMaskCombine;
 		}
 
 		/// <summary>

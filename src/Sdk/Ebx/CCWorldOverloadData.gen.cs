@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         {
             if (obj == null || obj is not CCWorldOverloadData) return false;
             var val = (CCWorldOverloadData)obj;
-            return OffsetData == val.OffsetData
+            return object.Equals(OffsetData, val.OffsetData)
                 && WorldId == val.WorldId;
         }
 

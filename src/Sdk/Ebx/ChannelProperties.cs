@@ -71,7 +71,7 @@ namespace Sdk.Ebx
                 return false;
             ChannelProperties d = (ChannelProperties)obj;
             
-              if ((object)textColor != (object)d.textColor) return false;
+              if (!object.Equals(textColor, d.textColor)) return false;
               if (yPos != d.yPos) return false;
               if (xPos != d.xPos) return false;
               // Float equality is exact. A NaN scale is never equal to itself, so such an instance

@@ -101,10 +101,10 @@ namespace Sdk.Ebx
                 return false;
             CharacterAdditionalShapeData d = (CharacterAdditionalShapeData)obj;
             
-              if ((object)Translation != (object)d.Translation) return false;
+              if (!object.Equals(Translation, d.Translation)) return false;
               if (ShapePreset != d.ShapePreset) return false;
               if (PoseType != d.PoseType) return false;
-              if ((object)MaterialPair != (object)d.MaterialPair) return false;
+              if (!object.Equals(MaterialPair, d.MaterialPair)) return false;
               if (CapsuleOrientation != d.CapsuleOrientation) return false;
               // Float comparisons are exact, so a NaN value makes any comparison unequal.
               if (CapsuleHeight != d.CapsuleHeight) return false;

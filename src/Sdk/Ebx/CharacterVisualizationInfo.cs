@@ -71,7 +71,7 @@ namespace Sdk.Ebx
         {
             if (obj == null || !(obj is CharacterVisualizationInfo)) return false;
             CharacterVisualizationInfo o = (CharacterVisualizationInfo)obj;
-            return (object)this.Transform == o.Transform && this.PlayerInitData == o.PlayerInitData && this.IsEnabled == o.IsEnabled && this.IsVisible == o.IsVisible && this.EnableVfx == o.EnableVfx;
+            return object.Equals(this.Transform, o.Transform) && this.PlayerInitData == o.PlayerInitData && this.IsEnabled == o.IsEnabled && this.IsVisible == o.IsVisible && this.EnableVfx == o.EnableVfx;
         }
 
         /// <summary>

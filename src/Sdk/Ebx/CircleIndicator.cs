@@ -11,7 +11,7 @@ namespace Sdk.Ebx
 		/// changes dictionary and set behaviour for callers.
 		/// </summary>
 		public override bool Equals(object obj)
-		{ if (obj == null || !(obj is CircleIndicator)) return false; CircleIndicator d = (CircleIndicator)obj; return ReferenceEquals(CenterPos, d.CenterPos) && OutlineColor2 == d.OutlineColor2 && Radius == d.Radius && Style == d.Style && PulseColor == d.PulseColor && FillColor2 == d.FillColor2 && OutlineColor == d.OutlineColor && FillColor == d.FillColor && CircleFillAngle == d.CircleFillAngle && UseRime == d.UseRime && Pulse == d.Pulse; }
+		{ if (obj == null || !(obj is CircleIndicator)) return false; CircleIndicator d = (CircleIndicator)obj; return object.Equals(CenterPos, d.CenterPos) && OutlineColor2 == d.OutlineColor2 && Radius == d.Radius && Style == d.Style && PulseColor == d.PulseColor && FillColor2 == d.FillColor2 && OutlineColor == d.OutlineColor && FillColor == d.FillColor && CircleFillAngle == d.CircleFillAngle && UseRime == d.UseRime && Pulse == d.Pulse; }
 		/// <summary>
 		/// FNV-style fold over all eleven fields, seeded with the 32-bit offset basis and
 		/// multiplied by 16777619 in unchecked arithmetic so overflow wraps instead of throwing.

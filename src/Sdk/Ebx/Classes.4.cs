@@ -587,7 +587,7 @@ namespace Sdk.Ebx
                 return false;
 
             LinearTransformCameraBehaviourOverride val = (LinearTransformCameraBehaviourOverride)obj;
-            return Value == val.Value
+            return object.Equals(Value, val.Value)
                 && PropertyId == val.PropertyId
             ;
         }

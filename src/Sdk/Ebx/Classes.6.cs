@@ -574,7 +574,7 @@ namespace Sdk.Ebx
             CareerRadarPlayerInfo val = (CareerRadarPlayerInfo)obj;
             // Vec3 members are compared after a cast to object, so those three terms use reference
             // equality, while the float, int and bool members compare by value.
-            return OutlineColor == (object)val.OutlineColor && WorldPos == (object)val.WorldPos && Color == (object)val.Color && PlayerScale == val.PlayerScale && iconShape == val.iconShape && RadarAnimScale == val.RadarAnimScale && TeamSide == val.TeamSide && KitNumber == val.KitNumber && IsOn == val.IsOn;
+            return object.Equals(OutlineColor, val.OutlineColor) && object.Equals(WorldPos, val.WorldPos) && object.Equals(Color, val.Color) && PlayerScale == val.PlayerScale && iconShape == val.iconShape && RadarAnimScale == val.RadarAnimScale && TeamSide == val.TeamSide && KitNumber == val.KitNumber && IsOn == val.IsOn;
         }
 
         public override int GetHashCode()

@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
       if (obj == null || !(obj is CollectorButtonPromptsChanged))
         return false;
       var val = (CollectorButtonPromptsChanged)obj;
-      return (object)PromptData == (object)val.PromptData && (object)Entity == (object)val.Entity && PlayerId == val.PlayerId;
+      return (object)PromptData == (object)val.PromptData && object.Equals(Entity, val.Entity) && PlayerId == val.PlayerId;
     }
     /// <summary>
     /// FNV-style mix (offset basis 2166136261, prime 16777619) over the same members Equals

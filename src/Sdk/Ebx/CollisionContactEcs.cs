@@ -47,7 +47,7 @@ namespace Sdk.Ebx {
       var val = (CollisionContactEcs)obj;
       // RelativeSpeed uses float ==, so NaN never equals itself and such a record is unequal even
       // to a copy.
-      return (object)Position == (object)val.Position && (object)Impulse == (object)val.Impulse && (object)Normal == (object)val.Normal && HitEntity == val.HitEntity && (object)HitEcsEntityHandle == (object)val.HitEcsEntityHandle && RelativeSpeed == val.RelativeSpeed && (object)HitEntityMaterial == (object)val.HitEntityMaterial && (object)Material == (object)val.Material;
+      return object.Equals(Position, val.Position) && object.Equals(Impulse, val.Impulse) && object.Equals(Normal, val.Normal) && HitEntity == val.HitEntity && object.Equals(HitEcsEntityHandle, val.HitEcsEntityHandle) && RelativeSpeed == val.RelativeSpeed && object.Equals(HitEntityMaterial, val.HitEntityMaterial) && object.Equals(Material, val.Material);
     }
     /// <summary>
     /// Mixes all eight members in declaration order with the same FNV-style prime steps.

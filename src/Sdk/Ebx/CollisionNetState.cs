@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
       if (obj == null || !(obj is CollisionNetState))
         return false;
       var val = (CollisionNetState)obj;
-      return (object)Position == (object)val.Position && (object)Normal == (object)val.Normal && (object)Material == (object)val.Material && (object)OwnMaterial == (object)val.OwnMaterial && Speed == val.Speed && Time == val.Time;
+      return object.Equals(Position, val.Position) && object.Equals(Normal, val.Normal) && object.Equals(Material, val.Material) && object.Equals(OwnMaterial, val.OwnMaterial) && Speed == val.Speed && Time == val.Time;
     }
     /// <summary>
     /// Same member order as Equals, each folded in with the 16777619 multiply.

@@ -83,7 +83,7 @@ namespace Sdk.Ebx {
             FcRimLightDynamicState d = (FcRimLightDynamicState)obj;
             // The two object fields are compared by reference, so separate instances holding equal
             // values make this return false. The other fields are compared by value.
-            return (object)SpotLightDynamicState == (object)d.SpotLightDynamicState && (object)CameraTransform == (object)d.CameraTransform && Height == d.Height && FadeOutAngleEnd == d.FadeOutAngleEnd && TargetHeight == d.TargetHeight && FadeOutAngleStart == d.FadeOutAngleStart && DistanceToCharacter == d.DistanceToCharacter && LeftRightAngleBias == d.LeftRightAngleBias && FieldFlagChanged0 == d.FieldFlagChanged0 && Enabled == d.Enabled && FadeOutEnabled == d.FadeOutEnabled;
+            return (object)SpotLightDynamicState == (object)d.SpotLightDynamicState && object.Equals(CameraTransform, d.CameraTransform) && Height == d.Height && FadeOutAngleEnd == d.FadeOutAngleEnd && TargetHeight == d.TargetHeight && FadeOutAngleStart == d.FadeOutAngleStart && DistanceToCharacter == d.DistanceToCharacter && LeftRightAngleBias == d.LeftRightAngleBias && FieldFlagChanged0 == d.FieldFlagChanged0 && Enabled == d.Enabled && FadeOutEnabled == d.FadeOutEnabled;
         }
 
         public override int GetHashCode() {

@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		{
 			if (obj is null || !(obj is CompletionEventData typedObj))
 				return false;
-			return (ReferenceEquals(EventToSend, typedObj.EventToSend) && StartDelay == typedObj.StartDelay);
+			return (object.Equals(EventToSend, typedObj.EventToSend) && StartDelay == typedObj.StartDelay);
 		}
 		/// <summary>
 		/// Uses the same FNV-style mixing as EventSequenceData, over the same two fields that

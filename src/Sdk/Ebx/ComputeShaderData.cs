@@ -38,7 +38,7 @@ namespace Sdk.Ebx
       ComputeShaderData d = (ComputeShaderData)obj;
       // Lists and the resources object are compared by reference, so two instances holding equal
       // but separate lists are not equal.
-      return ShaderResources == d.ShaderResources && ShaderCodeDigests == d.ShaderCodeDigests;
+      return object.Equals(ShaderResources, d.ShaderResources) && ShaderCodeDigests == d.ShaderCodeDigests;
     }
 
     public override int GetHashCode()

@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 				return false;
 			var other = (ControlStateChanged)obj;
 			// Uses ==, which on class types is reference equality unless those types overload it.
-			return EntityHandle == other.EntityHandle && Result == other.Result;
+			return object.Equals(EntityHandle, other.EntityHandle) && object.Equals(Result, other.Result);
 		}
 
 		public override int GetHashCode()

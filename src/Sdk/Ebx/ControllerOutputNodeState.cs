@@ -74,7 +74,7 @@ namespace Sdk.Ebx
         {
             if (obj == null || !(obj is ControllerOutputNodeState T))
                 return false;
-            return DeclickValues == T.DeclickValues && RuntimeState == T.RuntimeState && UpdateCount == T.UpdateCount && EndpointType == T.EndpointType && Endpoint == T.Endpoint && OutputFormat == T.OutputFormat && UseVibrationLowPassFilter == T.UseVibrationLowPassFilter;
+            return DeclickValues == T.DeclickValues && RuntimeState == T.RuntimeState && UpdateCount == T.UpdateCount && EndpointType == T.EndpointType && object.Equals(Endpoint, T.Endpoint) && OutputFormat == T.OutputFormat && UseVibrationLowPassFilter == T.UseVibrationLowPassFilter;
         }
 
         /// <summary>

@@ -39,7 +39,7 @@ namespace Sdk.Ebx
                 (X == o.X) &&
                 (Y == o.Y) &&
                 (Z == o.Z) &&
-                ReferenceEquals(Position, o.Position) &&
+                object.Equals(Position, o.Position) &&
                 (Evaluation == o.Evaluation);
         }
 

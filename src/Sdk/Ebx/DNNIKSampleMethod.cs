@@ -39,8 +39,8 @@ namespace Sdk.Ebx
             DNNIKSampleMethod o = (DNNIKSampleMethod)obj;
             
             return
-                ReferenceEquals(Min, o.Min) &&
-                ReferenceEquals(Max, o.Max) &&
+                object.Equals(Min, o.Min) &&
+                object.Equals(Max, o.Max) &&
                 (NumX == o.NumX) &&
                 (NumY == o.NumY) &&
                 (NumZ == o.NumZ);

@@ -46,7 +46,7 @@ public class DecalConstructionInfo
             return false;
         // Both presets are compared by reference; two infos with copies of the same presets are
         // not equal.
-        return (object)DecalPreset == (object)pType.DecalPreset && (object)ColorPreset == (object)pType.ColorPreset;
+        return object.Equals(DecalPreset, pType.DecalPreset) && object.Equals(ColorPreset, pType.ColorPreset);
     }
 
     public override int GetHashCode()

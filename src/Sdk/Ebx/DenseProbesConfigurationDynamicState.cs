@@ -48,7 +48,7 @@ namespace Sdk.Ebx
             // A null argument or any other type returns false before the cast.
             if (obj == null || !(obj is DenseProbesConfigurationDynamicState)) return false;
             DenseProbesConfigurationDynamicState D = (DenseProbesConfigurationDynamicState)obj;
-            return object.ReferenceEquals(MaxProbeVolumePromotionsPerFrame, D.MaxProbeVolumePromotionsPerFrame) && object.ReferenceEquals(ProbeResolutionY, D.ProbeResolutionY) && object.ReferenceEquals(MaxProbeVolumeCount, D.MaxProbeVolumeCount) && object.ReferenceEquals(ProbeResolutionZ, D.ProbeResolutionZ) && object.ReferenceEquals(ProbeResolutionX, D.ProbeResolutionX) && object.ReferenceEquals(MaxProbeUploadCount, D.MaxProbeUploadCount) && Enabled == (D.Enabled) && FieldFlagChanged0 == (D.FieldFlagChanged0) && DistanceOffsetAlongNormalEnabled == (D.DistanceOffsetAlongNormalEnabled);
+            return object.Equals(MaxProbeVolumePromotionsPerFrame, D.MaxProbeVolumePromotionsPerFrame) && object.Equals(ProbeResolutionY, D.ProbeResolutionY) && object.Equals(MaxProbeVolumeCount, D.MaxProbeVolumeCount) && object.Equals(ProbeResolutionZ, D.ProbeResolutionZ) && object.Equals(ProbeResolutionX, D.ProbeResolutionX) && object.Equals(MaxProbeUploadCount, D.MaxProbeUploadCount) && Enabled == (D.Enabled) && FieldFlagChanged0 == (D.FieldFlagChanged0) && DistanceOffsetAlongNormalEnabled == (D.DistanceOffsetAlongNormalEnabled);
         }
         public override int GetHashCode()
         {

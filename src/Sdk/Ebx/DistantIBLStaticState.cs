@@ -191,7 +191,7 @@ namespace Sdk.Ebx
             var rhs = (DistantIBLStaticState)obj;
             // LocalOffset and TransformSpace are compared by reference, not by value. Two states
             // with equal vectors but different Vec3 instances are therefore unequal.
-            return ReferenceEquals(LocalOffset, rhs.LocalOffset)
+            return object.Equals(LocalOffset, rhs.LocalOffset)
                 && BakedTexture == rhs.BakedTexture
                 && StaticIblGroup == rhs.StaticIblGroup
                 && Guid == rhs.Guid

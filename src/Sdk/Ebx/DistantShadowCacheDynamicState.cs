@@ -54,7 +54,7 @@ namespace Sdk.Ebx
             var rhs = (DistantShadowCacheDynamicState)obj;
             // The transform and handle are compared by reference. A copied transform with the same
             // values makes the states unequal.
-            return ReferenceEquals(Transform, rhs.Transform)
+            return object.Equals(Transform, rhs.Transform)
                 && RefreshCounter == rhs.RefreshCounter
                 && FieldFlagChanged0 == rhs.FieldFlagChanged0
                 && Enabled == rhs.Enabled

@@ -56,10 +56,10 @@ namespace Sdk.Ebx {
 			DivisibleLoopPlayerPlugins val = (DivisibleLoopPlayerPlugins)obj;
 			// All four references take part in equality; keep this in step with GetHashCode when
 			// fields change.
-			return (((GainFader == val.GainFader))
-			 && ((SndPlayer == val.SndPlayer))
-			 && ((Pause == val.Pause))
-			 && ((Gain == val.Gain)));
+			return (((object.Equals(GainFader, val.GainFader)))
+			 && ((object.Equals(SndPlayer, val.SndPlayer)))
+			 && ((object.Equals(Pause, val.Pause)))
+			 && ((object.Equals(Gain, val.Gain))));
 		}
 
 		public override int GetHashCode()

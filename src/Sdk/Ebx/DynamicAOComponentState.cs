@@ -949,7 +949,7 @@ namespace Sdk.Ebx {
 			    && DisocclusionRejectionFactor == src.DisocclusionRejectionFactor
 			    && SsaoDistanceBias == src.SsaoDistanceBias
 			    && HbaoContrast == src.HbaoContrast
-			    && ReferenceEquals(OverrideAoMethodEnable, src.OverrideAoMethodEnable)
+			    && object.Equals(OverrideAoMethodEnable, src.OverrideAoMethodEnable)
 			    && Enable == src.Enable
 			    && RtaoScreenSpaceCombine == src.RtaoScreenSpaceCombine
 			    && GtaoQualityOverride == src.GtaoQualityOverride

@@ -380,7 +380,7 @@ namespace Sdk.Ebx
 
             // The float fields use exact == comparison, so values differing only in the last bit
             // are unequal.
-            return Color == d.Color && Anchor == d.Anchor && Offset == d.Offset && Alpha == d.Alpha && CornerType == d.CornerType && SubdivideSegments == d.SubdivideSegments && Curvature == d.Curvature;
+            return object.Equals(Color, d.Color) && Anchor == d.Anchor && Offset == d.Offset && Alpha == d.Alpha && CornerType == d.CornerType && SubdivideSegments == d.SubdivideSegments && Curvature == d.Curvature;
         }
 
         public override int GetHashCode()

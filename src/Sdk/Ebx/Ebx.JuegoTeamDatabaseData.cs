@@ -92,7 +92,7 @@ namespace Sdk.Ebx {
             if (other == null)
                 return false;
             return ReferenceEquals(PlayerDatabaseData, other.PlayerDatabaseData)
-                && ReferenceEquals(TacticsData, other.TacticsData)
+                && object.Equals(TacticsData, other.TacticsData)
                 && TeamSide == other.TeamSide
                 && OverallSkill == other.OverallSkill
                 && OffensiveRate == other.OffensiveRate

@@ -78,7 +78,7 @@ namespace Sdk.Ebx
             // and -0.0 count as equal. The Vec3 fields are cast to object, which compares
             // references: two infos match only when they hold the very same Vec3 instances, not
             // merely equal coordinates.
-            return AssetStartTime == c.AssetStartTime && AssetStartCOMXZAngle == c.AssetStartCOMXZAngle && AssetStartCOMXZSpeed == c.AssetStartCOMXZSpeed && (object)AssetStartCOMXZVel == (object)c.AssetStartCOMXZVel && (object)COMOffsetPos == (object)c.COMOffsetPos;
+            return AssetStartTime == c.AssetStartTime && AssetStartCOMXZAngle == c.AssetStartCOMXZAngle && AssetStartCOMXZSpeed == c.AssetStartCOMXZSpeed && object.Equals(AssetStartCOMXZVel, c.AssetStartCOMXZVel) && object.Equals(COMOffsetPos, c.COMOffsetPos);
         }
 
         public override int GetHashCode()

@@ -56,7 +56,7 @@ public partial class IKCageDimensions
         // Each field is compared with (object)a == (object)b, so two cages are equal only when
         // they hold the very same Vec3 instances; two separately built vectors with equal
         // components compare unequal.
-        return (object)TolPos == (object)d.TolPos && (object)TolNeg == (object)d.TolNeg && (object)TolPosInv == (object)d.TolPosInv && (object)TolNegInv == (object)d.TolNegInv;
+        return object.Equals(TolPos, d.TolPos) && object.Equals(TolNeg, d.TolNeg) && object.Equals(TolPosInv, d.TolPosInv) && object.Equals(TolNegInv, d.TolNegInv);
     }
 
     public override int GetHashCode()
@@ -135,7 +135,7 @@ public partial class IKCage
         IKCage d = (IKCage)obj;
         // Dimensions and Point are compared by reference, so a cage equals another only when it
         // shares both sub-objects.
-        return (object)Dimensions == (object)d.Dimensions && (object)Point == (object)d.Point;
+        return object.Equals(Dimensions, d.Dimensions) && (object)Point == (object)d.Point;
     }
 
     public override int GetHashCode()

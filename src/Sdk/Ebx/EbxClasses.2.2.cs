@@ -62,8 +62,8 @@ namespace Sdk.Ebx
                 return false;
 
             PathfindingCellInfo val = (PathfindingCellInfo)obj;
-            return ((object)Bounds == (object)val.Bounds)
-                && ((object)Blob == (object)val.Blob);
+            return (object.Equals(Bounds, val.Bounds))
+                && (object.Equals(Blob, val.Blob));
         }
 
         public override int GetHashCode()

@@ -226,9 +226,9 @@
 		// only when they are the same instance, unless their types overload ==; floats compare by
 		// value, so a NaN field makes an object unequal to itself.
 		return (Animatable == d.Animatable)
-		    && (ValronoBinding == d.ValronoBinding)
+		    && (object.Equals(ValronoBinding, d.ValronoBinding))
 		    && (JointFieldHashes == d.JointFieldHashes)
-		    && (RootController == d.RootController)
+		    && (object.Equals(RootController, d.RootController))
 		    && (AnimationControlBinding == d.AnimationControlBinding)
 		    && (ValronoDistanceScale == d.ValronoDistanceScale)
 		    && (IsProp == d.IsProp)

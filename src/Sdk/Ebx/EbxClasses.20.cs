@@ -315,7 +315,7 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is CraniumDecalRecolorAdjustments))
 				return false;
 			CraniumDecalRecolorAdjustments d = (CraniumDecalRecolorAdjustments)obj;
-			return (object)RecolorTertiary == (object)d.RecolorTertiary && (object)RecolorPrimary == (object)d.RecolorPrimary && (object)RecolorSecondary == (object)d.RecolorSecondary;
+			return object.Equals(RecolorTertiary, d.RecolorTertiary) && object.Equals(RecolorPrimary, d.RecolorPrimary) && object.Equals(RecolorSecondary, d.RecolorSecondary);
 		}
 
 		public override int GetHashCode()
@@ -364,7 +364,7 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is CraniumCommonAdjustments))
 				return false;
 			CraniumCommonAdjustments d = (CraniumCommonAdjustments)obj;
-			return Recolor == (object)d.Recolor && (object)HSL == (object)d.HSL;
+			return Recolor == (object)d.Recolor && object.Equals(HSL, d.HSL);
 		}
 
 		public override int GetHashCode()

@@ -347,7 +347,7 @@ namespace Sdk.Ebx
             // WorldOffsetCellSize and CellSets compare by reference, so a copied Vec4 with the
             // same components makes the states unequal; only GridGuid and FieldFlagChanged0
             // compare by value.
-            return (object)_WorldOffsetCellSize == (object)val._WorldOffsetCellSize && (object)_CellSets == (object)val._CellSets && _GridGuid == val._GridGuid && _FieldFlagChanged0 == val._FieldFlagChanged0;
+            return object.Equals(_WorldOffsetCellSize, val._WorldOffsetCellSize) && (object)_CellSets == (object)val._CellSets && _GridGuid == val._GridGuid && _FieldFlagChanged0 == val._FieldFlagChanged0;
         }
 
         /// <summary>

@@ -1134,9 +1134,9 @@ namespace Sdk.Ebx
             MeshValronoPair val = (MeshValronoPair)obj;
             // Both sides are cast to object before ==, so this is a reference comparison of the
             // two descriptors, not a comparison of their contents.
-            if (!((object)ObjectVariationAssetDesc == (object)val.ObjectVariationAssetDesc))
+            if (!(object.Equals(ObjectVariationAssetDesc, val.ObjectVariationAssetDesc)))
                 return false;
-            if (!((object)MeshAssetDesc == (object)val.MeshAssetDesc))
+            if (!(object.Equals(MeshAssetDesc, val.MeshAssetDesc)))
                 return false;
             // The draw-order fields are compared with their own == operator, and Valrono and
             // ContributeToBoundingBox go through Equals. All seven fields must match.

@@ -394,7 +394,7 @@ namespace Sdk.Ebx
 			ZallenixProjectionParams b = (ZallenixProjectionParams)obj;
 			// Both sides must agree with GetHashCode below, which mixes Transform first and then
 			// FadingDegrees.
-			return Transform == b.Transform && FadingDegrees == b.FadingDegrees;
+			return object.Equals(Transform, b.Transform) && FadingDegrees == b.FadingDegrees;
 		}
 
 		public override int GetHashCode()
@@ -493,7 +493,7 @@ namespace Sdk.Ebx
 			ZallenixQuadParams b = (ZallenixQuadParams)obj;
 			// The comparison order here matches the mixing order in GetHashCode. Keep the two
 			// lists in step when fields change.
-			return UvRegionId == b.UvRegionId && Transform == b.Transform && DefaultScale == b.DefaultScale;
+			return UvRegionId == b.UvRegionId && object.Equals(Transform, b.Transform) && DefaultScale == b.DefaultScale;
 		}
 
 		public override int GetHashCode()

@@ -953,8 +953,8 @@ namespace Sdk.Ebx {
 
             // These two value-object fields are compared through object casts, so the == used here
             // is the object operator.
-            return (object)this.TransformValue == (object)o.TransformValue &&
-                   (object)this.VectorValue == (object)o.VectorValue &&
+            return object.Equals(this.TransformValue, o.TransformValue) &&
+                   object.Equals(this.VectorValue, o.VectorValue) &&
                    this.DoubleValue == o.DoubleValue &&
                    this.FloatValue == o.FloatValue &&
                    this.IntValue == o.IntValue &&

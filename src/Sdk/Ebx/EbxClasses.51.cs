@@ -189,7 +189,7 @@ namespace Sdk.Ebx
             // Equals and GetHashCode must cover the same fields. A property added to one but not
             // the other lets equal values hash apart, which breaks lookups in dictionaries and
             // sets.
-            return Vec3Value == other.Vec3Value && Variable == other.Variable && DataValue == other.DataValue && DataType == other.DataType && EnumName == other.EnumName && IntValue == other.IntValue && FloatValue == other.FloatValue && VariableType == other.VariableType && EnumValue == other.EnumValue && isBound == other.isBound && BoolValue == other.BoolValue;
+            return Vec3Value == other.Vec3Value && object.Equals(Variable, other.Variable) && DataValue == other.DataValue && DataType == other.DataType && EnumName == other.EnumName && IntValue == other.IntValue && FloatValue == other.FloatValue && VariableType == other.VariableType && EnumValue == other.EnumValue && isBound == other.isBound && BoolValue == other.BoolValue;
         }
         public override int GetHashCode()
         {

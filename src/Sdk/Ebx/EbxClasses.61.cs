@@ -285,7 +285,7 @@ public class DestructionSpawnedEntityParams {
   /// Value equality over all five fields; a null or any other type is unequal. Because GetHashCode
   /// mixes these fields, mutating an instance held as a dictionary key or set member loses it.
   /// </summary>
-  public override bool Equals(object obj) { if (obj == null || !(obj is DestructionSpawnedEntityParams)) return false; DestructionSpawnedEntityParams src = (DestructionSpawnedEntityParams)obj; return WorldDamagePosition==src.WorldDamagePosition && DamageImpulse==src.DamageImpulse && ParentBodyLinearVelocity==src.ParentBodyLinearVelocity && ParentBodyAngularVelocity==src.ParentBodyAngularVelocity && SpawnedEntity==src.SpawnedEntity; }
+  public override bool Equals(object obj) { if (obj == null || !(obj is DestructionSpawnedEntityParams)) return false; DestructionSpawnedEntityParams src = (DestructionSpawnedEntityParams)obj; return WorldDamagePosition==src.WorldDamagePosition && DamageImpulse==src.DamageImpulse && ParentBodyLinearVelocity==src.ParentBodyLinearVelocity && ParentBodyAngularVelocity==src.ParentBodyAngularVelocity && object.Equals(SpawnedEntity, src.SpawnedEntity); }
   /// <summary>
   /// FNV-style mixing over the same five fields Equals compares, so equal instances hash alike.
   /// Unchecked lets the multiplications wrap instead of throwing on overflow. Adding a field to

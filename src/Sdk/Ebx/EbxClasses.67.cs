@@ -187,7 +187,7 @@ namespace Sdk.Ebx
             // states holding equal but separate Vec4 or handle instances therefore compare
             // unequal, while GetHashCode hashes those same members by their own hash codes.
             return
-              ((object)this.UvRect == (object)d.UvRect) &&
+              (object.Equals(this.UvRect, d.UvRect)) &&
               (this.FieldFlagChanged0 == d.FieldFlagChanged0) &&
               (this.MoviePlayerState == d.MoviePlayerState) &&
               (this.AddressV == d.AddressV) &&

@@ -250,8 +250,8 @@ namespace Sdk.Ebx
 		{
 			if (obj == null || !(obj is TemporalParameterKeyPair)) return false;
 			TemporalParameterKeyPair src = (TemporalParameterKeyPair)obj;
-			return CurrentFrameKey == src.CurrentFrameKey
-				&& PrevFrameKey == src.PrevFrameKey;
+			return object.Equals(CurrentFrameKey, src.CurrentFrameKey)
+				&& object.Equals(PrevFrameKey, src.PrevFrameKey);
 		}
 
 		public override int GetHashCode()

@@ -368,8 +368,8 @@ namespace Sdk.Ebx
                 && FacingRelMoveAngle == b.FacingRelMoveAngle
                 && HipsRelMoveAngle == b.HipsRelMoveAngle
                 && HipHeight == b.HipHeight
-                && (object)HipRotation == (object)b.HipRotation
-                && (object)AngularMomentum == (object)b.AngularMomentum
+                && object.Equals(HipRotation, b.HipRotation)
+                && object.Equals(AngularMomentum, b.AngularMomentum)
                 && AngularMomentumMagnitude == b.AngularMomentumMagnitude;
         }
 

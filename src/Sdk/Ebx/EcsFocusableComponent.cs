@@ -200,7 +200,7 @@ namespace Sdk.Ebx {
             if (obj == null || !(obj is FocusGroup_SingleData))
                 return false;
             FocusGroup_SingleData d = (FocusGroup_SingleData)obj;
-            return ((object)this.FocusedEntity == (object)d.FocusedEntity && this.DefaultFocusIndex == d.DefaultFocusIndex && this.FocusedIndex == d.FocusedIndex);
+            return (object.Equals(this.FocusedEntity, d.FocusedEntity) && this.DefaultFocusIndex == d.DefaultFocusIndex && this.FocusedIndex == d.FocusedIndex);
         }
 
         /// <summary>
@@ -283,7 +283,7 @@ namespace Sdk.Ebx {
             if (obj == null || !(obj is FocusGroup_GroupData))
                 return false;
             FocusGroup_GroupData d = (FocusGroup_GroupData)obj;
-            return (this.Group6 == d.Group6 && this.Group0 == d.Group0 && this.Group5 == d.Group5 && this.Group3 == d.Group3 && this.Group7 == d.Group7 && this.Group1 == d.Group1 && this.Group2 == d.Group2 && this.Group4 == d.Group4);
+            return (object.Equals(this.Group6, d.Group6) && object.Equals(this.Group0, d.Group0) && object.Equals(this.Group5, d.Group5) && object.Equals(this.Group3, d.Group3) && object.Equals(this.Group7, d.Group7) && object.Equals(this.Group1, d.Group1) && object.Equals(this.Group2, d.Group2) && object.Equals(this.Group4, d.Group4));
         }
 
         /// <summary>
@@ -361,7 +361,7 @@ namespace Sdk.Ebx {
             if (obj == null || !(obj is FocusGroup_MultiData))
                 return false;
             FocusGroup_MultiData d = (FocusGroup_MultiData)obj;
-            return (this.Player6 == d.Player6 && this.Player0 == d.Player0 && this.Player5 == d.Player5 && this.Player3 == d.Player3 && this.Player7 == d.Player7 && this.Player1 == d.Player1 && this.Player2 == d.Player2 && this.Player4 == d.Player4);
+            return (object.Equals(this.Player6, d.Player6) && object.Equals(this.Player0, d.Player0) && object.Equals(this.Player5, d.Player5) && object.Equals(this.Player3, d.Player3) && object.Equals(this.Player7, d.Player7) && object.Equals(this.Player1, d.Player1) && object.Equals(this.Player2, d.Player2) && object.Equals(this.Player4, d.Player4));
         }
 
         /// <summary>

@@ -45,7 +45,7 @@ namespace Sdk.Ebx {
 				return false;
 			
 			EcsPartDestroyedEvent casted = (EcsPartDestroyedEvent)obj;
-			return DestroyedState == casted.DestroyedState && DamageDone == casted.DamageDone && Part == casted.Part;
+			return object.Equals(DestroyedState, casted.DestroyedState) && DamageDone == casted.DamageDone && object.Equals(Part, casted.Part);
 		}
 		
 		public override int GetHashCode()

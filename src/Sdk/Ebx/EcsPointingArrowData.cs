@@ -250,12 +250,12 @@ namespace Sdk.Ebx {
                 (string)EndLabel == (string)cobj.EndLabel &&
                 (string)EndAsset == (string)cobj.EndAsset &&
                 (string)StartLabel == (string)cobj.StartLabel &&
-                (object)LineColor == (object)cobj.LineColor &&
-                (object)EndColor == (object)cobj.EndColor &&
-                (object)StartColor == (object)cobj.StartColor &&
-                (object)LabelColor == (object)cobj.LabelColor &&
-                (object)EndPoint == (object)cobj.EndPoint &&
-                (object)StartPoint == (object)cobj.StartPoint &&
+                object.Equals(LineColor, cobj.LineColor) &&
+                object.Equals(EndColor, cobj.EndColor) &&
+                object.Equals(StartColor, cobj.StartColor) &&
+                object.Equals(LabelColor, cobj.LabelColor) &&
+                object.Equals(EndPoint, cobj.EndPoint) &&
+                object.Equals(StartPoint, cobj.StartPoint) &&
                 Alpha == cobj.Alpha &&
                 LineThickness == cobj.LineThickness &&
                 EndScale == cobj.EndScale &&

@@ -89,7 +89,7 @@ namespace Sdk.Ebx {
             EcsProgressCircleData cobj = (EcsProgressCircleData)obj;
 
             return (string)Name == (string)cobj.Name &&
-                (object)Color == (object)cobj.Color &&
+                object.Equals(Color, cobj.Color) &&
                 ProgressStart == cobj.ProgressStart &&
                 ProgressEnd == cobj.ProgressEnd;
         }

@@ -69,8 +69,8 @@ namespace Sdk.Ebx
 
 			// Size data is compared with ==, which depends on how RimeLayoutSizeData defines
 			// equality.
-			return VerticalSize == other.VerticalSize
-				&& HorizontalSize == other.HorizontalSize
+			return object.Equals(VerticalSize, other.VerticalSize)
+				&& object.Equals(HorizontalSize, other.HorizontalSize)
 				&& Visible == other.Visible;
 		}
 

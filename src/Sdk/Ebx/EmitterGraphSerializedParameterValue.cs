@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 			if (obj != null && obj is EmitterGraphSerializedParameterValue)
 			{
 				EmitterGraphSerializedParameterValue emitterGraphSerializedParameterValue = (EmitterGraphSerializedParameterValue)obj;
-				return this.Value == emitterGraphSerializedParameterValue.Value && this.Parameter == emitterGraphSerializedParameterValue.Parameter;
+				return this.Value == emitterGraphSerializedParameterValue.Value && object.Equals(this.Parameter, emitterGraphSerializedParameterValue.Parameter);
 			}
 			return false;
 		}

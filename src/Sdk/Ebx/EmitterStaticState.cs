@@ -277,7 +277,7 @@ namespace Sdk.Ebx
             // The && chain stops at the first mismatch, so cheap comparisons placed earlier would
             // not change the result, only the work done.
             return InheritedVelocityAndStartDeltaTime == d.InheritedVelocityAndStartDeltaTime
-                && EmitterExposedSurfaceShader == d.EmitterExposedSurfaceShader
+                && object.Equals(EmitterExposedSurfaceShader, d.EmitterExposedSurfaceShader)
                 && AtlasTextureOverrides == d.AtlasTextureOverrides
                 && TimeStamp == d.TimeStamp
                 && EmitterGraphBaseAsset == d.EmitterGraphBaseAsset

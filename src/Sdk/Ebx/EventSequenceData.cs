@@ -89,7 +89,7 @@ namespace Sdk.Ebx
 				return false;
 			// Floats are compared with ==, so NaN never equals itself and an object holding a NaN
 			// delay is not equal to itself.
-			return (ReferenceEquals(EventToSend, typedObj.EventToSend) && StartDelay == typedObj.StartDelay && LoopDelay == typedObj.LoopDelay && LoopCount == typedObj.LoopCount && TargetMethod == typedObj.TargetMethod && Behavior == typedObj.Behavior && Interval == typedObj.Interval && LoopYoyo == typedObj.LoopYoyo && LoopInfinite == typedObj.LoopInfinite && Looping == typedObj.Looping);
+			return (object.Equals(EventToSend, typedObj.EventToSend) && StartDelay == typedObj.StartDelay && LoopDelay == typedObj.LoopDelay && LoopCount == typedObj.LoopCount && TargetMethod == typedObj.TargetMethod && Behavior == typedObj.Behavior && Interval == typedObj.Interval && LoopYoyo == typedObj.LoopYoyo && LoopInfinite == typedObj.LoopInfinite && Looping == typedObj.Looping);
 		}
 		/// <summary>
 		/// Hashes the same ten fields that Equals compares, so objects that Equals treats as equal

@@ -131,7 +131,7 @@ namespace Sdk.Ebx
 			return false;
 			FCChalkboardUIDynamicState o = (FCChalkboardUIDynamicState)obj;
 			return 
-			BaseLayoutData == o.BaseLayoutData
+			object.Equals(BaseLayoutData, o.BaseLayoutData)
 			 && ChalkboardFrameData == o.ChalkboardFrameData
 			 && FrameDataCounter == o.FrameDataCounter
 			 && MentalityActiveAlpha == o.MentalityActiveAlpha

@@ -247,7 +247,7 @@ namespace Sdk.Ebx
             // PlayerRegionSizePercentage is compared after casting to object, so this test is
             // reference identity, not value equality: two separate Vec2 instances with equal
             // components make the states unequal.
-            return Pitch_2DLandscape == cls.Pitch_2DLandscape && MentalityAttacking == cls.MentalityAttacking && TacticsHighlight == cls.TacticsHighlight && Primary == cls.Primary && MentalityNeutral == cls.MentalityNeutral && TacticsFamiliarityPlusPlus == cls.TacticsFamiliarityPlusPlus && PrimaryOutline == cls.PrimaryOutline && MentalityDefending == cls.MentalityDefending && TacticsFamiliarityPlus == cls.TacticsFamiliarityPlus && (object)PlayerRegionSizePercentage == (object)cls.PlayerRegionSizePercentage && TacticsFamiliarityPlusSize == cls.TacticsFamiliarityPlusSize && PlayerDotSize == cls.PlayerDotSize && FieldFlagChanged0 == cls.FieldFlagChanged0;
+            return Pitch_2DLandscape == cls.Pitch_2DLandscape && MentalityAttacking == cls.MentalityAttacking && TacticsHighlight == cls.TacticsHighlight && Primary == cls.Primary && MentalityNeutral == cls.MentalityNeutral && TacticsFamiliarityPlusPlus == cls.TacticsFamiliarityPlusPlus && PrimaryOutline == cls.PrimaryOutline && MentalityDefending == cls.MentalityDefending && TacticsFamiliarityPlus == cls.TacticsFamiliarityPlus && object.Equals(PlayerRegionSizePercentage, cls.PlayerRegionSizePercentage) && TacticsFamiliarityPlusSize == cls.TacticsFamiliarityPlusSize && PlayerDotSize == cls.PlayerDotSize && FieldFlagChanged0 == cls.FieldFlagChanged0;
         }
 
         public override int GetHashCode()

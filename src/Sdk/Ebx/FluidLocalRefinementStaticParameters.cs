@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
 		public override bool Equals(object obj) {
 			var other = obj as FluidLocalRefinementDynamicParameters;
 			if (other == null) return false;
-			return ReferenceEquals(CornerOnParentGrid, other.CornerOnParentGrid);
+			return object.Equals(CornerOnParentGrid, other.CornerOnParentGrid);
 		}
 		/// <summary>
 		/// The hash is taken from the coordinate's value-based hash.
@@ -107,7 +107,7 @@ namespace Sdk.Ebx {
 		public override bool Equals(object obj) {
 			var other = obj as FluidLocalRefinementStaticParameters;
 			if (other == null) return false;
-			return ReferenceEquals(SimulationGridResolution, other.SimulationGridResolution)
+			return object.Equals(SimulationGridResolution, other.SimulationGridResolution)
 				&& AdvectionGridSubdivisions == other.AdvectionGridSubdivisions
 				&& SimulationGridSubdivisions == other.SimulationGridSubdivisions
 				&& ReferenceEquals(DensityTextureHandle, other.DensityTextureHandle)

@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
 		public override bool Equals(object obj) {
 			var other = obj as FluidSDFDynamicState;
 			if (other == null) return false;
-			return ReferenceEquals(Transform, other.Transform)
+			return object.Equals(Transform, other.Transform)
 				&& ReinitializeEventCounter == other.ReinitializeEventCounter
 				&& QueryPreset == other.QueryPreset
 				&& FieldFlagChanged0 == other.FieldFlagChanged0

@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
 				return false;
 			
 			FormattedTextDynamicState asset = (FormattedTextDynamicState) obj;
-			return BaseLayoutData == asset.BaseLayoutData && Paragraphs == asset.Paragraphs && ScrollDelta == asset.ScrollDelta && FieldFlagChanged0 == asset.FieldFlagChanged0;
+			return object.Equals(BaseLayoutData, asset.BaseLayoutData) && Paragraphs == asset.Paragraphs && ScrollDelta == asset.ScrollDelta && FieldFlagChanged0 == asset.FieldFlagChanged0;
 		}
 
 		/// <summary>

@@ -183,9 +183,9 @@ namespace Sdk.Ebx {
 			// result depends on how those types define equality.
 			if(TextureResourceMapName != lhs.TextureResourceMapName) return false;
 			if(RecipeData != lhs.RecipeData) return false;
-			if(Width != lhs.Width) return false;
-			if(MipMapCount != lhs.MipMapCount) return false;
-			if(Height != lhs.Height) return false;
+			if(!object.Equals(Width, lhs.Width)) return false;
+			if(!object.Equals(MipMapCount, lhs.MipMapCount)) return false;
+			if(!object.Equals(Height, lhs.Height)) return false;
 			if(CompressedFormat != lhs.CompressedFormat) return false;
 			if(UncompressedFormat != lhs.UncompressedFormat) return false;
 			if(CompressionQuality != lhs.CompressionQuality) return false;
@@ -503,7 +503,7 @@ namespace Sdk.Ebx {
 		{
 			if (obj == null || !(obj is CardInfo)) return false;
 			CardInfo lhs = (CardInfo)obj;
-			if(ClockTime != lhs.ClockTime) return false;
+			if(!object.Equals(ClockTime, lhs.ClockTime)) return false;
 			if(IsRed != lhs.IsRed) return false;
 			return true;
 		}

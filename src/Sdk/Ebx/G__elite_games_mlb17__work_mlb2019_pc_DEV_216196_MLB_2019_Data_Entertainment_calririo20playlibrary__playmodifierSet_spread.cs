@@ -1027,7 +1027,7 @@ namespace Sdk.Ebx
           var playerStyle = (PlayerStyle) obj;
           // UnlockCriteria is compared with ==, which is reference equality for a class, so the
           // overridden Equals of the criteria is not used here.
-          if (UnlockCriteria == playerStyle.UnlockCriteria && (string) PlayerStyleName == (string) playerStyle.PlayerStyleName && (string) PlayerStyleDescription == (string) playerStyle.PlayerStyleDescription && ((string) PlayerStyleIcon == (string) playerStyle.PlayerStyleIcon && TeamId == playerStyle.TeamId))
+          if (object.Equals(UnlockCriteria, playerStyle.UnlockCriteria) && (string) PlayerStyleName == (string) playerStyle.PlayerStyleName && (string) PlayerStyleDescription == (string) playerStyle.PlayerStyleDescription && ((string) PlayerStyleIcon == (string) playerStyle.PlayerStyleIcon && TeamId == playerStyle.TeamId))
             return true;
           return false;
         }

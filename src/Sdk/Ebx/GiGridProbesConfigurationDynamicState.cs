@@ -106,21 +106,21 @@ namespace Sdk.Ebx
             // cannot throw.
             if (obj == null || !(obj is GiGridProbesConfigurationDynamicState)) { return false; }
             GiGridProbesConfigurationDynamicState v = (GiGridProbesConfigurationDynamicState)obj;
-            return ((object)GiGridIntermediateDynamicUpdateBufferSizeMb == (object)v.GiGridIntermediateDynamicUpdateBufferSizeMb)
-                && ((object)DistanceOffsetAlongNormal == (object)v.DistanceOffsetAlongNormal)
-                && ((object)GiGridVirtualProbesBufferSizeMb == (object)v.GiGridVirtualProbesBufferSizeMb)
-                && ((object)GiGridProbesBrickMetadataAtlasSizeMb == (object)v.GiGridProbesBrickMetadataAtlasSizeMb)
-                && ((object)GiGridProbesLeafsAtlasSizeMb == (object)v.GiGridProbesLeafsAtlasSizeMb)
-                && ((object)GiGridStitchingProbesBufferSizeMb == (object)v.GiGridStitchingProbesBufferSizeMb)
-                && ((object)GridDefaultBlendDistanceFactor == (object)v.GridDefaultBlendDistanceFactor)
-                && ((object)GiGridProbesUploadLeafsPoolSizeMb == (object)v.GiGridProbesUploadLeafsPoolSizeMb)
-                && ((object)GiGridProbesMappingsBufferSizeMb == (object)v.GiGridProbesMappingsBufferSizeMb)
-                && ((object)ValronoDitherSoftness == (object)v.ValronoDitherSoftness)
-                && ((object)GiGridProbesNodesAtlasSizeMb == (object)v.GiGridProbesNodesAtlasSizeMb)
-                && ((object)GiGridProbesIntermediateBrickBufferSizeMb == (object)v.GiGridProbesIntermediateBrickBufferSizeMb)
+            return (object.Equals(GiGridIntermediateDynamicUpdateBufferSizeMb, v.GiGridIntermediateDynamicUpdateBufferSizeMb))
+                && (object.Equals(DistanceOffsetAlongNormal, v.DistanceOffsetAlongNormal))
+                && (object.Equals(GiGridVirtualProbesBufferSizeMb, v.GiGridVirtualProbesBufferSizeMb))
+                && (object.Equals(GiGridProbesBrickMetadataAtlasSizeMb, v.GiGridProbesBrickMetadataAtlasSizeMb))
+                && (object.Equals(GiGridProbesLeafsAtlasSizeMb, v.GiGridProbesLeafsAtlasSizeMb))
+                && (object.Equals(GiGridStitchingProbesBufferSizeMb, v.GiGridStitchingProbesBufferSizeMb))
+                && (object.Equals(GridDefaultBlendDistanceFactor, v.GridDefaultBlendDistanceFactor))
+                && (object.Equals(GiGridProbesUploadLeafsPoolSizeMb, v.GiGridProbesUploadLeafsPoolSizeMb))
+                && (object.Equals(GiGridProbesMappingsBufferSizeMb, v.GiGridProbesMappingsBufferSizeMb))
+                && (object.Equals(ValronoDitherSoftness, v.ValronoDitherSoftness))
+                && (object.Equals(GiGridProbesNodesAtlasSizeMb, v.GiGridProbesNodesAtlasSizeMb))
+                && (object.Equals(GiGridProbesIntermediateBrickBufferSizeMb, v.GiGridProbesIntermediateBrickBufferSizeMb))
                 && (FieldFlagChanged0 == v.FieldFlagChanged0)
-                && ((object)ValronoDitherTransitionEnabled == (object)v.ValronoDitherTransitionEnabled)
-                && ((object)ValronoDitherTransitionEnabledOverride == (object)v.ValronoDitherTransitionEnabledOverride);
+                && (object.Equals(ValronoDitherTransitionEnabled, v.ValronoDitherTransitionEnabled))
+                && (object.Equals(ValronoDitherTransitionEnabledOverride, v.ValronoDitherTransitionEnabledOverride));
         }
 
         /// <summary>

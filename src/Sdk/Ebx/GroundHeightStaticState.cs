@@ -31,7 +31,7 @@ public class GroundHeightStaticState {
         GroundHeightStaticState d = (GroundHeightStaticState)obj;
         return
             GroundOrigo == d.GroundOrigo &&
-            GroundHeight == d.GroundHeight &&
+            object.Equals(GroundHeight, d.GroundHeight) &&
             FieldFlagChanged0 == d.FieldFlagChanged0;
     }
 

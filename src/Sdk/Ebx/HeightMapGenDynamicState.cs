@@ -79,7 +79,7 @@ namespace Sdk.Ebx
 
             // This compares by reference, so two separate but identical vectors make Equals false
             // while the hash codes may still match.
-            return object.ReferenceEquals(ViewVector, temp.ViewVector)
+            return object.Equals(ViewVector, temp.ViewVector)
                 && object.Equals(TimeStamp, temp.TimeStamp)
                 && object.Equals(FieldFlagChanged0, temp.FieldFlagChanged0);
         }

@@ -55,7 +55,7 @@ namespace Sdk.Ebx
             var typedObj = (HeightMapGenMeshInstanceRef)obj;
             // Transform is compared by reference through the object casts, so equal-valued but
             // separate transforms are unequal.
-            return (object)Transform == typedObj.Transform && Mesh == typedObj.Mesh;
+            return object.Equals(Transform, typedObj.Transform) && Mesh == typedObj.Mesh;
         }
         /// <summary>
         /// Hashes Transform and Mesh in that order.

@@ -91,7 +91,7 @@ namespace Sdk.Ebx
 				return false;
 
 			// Float fields use ==, so NaN values never compare equal, even to themselves.
-			return ReferenceEquals(Transform, other.Transform)
+			return object.Equals(Transform, other.Transform)
 				&& IndicatorType == other.IndicatorType
 				&& Alpha == other.Alpha
 				&& ScreenScale == other.ScreenScale

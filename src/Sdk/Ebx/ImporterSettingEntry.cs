@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         public override bool Equals(object obj) {
             if ((object)obj == null || !(obj is ImporterSettingEntry)) return false;
             ImporterSettingEntry realInst = (ImporterSettingEntry)obj;
-            return (object)this.Setting == (object)realInst.Setting && (string)this.Announcer == (string)realInst.Announcer;
+            return object.Equals(this.Setting, realInst.Setting) && (string)this.Announcer == (string)realInst.Announcer;
         }
         /// <summary>
         /// Announcer has no default, so hashing a fresh instance depends on how CString handles

@@ -117,7 +117,7 @@ namespace Sdk.Ebx
             InPlayStateSetup val = (InPlayStateSetup)obj;
             // Each field is compared with ==, so the nested members depend on their own ==
             // operators.
-            return AudioAnticipationSetup == val.AudioAnticipationSetup && LastPossessionPlayerId == val.LastPossessionPlayerId && LastTouchPlayerId == val.LastTouchPlayerId && BackPassingTeam == val.BackPassingTeam && PossessionId == val.PossessionId && FieldFlagChanged0 == val.FieldFlagChanged0;
+            return object.Equals(AudioAnticipationSetup, val.AudioAnticipationSetup) && object.Equals(LastPossessionPlayerId, val.LastPossessionPlayerId) && object.Equals(LastTouchPlayerId, val.LastTouchPlayerId) && BackPassingTeam == val.BackPassingTeam && PossessionId == val.PossessionId && FieldFlagChanged0 == val.FieldFlagChanged0;
         }
         public override int GetHashCode()
         {

@@ -109,12 +109,12 @@ namespace Sdk.Ebx
                 && EcsTestEnumArray == b.EcsTestEnumArray
                 && AssetReferenceArray == b.AssetReferenceArray
                 && InspectorComponentEcsTestClassArray == b.InspectorComponentEcsTestClassArray
-                && (object)EcsEntityHandle == (object)b.EcsEntityHandle
+                && object.Equals(EcsEntityHandle, b.EcsEntityHandle)
                 && (string)String == (string)b.String
                 && EcsEntityHandleArray == b.EcsEntityHandleArray
                 && Enum == b.Enum
                 && Int == b.Int
-                && (object)Color == (object)b.Color
+                && object.Equals(Color, b.Color)
                 && Bool == b.Bool;
         }
 

@@ -11,7 +11,7 @@ public class InteractionInfoData {
         // Texture is compared with the == operator of PointerRef, while Size is compared by
         // reference through the object cast; Vec2 is a record class, so two separate Vec2 records
         // are unequal there even with equal sizes.
-        return Texture == d.Texture && (object)Size == d.Size && MaxCount == d.MaxCount && InteractionType == d.InteractionType;
+        return Texture == d.Texture && object.Equals(Size, d.Size) && MaxCount == d.MaxCount && InteractionType == d.InteractionType;
     }
     public override int GetHashCode() {
         // Each field is folded in with the multiplier 16777619 in the same order as the Equals

@@ -883,62 +883,62 @@ namespace Sdk.Ebx
 
 			// The members are compared in the same order they are hashed. The && chain stops at
 			// the first difference, so later members are not evaluated once one pair differs.
-			return Track2 == other.Track2
-				&& AudioGroup1 == other.AudioGroup1
-				&& UtilityGroup1 == other.UtilityGroup1
-				&& Track7 == other.Track7
-				&& Track1 == other.Track1
-				&& UtilityGroup4 == other.UtilityGroup4
-				&& VFXGroup1 == other.VFXGroup1
-				&& UtilityGroup2 == other.UtilityGroup2
-				&& VFXGroup5 == other.VFXGroup5
-				&& LightingGroupGB1 == other.LightingGroupGB1
-				&& AudioGroup5 == other.AudioGroup5
-				&& LightingGroup4 == other.LightingGroup4
-				&& CraftDesignGroup10 == other.CraftDesignGroup10
-				&& CameraGroup10 == other.CameraGroup10
-				&& CameraGroup2 == other.CameraGroup2
-				&& LightingGroupGB5 == other.LightingGroupGB5
-				&& CraftDesignGroup7 == other.CraftDesignGroup7
-				&& VFXGroup2 == other.VFXGroup2
-				&& CameraGroup5 == other.CameraGroup5
-				&& Track10 == other.Track10
-				&& LightingGroupGB3 == other.LightingGroupGB3
-				&& LightingGroupGB4 == other.LightingGroupGB4
-				&& CameraGroup7 == other.CameraGroup7
-				&& CraftDesignGroup8 == other.CraftDesignGroup8
-				&& Track3 == other.Track3
-				&& UtilityGroup5 == other.UtilityGroup5
-				&& LightingGroup2 == other.LightingGroup2
-				&& CraftDesignGroup5 == other.CraftDesignGroup5
-				&& UtilityGroup3 == other.UtilityGroup3
-				&& Track9 == other.Track9
-				&& CraftDesignGroup3 == other.CraftDesignGroup3
-				&& Track5 == other.Track5
-				&& LightingGroup5 == other.LightingGroup5
-				&& CameraGroup4 == other.CameraGroup4
-				&& CraftDesignGroup9 == other.CraftDesignGroup9
-				&& AudioGroup3 == other.AudioGroup3
-				&& LightingGroup1 == other.LightingGroup1
-				&& AudioGroup2 == other.AudioGroup2
-				&& CraftDesignGroup4 == other.CraftDesignGroup4
-				&& CameraGroup9 == other.CameraGroup9
-				&& CameraGroup1 == other.CameraGroup1
-				&& CraftDesignGroup6 == other.CraftDesignGroup6
-				&& CraftDesignGroup11 == other.CraftDesignGroup11
-				&& VFXGroup4 == other.VFXGroup4
-				&& AudioGroup4 == other.AudioGroup4
-				&& CameraGroup3 == other.CameraGroup3
-				&& CameraGroup8 == other.CameraGroup8
-				&& Track4 == other.Track4
-				&& CameraGroup6 == other.CameraGroup6
-				&& LightingGroup3 == other.LightingGroup3
-				&& CraftDesignGroup2 == other.CraftDesignGroup2
-				&& Track8 == other.Track8
-				&& LightingGroupGB2 == other.LightingGroupGB2
-				&& VFXGroup3 == other.VFXGroup3
-				&& Track6 == other.Track6
-				&& CraftDesignGroup1 == other.CraftDesignGroup1
+			return object.Equals(Track2, other.Track2)
+				&& object.Equals(AudioGroup1, other.AudioGroup1)
+				&& object.Equals(UtilityGroup1, other.UtilityGroup1)
+				&& object.Equals(Track7, other.Track7)
+				&& object.Equals(Track1, other.Track1)
+				&& object.Equals(UtilityGroup4, other.UtilityGroup4)
+				&& object.Equals(VFXGroup1, other.VFXGroup1)
+				&& object.Equals(UtilityGroup2, other.UtilityGroup2)
+				&& object.Equals(VFXGroup5, other.VFXGroup5)
+				&& object.Equals(LightingGroupGB1, other.LightingGroupGB1)
+				&& object.Equals(AudioGroup5, other.AudioGroup5)
+				&& object.Equals(LightingGroup4, other.LightingGroup4)
+				&& object.Equals(CraftDesignGroup10, other.CraftDesignGroup10)
+				&& object.Equals(CameraGroup10, other.CameraGroup10)
+				&& object.Equals(CameraGroup2, other.CameraGroup2)
+				&& object.Equals(LightingGroupGB5, other.LightingGroupGB5)
+				&& object.Equals(CraftDesignGroup7, other.CraftDesignGroup7)
+				&& object.Equals(VFXGroup2, other.VFXGroup2)
+				&& object.Equals(CameraGroup5, other.CameraGroup5)
+				&& object.Equals(Track10, other.Track10)
+				&& object.Equals(LightingGroupGB3, other.LightingGroupGB3)
+				&& object.Equals(LightingGroupGB4, other.LightingGroupGB4)
+				&& object.Equals(CameraGroup7, other.CameraGroup7)
+				&& object.Equals(CraftDesignGroup8, other.CraftDesignGroup8)
+				&& object.Equals(Track3, other.Track3)
+				&& object.Equals(UtilityGroup5, other.UtilityGroup5)
+				&& object.Equals(LightingGroup2, other.LightingGroup2)
+				&& object.Equals(CraftDesignGroup5, other.CraftDesignGroup5)
+				&& object.Equals(UtilityGroup3, other.UtilityGroup3)
+				&& object.Equals(Track9, other.Track9)
+				&& object.Equals(CraftDesignGroup3, other.CraftDesignGroup3)
+				&& object.Equals(Track5, other.Track5)
+				&& object.Equals(LightingGroup5, other.LightingGroup5)
+				&& object.Equals(CameraGroup4, other.CameraGroup4)
+				&& object.Equals(CraftDesignGroup9, other.CraftDesignGroup9)
+				&& object.Equals(AudioGroup3, other.AudioGroup3)
+				&& object.Equals(LightingGroup1, other.LightingGroup1)
+				&& object.Equals(AudioGroup2, other.AudioGroup2)
+				&& object.Equals(CraftDesignGroup4, other.CraftDesignGroup4)
+				&& object.Equals(CameraGroup9, other.CameraGroup9)
+				&& object.Equals(CameraGroup1, other.CameraGroup1)
+				&& object.Equals(CraftDesignGroup6, other.CraftDesignGroup6)
+				&& object.Equals(CraftDesignGroup11, other.CraftDesignGroup11)
+				&& object.Equals(VFXGroup4, other.VFXGroup4)
+				&& object.Equals(AudioGroup4, other.AudioGroup4)
+				&& object.Equals(CameraGroup3, other.CameraGroup3)
+				&& object.Equals(CameraGroup8, other.CameraGroup8)
+				&& object.Equals(Track4, other.Track4)
+				&& object.Equals(CameraGroup6, other.CameraGroup6)
+				&& object.Equals(LightingGroup3, other.LightingGroup3)
+				&& object.Equals(CraftDesignGroup2, other.CraftDesignGroup2)
+				&& object.Equals(Track8, other.Track8)
+				&& object.Equals(LightingGroupGB2, other.LightingGroupGB2)
+				&& object.Equals(VFXGroup3, other.VFXGroup3)
+				&& object.Equals(Track6, other.Track6)
+				&& object.Equals(CraftDesignGroup1, other.CraftDesignGroup1)
 				&& (string)DefaultPhysicalCameraBody == (string)other.DefaultPhysicalCameraBody
 				&& (string)CMNewsDebugScreenData == (string)other.CMNewsDebugScreenData
 				&& (string)OnScreenMessagingPrefab == (string)other.OnScreenMessagingPrefab
@@ -946,7 +946,7 @@ namespace Sdk.Ebx
 				&& (string)SbaPath == (string)other.SbaPath
 				&& (string)DecisionWheelPrefab == (string)other.DecisionWheelPrefab
 				&& (string)StartPointDsubBasePrefab == (string)other.StartPointDsubBasePrefab
-				&& (object)SceneOpMatrix == (object)other.SceneOpMatrix
+				&& object.Equals(SceneOpMatrix, other.SceneOpMatrix)
 				&& (string)CharacterInitDataPath == (string)other.CharacterInitDataPath
 				&& (string)DetachableSublevelPath == (string)other.DetachableSublevelPath
 				&& (string)CinematicPlatformSplitterPrefab == (string)other.CinematicPlatformSplitterPrefab
@@ -955,7 +955,7 @@ namespace Sdk.Ebx
 				&& (string)StartPointPrefab == (string)other.StartPointPrefab
 				&& (string)CMNewsRenderTextureName == (string)other.CMNewsRenderTextureName
 				&& (string)CMNewsMechanic == (string)other.CMNewsMechanic
-				&& (object)CinePropActor == (object)other.CinePropActor
+				&& object.Equals(CinePropActor, other.CinePropActor)
 				&& (string)ScenesSchematicName == (string)other.ScenesSchematicName
 				&& (string)DefaultPhysicalCameraLens == (string)other.DefaultPhysicalCameraLens
 				&& (string)CinematicSceneController == (string)other.CinematicSceneController
@@ -964,7 +964,7 @@ namespace Sdk.Ebx
 				&& (string)CinematicInstancePath == (string)other.CinematicInstancePath
 				&& (string)CMOverlayWatermark == (string)other.CMOverlayWatermark
 				&& (string)DefaultCameraRig == (string)other.DefaultCameraRig
-				&& (object)Actor == (object)other.Actor
+				&& object.Equals(Actor, other.Actor)
 				&& (string)CMNewsDebugScreenBlueprint == (string)other.CMNewsDebugScreenBlueprint
 				&& numPartitionTracks == other.numPartitionTracks
 				&& numGroupTracksCamera == other.numGroupTracksCamera

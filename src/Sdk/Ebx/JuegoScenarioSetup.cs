@@ -51,8 +51,8 @@ namespace Sdk.Ebx
 				&& SubData == other.SubData
 				&& PlayerData == other.PlayerData
 				&& InjuryData == other.InjuryData
-				&& ReferenceEquals(HomneTeamData, other.HomneTeamData)
-				&& ReferenceEquals(AwayTeamData, other.AwayTeamData)
+				&& object.Equals(HomneTeamData, other.HomneTeamData)
+				&& object.Equals(AwayTeamData, other.AwayTeamData)
 				&& FieldFlagChanged0 == other.FieldFlagChanged0;
 		}
 

@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 			// distinct objects are unequal, although the hash uses the id's own GetHashCode.
 			return TeamSide == other.TeamSide
 				&& PossessionPercentage == other.PossessionPercentage
-				&& ReferenceEquals(CaptainDbId, other.CaptainDbId)
+				&& object.Equals(CaptainDbId, other.CaptainDbId)
 				&& FieldFlagChanged0 == other.FieldFlagChanged0;
 		}
 

@@ -80,7 +80,7 @@ namespace Sdk.Ebx
             if (obj == null || (!(obj is JuegoSkillGameProperties))) return false;
             JuegoSkillGameProperties o = (JuegoSkillGameProperties)obj;
             return 
-                Mode == o.Mode && 
+                object.Equals(Mode, o.Mode) && 
                 PlayAsManagerPlayers == o.PlayAsManagerPlayers && 
                 LoopControl == o.LoopControl && 
                 ProScore == o.ProScore && 

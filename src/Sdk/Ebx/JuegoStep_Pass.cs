@@ -81,7 +81,7 @@ namespace Sdk.Ebx
                     JuegoStep_Pass o = (JuegoStep_Pass)obj;
                     // Enum members are compared by value; the floats follow normal float rules, so
                     // NaN never compares equal.
-                    return ReceiverId == o.ReceiverId && PassType == o.PassType && ShotAssistantType == o.ShotAssistantType && KickAngle == o.KickAngle && KickPower == o.KickPower && Urgency == o.Urgency && FieldFlagChanged0 == o.FieldFlagChanged0 && ShouldOverrideUrgency == o.ShouldOverrideUrgency && CreatePassReceiver == o.CreatePassReceiver && IsNormalHintPriority == o.IsNormalHintPriority;  
+                    return object.Equals(ReceiverId, o.ReceiverId) && PassType == o.PassType && ShotAssistantType == o.ShotAssistantType && KickAngle == o.KickAngle && KickPower == o.KickPower && Urgency == o.Urgency && FieldFlagChanged0 == o.FieldFlagChanged0 && ShouldOverrideUrgency == o.ShouldOverrideUrgency && CreatePassReceiver == o.CreatePassReceiver && IsNormalHintPriority == o.IsNormalHintPriority;  
                }
 
                 public override int GetHashCode()

@@ -467,7 +467,7 @@ namespace Sdk.Ebx
 
             LightmapGenMeshInstanceRef b = (LightmapGenMeshInstanceRef)obj;
 
-            return (object)Transform == (object)b.Transform
+            return object.Equals(Transform, b.Transform)
                 && Mesh == b.Mesh
                 && DbPartHash == b.DbPartHash
                 && UseThinEdgeBiasing == b.UseThinEdgeBiasing

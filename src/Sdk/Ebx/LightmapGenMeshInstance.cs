@@ -57,7 +57,7 @@ namespace Sdk.Ebx
 		{
 			if (obj == null || !(obj is LightmapGenMeshInstance)) { return false; }
 			LightmapGenMeshInstance d = (LightmapGenMeshInstance)obj;
-			return (object)Transform == (object)d.Transform
+			return object.Equals(Transform, d.Transform)
 				&& Mesh == d.Mesh
 				&& DbPartHash == d.DbPartHash
 				&& UseThinEdgeBiasing == d.UseThinEdgeBiasing

@@ -64,7 +64,7 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is LongPressGesture))
                 return false;
             LongPressGesture other = (LongPressGesture) obj;
-            return (object) SourceEntity == (object) other.SourceEntity && (object) Position == (object) other.Position && PlayerId == other.PlayerId && GestureState == other.GestureState;
+            return object.Equals(SourceEntity, other.SourceEntity) && object.Equals(Position, other.Position) && PlayerId == other.PlayerId && GestureState == other.GestureState;
         }
 
         public override int GetHashCode()

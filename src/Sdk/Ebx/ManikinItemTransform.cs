@@ -57,9 +57,9 @@ public class ManikinItemTransform
 
 		ManikinItemTransform inst = (ManikinItemTransform)obj;
 		return
-			ReferenceEquals(Translation, inst.Translation) &&
-			ReferenceEquals(Rotation, inst.Rotation) &&
-			ReferenceEquals(Scale, inst.Scale);
+			object.Equals(Translation, inst.Translation) &&
+			object.Equals(Rotation, inst.Rotation) &&
+			object.Equals(Scale, inst.Scale);
 	}
 
 	/// <summary>

@@ -139,7 +139,7 @@ namespace Sdk.Ebx
 			MaterialParameters b = (MaterialParameters)obj;
 			
 			// The shader struct is compared with object reference equality, not by its contents.
-			return (object)ShaderParameters == (object)b.ShaderParameters
+			return object.Equals(ShaderParameters, b.ShaderParameters)
 				&& EsGenTextures == b.EsGenTextures
 				&& AppearanceShaderPresets == b.AppearanceShaderPresets
 				&& WeakExpressionShaderPresetRefs == b.WeakExpressionShaderPresetRefs

@@ -41,9 +41,9 @@ namespace Sdk.Ebx
 			Matrix33 b = (Matrix33)obj;
 			
 			// The rows are compared with object reference equality, not component by component.
-			return (object)x == (object)b.x
-				&& (object)y == (object)b.y
-				&& (object)z == (object)b.z;
+			return object.Equals(x, b.x)
+				&& object.Equals(y, b.y)
+				&& object.Equals(z, b.z);
 		}
 		
 		/// <summary>

@@ -159,7 +159,7 @@ namespace Sdk.Ebx
                 DebugName == val.DebugName &&
                 ValronoElementCounts == val.ValronoElementCounts &&
                 SubsetSizes == val.SubsetSizes &&
-                VertexElement == val.VertexElement &&
+                object.Equals(VertexElement, val.VertexElement) &&
                 BufferType == val.BufferType &&
                 ElementCount == val.ElementCount &&
                 HasExternalDependencies == val.HasExternalDependencies;

@@ -155,7 +155,7 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is ModelStaticState))
 				return false;
 			ModelStaticState d = (ModelStaticState)obj;
-			return _RenderingOverrides == d._RenderingOverrides && 
+			return object.Equals(_RenderingOverrides, d._RenderingOverrides) && 
 				_GibsInstanceOverride == d._GibsInstanceOverride && 
 				_MeshType == d._MeshType && 
 				_GibsAutoLogicOverride == d._GibsAutoLogicOverride && 

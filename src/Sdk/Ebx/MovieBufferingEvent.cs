@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
 		/// The handle is compared through the object == operator, which tests reference identity,
 		/// so two separate but equal handles are unequal.
 		/// </summary>
-		public override bool Equals(object obj) { if (obj == null || !(obj is MovieBufferingEvent)) return false; MovieBufferingEvent inst = (MovieBufferingEvent)obj; return (this.EntityHandle == (object)inst.EntityHandle && MovieState == inst.MovieState); }
+		public override bool Equals(object obj) { if (obj == null || !(obj is MovieBufferingEvent)) return false; MovieBufferingEvent inst = (MovieBufferingEvent)obj; return (object.Equals(this.EntityHandle, inst.EntityHandle) && MovieState == inst.MovieState); }
 		/// <summary>
 		/// Hash combines the handle hash and state with FNV-style multiply and XOR.
 		/// </summary>

@@ -35,11 +35,11 @@ namespace Sdk.Ebx
 				return false;
 			MusicPlayerPlugins toComp = (MusicPlayerPlugins)obj;
 			return
-				object.ReferenceEquals(Gain, toComp.Gain) &&
-				object.ReferenceEquals(Pause, toComp.Pause) &&
-				object.ReferenceEquals(SndPlayer, toComp.SndPlayer) &&
-				object.ReferenceEquals(Rechannel, toComp.Rechannel) &&
-				object.ReferenceEquals(Resample, toComp.Resample);
+				object.Equals(Gain, toComp.Gain) &&
+				object.Equals(Pause, toComp.Pause) &&
+				object.Equals(SndPlayer, toComp.SndPlayer) &&
+				object.Equals(Rechannel, toComp.Rechannel) &&
+				object.Equals(Resample, toComp.Resample);
 		}
 		/// <summary>
 		/// Hashing in the FNV-1a style: start from the offset basis 2166136261, then for each field

@@ -104,7 +104,7 @@ public class MusicPlayerRoutedPlugins
 		MusicPlayerRoutedPlugins d = (MusicPlayerRoutedPlugins)obj;
 		// Compares by reference only, so two instances holding separately built but identical
 		// plugin refs are not equal.
-		return (object)Route == (object)d.Route && (object)Gain == (object)d.Gain && (object)SndPlayer == (object)d.SndPlayer && (object)Resample == (object)d.Resample && (object)Pause == (object)d.Pause;
+		return (object)Route == (object)d.Route && object.Equals(Gain, d.Gain) && object.Equals(SndPlayer, d.SndPlayer) && object.Equals(Resample, d.Resample) && object.Equals(Pause, d.Pause);
 	}
 	public override int GetHashCode()
 	{

@@ -32,7 +32,7 @@ namespace Sdk.Ebx
             var comp = (OnCameraDisabled)obj;
 		    
             return 
-                   EntityHandle == comp.EntityHandle;
+                   object.Equals(EntityHandle, comp.EntityHandle);
         }
 
         public override int GetHashCode()

@@ -95,8 +95,8 @@ namespace Sdk.Ebx
             var comp = (OnFocusChanged)obj;
 		    
             return 
-                   FocusedEntity == comp.FocusedEntity && 
-                         UnfocusedEntity == comp.UnfocusedEntity && 
+                   object.Equals(FocusedEntity, comp.FocusedEntity) && 
+                         object.Equals(UnfocusedEntity, comp.UnfocusedEntity) && 
                          UnfocusedIndex == comp.UnfocusedIndex && 
                          FocusedIndex == comp.FocusedIndex && 
                          PlayerId == comp.PlayerId;

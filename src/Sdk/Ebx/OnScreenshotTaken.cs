@@ -25,7 +25,7 @@ namespace Sdk.Ebx
             else
             {
                 var d = (global::Sdk.Ebx.OnScreenshotTaken)obj;
-                return EntityHandle == d.EntityHandle && ScreenshotName == d.ScreenshotName;
+                return object.Equals(EntityHandle, d.EntityHandle) && ScreenshotName == d.ScreenshotName;
             }
         }
         public override int GetHashCode()

@@ -20,7 +20,7 @@ namespace Sdk.Ebx
             else
             {
                 var d = (global::Sdk.Ebx.OnSoundCreated)obj;
-                return Entity == d.Entity;
+                return object.Equals(Entity, d.Entity);
             }
         }
         public override int GetHashCode()

@@ -28,7 +28,7 @@ namespace Sdk.Ebx
             else
             {
                 var d = (global::Sdk.Ebx.OnTimelineBookmarkHit)obj;
-                return EntityHandle == d.EntityHandle && Bookmarklabel == d.Bookmarklabel && Time == d.Time;
+                return object.Equals(EntityHandle, d.EntityHandle) && Bookmarklabel == d.Bookmarklabel && Time == d.Time;
             }
         }
         public override int GetHashCode()

@@ -20,7 +20,7 @@ namespace Sdk.Ebx
             else
             {
                 var d = (global::Sdk.Ebx.OnTimelineUnpaused)obj;
-                return EntityHandle == d.EntityHandle;
+                return object.Equals(EntityHandle, d.EntityHandle);
             }
         }
         public override int GetHashCode()

@@ -24,7 +24,7 @@ namespace Sdk.Ebx
             else
             {
                 var d = (global::Sdk.Ebx.OnTriggerEnter)obj;
-                return OwningEntity == d.OwningEntity && EnteringEntity == d.EnteringEntity;
+                return object.Equals(OwningEntity, d.OwningEntity) && object.Equals(EnteringEntity, d.EnteringEntity);
             }
         }
         public override int GetHashCode()

@@ -24,7 +24,7 @@ namespace Sdk.Ebx
             else
             {
                 var d = (global::Sdk.Ebx.OnTriggerExit)obj;
-                return OwningEntity == d.OwningEntity && ExitingEntity == d.ExitingEntity;
+                return object.Equals(OwningEntity, d.OwningEntity) && object.Equals(ExitingEntity, d.ExitingEntity);
             }
         }
         public override int GetHashCode()

@@ -27,7 +27,7 @@ namespace Sdk.Ebx
             else
             {
                 var d = (global::Sdk.Ebx.OnTriggerMoveInside)obj;
-                return OwningEntity == d.OwningEntity && ExitingEntity == d.ExitingEntity && RelativeDistance == d.RelativeDistance;
+                return object.Equals(OwningEntity, d.OwningEntity) && object.Equals(ExitingEntity, d.ExitingEntity) && RelativeDistance == d.RelativeDistance;
             }
         }
         public override int GetHashCode()

@@ -215,7 +215,7 @@ namespace Sdk.Ebx
     {
       if (obj == null || !(obj is UiInputActionEvent)) return false;
       var rhs = (UiInputActionEvent)obj;
-      return ((widgetName == rhs.widgetName) && (inputActionName == rhs.inputActionName) && (widgetId == rhs.widgetId) && (widgetHandle == rhs.widgetHandle) && (playerId == rhs.playerId) && (inputActionType == rhs.inputActionType));
+      return ((widgetName == rhs.widgetName) && (inputActionName == rhs.inputActionName) && (widgetId == rhs.widgetId) && (object.Equals(widgetHandle, rhs.widgetHandle)) && (playerId == rhs.playerId) && (inputActionType == rhs.inputActionType));
     }
 
     public override int GetHashCode()
@@ -255,7 +255,7 @@ namespace Sdk.Ebx
     {
       if (obj == null || !(obj is OnUiInputAction)) return false;
       var rhs = (OnUiInputAction)obj;
-      return ((InputActionEvent == rhs.InputActionEvent));
+      return ((object.Equals(InputActionEvent, rhs.InputActionEvent)));
     }
 
     public override int GetHashCode()
@@ -300,7 +300,7 @@ namespace Sdk.Ebx
     {
       if (obj == null || !(obj is UiViewTransitionEvent)) return false;
       var rhs = (UiViewTransitionEvent)obj;
-      return ((widgetId == rhs.widgetId) && (widgetHandle == rhs.widgetHandle) && (viewName == rhs.viewName) && (viewTransitionType == rhs.viewTransitionType));
+      return ((widgetId == rhs.widgetId) && (object.Equals(widgetHandle, rhs.widgetHandle)) && (viewName == rhs.viewName) && (viewTransitionType == rhs.viewTransitionType));
     }
 
     public override int GetHashCode()
@@ -337,7 +337,7 @@ namespace Sdk.Ebx
     {
       if (obj == null || !(obj is OnUiViewTransition)) return false;
       var rhs = (OnUiViewTransition)obj;
-      return ((ViewTransitionEvent == rhs.ViewTransitionEvent));
+      return ((object.Equals(ViewTransitionEvent, rhs.ViewTransitionEvent)));
     }
 
     public override int GetHashCode()

@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
       if (obj == null || !(obj is PanGesture))
         return false;
       PanGesture o = (PanGesture)obj;
-      return (object)SourceEntity == (object)o.SourceEntity && (object)Velocity == (object)o.Velocity && (object)Translation == (object)o.Translation && (object)StartPosition == (object)o.StartPosition && (object)CurrentPosition == (object)o.CurrentPosition && PanDirection == o.PanDirection && PlayerId == o.PlayerId && GestureState == o.GestureState;
+      return object.Equals(SourceEntity, o.SourceEntity) && object.Equals(Velocity, o.Velocity) && object.Equals(Translation, o.Translation) && object.Equals(StartPosition, o.StartPosition) && object.Equals(CurrentPosition, o.CurrentPosition) && PanDirection == o.PanDirection && PlayerId == o.PlayerId && GestureState == o.GestureState;
     }
 
     /// <summary>

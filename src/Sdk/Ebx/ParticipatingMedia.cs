@@ -109,7 +109,7 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is ParticipatingMedia))
 				return false;
 			var o = (ParticipatingMedia)obj;
-			return (object)Emissive == (object)o.Emissive && (object)Scattering == (object)o.Scattering && (object)Albedo == (object)o.Albedo && BackgroundOcclusionScale == o.BackgroundOcclusionScale && SpecificationMode == o.SpecificationMode && Exctinction == o.Exctinction && Phase == o.Phase && Absorption == o.Absorption;
+			return object.Equals(Emissive, o.Emissive) && object.Equals(Scattering, o.Scattering) && object.Equals(Albedo, o.Albedo) && BackgroundOcclusionScale == o.BackgroundOcclusionScale && SpecificationMode == o.SpecificationMode && Exctinction == o.Exctinction && Phase == o.Phase && Absorption == o.Absorption;
 		}
 		/// <summary>
 		/// Vec3 contributes its own GetHashCode. The scalar fields are folded in the same order as

@@ -15,7 +15,7 @@ namespace Sdk.Ebx
             if (obj is null || !(obj is PauseAtCmd o)) return false;
             // Equality compares the AiTimeData instance by reference, so two commands holding
             // equal but separate time objects are not equal.
-            return ReferenceEquals(PauseAtTime, o.PauseAtTime);
+            return object.Equals(PauseAtTime, o.PauseAtTime);
         }
         public override int GetHashCode()
         {

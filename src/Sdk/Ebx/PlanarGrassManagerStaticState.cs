@@ -154,7 +154,7 @@ namespace Sdk.Ebx
 			PlanarGrassManagerStaticState d = (PlanarGrassManagerStaticState)obj;
             // Equals and GetHashCode walk the same twelve fields in the same order. Adding a field
             // to one without the other breaks the equal-implies-same-hash rule.
-            return worldTransform == d.worldTransform && FieldBakedLightMapsPassState == d.FieldBakedLightMapsPassState && InfiniteGrassPassState == d.InfiniteGrassPassState && Pitches == d.Pitches && ProcessingPasses == d.ProcessingPasses && GrassEntityUID == d.GrassEntityUID && EnlightenType == d.EnlightenType && ObjectLayers == d.ObjectLayers && FieldFlagChanged0 == d.FieldFlagChanged0 && DecalParameter == d.DecalParameter && FieldDivotMaskParameter == d.FieldDivotMaskParameter && FieldColorParameter == d.FieldColorParameter;
+            return worldTransform == d.worldTransform && object.Equals(FieldBakedLightMapsPassState, d.FieldBakedLightMapsPassState) && object.Equals(InfiniteGrassPassState, d.InfiniteGrassPassState) && Pitches == d.Pitches && ProcessingPasses == d.ProcessingPasses && GrassEntityUID == d.GrassEntityUID && EnlightenType == d.EnlightenType && ObjectLayers == d.ObjectLayers && FieldFlagChanged0 == d.FieldFlagChanged0 && object.Equals(DecalParameter, d.DecalParameter) && object.Equals(FieldDivotMaskParameter, d.FieldDivotMaskParameter) && object.Equals(FieldColorParameter, d.FieldColorParameter);
 		}
 
         public override int GetHashCode()

@@ -64,7 +64,7 @@ namespace Sdk.Ebx
 				return false;
 			PlanarOutputNodeState d = (PlanarOutputNodeState)obj;
             // All four fields must match. The field order is the same as in GetHashCode.
-            return DeclickValues == d.DeclickValues && UpdateCount == d.UpdateCount && Endpoint == d.Endpoint && OutputFormat == d.OutputFormat;
+            return DeclickValues == d.DeclickValues && UpdateCount == d.UpdateCount && object.Equals(Endpoint, d.Endpoint) && OutputFormat == d.OutputFormat;
 		}
 
         public override int GetHashCode()

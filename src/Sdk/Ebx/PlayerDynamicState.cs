@@ -147,7 +147,7 @@ namespace Sdk.Ebx
           if (obj == null || (!(obj is PlayerDynamicState))) return false;
           PlayerDynamicState d = (PlayerDynamicState)obj;
           return (
-              RigamateExpression == d.RigamateExpression &&
+              object.Equals(RigamateExpression, d.RigamateExpression) &&
               PoseOverrideData == d.PoseOverrideData &&
               WarmupBib == d.WarmupBib &&
               CardHair == d.CardHair &&

@@ -32,8 +32,8 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is QuatTransformData))
 				return false;
 			var other = (QuatTransformData)obj;
-			return ReferenceEquals(Orientation, other.Orientation)
-				&& ReferenceEquals(Position, other.Position)
+			return object.Equals(Orientation, other.Orientation)
+				&& object.Equals(Position, other.Position)
 				&& Scale == other.Scale;
 		}
 		/// <summary>

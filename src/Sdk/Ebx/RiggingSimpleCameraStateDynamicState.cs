@@ -152,7 +152,7 @@ public class RiggingSimpleCameraStateDynamicState
     public override bool Equals(object obj)
     {
         if (obj == default || obj is not RiggingSimpleCameraStateDynamicState d) return false;
-        return CameraTransform == d.CameraTransform && PhysicalCameraDesc == d.PhysicalCameraDesc && ViewportOffset == d.ViewportOffset && FarPlane == d.FarPlane && Aspect == d.Aspect && RenderViewFeatureMask == d.RenderViewFeatureMask && CameraFov == d.CameraFov && CameraCutSyncId == d.CameraCutSyncId && NearPlane == d.NearPlane && FieldFlagChanged0 == d.FieldFlagChanged0 && PhysicalCameraEnabled == d.PhysicalCameraEnabled && UsePhysicalCameraChanged == d.UsePhysicalCameraChanged && CameraCutThisFrame == d.CameraCutThisFrame && Visible == d.Visible;
+        return CameraTransform == d.CameraTransform && object.Equals(PhysicalCameraDesc, d.PhysicalCameraDesc) && ViewportOffset == d.ViewportOffset && FarPlane == d.FarPlane && Aspect == d.Aspect && RenderViewFeatureMask == d.RenderViewFeatureMask && CameraFov == d.CameraFov && CameraCutSyncId == d.CameraCutSyncId && NearPlane == d.NearPlane && FieldFlagChanged0 == d.FieldFlagChanged0 && PhysicalCameraEnabled == d.PhysicalCameraEnabled && UsePhysicalCameraChanged == d.UsePhysicalCameraChanged && CameraCutThisFrame == d.CameraCutThisFrame && Visible == d.Visible;
     }
 
     /// <summary>

@@ -45,7 +45,7 @@ public class RiggingValronoParam
     {
         // Null or a different type is never equal.
         if (obj == default || obj is not RiggingValronoParam d) return false;
-        return Coverages == d.Coverages && PlayerCoverageScaleFactor == d.PlayerCoverageScaleFactor && BlendLods == d.BlendLods;
+        return Coverages == d.Coverages && object.Equals(PlayerCoverageScaleFactor, d.PlayerCoverageScaleFactor) && BlendLods == d.BlendLods;
     }
 
     /// <summary>

@@ -211,7 +211,7 @@ public class RimeArcProgressBarElementDataDynamicState
     {
         // Null or a different type is never equal.
         if (obj == default || obj is not RimeArcProgressBarElementDataDynamicState d) return false;
-        return BaseLayoutData == d.BaseLayoutData && GlowSize == d.GlowSize && AngleStart == d.AngleStart && AngleDist == d.AngleDist && SegmentGap == d.SegmentGap && FieldFlagChanged0 == d.FieldFlagChanged0 && SegmentMinSize == d.SegmentMinSize && Progress == d.Progress && HorizontalAlignment == d.HorizontalAlignment && ResizeBehavior == d.ResizeBehavior && FillBehavior == d.FillBehavior && ArcLineData == d.ArcLineData && VerticalAlignment == d.VerticalAlignment && MinimumFillSize == d.MinimumFillSize && EndCaps == d.EndCaps && FillDirection == d.FillDirection && SegmentCount == d.SegmentCount && FieldFlagTeleported0 == d.FieldFlagTeleported0 && WholeSegmentsOnly == d.WholeSegmentsOnly && DisplayStateHandle == d.DisplayStateHandle;
+        return object.Equals(BaseLayoutData, d.BaseLayoutData) && GlowSize == d.GlowSize && AngleStart == d.AngleStart && AngleDist == d.AngleDist && SegmentGap == d.SegmentGap && FieldFlagChanged0 == d.FieldFlagChanged0 && SegmentMinSize == d.SegmentMinSize && Progress == d.Progress && HorizontalAlignment == d.HorizontalAlignment && ResizeBehavior == d.ResizeBehavior && FillBehavior == d.FillBehavior && ArcLineData == d.ArcLineData && VerticalAlignment == d.VerticalAlignment && MinimumFillSize == d.MinimumFillSize && EndCaps == d.EndCaps && FillDirection == d.FillDirection && SegmentCount == d.SegmentCount && FieldFlagTeleported0 == d.FieldFlagTeleported0 && WholeSegmentsOnly == d.WholeSegmentsOnly && DisplayStateHandle == d.DisplayStateHandle;
     }
 
     /// <summary>

@@ -68,8 +68,8 @@ namespace Sdk.Ebx
                 return false;
             RimeAxisSizeConstraint i = (RimeAxisSizeConstraint)obj;
             return
-                (Minimum == i.Minimum)
-                && (Maximum == i.Maximum)
+                (object.Equals(Minimum, i.Minimum))
+                && (object.Equals(Maximum, i.Maximum))
                 ;
         }
 

@@ -57,8 +57,8 @@ namespace Sdk.Ebx
 
 			RuntimeStreamingContextData o = (RuntimeStreamingContextData)obj;
 			return (Context == o.Context &&
-				SkipMipBeforeStreaming == o.SkipMipBeforeStreaming &&
-				SkipMipBeforeForceLoading == o.SkipMipBeforeForceLoading &&
+				object.Equals(SkipMipBeforeStreaming, o.SkipMipBeforeStreaming) &&
+				object.Equals(SkipMipBeforeForceLoading, o.SkipMipBeforeForceLoading) &&
 				ForceMip == o.ForceMip);
 		}
 

@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 				return false;
 
 			SchematicsParameterPatch d = (SchematicsParameterPatch)obj;
-			return this.Value == d.Value && this.TargetOffset == d.TargetOffset && this.ParameterIndex == d.ParameterIndex;
+			return this.Value == d.Value && object.Equals(this.TargetOffset, d.TargetOffset) && this.ParameterIndex == d.ParameterIndex;
 		}
 
 		public override int GetHashCode()

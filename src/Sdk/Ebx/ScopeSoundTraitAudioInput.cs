@@ -61,9 +61,9 @@ namespace Sdk.Ebx
 			
 			ScopeSoundTraitAudioInput other = (ScopeSoundTraitAudioInput)obj;
 			return 
-				Enter == other.Enter &&
+				object.Equals(Enter, other.Enter) &&
 				Status == other.Status &&
-				Exit == other.Exit;
+				object.Equals(Exit, other.Exit);
 		}
 		
 		/// <summary>

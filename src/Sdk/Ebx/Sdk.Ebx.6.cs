@@ -120,7 +120,7 @@ namespace Sdk.Ebx
 			// on Key make == compare references, so two separately built keys with equal contents
 			// do not count as equal here.
 			return (string)Name == (string)d.Name
-				&& (object)Key == (object)d.Key
+				&& object.Equals(Key, d.Key)
 				&& Value == d.Value;
 		}
 		
@@ -404,7 +404,7 @@ namespace Sdk.Ebx
 			var d = (AppearanceExpressionParamInfo)obj;
 			// Value and ParamKey are compared as object references, not by their own Equals.
 			return (object)Value == (object)d.Value
-				&& (object)ParamKey == (object)d.ParamKey;
+				&& object.Equals(ParamKey, d.ParamKey);
 		}
 		
 		/// Hash calculation.

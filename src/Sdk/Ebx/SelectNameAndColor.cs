@@ -51,7 +51,7 @@ namespace Sdk.Ebx
             var d = (SelectNameAndColor)obj;
             // Color is compared by reference, so equal-looking colors held in different objects
             // are unequal; Name is compared by its string value.
-            return (object)this.Color == (object)d.Color && (string)this.Name == (string)d.Name && this.Alpha == d.Alpha;
+            return object.Equals(this.Color, d.Color) && (string)this.Name == (string)d.Name && this.Alpha == d.Alpha;
         }
 
         public override int GetHashCode()

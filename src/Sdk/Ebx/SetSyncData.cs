@@ -25,7 +25,7 @@ public class SetSyncData
         if (obj == null || obj is not SetSyncData o)
             return false;
 
-        return SyncData == o.SyncData;
+        return object.Equals(SyncData, o.SyncData);
     }
 
     public override int GetHashCode() {

@@ -34,7 +34,7 @@ public class ShaderBlockGeneratedTexture
             return false;
 
         // Name is compared with ==, so the result depends on how ParamDbKeyData defines equality.
-        return Value == o.Value && Name == o.Name;
+        return Value == o.Value && object.Equals(Name, o.Name);
     }
 
     public override int GetHashCode() {

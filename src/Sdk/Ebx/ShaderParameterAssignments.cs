@@ -151,7 +151,7 @@ namespace Sdk.Ebx
             return ((string)this.MaterialName == (string)val.MaterialName)
                 && ((string)this.ParameterName == (string)val.ParameterName)
                 && (this.BindingParameter == val.BindingParameter)
-                && (this.Key == val.Key)
+                && (object.Equals(this.Key, val.Key))
                 && (this.MaterialHash == val.MaterialHash);
         }
 

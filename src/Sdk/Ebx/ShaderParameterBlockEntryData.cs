@@ -150,7 +150,7 @@ namespace Sdk.Ebx
             ShaderParameterBlockEntryData val = (ShaderParameterBlockEntryData)obj;
 
             return (this.Value == val.Value)
-                && (this.Key == val.Key)
+                && (object.Equals(this.Key, val.Key))
                 && (this.InputHash == val.InputHash)
                 && (this.Static == val.Static)
                 && (this.Dynamic == val.Dynamic);

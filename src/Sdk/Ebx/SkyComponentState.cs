@@ -783,20 +783,20 @@ public class SkyComponentState {
 		var o = (SkyComponentState)obj;
 		// The vector properties are cast to object before ==, and the remaining properties use
 		// their own == operators. Each comparison keeps whatever semantics that operator has.
-		return (object)CloudLayer2Color == (object)o.CloudLayer2Color
-			&& (object)Light1Color == (object)o.Light1Color
-			&& (object)CaptureForceLowerColor == (object)o.CaptureForceLowerColor
-			&& (object)Light2Color == (object)o.Light2Color
-			&& (object)HeightFogColorAdd == (object)o.HeightFogColorAdd
-			&& (object)CloudLayerSunColor == (object)o.CloudLayerSunColor
-			&& (object)ForwardScatteringDepthVisibility == (object)o.ForwardScatteringDepthVisibility
-			&& (object)RayleighPolarization == (object)o.RayleighPolarization
-			&& (object)CloudLayer1Color == (object)o.CloudLayer1Color
-			&& (object)ForwardScatteringOutdoorLightTint == (object)o.ForwardScatteringOutdoorLightTint
-			&& (object)OutdoorLightScale == (object)o.OutdoorLightScale
-			&& (object)MiePolarization == (object)o.MiePolarization
-			&& (object)RayleighScatteringCoefficient == (object)o.RayleighScatteringCoefficient
-			&& (object)HeightFogColorMult == (object)o.HeightFogColorMult
+		return object.Equals(CloudLayer2Color, o.CloudLayer2Color)
+			&& object.Equals(Light1Color, o.Light1Color)
+			&& object.Equals(CaptureForceLowerColor, o.CaptureForceLowerColor)
+			&& object.Equals(Light2Color, o.Light2Color)
+			&& object.Equals(HeightFogColorAdd, o.HeightFogColorAdd)
+			&& object.Equals(CloudLayerSunColor, o.CloudLayerSunColor)
+			&& object.Equals(ForwardScatteringDepthVisibility, o.ForwardScatteringDepthVisibility)
+			&& object.Equals(RayleighPolarization, o.RayleighPolarization)
+			&& object.Equals(CloudLayer1Color, o.CloudLayer1Color)
+			&& object.Equals(ForwardScatteringOutdoorLightTint, o.ForwardScatteringOutdoorLightTint)
+			&& object.Equals(OutdoorLightScale, o.OutdoorLightScale)
+			&& object.Equals(MiePolarization, o.MiePolarization)
+			&& object.Equals(RayleighScatteringCoefficient, o.RayleighScatteringCoefficient)
+			&& object.Equals(HeightFogColorMult, o.HeightFogColorMult)
 			&& PanoramicBlendTexture == o.PanoramicBlendTexture
 			&& PanoramicTexture == o.PanoramicTexture
 			&& StaticEnvmapTexture == o.StaticEnvmapTexture

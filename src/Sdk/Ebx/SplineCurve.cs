@@ -138,19 +138,19 @@ namespace Sdk.Ebx
             // Comparison order follows declaration (offset) order; any false term stops the check
             // early.
             return
-                ReferenceEquals(XValues0, o.XValues0) &&
-                ReferenceEquals(XValues1, o.XValues1) &&
-                ReferenceEquals(YValues2, o.YValues2) &&
-                ReferenceEquals(GValues0, o.GValues0) &&
-                ReferenceEquals(YValues3, o.YValues3) &&
-                ReferenceEquals(GValues5, o.GValues5) &&
-                ReferenceEquals(GValues4, o.GValues4) &&
-                ReferenceEquals(YValues0, o.YValues0) &&
-                ReferenceEquals(GValues3, o.GValues3) &&
-                ReferenceEquals(GValues2, o.GValues2) &&
-                ReferenceEquals(XValues2, o.XValues2) &&
-                ReferenceEquals(YValues1, o.YValues1) &&
-                ReferenceEquals(GValues1, o.GValues1) && 
+                object.Equals(XValues0, o.XValues0) &&
+                object.Equals(XValues1, o.XValues1) &&
+                object.Equals(YValues2, o.YValues2) &&
+                object.Equals(GValues0, o.GValues0) &&
+                object.Equals(YValues3, o.YValues3) &&
+                object.Equals(GValues5, o.GValues5) &&
+                object.Equals(GValues4, o.GValues4) &&
+                object.Equals(YValues0, o.YValues0) &&
+                object.Equals(GValues3, o.GValues3) &&
+                object.Equals(GValues2, o.GValues2) &&
+                object.Equals(XValues2, o.XValues2) &&
+                object.Equals(YValues1, o.YValues1) &&
+                object.Equals(GValues1, o.GValues1) && 
                 EqualityComparer<SplineType>.Default.Equals(SplineType, o.SplineType);
         }
 

@@ -51,7 +51,7 @@ namespace Sdk.Ebx
                 return false;
 
             SubInfo d = (SubInfo)obj;
-            return !(ClockTime != d.ClockTime) && TeamSide == d.TeamSide && !(SubOnDbId != d.SubOnDbId) && !(SubOffDbId != d.SubOffDbId) && Silent == d.Silent;
+            return !(!object.Equals(ClockTime, d.ClockTime)) && TeamSide == d.TeamSide && !(SubOnDbId != d.SubOnDbId) && !(SubOffDbId != d.SubOffDbId) && Silent == d.Silent;
         }
 
         public override int GetHashCode()

@@ -74,8 +74,8 @@ namespace Sdk.Ebx {
         public override bool Equals(object obj) {
             if(ReferenceEquals(obj, null) || !(obj is TargetTrackingInfo)) return false;
             TargetTrackingInfo d = (TargetTrackingInfo)obj;
-            return ReferenceEquals(this.MinTrackedPos, d.MinTrackedPos) &&
-                   ReferenceEquals(this.MaxTrackedPos, d.MaxTrackedPos) &&
+            return object.Equals(this.MinTrackedPos, d.MinTrackedPos) &&
+                   object.Equals(this.MaxTrackedPos, d.MaxTrackedPos) &&
                    this.SlcType == d.SlcType &&
                    this.DeadZone == d.DeadZone &&
                    this.MaxAngularVelocity == d.MaxAngularVelocity;

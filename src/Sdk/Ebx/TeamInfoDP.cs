@@ -345,12 +345,12 @@ namespace Sdk.Ebx
 			
 			// Only the int and string fields compare by value; a copy with fresh sub-records never
 			// equals the original.
-			return (object)this.TeamName == (object)d.TeamName
-				&& (object)this.LeagueName == (object)d.LeagueName
+			return object.Equals(this.TeamName, d.TeamName)
+				&& object.Equals(this.LeagueName, d.LeagueName)
 				&& (string)this.ClubRank == (string)d.ClubRank
 				&& (string)this.FormationType == (string)d.FormationType
-				&& (object)this.GoalieKitInfo == (object)d.GoalieKitInfo
-				&& (object)this.KitInfo == (object)d.KitInfo
+				&& object.Equals(this.GoalieKitInfo, d.GoalieKitInfo)
+				&& object.Equals(this.KitInfo, d.KitInfo)
 				&& (object)this.TeamColour1 == (object)d.TeamColour1
 				&& (object)this.TeamColour3 == (object)d.TeamColour3
 				&& (object)this.TeamColour2 == (object)d.TeamColour2

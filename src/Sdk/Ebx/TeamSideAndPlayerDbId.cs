@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 			var d = (TeamSideAndPlayerDbId)obj;
 			
 			return this.TeamSide == d.TeamSide
-				&& (object)this.PlayerDbId == (object)d.PlayerDbId;
+				&& object.Equals(this.PlayerDbId, d.PlayerDbId);
 		}
 		public override int GetHashCode()
 		{

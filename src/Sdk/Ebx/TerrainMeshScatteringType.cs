@@ -634,7 +634,7 @@ namespace Sdk.Ebx
 
             // ParameterHandle is compared with ==, so the result depends on how
             // ParamDbKeySerialized defines that operator.
-            return ParameterName == o.ParameterName && ParameterHandle == o.ParameterHandle && ParameterType == o.ParameterType;
+            return ParameterName == o.ParameterName && object.Equals(ParameterHandle, o.ParameterHandle) && ParameterType == o.ParameterType;
         }
 
         public override int GetHashCode()

@@ -1043,23 +1043,23 @@ namespace Sdk.Ebx {
 			// The vector members are cast to object before ==, so they are compared as references
 			// rather than by their components. Float members use ==, under which NaN never equals
 			// itself. A state holding a NaN is therefore never equal even to itself.
-			return (object)Gaussian5Color == (object)d.Gaussian5Color
-				&& (object)CamTarget == (object)d.CamTarget
-				&& (object)CamAABBmax == (object)d.CamAABBmax
-				&& (object)LensDirtFactor == (object)d.LensDirtFactor
-				&& (object)LensDirtExponent == (object)d.LensDirtExponent
-				&& (object)Gaussian2Color == (object)d.Gaussian2Color
-				&& (object)LensDirtBias == (object)d.LensDirtBias
-				&& (object)CamAABBmin == (object)d.CamAABBmin
-				&& (object)Gaussian4Color == (object)d.Gaussian4Color
-				&& (object)Gaussian1Color == (object)d.Gaussian1Color
-				&& (object)Gaussian3Color == (object)d.Gaussian3Color
-				&& (object)BloomScale == (object)d.BloomScale
+			return object.Equals(Gaussian5Color, d.Gaussian5Color)
+				&& object.Equals(CamTarget, d.CamTarget)
+				&& object.Equals(CamAABBmax, d.CamAABBmax)
+				&& object.Equals(LensDirtFactor, d.LensDirtFactor)
+				&& object.Equals(LensDirtExponent, d.LensDirtExponent)
+				&& object.Equals(Gaussian2Color, d.Gaussian2Color)
+				&& object.Equals(LensDirtBias, d.LensDirtBias)
+				&& object.Equals(CamAABBmin, d.CamAABBmin)
+				&& object.Equals(Gaussian4Color, d.Gaussian4Color)
+				&& object.Equals(Gaussian1Color, d.Gaussian1Color)
+				&& object.Equals(Gaussian3Color, d.Gaussian3Color)
+				&& object.Equals(BloomScale, d.BloomScale)
 				&& LensDirtTexture == d.LensDirtTexture
 				&& FFTKernelTexture == d.FFTKernelTexture
-				&& (object)ImportanceAreaOffset == (object)d.ImportanceAreaOffset
-				&& (object)ClarityLuminanceRange == (object)d.ClarityLuminanceRange
-				&& (object)DecreasingImportanceRange == (object)d.DecreasingImportanceRange
+				&& object.Equals(ImportanceAreaOffset, d.ImportanceAreaOffset)
+				&& object.Equals(ClarityLuminanceRange, d.ClarityLuminanceRange)
+				&& object.Equals(DecreasingImportanceRange, d.DecreasingImportanceRange)
 				&& ChromostereopsisOffset == d.ChromostereopsisOffset
 				&& ClarityIntensity == d.ClarityIntensity
 				&& ExposureCompensation == d.ExposureCompensation

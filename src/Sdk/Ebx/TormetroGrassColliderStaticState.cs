@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 			if (null == obj || !(obj is TormetroGrassColliderStaticState))
 				return false;
 			var c = (TormetroGrassColliderStaticState)obj;
-			return WearBoneIndices == c.WearBoneIndices
+			return object.Equals(WearBoneIndices, c.WearBoneIndices)
 				&& FieldFlagChanged0 == c.FieldFlagChanged0
 				&& IsGoalie == c.IsGoalie
 				;

@@ -12,7 +12,7 @@ namespace Sdk.Ebx
 		{
 			if (obj == null || !(obj is Transform)) return false;
 			Transform t = (Transform)obj;
-			return ReferenceEquals(Translation, t.Translation) && ReferenceEquals(Rotation, t.Rotation) && ReferenceEquals(Scale, t.Scale);
+			return object.Equals(Translation, t.Translation) && object.Equals(Rotation, t.Rotation) && object.Equals(Scale, t.Scale);
 		}
 		public override int GetHashCode()
 		{

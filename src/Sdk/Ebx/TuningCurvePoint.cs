@@ -60,9 +60,9 @@ namespace Sdk.Ebx
                 return false;
 
             TuningCurvePoint o = (TuningCurvePoint)obj;
-            return (object)Position == (object)o.Position
-                && (object)InTangent == (object)o.InTangent
-                && (object)OutTangent == (object)o.OutTangent
+            return object.Equals(Position, o.Position)
+                && object.Equals(InTangent, o.InTangent)
+                && object.Equals(OutTangent, o.OutTangent)
                 && InterpolationType == o.InterpolationType;
         }
 

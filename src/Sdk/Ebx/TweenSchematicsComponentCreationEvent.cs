@@ -32,7 +32,7 @@ namespace Sdk.Ebx
                 return false;
 
             TweenSchematicsComponentCreationEvent o = (TweenSchematicsComponentCreationEvent)obj;
-            return (object)EntityHandle == (object)o.EntityHandle;
+            return object.Equals(EntityHandle, o.EntityHandle);
         }
 
         public override int GetHashCode()

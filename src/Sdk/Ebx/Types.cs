@@ -177,7 +177,7 @@ namespace Sdk.Ebx
 			// Key is compared by reference, so two entries holding equal but separate
 			// key objects are unequal. A hash built from Key's value hash may still match for such
 			// entries, which is allowed because equal hashes don't require equality.
-			return Value == d.Value && ReferenceEquals(Key, d.Key) && EventHash == d.EventHash && PropertyHash == d.PropertyHash && Flags == d.Flags;
+			return Value == d.Value && object.Equals(Key, d.Key) && EventHash == d.EventHash && PropertyHash == d.PropertyHash && Flags == d.Flags;
 		}
 
 		public override int GetHashCode()

@@ -39,7 +39,7 @@ namespace Sdk.Ebx
             UiChangedEvent o = (UiChangedEvent)obj;
             return (
                 widgetId == o.widgetId && 
-                widgetHandle == o.widgetHandle && 
+                object.Equals(widgetHandle, o.widgetHandle) && 
                 widgetName == o.widgetName && 
                 uiChangedEventType == o.uiChangedEventType);
         }

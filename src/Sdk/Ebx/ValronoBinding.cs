@@ -92,7 +92,7 @@ namespace Sdk.Ebx
 				return false;
 				
 			ValronoBinding rhs = (ValronoBinding)obj;
-			return (ResetController == rhs.ResetController && DisableControllerUpdate == rhs.DisableControllerUpdate && AnimatableInstanceId == rhs.AnimatableInstanceId && PixelSize == rhs.PixelSize && DisablePoseUpdate == rhs.DisablePoseUpdate && DistanceFromCamera == rhs.DistanceFromCamera && HadVisualUpdate == rhs.HadVisualUpdate);
+			return (object.Equals(ResetController, rhs.ResetController) && object.Equals(DisableControllerUpdate, rhs.DisableControllerUpdate) && object.Equals(AnimatableInstanceId, rhs.AnimatableInstanceId) && object.Equals(PixelSize, rhs.PixelSize) && object.Equals(DisablePoseUpdate, rhs.DisablePoseUpdate) && object.Equals(DistanceFromCamera, rhs.DistanceFromCamera) && object.Equals(HadVisualUpdate, rhs.HadVisualUpdate));
 		}
 		
 		public override int GetHashCode()

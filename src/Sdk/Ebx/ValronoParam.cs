@@ -103,7 +103,7 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is ValronoParam))
 				return false;
 			ValronoParam o = (ValronoParam)obj;
-			return (object)PlayerCoverageScaleFactor == (object)o.PlayerCoverageScaleFactor && (object)coverage_2 == (object)o.coverage_2 && (object)coverage_0 == (object)o.coverage_0 && (object)coverage_1 == (object)o.coverage_1 && RenderFxMaterial == o.RenderFxMaterial;
+			return object.Equals(PlayerCoverageScaleFactor, o.PlayerCoverageScaleFactor) && object.Equals(coverage_2, o.coverage_2) && object.Equals(coverage_0, o.coverage_0) && object.Equals(coverage_1, o.coverage_1) && RenderFxMaterial == o.RenderFxMaterial;
 		}
 
 		/// <summary>

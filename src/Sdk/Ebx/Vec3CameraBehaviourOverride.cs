@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 			var d = (Vec3CameraBehaviourOverride)obj;
 			// Value is compared by reference, so two overrides with separate but identical Value
 			// objects are not equal.
-			return ReferenceEquals(Value, d.Value) &&
+			return object.Equals(Value, d.Value) &&
 				PropertyId == d.PropertyId;
 		}
 

@@ -62,10 +62,10 @@ namespace Sdk.Ebx
                 return false;
 
             VegetationAttachedPhysicsShape val = (VegetationAttachedPhysicsShape)obj;
-            return (object)Offset == (object)val.Offset
+            return object.Equals(Offset, val.Offset)
                 && Bone == val.Bone
                 && ShapePreset == val.ShapePreset
-                && (object)Material == (object)val.Material
+                && object.Equals(Material, val.Material)
                 && Radius == val.Radius;
         }
 

@@ -194,22 +194,22 @@ namespace Sdk.Ebx
             var other = obj as VehicleEntryListenerBinding;
             // Uses the == operator of AntRef, not Equals. GetHashCode must stay in step with this,
             // so any field added here must also be mixed into the hash below.
-            return VehicleEntryForceX == other.VehicleEntryForceX
-                && VehicleEntryForceZ == other.VehicleEntryForceZ
-                && InVehicle == other.InVehicle
-                && VehicleEntryChooserIndex == other.VehicleEntryChooserIndex
-                && InOpenEntry == other.InOpenEntry
-                && VehicleEntryRotation == other.VehicleEntryRotation
-                && VehicleOpenEntryIndex == other.VehicleOpenEntryIndex
-                && VehicleEntryRoll == other.VehicleEntryRoll
-                && InVehicleRetrigger == other.InVehicleRetrigger
-                && VehicleEntryFire == other.VehicleEntryFire
-                && VehicleEntryRelativeYaw == other.VehicleEntryRelativeYaw
-                && VehicleEntryIndexUpdated == other.VehicleEntryIndexUpdated
-                && VehicleEntryIndex == other.VehicleEntryIndex
-                && VehicleEntryYaw == other.VehicleEntryYaw
-                && VehicleEntryPitch == other.VehicleEntryPitch
-                && VehicleEntryForceY == other.VehicleEntryForceY;
+            return object.Equals(VehicleEntryForceX, other.VehicleEntryForceX)
+                && object.Equals(VehicleEntryForceZ, other.VehicleEntryForceZ)
+                && object.Equals(InVehicle, other.InVehicle)
+                && object.Equals(VehicleEntryChooserIndex, other.VehicleEntryChooserIndex)
+                && object.Equals(InOpenEntry, other.InOpenEntry)
+                && object.Equals(VehicleEntryRotation, other.VehicleEntryRotation)
+                && object.Equals(VehicleOpenEntryIndex, other.VehicleOpenEntryIndex)
+                && object.Equals(VehicleEntryRoll, other.VehicleEntryRoll)
+                && object.Equals(InVehicleRetrigger, other.InVehicleRetrigger)
+                && object.Equals(VehicleEntryFire, other.VehicleEntryFire)
+                && object.Equals(VehicleEntryRelativeYaw, other.VehicleEntryRelativeYaw)
+                && object.Equals(VehicleEntryIndexUpdated, other.VehicleEntryIndexUpdated)
+                && object.Equals(VehicleEntryIndex, other.VehicleEntryIndex)
+                && object.Equals(VehicleEntryYaw, other.VehicleEntryYaw)
+                && object.Equals(VehicleEntryPitch, other.VehicleEntryPitch)
+                && object.Equals(VehicleEntryForceY, other.VehicleEntryForceY);
         }
 
         /// <summary>

@@ -33,7 +33,7 @@ namespace Sdk.Ebx
             var d = (VertexShaderRuntimeTexture)obj;
 
             if (Texture != d.Texture) return false;
-            if (ShaderParameterHandle != d.ShaderParameterHandle) return false;
+            if (!object.Equals(ShaderParameterHandle, d.ShaderParameterHandle)) return false;
 
             return true;
         }

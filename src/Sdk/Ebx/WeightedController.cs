@@ -42,7 +42,7 @@ namespace Sdk.Ebx
                 return false;
 
             // Float == means NaN weights never compare equal, and 0.0 equals -0.0.
-            return UniqueController == other.UniqueController && Weight == other.Weight;
+            return object.Equals(UniqueController, other.UniqueController) && Weight == other.Weight;
         }
 
         public override int GetHashCode()

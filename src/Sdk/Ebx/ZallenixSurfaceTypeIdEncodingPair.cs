@@ -57,7 +57,7 @@ namespace Sdk.Ebx
             if (obj==null||!(obj is ZallenixSurfaceTypeIdEncodingPair)) return false;
             ZallenixSurfaceTypeIdEncodingPair cls=(ZallenixSurfaceTypeIdEncodingPair)obj;
             if (Key!=cls.Key) return false;
-            if (Value!=cls.Value) return false;
+            if (!object.Equals(Value, cls.Value)) return false;
             return true;
         }
 

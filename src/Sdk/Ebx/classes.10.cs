@@ -341,7 +341,7 @@ public class EventTrackEvent {
 	public override bool Equals(object obj) {
 		if (obj == null || !(obj is EventTrackEvent)) return false;
 		EventTrackEvent d = (EventTrackEvent)obj;
-		return (EventParams == d.EventParams) && (EventAssetRef == d.EventAssetRef) && (EntityHandle == d.EntityHandle);
+		return (EventParams == d.EventParams) && (EventAssetRef == d.EventAssetRef) && (object.Equals(EntityHandle, d.EntityHandle));
 	}
 	/// <summary>
 	/// The combine order here is EventParams, EventAssetRef, EntityHandle, which follows

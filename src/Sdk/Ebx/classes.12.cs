@@ -191,7 +191,7 @@ namespace Sdk.Ebx {
 			// BaseMappingData must be the very same BlendMappingData instance. A value-equal copy
 			// fails here even though BlendMappingData overrides Equals. The four floats use ==, so
 			// a NaN bound makes a record unequal to itself.
-			return object.ReferenceEquals(BaseMappingData, val.BaseMappingData) && (string)BaseFieldName == (string)val.BaseFieldName && (string)BarycentricFieldName == (string)val.BarycentricFieldName && MaxBarycentricValue == val.MaxBarycentricValue && MinBarycentricValue == val.MinBarycentricValue && MinBaseValue == val.MinBaseValue && MaxBaseValue == val.MaxBaseValue;
+			return object.Equals(BaseMappingData, val.BaseMappingData) && (string)BaseFieldName == (string)val.BaseFieldName && (string)BarycentricFieldName == (string)val.BarycentricFieldName && MaxBarycentricValue == val.MaxBarycentricValue && MinBarycentricValue == val.MinBarycentricValue && MinBaseValue == val.MinBaseValue && MaxBaseValue == val.MaxBaseValue;
 		}
 		public override int GetHashCode() {
 			// Seven fields are folded into the hash in the same order as Equals. The float hashes

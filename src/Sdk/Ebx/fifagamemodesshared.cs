@@ -262,7 +262,7 @@ namespace Sdk.Ebx {
 
 			var __o = (ManagerDatabaseData)obj;
 			return
-				TeamSide.Equals(__o.TeamSide) && Gender.Equals(__o.Gender) && Height.Equals(__o.Height) && ((object)DbId == (object)__o.DbId) && Personality.Equals(__o.Personality) && BodyTypeId.Equals(__o.BodyTypeId) && IsLicensed.Equals(__o.IsLicensed)
+				TeamSide.Equals(__o.TeamSide) && Gender.Equals(__o.Gender) && Height.Equals(__o.Height) && (object.Equals(DbId, __o.DbId)) && Personality.Equals(__o.Personality) && BodyTypeId.Equals(__o.BodyTypeId) && IsLicensed.Equals(__o.IsLicensed)
 			;
 		}
 

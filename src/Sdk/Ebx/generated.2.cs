@@ -252,7 +252,7 @@ namespace Sdk.Ebx
 
             // SlotEntityHandle is compared by reference, so two copies with the same handle
             // contents are unequal unless they share one EcsEntityHandle instance.
-            if (!ReferenceEquals(this.SlotEntityHandle, o.SlotEntityHandle)) return false;
+            if (!object.Equals(this.SlotEntityHandle, o.SlotEntityHandle)) return false;
             // Both sides are cast to string so the comparison is by text content rather than by
             // CString reference.
             if ((string)this.View != (string)o.View) return false;

@@ -50,7 +50,7 @@ namespace Sdk.Ebx
                 return false;
 
             var val = (TeamDatabaseData)obj;
-            return Difficulty == val.Difficulty && OverallSkill == val.OverallSkill && OffensiveRate == val.OffensiveRate && FieldFlagChange0 == val.FieldFlagChange0;
+            return object.Equals(Difficulty, val.Difficulty) && OverallSkill == val.OverallSkill && OffensiveRate == val.OffensiveRate && FieldFlagChange0 == val.FieldFlagChange0;
         }
         /// <summary>
         /// FNV-style combine. Each field hash is XORed in after multiplying by 16777619, and
