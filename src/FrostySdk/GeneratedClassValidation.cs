@@ -96,9 +96,9 @@ namespace FrostySdk {
 
 			/// <summary>
 			/// Two references are equal only when all five fields match, including
-			/// PlotFlagReference; that comparison uses its == operator, which may be reference
-			/// equality unless that type overloads it. Any field added to this class has to be
-			/// added here and in GetHashCode too, or equal objects could hash differently.
+			/// PlotFlagReference, which is compared by value through its own Equals. Any field
+			/// added to this class has to be added here and in GetHashCode too, or equal objects
+			/// could hash differently.
 			/// </summary>
 			public override bool Equals(object obj) {
 				if (obj == null || !(obj is PlotConditionReference))

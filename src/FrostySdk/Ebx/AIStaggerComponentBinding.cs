@@ -75,8 +75,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Equality is field by field with ==, so it holds only as far as AntRef's own == compares
-		/// values.
+		/// Equality is field by field, each AntRef compared by value through its own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -848,8 +848,8 @@ namespace FrostySdk.Ebx
 				return false;
 			AimingSimDynamicState val = (AimingSimDynamicState)obj;
 			// The float properties are compared with ==, so a NaN in any of them makes Equals
-			// return false, even when an object is compared with itself. Object, struct and enum
-			// properties use whatever == their types define.
+			// return false, even when an object is compared with itself. Nested records compare
+			// through their own Equals, other properties through their types' ==.
 			return object.Equals(AimingEnvironmentTarget, val.AimingEnvironmentTarget)
 				&& CharacterEntitySpaceComponentTransform == val.CharacterEntitySpaceComponentTransform
 				&& LockAimTransform == val.LockAimTransform

@@ -59,8 +59,7 @@ namespace FrostySdk.Ebx
 		protected MaterialDecl _DamageMaterial = new MaterialDecl();
 
 		/// <summary>
-		/// The material is compared by reference, so two elements with equal but separate materials
-		/// are not equal.
+		/// The material is compared by value through its own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -84,7 +83,7 @@ namespace FrostySdk.Ebx
 			hash = (hash * (int)16777619) ^ DoTTickDamage.GetHashCode();
 			hash = (hash * (int)16777619) ^ DoTSuppressionValue.GetHashCode();
 			hash = (hash * (int)16777619) ^ DoTSuppressionType.GetHashCode();
-			// The material's own hash is used here, while Equals compares it by reference; keep
+			// The material's own hash is used here, as Equals compares it by value; keep
 			// the two consistent if either changes.
 			hash = (hash * (int)16777619) ^ DamageMaterial.GetHashCode();
 			return hash;

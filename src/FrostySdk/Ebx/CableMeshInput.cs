@@ -37,8 +37,7 @@ namespace FrostySdk.Ebx
 		#region -- Methods --
 
 		/// <summary>
-		/// Both members compare by reference, so two inputs built separately with equal values are
-		/// not equal.
+		/// Data compares by value through its own Equals; References compares by reference.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -43,8 +43,7 @@ namespace FrostySdk.Ebx
 		#region -- Methods --
 
 		/// <summary>
-		/// Shader is compared with ==, so unless its type overloads the operator, two distinct but
-		/// equal shader structs count as unequal.
+		/// Shader is compared by value through its own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -81,9 +81,9 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is ChallengeDto))
 				return false;
 			var o = (ChallengeDto)obj;
-			// Strings compare by value after a cast to string. The lists, durations, reward and
-			// customAttributes compare with ==, which matches on reference unless those types
-			// overload it. Two loaded copies with equal contents can therefore differ.
+			// Strings compare by value after a cast to string, durations and reward through their
+			// own Equals. The lists and customAttributes compare with ==, which matches on
+			// reference unless those types overload it; equal copies can therefore differ.
 			return (string)i18nTitle == (string)o.i18nTitle && (string)i18nDescription == (string)o.i18nDescription && (string)challengeId == (string)o.challengeId && (string)name == (string)o.name && categories == o.categories && parents == o.parents && counters == o.counters && progress == o.progress && object.Equals(availableDuration, o.availableDuration) && object.Equals(visibleDuration, o.visibleDuration) && pointValue == o.pointValue && object.Equals(reward, o.reward) && customAttributes == o.customAttributes && community == o.community && enabled == o.enabled;
 		}
 		public override int GetHashCode()

@@ -21,8 +21,8 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is CharacterStateControllerStateList))
                 return false;
             CharacterStateControllerStateList o = (CharacterStateControllerStateList)obj;
-            // Equality and hashing both go through SlotList. The == here uses reference equality
-            // unless the type overloads it, and this type does not.
+            // Equality and hashing both go through SlotList, compared by value through its own
+            // Equals.
             return object.Equals(SlotList, o.SlotList);
         }
 

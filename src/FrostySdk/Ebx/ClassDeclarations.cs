@@ -685,8 +685,7 @@ namespace FrostySdk.Ebx
 		{
 			if (obj == null || !(obj is UIDrawEulaCommandStaticState)) return false;
 			UIDrawEulaCommandStaticState val = (UIDrawEulaCommandStaticState)obj;
-			// Config is compared with ==. UICustomTextConfig overrides Equals but not the ==
-			// operator.
+			// Config is compared by value through UICustomTextConfig's own Equals.
 			return object.Equals(Config, val.Config) && BlendMode == val.BlendMode && LineBreakSpacing == val.LineBreakSpacing && ParagraphSpacing == val.ParagraphSpacing && FieldFlagChanged0 == val.FieldFlagChanged0;
 		}
 

@@ -479,9 +479,8 @@ namespace FrostySdk.Ebx
                 return false;
 
             NetObjectSystemDebugSettings cls = (NetObjectSystemDebugSettings)obj;
-            // FragmentationDebug is compared with ==, which on a class without an overloaded
-            // operator is a reference check, while the filter text is compared by value through
-            // its string conversion.
+            // FragmentationDebug is compared by value through its own Equals, and the filter text
+            // by value through its string conversion.
             return object.Equals(FragmentationDebug, cls.FragmentationDebug)
 && (string)IncomingReplicationStatusReportFilter == (string)cls.IncomingReplicationStatusReportFilter
 && ReportReplicationWarningsAfterFrames == cls.ReportReplicationWarningsAfterFrames

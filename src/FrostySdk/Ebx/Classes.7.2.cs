@@ -475,8 +475,7 @@ namespace FrostySdk.Ebx
 				return false;
 	
 			TelemetryAssets o = (TelemetryAssets)obj;
-			// Nested records compare by reference, so this ignores their own Equals; two assets
-			// with equal but distinct nested objects differ.
+			// Nested records compare by value through their own Equals.
 			return (object.Equals(currencies, o.currencies) && object.Equals(items, o.items));
 		}
 
@@ -646,8 +645,7 @@ namespace FrostySdk.Ebx
 				return false;
 	
 			TelemetryCurrencyObject o = (TelemetryCurrencyObject)obj;
-			// Reference comparison: two objects are equal only when they share one currencies
-			// instance.
+			// Value comparison: currencies is compared through its own Equals.
 			return (object.Equals(currencies, o.currencies));
 		}
 

@@ -118,8 +118,8 @@ namespace FrostySdk.Ebx
 
 
 		/// <summary>
-		/// Returns false for null and for any other type. Concept and InputTextReference are
-		/// compared with ==, and the texture ID is cast to string so the text is compared. If a
+		/// Returns false for null and for any other type. Concept uses ==, InputTextReference
+		/// its own Equals, and the texture ID is cast to string so the text is compared. If a
 		/// member is added here, add it to GetHashCode as well, or equal instances may hash
 		/// differently.
 		/// </summary>

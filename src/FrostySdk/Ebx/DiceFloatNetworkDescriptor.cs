@@ -55,8 +55,7 @@ namespace FrostySdk.Ebx
         }
 
         /// <summary>
-        /// Quantization compares by reference, so descriptors match only when they share the same
-        /// quantization object.
+        /// Quantization compares by value through its own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -55,7 +55,7 @@ namespace FrostySdk.Ebx
         }
 
         /// <summary>
-        /// Quantization compares by reference, not by QuatScale.
+        /// Quantization compares by its QuatScale value.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -138,9 +138,8 @@ namespace FrostySdk.Ebx
 		public bool SidechainEnabled { get => _SidechainEnabled; set => _SidechainEnabled = value; }
 
 		/// <summary>
-		/// Two states are equal only when every field matches. KernelState is compared by
-		/// reference, so two different kernel objects with identical contents still make the states
-		/// unequal.
+		/// Two states are equal only when every field matches. KernelState is compared by value
+		/// through its own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

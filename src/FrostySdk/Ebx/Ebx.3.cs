@@ -463,8 +463,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// All four channel quantizations must match. If FloatNetworkQuantization does not override
-		/// ==, this compares references, not contents.
+		/// All four channel quantizations must match, each by value through its own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
         {

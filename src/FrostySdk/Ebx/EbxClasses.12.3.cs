@@ -400,8 +400,7 @@ namespace FrostySdk.Ebx
 				return false;
 			
 			UIDrawPlainTextCommandStaticState val = obj as UIDrawPlainTextCommandStaticState;
-			// Config is compared with UITextCommandConfig.Equals only if that type overloads `==`.
-			// Otherwise this is reference equality, so separate but identical configs differ.
+			// Config is compared by value through UITextCommandConfig.Equals.
 			return object.Equals(Config, val.Config) && KeyboardFontColor == val.KeyboardFontColor && KeyboardRectangleColor == val.KeyboardRectangleColor && StyleMapConfig == val.StyleMapConfig && AnimationAsset == val.AnimationAsset && BlurLightnessSettings == val.BlurLightnessSettings && MinimumFontSize == val.MinimumFontSize && LocalPlayerId == val.LocalPlayerId && Dummy == val.Dummy && FieldFlagChanged0 == val.FieldFlagChanged0 && UseFontColor == val.UseFontColor && BlurredFill == val.BlurredFill;
 		}
 

@@ -96,9 +96,9 @@ namespace FrostySdk.Ebx
 				return false;
 
 			UIDrawScanlineRegularPolygonCommandDynamicState val = (UIDrawScanlineRegularPolygonCommandDynamicState)obj;
-			// Nested params and Vec4 values are compared with `==`, so the result depends on how
-			// those types define that operator. Any field added to the record must be added here
-			// and to GetHashCode, or equal objects may hash differently.
+			// Nested params compare by value through their own Equals, Vec4 values with `==`.
+			// Any field added to the record must be added here and to GetHashCode, or equal
+			// objects may hash differently.
 			return (Rect == val.Rect) &&
 				(Color == val.Color) &&
 				(object.Equals(VectorPolygonDynamicParams, val.VectorPolygonDynamicParams)) &&

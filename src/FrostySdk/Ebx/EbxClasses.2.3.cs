@@ -130,16 +130,13 @@ namespace FrostySdk.Ebx {
             if (obj == null || obj is AIPhysicsDrivenAnimationBinding == false) return false;
             
             var inst = (AIPhysicsDrivenAnimationBinding)obj;
-            // Equality compares every AntRef by reference through the object casts, so two
-            // bindings with equal but separately created AntRef values are not equal; only
-            // instances sharing the same sixteen AntRef objects compare true.
+            // Equality compares every AntRef by value through its own Equals.
             return object.Equals(IsAnimationControlled, inst.IsAnimationControlled) && object.Equals(AntCurrentSpeed, inst.AntCurrentSpeed) && object.Equals(Translation, inst.Translation) && object.Equals(RotationQuat, inst.RotationQuat) && object.Equals(OutMovementSpeed, inst.OutMovementSpeed) && object.Equals(OutRelativeMove, inst.OutRelativeMove) && object.Equals(OutFacingAngle, inst.OutFacingAngle) && object.Equals(OutRelativeFacingAngle, inst.OutRelativeFacingAngle) && object.Equals(IsPhysicsDrivenBehavior, inst.IsPhysicsDrivenBehavior) && object.Equals(EnablePhysicsMotion, inst.EnablePhysicsMotion) && object.Equals(EnableSteering, inst.EnableSteering) && object.Equals(Sprint, inst.Sprint) && object.Equals(GunDown, inst.GunDown) && object.Equals(AimPitch, inst.AimPitch) && object.Equals(AiAimPitchValue, inst.AiAimPitchValue) && object.Equals(AiHasFocusAim, inst.AiHasFocusAim);
         }
 
         /// <summary>
-        /// The hash uses each AntRef's own GetHashCode, while Equals uses reference identity, so
-        /// two bindings that compare equal always hash equal, but equal-looking ones may still
-        /// differ in both.
+        /// The hash uses each AntRef's own GetHashCode, as Equals uses its own Equals, so two
+        /// bindings that compare equal always hash equal.
         /// </summary>
         public override int GetHashCode() {
             // The seed and multiplier are the 32-bit FNV offset basis and prime; unchecked
@@ -229,7 +226,7 @@ namespace FrostySdk.Ebx {
             if (obj == null || obj is AISharedBinding == false) return false;
             
             var inst = (AISharedBinding)obj;
-            // As with the larger binding, both slots are compared by reference, not by value.
+            // As with the larger binding, both slots are compared by value.
             return object.Equals(RelativeAim, inst.RelativeAim) && object.Equals(DesiredSteering, inst.DesiredSteering);
         }
 
@@ -533,7 +530,7 @@ namespace FrostySdk.Ebx {
             if (obj == null || obj is BattleAIProjectileBinding == false) return false;
             
             var inst = (BattleAIProjectileBinding)obj;
-            // Equality holds only when both records share the same AntRef instance.
+            // Equality holds only when both records hold equal AntRef values.
             return object.Equals(ProjectileFiringState, inst.ProjectileFiringState);
         }
 

@@ -410,9 +410,7 @@ public class SetActiveCharacterRequestData
 			return false;
 
 		SetActiveCharacterRequestData inst = (SetActiveCharacterRequestData)obj;
-		// Uses the == operator on the parameters class, which does not overload it, so this
-		// compares references; two requests holding separate but equal parameter objects are
-		// unequal here.
+		// Compares the parameters by value through their own Equals.
 		return (object.Equals(parameters, inst.parameters));
 	}
 
@@ -420,8 +418,7 @@ public class SetActiveCharacterRequestData
 	{
 		int result = -2128831035;
 		// The cast to object calls the overridden GetHashCode of the parameters, which hashes the
-		// characterId text, so the hash can agree for requests that Equals treats as different.
-		// That is allowed; the reverse would not be.
+		// characterId text, the same text their Equals compares.
 		result = result * 16777619 ^ ((object)parameters).GetHashCode();
 		return result;
 	}
@@ -510,7 +507,7 @@ public class SetCharacterAppearanceRequestData
 			return false;
 
 		SetCharacterAppearanceRequestData inst = (SetCharacterAppearanceRequestData)obj;
-		// Both fields must match. parameters is compared by reference, as in the other request
+		// Both fields must match. parameters is compared by value, as in the other request
 		// types, and payload through the PointerRef equality operator.
 		return (object.Equals(parameters, inst.parameters) && payload == inst.payload);
 	}

@@ -918,8 +918,8 @@ namespace FrostySdk.Ebx
 		{
 			if (obj == null || !(obj is TelemetryGameEndCustomHeader)) return false;
 			TelemetryGameEndCustomHeader inst = (TelemetryGameEndCustomHeader)obj;
-			// The nested records and the list are compared by reference. Two headers with equal
-			// but separate settings objects are not equal.
+			// The nested records are compared by value through their own Equals, the list by
+			// reference.
 			if (!object.Equals(match_settings, inst.match_settings))
 				return false;
 			if (!object.Equals(match_results, inst.match_results))
@@ -1143,8 +1143,7 @@ namespace FrostySdk.Ebx
 		{
 			if (obj == null || !(obj is TelemetryMatchSettingsCustomHeader)) return false;
 			TelemetryMatchSettingsCustomHeader inst = (TelemetryMatchSettingsCustomHeader)obj;
-			// As in the game-end header, the nested settings object is compared by reference, so
-			// copying a header's values into a new object does not make the two equal.
+			// As in the game-end header, the nested settings object is compared by value.
 			if (!object.Equals(match_settings, inst.match_settings))
 				return false;
 			return true;

@@ -707,8 +707,8 @@ namespace FrostySdk.Ebx
 				return false;
 
 			FootballBannerDecalDynamicState type = (FootballBannerDecalDynamicState)obj;
-			// Equality compares the two nested state values with ==, so it follows whatever
-			// equality those types define, plus the single changed-flag byte.
+			// Equality compares the two nested states by value through their own Equals, plus
+			// the single changed-flag byte.
 			return object.Equals(BannerState, type.BannerState) && object.Equals(CommonState, type.CommonState) && FieldFlagChanged0 == type.FieldFlagChanged0;
 		}
 

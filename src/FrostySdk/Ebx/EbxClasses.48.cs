@@ -60,9 +60,8 @@ namespace FrostySdk.Ebx
 				return false;
 
 			DeathBinding val = (DeathBinding)obj;
-			// Equality compares the five AntRef values with ==, so it depends on how AntRef
-			// defines that operator; GetHashCode must stay in step with it, or equal bindings
-			// could hash differently.
+			// Equality compares the five AntRef values through AntRef's own Equals; GetHashCode
+			// must stay in step with it, or equal bindings could hash differently.
 			return object.Equals(this.CollisionLeft, val.CollisionLeft) && object.Equals(this.CollisionRight, val.CollisionRight) && object.Equals(this.CollisionFront, val.CollisionFront) && object.Equals(this.CollisionBack, val.CollisionBack) && object.Equals(this.RagdollDeath, val.RagdollDeath);
 		}
 

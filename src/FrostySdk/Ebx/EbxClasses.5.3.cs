@@ -505,9 +505,8 @@ namespace FrostySdk.Ebx
         #endregion
 
         /// <summary>
-        /// Equality compares the two AntRef fields with ==, so it is only as strict as that
-        /// operator on AntRef; GetHashCode must keep hashing the same fields for dictionaries to
-        /// work.
+        /// Equality compares the two AntRef fields by value through AntRef's own Equals;
+        /// GetHashCode must keep hashing the same fields for dictionaries to work.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -479,7 +479,7 @@ namespace FrostySdk.Ebx
         }
 
         /// <summary>
-        /// Content is compared by reference through the object cast. The other members are value
+        /// Content is compared by value through its own Equals. The other members are value
         /// comparisons.
         /// </summary>
         public override bool Equals(object obj)

@@ -25,8 +25,7 @@ namespace FrostySdk.Ebx
 
 			ExternalDrivingCameraParameters o = (ExternalDrivingCameraParameters)obj;
 			// Floats are compared with ==, so a NaN in any float field makes a record unequal even
-			// to itself. Members cast to object are compared with the == operator on object rather
-			// than by contents.
+			// to itself. Nested members are compared by value through their own Equals.
 			return (object.Equals(ImpactShakeParams, o.ImpactShakeParams) && object.Equals(CenteringSprings, o.CenteringSprings) && object.Equals(LocalLookAtPosition, o.LocalLookAtPosition) && object.Equals(LocalPivotPosition, o.LocalPivotPosition) && object.Equals(LocalRestPosition, o.LocalRestPosition) && object.Equals(AccelerationMovement, o.AccelerationMovement) && object.Equals(SpeedBasedMovement, o.SpeedBasedMovement) && object.Equals(CameraRoll, o.CameraRoll) && object.Equals(YawSpringModification, o.YawSpringModification) && object.Equals(DecelerationPitchChange, o.DecelerationPitchChange) && object.Equals(GradientAdjustments, o.GradientAdjustments) && object.Equals(SpeedBasedHeightChange, o.SpeedBasedHeightChange) && MaxFieldOfView == o.MaxFieldOfView && MinFieldOfView == o.MinFieldOfView && NitrousAdditionalFOV == o.NitrousAdditionalFOV && SurfaceNoiseMultiplier == o.SurfaceNoiseMultiplier && YawDriftSpring == o.YawDriftSpring && CenteringSpringsCount == o.CenteringSpringsCount && LocalLookAtPositionCount == o.LocalLookAtPositionCount && LocalPivotPositionCount == o.LocalPivotPositionCount && LocalRestPositionCount == o.LocalRestPositionCount && FOV_Increase_End_Speed_MPH == o.FOV_Increase_End_Speed_MPH && FOV_Increase_Start_Speed_MPH == o.FOV_Increase_Start_Speed_MPH);
 		}
 

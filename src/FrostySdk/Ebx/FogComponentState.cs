@@ -1003,8 +1003,8 @@ namespace FrostySdk.Ebx
 		protected bool _ParticipatingMediaEnable = false;
 
         /// <summary>
-        /// Two states are equal only if every field compares equal with ==. Each comparison uses
-        /// whatever == means for that field's type. The float comparisons use IEEE equality. The
+        /// Two states are equal only if every field matches: both media by their own Equals, the
+        /// rest with their type's ==. The float comparisons use IEEE equality. The
         /// first mismatch in declaration order ends the check early.
         /// </summary>
         public override bool Equals(object obj)

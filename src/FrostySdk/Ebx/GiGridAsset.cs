@@ -420,9 +420,7 @@ namespace FrostySdk.Ebx
 				return false;
 
 			GiGridCellContent value = obj as GiGridCellContent;
-			// Data and Coord are compared with ==, which for these classes means the same
-			// instance. Two cells with equal coordinates held in separate GiGridCellCoord objects
-			// compare unequal.
+			// Data and Coord are compared by value through their own Equals.
 			return object.Equals(Data, value.Data)
 				&& object.Equals(Coord, value.Coord)
 				&& StreamingFlags == value.StreamingFlags;

@@ -655,7 +655,7 @@ namespace FrostySdk.Ebx
 		}
 		
 		/// <summary>
-		/// Compares all 45 links with the AntRef == operator, in the same order as GetHashCode. A
+		/// Compares all 45 links through AntRef's own Equals, in the same order as GetHashCode. A
 		/// field added to the class must be added both here and there, or equal instances could
 		/// hash differently.
 		/// </summary>

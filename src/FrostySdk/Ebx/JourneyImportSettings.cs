@@ -444,7 +444,7 @@ namespace FrostySdk.Ebx
         public bool HookUpSkipAndEndedFromTimeline { get; set; }
 
         /// <summary>
-        /// Equality mixes three rules: timeline slots compare by identity, CStrings compare by
+        /// Equality mixes three rules: timeline slots compare by value, CStrings compare by
         /// their string form, and ints, the enum and bools compare by value. Every field must
         /// match.
         /// </summary>
@@ -456,9 +456,7 @@ namespace FrostySdk.Ebx
             if (other == null)
                 return false;
 
-            // ReferenceEquals means two settings are equal only if they hold the very same group
-            // and partition objects. Since each instance starts with its own new objects, two
-            // freshly constructed instances are never equal until their slots are shared.
+            // Group and partition objects are compared by value through their own Equals.
             return object.Equals(AudioGroup5, other.AudioGroup5)
                 && object.Equals(CraftDesignGroup11, other.CraftDesignGroup11)
                 && object.Equals(CameraGroup8, other.CameraGroup8)

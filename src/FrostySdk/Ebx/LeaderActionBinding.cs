@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
         public AntRef SendOrderAck { get => _SendOrderAck; set => _SendOrderAck = value; }
 
         /// <summary>
-        /// Two bindings are equal when both references compare equal with ==.
+        /// Two bindings are equal when both references are equal by AntRef's own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

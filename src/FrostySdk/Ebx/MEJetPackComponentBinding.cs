@@ -104,8 +104,7 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is MEJetPackComponentBinding))
 				return false;
 			MEJetPackComponentBinding c = (MEJetPackComponentBinding)obj;
-			// Uses == on AntRef, so the result follows whatever equality AntRef defines for that
-			// operator.
+			// Compares each AntRef by value through its own Equals.
 			return object.Equals(JumpButtonDown, c.JumpButtonDown) && object.Equals(StartJumping, c.StartJumping) && object.Equals(IsJumping, c.IsJumping) && object.Equals(LandingPredictedTime, c.LandingPredictedTime) && object.Equals(IsLanding, c.IsLanding) && object.Equals(ForwardSpeed, c.ForwardSpeed) && object.Equals(LateralSpeed, c.LateralSpeed) && object.Equals(JumpMeleePitch, c.JumpMeleePitch) && object.Equals(JumpStateEnum, c.JumpStateEnum);
 		}
 

@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
 		protected AntRef _PlayerRelativeSpeed = new AntRef();
 
 		/// <summary>
-		/// Equality compares the three references by identity, not by their contents.
+		/// Equality compares the three references by value through their own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
 				return false;
 			MEPowersComponentBinding val = (MEPowersComponentBinding)obj;
 			// Equality compares only IsPowerActive, so two bindings are equal whenever that
-			// reference compares equal with ==.
+			// reference is equal by its own Equals.
 			return object.Equals(IsPowerActive, val.IsPowerActive);
 		}
 

@@ -69,8 +69,8 @@ namespace FrostySdk.Ebx
 				return false;
 
 			var rhs = (MPMissionPresetData)obj;
-			// The nested records and the list are compared with ==. For the list this is a
-			// reference comparison.
+			// MissionDisplayName and EnemyTypeData use their own Equals; the other records and the
+			// list compare by reference.
 			return object.Equals(MissionDisplayName, rhs.MissionDisplayName) && LevelData == rhs.LevelData && DifficultyData == rhs.DifficultyData && object.Equals(EnemyTypeData, rhs.EnemyTypeData) && ModiferDataList == rhs.ModiferDataList;
 		}
 

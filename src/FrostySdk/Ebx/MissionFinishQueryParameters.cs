@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
                 return false;
 
             MissionFinishQueryParameters data = (MissionFinishQueryParameters)obj;
-            // The report is compared with ==, so only the same report instance matches.
+            // The report is compared by value through its own Equals.
             return object.Equals(MissionReport, data.MissionReport) && GameId == data.GameId;
         }
         public override int GetHashCode()

@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx
                 return false;
 
             MissionPlayerDataDto data = (MissionPlayerDataDto)obj;
-            // The list and the embedded report compare by reference, the scalars by value.
+            // The list compares by reference; the embedded report and the scalars by value.
             return PersonaId == data.PersonaId && NucleusId == data.NucleusId && Score == data.Score && Modifiers == data.Modifiers && object.Equals(ActivityReport, data.ActivityReport) && Stats == data.Stats && WavesCompleted == data.WavesCompleted && WavesInMatch == data.WavesInMatch && PresentAtEnd == data.PresentAtEnd;
         }
         public override int GetHashCode()

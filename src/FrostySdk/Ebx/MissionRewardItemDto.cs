@@ -46,8 +46,8 @@ namespace FrostySdk.Ebx
 				return false;
 			var cls = (MissionRewardItemDto)obj;
 
-			// The name compares by string content. The other fields compare with ==, and nothing
-			// here overrides == for them.
+			// The name compares by string content, stackSize with ==, and instanceAttributes
+			// through its own Equals.
 			return (string)definitionName == (string)cls.definitionName
 				&& stackSize == cls.stackSize
 				&& object.Equals(instanceAttributes, cls.instanceAttributes);

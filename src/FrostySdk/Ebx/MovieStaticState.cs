@@ -250,8 +250,8 @@ namespace FrostySdk.Ebx
 		}
 		
 		/// <summary>
-		/// Strings are compared as string values, while lists, Vec4 and the ShaderBlock and handle
-		/// objects go through ==, which for reference types compares identity unless that type
+		/// Strings compare as string values and the ShaderBlock through its own Equals; lists, Vec4
+		/// and the handle use ==, which for reference types compares identity unless the type
 		/// overloads it.
 		/// </summary>
 		public override bool Equals(object obj)

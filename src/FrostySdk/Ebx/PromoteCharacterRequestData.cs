@@ -28,8 +28,7 @@ namespace FrostySdk.Ebx
 		protected PromoteCharacterQueryParameters _parameters = new PromoteCharacterQueryParameters();
 
 		/// <summary>
-		/// The parameters are compared by reference, since that class defines no == operator;
-		/// copies with the same content are unequal here.
+		/// The parameters are compared by value through their own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

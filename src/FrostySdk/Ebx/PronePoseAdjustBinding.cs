@@ -66,8 +66,8 @@ namespace FrostySdk.Ebx
         }
 
         /// <summary>
-        /// Each field is compared by reference, so two bindings count as equal only when they hold
-        /// the very same AntRef instances. A null or foreign-type argument gives false.
+        /// Each AntRef is compared by value through its own Equals. A null or foreign-type argument
+        /// gives false.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -27,8 +27,7 @@ namespace FrostySdk.Ebx
 		protected PurchaseStrikeTeamQueryParameters _parameters = new PurchaseStrikeTeamQueryParameters();
 
 		/// <summary>
-		/// Reference comparison of the parameters, so equal content in separate instances does not
-		/// make two requests equal.
+		/// The parameters are compared by value through their own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -18,7 +18,7 @@ namespace FrostySdk.Ebx
         }
 
         /// <summary>
-        /// The == on line 728 does not call the overridden Equals, so it compares references.
+        /// The parameters are compared by value through their own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

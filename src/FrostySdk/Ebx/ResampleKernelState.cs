@@ -124,7 +124,7 @@ namespace FrostySdk.Ebx
 
             ResampleKernelState val = (ResampleKernelState)obj;
             // Every field takes part, so two states are equal only when all ten values match. The
-            // nested states are compared with ==.
+            // nested states are compared through their own Equals.
             return object.Equals(BiquadLowPassState, val.BiquadLowPassState)
                 && object.Equals(InterpState, val.InterpState)
                 && Mode == val.Mode 

@@ -260,7 +260,7 @@ namespace FrostySdk.Ebx
 
 			RimeBaseLayoutData b = (RimeBaseLayoutData)obj;
 
-			// For the struct members, == compares by whatever operator those types define. Float
+			// Padding uses its own Equals, the other struct members ==. Float
 			// fields use IEEE comparison, so a record with a NaN offset is not equal to itself.
 			return Transform == b.Transform
 				&& ColorLinear == b.ColorLinear

@@ -173,9 +173,8 @@ namespace FrostySdk.Ebx
 			// The cast is guaranteed to succeed by the check above. A subclass instance also
 			// passes, so equality is not restricted to the exact type.
 			RimeTextInputElementDataDynamicState val = (RimeTextInputElementDataDynamicState)obj;
-			// Reference-typed members such as CString and the nested structs are compared with ==.
-			// Whether that compares values or references depends on their own operator overloads,
-			// so equality here follows whatever those types define.
+			// The nested structs are compared through their own Equals. CString is compared with ==,
+			// so equality there follows whatever that type defines.
 			return object.Equals(BaseLayoutData, val.BaseLayoutData)
 				&& object.Equals(ConsoleKeyboard, val.ConsoleKeyboard)
 				&& FontEffect == val.FontEffect

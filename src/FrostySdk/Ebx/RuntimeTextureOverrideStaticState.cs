@@ -52,8 +52,7 @@ namespace FrostySdk.Ebx
 		}
 		#endregion
 		/// <summary>
-		/// ParamKey and ParamBlockHandle are compared with ==, unlike the primitive fields, which
-		/// use Equals.
+		/// ParamBlockHandle is compared with ==; ParamKey and the primitive fields use Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

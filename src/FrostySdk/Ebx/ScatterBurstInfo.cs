@@ -177,8 +177,8 @@ namespace FrostySdk.Ebx
 
         #region equality/hashcode (auto-generated)
         /// <summary>
-        /// Lists and Rumble are compared by reference, not by contents. Two bursts holding
-        /// separately built but identical lists are unequal. Scalars are compared by value.
+        /// Lists are compared by reference, not by contents. Two bursts holding separately built
+        /// but identical lists are unequal. Rumble and scalars are compared by value.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -163,9 +163,8 @@ namespace FrostySdk.Ebx
 
         #region equality/hashcode (auto-generated)
         /// <summary>
-        /// AreaId is compared with ==. Because SensingAreaId overrides Equals but not operator ==,
-        /// this compares references, so separately built ids with equal values are unequal. Float
-        /// fields use exact ==, so NaN never equals itself.
+        /// AreaId is compared by value through its own Equals. Float fields use exact ==, so NaN
+        /// never equals itself.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -58,8 +58,7 @@ namespace FrostySdk.Ebx
 				return false;
 
 			var o = (ShaderColorParamsComponentState)obj;
-			// The Vec4 test casts both sides to object, so it compares references: two separate
-			// Vec4 instances with equal components make this return false.
+			// The Vec4 is compared by value through its own Equals.
 			return object.Equals(Vec4Value, o.Vec4Value) && ParameterName == o.ParameterName && FieldFlagOverride0 == o.FieldFlagOverride0 && FieldFlagChanged0 == o.FieldFlagChanged0;
 		}
 

@@ -89,8 +89,8 @@ namespace FrostySdk.Ebx
 				
 			ShaderParamsComponentState casted = (ShaderParamsComponentState)obj;
 			
-			// Uses the != operator of each field type, so equality of keys and strings depends on
-			// how those types define it.
+			// ParameterKey uses its own Equals; the rest use !=, so string equality depends on how
+			// those types define it.
 			if (!object.Equals(ParameterKey, casted.ParameterKey)) return false;
 			if (Vec4Value != casted.Vec4Value) return false;
 			if (ParameterName != casted.ParameterName) return false;

@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx {
         public bool OffsetFromCharacterForward { get => _OffsetFromCharacterForward; set => _OffsetFromCharacterForward = value; }
 
         /// <summary>
-        /// All five fields must match; Offset and Socket compare with their own == operators.
+        /// All five fields must match; Offset uses its own ==, Socket its own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -432,9 +432,8 @@ namespace FrostySdk.Ebx
 			
 			SoldierHealthModuleBinding o = (SoldierHealthModuleBinding)obj;
 			
-			// Uses AntRef's == operator, so equality follows whatever that operator defines. Any
-			// new field must be added here and in GetHashCode together, or equal records could
-			// hash differently.
+			// Compares each AntRef by value through its own Equals. Any new field must be added
+			// here and in GetHashCode together, or equal records could hash differently.
 			return object.Equals(HeadShot, o.HeadShot) && object.Equals(LeftArmHit, o.LeftArmHit) && object.Equals(RightArmHit, o.RightArmHit) && object.Equals(LeftLegHit, o.LeftLegHit) && object.Equals(RightLegHit, o.RightLegHit) && object.Equals(OnGround, o.OnGround) && object.Equals(DeathAnimationTriggered, o.DeathAnimationTriggered) && object.Equals(RandomAnimationIndex, o.RandomAnimationIndex) && object.Equals(Sprinting, o.Sprinting) && object.Equals(HitLeft, o.HitLeft) && object.Equals(HitRight, o.HitRight) && object.Equals(HitFront, o.HitFront) && object.Equals(HitBack, o.HitBack) && object.Equals(DeathHitDirection, o.DeathHitDirection) && object.Equals(HitReactionWeaponType, o.HitReactionWeaponType) && object.Equals(Explosion, o.Explosion) && object.Equals(Dead, o.Dead) && object.Equals(DeathType, o.DeathType) && object.Equals(DeathDamageType, o.DeathDamageType) && object.Equals(Revived, o.Revived) && object.Equals(RandomValue, o.RandomValue) && object.Equals(Pose, o.Pose) && object.Equals(RightSpeed, o.RightSpeed) && object.Equals(ForwardSpeed, o.ForwardSpeed) && object.Equals(CriticallyHit, o.CriticallyHit) && object.Equals(Health, o.Health) && object.Equals(ForceDeathAnimationFromCulledState, o.ForceDeathAnimationFromCulledState) && object.Equals(DamageDealt, o.DamageDealt) && object.Equals(ManDownTimer, o.ManDownTimer) && object.Equals(TimeAsDead, o.TimeAsDead) && object.Equals(HasBledOut, o.HasBledOut);
 		}
 

@@ -126,8 +126,8 @@ namespace FrostySdk.Ebx
         }
 
         /// <summary>
-        /// Replication and Correction use ==, which NetworkDescriptor does not overload, so they
-        /// compare by reference, like the lists.
+        /// Replication and Correction compare by value through their own Equals; the lists by
+        /// reference.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx
 
 
         /// <summary>
-        /// Equality compares the five plugin refs with ==. Two records with equal refs are treated
+        /// Equality compares the five plugin refs by value. Two records with equal refs are treated
         /// as the same entry, even when they are distinct objects.
         /// </summary>
         public override bool Equals(object obj)

@@ -30,8 +30,7 @@ namespace FrostySdk.Ebx
 		public bool UseNextWaveThreshold { get{return _UseNextWaveThreshold;} set{_UseNextWaveThreshold = value;}}
 
 		/// <summary>
-		/// Wave is compared with ==, which for this class is a reference test, so copies with equal
-		/// values differ.
+		/// Wave is compared by value through its own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

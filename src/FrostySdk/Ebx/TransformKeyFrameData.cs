@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
         public uint Time { get => _Time; set => _Time = value; }
 
         /// <summary>
-        /// The vector and rotation are compared by reference, and Time by value.
+        /// The vector and rotation compare through their own Equals, Time with ==.
         /// </summary>
         public override bool Equals(object obj)
         {

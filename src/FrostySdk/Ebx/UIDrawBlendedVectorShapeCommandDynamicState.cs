@@ -117,8 +117,7 @@ namespace FrostySdk.Ebx
 			if (obj == null || obj is UIDrawBlendedVectorShapeCommandDynamicState == false)
 				return false;
 			UIDrawBlendedVectorShapeCommandDynamicState b = (UIDrawBlendedVectorShapeCommandDynamicState)obj;
-			// The nested parameter objects use ==, which here compares references, not their
-			// overridden Equals.
+			// The nested parameter objects are compared through their overridden Equals.
 			return Rect == b.Rect && Color == b.Color && object.Equals(RepeatParams, b.RepeatParams) && BlendValue == b.BlendValue && object.Equals(DynamicVectorShapeParams, b.DynamicVectorShapeParams) && FieldFlagChanged0 == b.FieldFlagChanged0;
 		}
 

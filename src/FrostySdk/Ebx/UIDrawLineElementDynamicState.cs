@@ -74,9 +74,8 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is UIDrawLineElementDynamicState))
                 return false;
             UIDrawLineElementDynamicState val = (UIDrawLineElementDynamicState)obj;
-            // Points compares by list reference, while VectorPolygonDynamicParams goes through ==
-            // on a class with no operator overload, so that is also a reference comparison, not
-            // its field-wise Equals.
+            // Points compares by list reference, while VectorPolygonDynamicParams goes through its
+            // field-wise Equals.
             return this.Rect == val.Rect && this.Color == val.Color && this.Points == val.Points && object.Equals(this.VectorPolygonDynamicParams, val.VectorPolygonDynamicParams) && this.CapType == val.CapType && this.CornerType == val.CornerType && this.NrOfPoints == val.NrOfPoints && this.Progress == val.Progress && this.FieldFlagChanged0 == val.FieldFlagChanged0;
         }
 
@@ -86,8 +85,7 @@ namespace FrostySdk.Ebx
             num = (num * 16777619) ^ this.Rect.GetHashCode();
             num = (num * 16777619) ^ this.Color.GetHashCode();
             num = (num * 16777619) ^ this.Points.GetHashCode();
-            // Hashes the params by value through their own GetHashCode, unlike the reference
-            // comparison in Equals.
+            // Hashes the params by value through their own GetHashCode, matching Equals.
             num = (num * 16777619) ^ this.VectorPolygonDynamicParams.GetHashCode();
             num = (num * 16777619) ^ ((object)this.CapType).GetHashCode();
             num = (num * 16777619) ^ ((object)this.CornerType).GetHashCode();

@@ -58,8 +58,8 @@ namespace FrostySdk.Ebx
             if (obj == null || !(obj is UIDrawLineElementStaticState))
                 return false;
             UIDrawLineElementStaticState val = (UIDrawLineElementStaticState)obj;
-            // VectorPolygonStaticParams is a class without an == overload, so this compares
-            // references, while the hash below uses its field-wise GetHashCode.
+            // VectorPolygonStaticParams is compared through its field-wise Equals, matching the
+            // hash below.
             return this.BlurLightnessSettings == val.BlurLightnessSettings && object.Equals(this.VectorPolygonStaticParams, val.VectorPolygonStaticParams) && this.LocalPlayerId == val.LocalPlayerId && this.Dummy == val.Dummy && this.RelativeCoordinates == val.RelativeCoordinates && this.BlurredBackground == val.BlurredBackground && this.FieldFlagChanged0 == val.FieldFlagChanged0;
         }
 

@@ -69,8 +69,8 @@ namespace FrostySdk.Ebx
             // UIFormulaInfo instances.
             if (obj == null || !(obj is UIFormulaInfo)) return false;
             UIFormulaInfo other = ((UIFormulaInfo)(obj));
-            // Uses == on each member, so the reference-type members compare by whatever equality
-            // operator those types define, not necessarily by content.
+            // FormulaDescription and AltFormulaInfo compare through their own Equals; the other
+            // members use ==.
             return object.Equals(FormulaDescription, other.FormulaDescription) && FormulaInfo == other.FormulaInfo && object.Equals(AltFormulaInfo, other.AltFormulaInfo) && ShowCondition == other.ShowCondition && Truncate == other.Truncate;
         }
 

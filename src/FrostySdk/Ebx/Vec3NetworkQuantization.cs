@@ -28,8 +28,7 @@ namespace FrostySdk.Ebx
         public FloatNetworkQuantization ZQuant { get => _ZQuant; set => _ZQuant = value; }
 
         /// <summary>
-        /// Axes are compared by reference, so two separately loaded copies with equal settings are
-        /// not equal here.
+        /// Axes are compared by value through their own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -52,8 +52,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Compares the five AntRefs with ==. The result therefore depends on how AntRef defines
-		/// equality.
+		/// Compares the five AntRefs by value through their own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -71,7 +70,7 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			// Uses the same FNV-style wrapping mix as the other structs, so equal bindings give
-			// equal hashes whenever AntRef hashing matches its ==.
+			// equal hashes whenever AntRef hashing matches its Equals.
 			var hash = unchecked((int)2166136261u);
 			hash = (hash * 16777619) ^ InVehicleNode.GetHashCode();
 			hash = (hash * 16777619) ^ InVehicleTransitionNode.GetHashCode();

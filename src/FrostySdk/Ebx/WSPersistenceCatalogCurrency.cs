@@ -138,7 +138,7 @@ namespace FrostySdk.Ebx
         {
             if (obj == null || !(obj is WSPersistenceCatalogCurrency)) return false;
             WSPersistenceCatalogCurrency val = (WSPersistenceCatalogCurrency)obj;
-            // Balance and Support use the == operator of their own types.
+            // Balance and Support use the Equals of their own types.
             return object.Equals(Balance, val.Balance) && object.Equals(Support, val.Support) && Currency == val.Currency && (string)Name == (string)val.Name && (string)Description == (string)val.Description && Premium == val.Premium;
         }
 

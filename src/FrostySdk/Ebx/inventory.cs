@@ -644,8 +644,8 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Equality compares Item and ItemCountFlag with their own == operators. Any other type, or
-		/// null, is never equal.
+		/// Equality compares Item with its == operator and ItemCountFlag with its Equals. Any other
+		/// type, or null, is never equal.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -660,7 +660,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Combines the same two members that Equals compares, in FNV style: start from the offset
 		/// basis, then multiply by the prime and XOR in each member's hash. Equal trackers
-		/// therefore hash alike, provided the members' hashes agree with their ==.
+		/// therefore hash alike, provided the members' hashes agree with their equality.
 		/// </summary>
 		public override int GetHashCode()
 		{
