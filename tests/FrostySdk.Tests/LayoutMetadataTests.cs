@@ -52,6 +52,13 @@ namespace FrostySdk.Tests
         }
 
         [Fact]
+        public void ReferenceFieldsAreTaggedAsPointers()
+        {
+            Assert.Equal(3, (FieldMeta(typeof(FrostySdk.Ebx.BTTreeLink), "Tree").Flags >> 4) & 0x1F);
+            Assert.Equal(3, (FieldMeta(typeof(FrostySdk.Ebx.BTreeRegistryEntityData), "BlackBoard").Flags >> 4) & 0x1F);
+        }
+
+        [Fact]
         public void IdPropertyCarriesItsEditorAttributes()
         {
             PropertyInfo id = typeof(FrostySdk.Ebx.AutopaintOutputOverrideBase).GetProperty("__Id");

@@ -73,6 +73,21 @@ namespace FrostySdk.Tests
             AssertByValue(new ZallenixZoneTexture { ZoneTexture = new PointerRef(font) }, (a, b) => b.ZoneTexture = new PointerRef(font), b => b.ZoneTexture = new PointerRef(new object()));
         }
 
+        [Fact]
+        public void NestedRecordsCompareByValue()
+        {
+            // Each new instance creates its own nested records, so these were unequal while nested records compared by reference.
+            AssertByValue(new FrostySdk.Ebx.AimingEnvironmentTarget(), (a, b) => { }, b => b.Radius = 1);
+            AssertByValue(new FrostySdk.Ebx.DiceFloatNetworkDescriptor(), (a, b) => { }, b => b.Quantization.MaxValue = 1);
+        }
+
+        [Fact]
+        public void NeverSetNullableFieldsReadAsTheirDefault()
+        {
+            Assert.False(new FrostySdk.Ebx.DebugRenderComponentData().Visible);
+            Assert.Equal(0f, new FrostySdk.Ebx.SimpleSoundEmitterEntityData().GeometricRadius);
+        }
+
         private static void AssertByValue<T>(T a, System.Action<T, T> share, System.Action<T> change) where T : new()
         {
             var b = new T();
