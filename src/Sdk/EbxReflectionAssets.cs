@@ -78,9 +78,7 @@ namespace Ebx {
 
 			if (this.deltaLtRt != other.deltaLtRt) return false;
 
-			// The casts to object make the nested sticks and triggers compare by reference. Two
-			// states with the same values in separate GamepadStickState instances are not equal
-			// here.
+			// The nested sticks and triggers compare by value through their own Equals.
 			if (!object.Equals(this.LeftStick, other.LeftStick)) return false;
 
 			if (!object.Equals(this.RightStick, other.RightStick)) return false;
@@ -110,8 +108,7 @@ namespace Ebx {
 
 				hash = (hash * 16777619) ^ this.deltaLtRt.GetHashCode();
 
-				// A nested record's hash comes from its own GetHashCode, while Equals compares
-				// those records by reference.
+				// A nested record's hash comes from its own GetHashCode, matching its own Equals.
 				hash = (hash * 16777619) ^ this.LeftStick.GetHashCode();
 
 				hash = (hash * 16777619) ^ this.RightStick.GetHashCode();
@@ -173,7 +170,7 @@ namespace Ebx {
 
 
 		/// <summary>
-		/// Each snapshot is compared by reference, and so is the list. The != on List&lt;T&gt;
+		/// validState is compared through its own Equals, the list by reference. The != on List&lt;T&gt;
 		/// checks identity, so two lists holding equal states still make the match states unequal.
 		/// </summary>
 		public override bool Equals(object obj) {

@@ -127,8 +127,7 @@ namespace Sdk.Ebx
 	{
 		/// <summary>
 		/// Variable is compared with ==, which may be reference or overloaded equality depending on
-		/// PointerRef, while Value is compared by reference, so separately created equal Vec2
-		/// values do not match.
+		/// PointerRef, while Value is compared by value through its own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{ if (obj == null || !(obj is DynamicCameraVec2)) return false; DynamicCameraVec2 d = (DynamicCameraVec2)obj; return Variable == d.Variable && object.Equals(Value, d.Value); }

@@ -74,8 +74,8 @@ namespace Sdk.Ebx
 		{
 		}
 		/// <summary>
-		/// Nested data objects and the trigger reference are compared by identity, so deep copies
-		/// are not equal. Animation is compared by value.
+		/// Nested data objects and the trigger reference are compared through their own Equals.
+		/// Animation is compared by value.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -337,8 +337,8 @@ namespace Sdk.Ebx
         {
             if (obj == null || !(obj is PrecalculatedTurnDist)) return false;
             PrecalculatedTurnDist t = (PrecalculatedTurnDist)obj;
-            // Lists and nested records are compared with ==. For the List fields this is reference
-            // identity, so two instances holding equal elements in separate lists are not equal.
+            // Lists and DrasticTurnDef use ==, the other nested records their own Equals. For the
+            // lists this is reference identity, so separate lists with equal elements are unequal.
             return
                 (object.Equals(TableDef, t.TableDef)) &&
                 (object.Equals(TurnSpeedDef, t.TurnSpeedDef)) &&

@@ -523,9 +523,8 @@ namespace Sdk.Ebx
             // before the cast, so the cast cannot throw.
             if (obj == null || !(obj is TransformBlendMapping)) return false;
             TransformBlendMapping rhs = (TransformBlendMapping)obj;
-            // Both members compare by reference, not by content. Two mappings holding separate but
-            // identical BlendMappingData objects or separate lists with the same modifiers are
-            // therefore unequal.
+            // BaseMappingData compares by value through its own Equals; Modifiers by reference, so
+            // two mappings holding separate lists with the same modifiers are unequal.
             return object.Equals(BaseMappingData, rhs.BaseMappingData) && Modifiers == rhs.Modifiers;
         }
 

@@ -43,8 +43,7 @@ namespace Sdk.Ebx
                 return false;
             AutoCreatedDispatcher data = (AutoCreatedDispatcher)obj;
 
-            // The type reference is compared by value. FieldOffset is cast to object, so it
-            // compares references, not contents: two separate equal-looking offsets still differ.
+            // The type reference is compared by value, FieldOffset through its own Equals.
             if (_ParameterType != data._ParameterType) return false;
             if (!object.Equals(FieldOffset, data.FieldOffset)) return false;
 

@@ -21,8 +21,7 @@ namespace Sdk.Ebx {
             }
         }    
         /// <summary>
-        /// Compares ValueData by reference only. Two wrappers holding separate but equal ValueData
-        /// objects are therefore not equal.
+        /// Compares ValueData by value through its own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -20,8 +20,7 @@ namespace Sdk.Ebx {
             }
         }    
         /// <summary>
-        /// Reference comparison of the wrapped binding. Equal content held in distinct objects
-        /// compares unequal.
+        /// Compares the wrapped binding by value through its own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -35,8 +35,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// OffsetData is compared with ==, which for this class type is a reference comparison, so
-        /// two overloads with equal but separate offset objects compare unequal.
+        /// OffsetData is compared by value through its own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -62,8 +62,8 @@ namespace Sdk.Ebx
         protected Vec3 _textColor = new Vec3();
 
         /// <summary>
-        /// textColor is compared by reference. The int, float and bool fields are compared by
-        /// value.
+        /// textColor is compared through its own Equals. The int, float and bool fields are
+        /// compared by value.
         /// </summary>
         public override bool Equals(object obj)
         {

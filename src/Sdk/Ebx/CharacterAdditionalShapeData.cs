@@ -92,8 +92,8 @@ namespace Sdk.Ebx
         protected Vec3 _Translation = new Vec3();
 
         /// <summary>
-        /// Translation and MaterialPair are compared by reference. The enums and floats are
-        /// compared by value.
+        /// Translation and MaterialPair are compared through their own Equals. The enums and
+        /// floats are compared by value.
         /// </summary>
         public override bool Equals(object obj)
         {

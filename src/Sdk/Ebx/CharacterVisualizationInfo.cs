@@ -64,8 +64,7 @@ namespace Sdk.Ebx
             set { _EnableVfx = value; }
         }
         /// <summary>
-        /// Transform is compared by reference, so two equal but separate transforms make the
-        /// records unequal.
+        /// Transform is compared by value through its own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -83,8 +83,8 @@ namespace Sdk.Ebx {
         public ChoiceQTEData() {
         }
         /// <summary>
-        /// Strings compare by value through the string cast, but the two Vec2 positions compare by
-        /// reference through the object cast, so two copies with equal coordinates are not equal.
+        /// Strings compare by value through the string cast, and the two Vec2 positions by value
+        /// through their own Equals.
         /// </summary>
         public override bool Equals(object obj) {
             if (obj == null || !(obj is ChoiceQTEData)) return false;
@@ -110,8 +110,7 @@ namespace Sdk.Ebx {
             pseudo_random_weyl_code *= 0x1000193;
             pseudo_random_weyl_code ^= this.PreLabelText1.GetHashCode();
             pseudo_random_weyl_code *= 0x1000193;
-            // Vec2 hash may be value-based while Equals compares by reference, so equal hashes do
-            // not imply equal instances.
+            // The Vec2 positions hash through their own GetHashCode, matching Equals.
             pseudo_random_weyl_code ^= this.ButtonPosition1.GetHashCode();
             pseudo_random_weyl_code *= 0x1000193;
             pseudo_random_weyl_code ^= this.ButtonPosition2.GetHashCode();

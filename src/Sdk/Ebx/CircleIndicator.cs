@@ -6,9 +6,7 @@ namespace Sdk.Ebx
 	public class CircleIndicator
 	{
 		/// <summary>
-		/// Equals compares CenterPos by reference but every other field by value, so two instances
-		/// holding equal but separate Vec3 objects are never equal; changing this to value equality
-		/// changes dictionary and set behaviour for callers.
+		/// Equals compares CenterPos through its own Equals and every other field by value.
 		/// </summary>
 		public override bool Equals(object obj)
 		{ if (obj == null || !(obj is CircleIndicator)) return false; CircleIndicator d = (CircleIndicator)obj; return object.Equals(CenterPos, d.CenterPos) && OutlineColor2 == d.OutlineColor2 && Radius == d.Radius && Style == d.Style && PulseColor == d.PulseColor && FillColor2 == d.FillColor2 && OutlineColor == d.OutlineColor && FillColor == d.FillColor && CircleFillAngle == d.CircleFillAngle && UseRime == d.UseRime && Pulse == d.Pulse; }

@@ -572,8 +572,8 @@ namespace Sdk.Ebx
                 return false;
 
             CareerRadarPlayerInfo val = (CareerRadarPlayerInfo)obj;
-            // Vec3 members are compared after a cast to object, so those three terms use reference
-            // equality, while the float, int and bool members compare by value.
+            // The three Vec3 members compare through their own Equals, and the float, int and bool
+            // members by value.
             return object.Equals(OutlineColor, val.OutlineColor) && object.Equals(WorldPos, val.WorldPos) && object.Equals(Color, val.Color) && PlayerScale == val.PlayerScale && iconShape == val.iconShape && RadarAnimScale == val.RadarAnimScale && TeamSide == val.TeamSide && KitNumber == val.KitNumber && IsOn == val.IsOn;
         }
 

@@ -20,8 +20,8 @@ namespace Sdk.Ebx {
     public LocalPlayerId PlayerId { get { return _PlayerId; } set { _PlayerId = value; } }
 
     /// <summary>
-    /// Comparison is by reference for the list and handle, so two records holding equal but
-    /// separate lists are not equal.
+    /// The list compares by reference, the handle through its own Equals, so equal but separate
+    /// lists make records unequal.
     /// </summary>
     public override bool Equals(object obj) {
       if (obj == null || !(obj is CollectorButtonPromptsChanged))

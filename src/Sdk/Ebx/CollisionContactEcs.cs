@@ -38,8 +38,8 @@ namespace Sdk.Ebx {
     public MaterialDecl Material { get { return _Material; } set { _Material = value; } }
 
     /// <summary>
-    /// Vectors, handle and materials compare by reference; only HitEntity and RelativeSpeed compare
-    /// by value.
+    /// Vectors, handle and materials compare through their own Equals; HitEntity and
+    /// RelativeSpeed with ==.
     /// </summary>
     public override bool Equals(object obj) {
       if (obj == null || !(obj is CollisionContactEcs))

@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
     public float Time { get { return _Time; } set { _Time = value; } }
 
     /// <summary>
-    /// Vectors and materials compare by reference; Speed and Time by float ==, so NaN values never
+    /// Vectors and materials use their own Equals; Speed and Time float ==, so NaN values never
     /// match.
     /// </summary>
     public override bool Equals(object obj) {

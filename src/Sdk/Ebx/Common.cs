@@ -81,8 +81,8 @@ namespace Sdk.Ebx {
         public override bool Equals(object obj) {
             if (obj == null || !(obj is FcRimLightDynamicState)) return false;
             FcRimLightDynamicState d = (FcRimLightDynamicState)obj;
-            // The two object fields are compared by reference, so separate instances holding equal
-            // values make this return false. The other fields are compared by value.
+            // SpotLightDynamicState is compared by reference and CameraTransform through its own
+            // Equals. The other fields are compared by value.
             return (object)SpotLightDynamicState == (object)d.SpotLightDynamicState && object.Equals(CameraTransform, d.CameraTransform) && Height == d.Height && FadeOutAngleEnd == d.FadeOutAngleEnd && TargetHeight == d.TargetHeight && FadeOutAngleStart == d.FadeOutAngleStart && DistanceToCharacter == d.DistanceToCharacter && LeftRightAngleBias == d.LeftRightAngleBias && FieldFlagChanged0 == d.FieldFlagChanged0 && Enabled == d.Enabled && FadeOutEnabled == d.FadeOutEnabled;
         }
 

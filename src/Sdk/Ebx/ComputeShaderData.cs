@@ -36,8 +36,8 @@ namespace Sdk.Ebx
     {
       if (obj == null || !(obj is ComputeShaderData)) return false;
       ComputeShaderData d = (ComputeShaderData)obj;
-      // Lists and the resources object are compared by reference, so two instances holding equal
-      // but separate lists are not equal.
+      // The list compares by reference, the resources object through its own Equals, so equal
+      // but separate lists make instances unequal.
       return object.Equals(ShaderResources, d.ShaderResources) && ShaderCodeDigests == d.ShaderCodeDigests;
     }
 

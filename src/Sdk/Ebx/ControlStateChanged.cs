@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is ControlStateChanged))
 				return false;
 			var other = (ControlStateChanged)obj;
-			// Uses ==, which on class types is reference equality unless those types overload it.
+			// Both members compare through their own Equals.
 			return object.Equals(EntityHandle, other.EntityHandle) && object.Equals(Result, other.Result);
 		}
 

@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 
         /// <summary>
         /// Only a ControllerOutputNodeState can be equal; null or another type gives false.
-        /// Endpoint is compared with ==, whose meaning depends on AudioEndpointHandle.
+        /// Endpoint is compared through AudioEndpointHandle's own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

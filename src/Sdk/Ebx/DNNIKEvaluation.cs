@@ -55,8 +55,7 @@ namespace Sdk.Ebx
                 hash = (hash * p) ^ X.GetHashCode();
                 hash = (hash * p) ^ Y.GetHashCode();
                 hash = (hash * p) ^ Z.GetHashCode();
-                // Position is hashed by value while Equals compares it by reference, so the two
-                // can disagree.
+                // Position is hashed by value, matching Equals.
                 hash = (hash * p) ^ Position.GetHashCode();
                 hash = (hash * p) ^ Evaluation.GetHashCode();
                 return hash;

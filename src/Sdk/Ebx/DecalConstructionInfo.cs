@@ -44,8 +44,7 @@ public class DecalConstructionInfo
     {
         if (obj == null || !(obj is DecalConstructionInfo pType))
             return false;
-        // Both presets are compared by reference; two infos with copies of the same presets are
-        // not equal.
+        // Both presets are compared by value through their own Equals.
         return object.Equals(DecalPreset, pType.DecalPreset) && object.Equals(ColorPreset, pType.ColorPreset);
     }
 

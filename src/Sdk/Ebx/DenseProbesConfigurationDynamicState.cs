@@ -39,9 +39,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(16547, 98, null, false, 0)][FieldIndex(1)][Hash(178308922)]
         public bool DistanceOffsetAlongNormalEnabled { get { return _DistanceOffsetAlongNormalEnabled; } set { _DistanceOffsetAlongNormalEnabled = (value); } }
         /// <summary>
-        /// The QualityScalableInt members compare by reference, not by contents. Two states compare
-        /// equal only if they share the same instances, so separately built copies with equal
-        /// values are unequal.
+        /// The QualityScalableInt members compare by value through their own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

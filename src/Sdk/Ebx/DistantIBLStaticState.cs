@@ -189,8 +189,7 @@ namespace Sdk.Ebx
             if (obj is null || !(obj is DistantIBLStaticState))
                 return false;
             var rhs = (DistantIBLStaticState)obj;
-            // LocalOffset and TransformSpace are compared by reference, not by value. Two states
-            // with equal vectors but different Vec3 instances are therefore unequal.
+            // LocalOffset is compared through its own Equals, TransformSpace by reference.
             return object.Equals(LocalOffset, rhs.LocalOffset)
                 && BakedTexture == rhs.BakedTexture
                 && StaticIblGroup == rhs.StaticIblGroup

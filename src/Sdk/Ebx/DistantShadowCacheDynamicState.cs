@@ -52,8 +52,7 @@ namespace Sdk.Ebx
             if (obj is null || !(obj is DistantShadowCacheDynamicState))
                 return false;
             var rhs = (DistantShadowCacheDynamicState)obj;
-            // The transform and handle are compared by reference. A copied transform with the same
-            // values makes the states unequal.
+            // The transform is compared through its own Equals, the handle by reference.
             return object.Equals(Transform, rhs.Transform)
                 && RefreshCounter == rhs.RefreshCounter
                 && FieldFlagChanged0 == rhs.FieldFlagChanged0
@@ -65,8 +64,8 @@ namespace Sdk.Ebx
         {
             unchecked {
                 int result = (int)0x811C9DC5;
-                // The transform is hashed by value through its own GetHashCode, while Equals
-                // compares it by reference.
+                // The transform is hashed by value through its own GetHashCode, as Equals
+                // compares it.
                 result = (result * 16777619) ^ Transform.GetHashCode();
                 result = (result * 16777619) ^ RefreshCounter.GetHashCode();
                 result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();

@@ -84,8 +84,8 @@ namespace Sdk.Ebx {
             }
         }
         /// <summary>
-        /// Equality compares the player list and tactics by reference, so two records with separate
-        /// but identical lists or tactics objects are not equal.
+        /// Equality compares the player list by reference and tactics through its own Equals, so two
+        /// records with separate but identical lists are not equal.
         /// </summary>
         public override bool Equals(object obj) {
             var other = obj as JuegoTeamDatabaseData;
@@ -99,8 +99,8 @@ namespace Sdk.Ebx {
                 && FieldFlagChanged0 == other.FieldFlagChanged0;
         }
         /// <summary>
-        /// The hash uses the list and tactics objects' own hash codes; if those are
-        /// reference-based, this matches the reference comparison in Equals.
+        /// The hash uses the list and tactics objects' own hash codes; the list's is
+        /// reference-based, matching the reference comparison in Equals.
         /// </summary>
         public override int GetHashCode() {
             unchecked {

@@ -75,9 +75,7 @@ namespace Sdk.Ebx
             var c = (MBWarpTORMETROStartOffsetInfo)obj;
 
             // Floats compare with ==, so a NaN field makes an object unequal to itself, while 0.0
-            // and -0.0 count as equal. The Vec3 fields are cast to object, which compares
-            // references: two infos match only when they hold the very same Vec3 instances, not
-            // merely equal coordinates.
+            // and -0.0 count as equal. The Vec3 fields compare by value through their own Equals.
             return AssetStartTime == c.AssetStartTime && AssetStartCOMXZAngle == c.AssetStartCOMXZAngle && AssetStartCOMXZSpeed == c.AssetStartCOMXZSpeed && object.Equals(AssetStartCOMXZVel, c.AssetStartCOMXZVel) && object.Equals(COMOffsetPos, c.COMOffsetPos);
         }
 

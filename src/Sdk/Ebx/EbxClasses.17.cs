@@ -53,9 +53,7 @@ public partial class IKCageDimensions
         if(obj == null || !(obj is IKCageDimensions))
             return false;
         IKCageDimensions d = (IKCageDimensions)obj;
-        // Each field is compared with (object)a == (object)b, so two cages are equal only when
-        // they hold the very same Vec3 instances; two separately built vectors with equal
-        // components compare unequal.
+        // Each field is compared by value through its own Equals.
         return object.Equals(TolPos, d.TolPos) && object.Equals(TolNeg, d.TolNeg) && object.Equals(TolPosInv, d.TolPosInv) && object.Equals(TolNegInv, d.TolNegInv);
     }
 
@@ -122,7 +120,7 @@ public partial class IKCage
    public ScaledPoint Point { get { return _Point; } set { _Point = value; } }
 
    /// <summary>
-   /// Each record gets its own sub-objects; given the reference equality above, two new cages are
+   /// Each record gets its own sub-objects; as Point compares by reference, two new cages are
    /// therefore never equal to each other.
    /// </summary>
    protected IKCageDimensions _Dimensions = new IKCageDimensions();
@@ -133,8 +131,8 @@ public partial class IKCage
         if(obj == null || !(obj is IKCage))
             return false;
         IKCage d = (IKCage)obj;
-        // Dimensions and Point are compared by reference, so a cage equals another only when it
-        // shares both sub-objects.
+        // Dimensions compares through its own Equals, Point by reference, so cages are equal only
+        // when sharing one Point.
         return object.Equals(Dimensions, d.Dimensions) && (object)Point == (object)d.Point;
     }
 

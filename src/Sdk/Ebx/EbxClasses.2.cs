@@ -222,9 +222,9 @@
 		if (obj == null || !(obj is AntAnimationHandlerData))
 			return false;
 		AntAnimationHandlerData d = (AntAnimationHandlerData)obj;
-		// Fields are compared with ==, so reference-type members such as the list count as equal
-		// only when they are the same instance, unless their types overload ==; floats compare by
-		// value, so a NaN field makes an object unequal to itself.
+		// ValronoBinding and RootController use their own Equals; other fields use ==, so the list
+		// and other reference-type members match only as the same instance unless their types
+		// overload ==; a NaN float makes an object unequal to itself.
 		return (Animatable == d.Animatable)
 		    && (object.Equals(ValronoBinding, d.ValronoBinding))
 		    && (JointFieldHashes == d.JointFieldHashes)

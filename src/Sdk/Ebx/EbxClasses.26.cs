@@ -344,9 +344,8 @@ namespace Sdk.Ebx
 
             GiGridState val = (GiGridState)obj;
 
-            // WorldOffsetCellSize and CellSets compare by reference, so a copied Vec4 with the
-            // same components makes the states unequal; only GridGuid and FieldFlagChanged0
-            // compare by value.
+            // WorldOffsetCellSize compares through its own Equals and CellSets by reference;
+            // GridGuid and FieldFlagChanged0 compare by value.
             return object.Equals(_WorldOffsetCellSize, val._WorldOffsetCellSize) && (object)_CellSets == (object)val._CellSets && _GridGuid == val._GridGuid && _FieldFlagChanged0 == val._FieldFlagChanged0;
         }
 
@@ -356,9 +355,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // WorldOffsetCellSize is hashed through its own GetHashCode while Equals compares it
-            // by reference; a change there must keep reference-equal values hashing alike, which
-            // any GetHashCode does.
+            // WorldOffsetCellSize is hashed and compared through its own GetHashCode and Equals.
             return (((unchecked((int)2166136261 * 16777619) ^ _WorldOffsetCellSize.GetHashCode()) * 16777619 ^ ((object)_CellSets).GetHashCode()) * 16777619 ^ _GridGuid.GetHashCode()) * 16777619 ^ _FieldFlagChanged0.GetHashCode();
         }
 

@@ -1132,8 +1132,7 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is MeshValronoPair))
                 return false;
             MeshValronoPair val = (MeshValronoPair)obj;
-            // Both sides are cast to object before ==, so this is a reference comparison of the
-            // two descriptors, not a comparison of their contents.
+            // The two descriptors are compared by value through their own Equals.
             if (!(object.Equals(ObjectVariationAssetDesc, val.ObjectVariationAssetDesc)))
                 return false;
             if (!(object.Equals(MeshAssetDesc, val.MeshAssetDesc)))

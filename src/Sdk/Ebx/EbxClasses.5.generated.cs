@@ -951,8 +951,7 @@ namespace Sdk.Ebx {
 
             StandardTestSoundTraitInputOutput o = (StandardTestSoundTraitInputOutput)obj;
 
-            // These two value-object fields are compared through object casts, so the == used here
-            // is the object operator.
+            // These two value-object fields are compared through their own Equals.
             return object.Equals(this.TransformValue, o.TransformValue) &&
                    object.Equals(this.VectorValue, o.VectorValue) &&
                    this.DoubleValue == o.DoubleValue &&

@@ -178,8 +178,8 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// Equality compares all eleven properties with ==. For float, == treats NaN as unequal to
-        /// itself, so a value holding a NaN FloatValue is not Equals to itself.
+        /// Variable is compared through its own Equals, the other ten properties with ==, so a NaN
+        /// FloatValue makes a value not Equals to itself.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -183,9 +183,9 @@ namespace Sdk.Ebx
                 return false;
 
             Sdk.Ebx.EcsRimeMovieDynamicState d = (Sdk.Ebx.EcsRimeMovieDynamicState)obj;
-            // Vec4 and the two handle types are compared by reference here, not by value. Two
-            // states holding equal but separate Vec4 or handle instances therefore compare
-            // unequal, while GetHashCode hashes those same members by their own hash codes.
+            // The Vec4 compares through its own Equals; the two handle types by reference, so
+            // separate but equal handle instances compare unequal, while GetHashCode hashes them
+            // by their own hash codes.
             return
               (object.Equals(this.UvRect, d.UvRect)) &&
               (this.FieldFlagChanged0 == d.FieldFlagChanged0) &&

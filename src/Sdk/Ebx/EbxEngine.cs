@@ -360,9 +360,8 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is MomentumInfo))
                 return false;
             MomentumInfo b = (MomentumInfo)obj;
-            // Floats are compared exactly; HipRotation and AngularMomentum are compared through
-            // object casts, so those two terms depend on reference identity rather than component
-            // values.
+            // Floats are compared exactly; HipRotation and AngularMomentum are compared by value
+            // through their own Equals.
             return Time == b.Time
                 && MoveSpeed == b.MoveSpeed
                 && FacingRelMoveAngle == b.FacingRelMoveAngle

@@ -191,9 +191,8 @@ namespace Sdk.Ebx {
         public int FocusedIndex { get => this._FocusedIndex; set => this._FocusedIndex = value; }
 
         /// <summary>
-        /// FocusedEntity is compared by reference through the object casts, while the two indexes
-        /// are compared by value. Two instances are equal only if they share the same handle
-        /// object. `is` also admits subclasses of this type.
+        /// FocusedEntity is compared through its own Equals and the two indexes by value. `is` also
+        /// admits subclasses of this type.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -274,9 +273,7 @@ namespace Sdk.Ebx {
         public FocusGroup_SingleData Group4 { get => this._Group4; set => this._Group4 = value; }
 
         /// <summary>
-        /// This class declares no operator==, so each == compares references, not
-        /// FocusGroup_SingleData.Equals. The result is true only when both objects hold the very
-        /// same slot instances.
+        /// Each slot is compared through FocusGroup_SingleData.Equals.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -354,7 +351,7 @@ namespace Sdk.Ebx {
         public FocusGroup_SingleData Player4 { get => this._Player4; set => this._Player4 = value; }
 
         /// <summary>
-        /// As in FocusGroup_GroupData, == here compares slot references.
+        /// As in FocusGroup_GroupData, slots compare through their own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -34,8 +34,8 @@ namespace Sdk.Ebx {
 		protected EcsEntityHandle _Part = new EcsEntityHandle();
 		
 		/// <summary>
-		/// Two events are equal when all three fields compare equal with ==, so the outcome rests
-		/// on the equality each field type defines.
+		/// Two events are equal when all three fields compare equal: the two handles through their
+		/// own Equals, DamageDone with ==.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

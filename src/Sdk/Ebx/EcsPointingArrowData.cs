@@ -244,8 +244,8 @@ namespace Sdk.Ebx {
 
             EcsPointingArrowData cobj = (EcsPointingArrowData)obj;
 
-            // The strings compare by their string value. Colors and points compare through object
-            // ==, so they match only as the same instance.
+            // The strings compare by their string value. Colors and points compare by value through
+            // their own Equals.
             return (string)StartAsset == (string)cobj.StartAsset &&
                 (string)EndLabel == (string)cobj.EndLabel &&
                 (string)EndAsset == (string)cobj.EndAsset &&

@@ -67,8 +67,7 @@ namespace Sdk.Ebx
 
 			EcsRimeLayoutItemDynamicData other = (EcsRimeLayoutItemDynamicData)obj;
 
-			// Size data is compared with ==, which depends on how RimeLayoutSizeData defines
-			// equality.
+			// Size data is compared through RimeLayoutSizeData's own Equals.
 			return object.Equals(VerticalSize, other.VerticalSize)
 				&& object.Equals(HorizontalSize, other.HorizontalSize)
 				&& Visible == other.Visible;

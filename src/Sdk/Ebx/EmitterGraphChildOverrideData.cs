@@ -96,8 +96,8 @@ namespace Sdk.Ebx
         protected EmitterSortingParameters _ChildSortingParams = new EmitterSortingParameters();
 
         /// <summary>
-        /// The nested members are compared with ==. For class types without an operator overload,
-        /// that is reference equality.
+        /// Shader, mesh and sorting members use their own Equals; others use ==, reference equality
+        /// unless overloaded.
         /// </summary>
         public override bool Equals(object obj)
         {

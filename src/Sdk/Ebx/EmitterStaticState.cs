@@ -264,7 +264,8 @@ namespace Sdk.Ebx
         public TransformSpaceHandle TransformSpace { get => _TransformSpace; set => _TransformSpace = value; }
 
         /// <summary>
-        /// Compares every one of the 37 properties using the == operator of each member's type.
+        /// Compares all 37 properties, EmitterExposedSurfaceShader through its own Equals, the rest
+        /// with their type's ==.
         /// Adding a property means adding it here and to GetHashCode, so equal records keep equal
         /// hashes.
         /// </summary>

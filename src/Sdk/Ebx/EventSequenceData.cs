@@ -80,8 +80,7 @@ namespace Sdk.Ebx
 		{
 		}
 		/// <summary>
-		/// Reference fields are compared by identity, so two sequences that point at equal but
-		/// separate TypeInfoRef instances are not equal.
+		/// The TypeInfoRef field is compared by value through its own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

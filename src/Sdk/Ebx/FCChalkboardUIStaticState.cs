@@ -244,9 +244,7 @@ namespace Sdk.Ebx
         {
             if (obj == null || !(obj is FCChalkboardUIStaticState)) return false;
             FCChalkboardUIStaticState cls = (FCChalkboardUIStaticState)obj;
-            // PlayerRegionSizePercentage is compared after casting to object, so this test is
-            // reference identity, not value equality: two separate Vec2 instances with equal
-            // components make the states unequal.
+            // PlayerRegionSizePercentage is compared by value through its own Equals.
             return Pitch_2DLandscape == cls.Pitch_2DLandscape && MentalityAttacking == cls.MentalityAttacking && TacticsHighlight == cls.TacticsHighlight && Primary == cls.Primary && MentalityNeutral == cls.MentalityNeutral && TacticsFamiliarityPlusPlus == cls.TacticsFamiliarityPlusPlus && PrimaryOutline == cls.PrimaryOutline && MentalityDefending == cls.MentalityDefending && TacticsFamiliarityPlus == cls.TacticsFamiliarityPlus && object.Equals(PlayerRegionSizePercentage, cls.PlayerRegionSizePercentage) && TacticsFamiliarityPlusSize == cls.TacticsFamiliarityPlusSize && PlayerDotSize == cls.PlayerDotSize && FieldFlagChanged0 == cls.FieldFlagChanged0;
         }
 

@@ -179,8 +179,8 @@ namespace Sdk.Ebx {
 			// GetHashCode, or equal objects could hash differently.
 			if (obj == null || !(obj is CachedCryoTextureCompositeInputInformation)) return false;
 			CachedCryoTextureCompositeInputInformation lhs = (CachedCryoTextureCompositeInputInformation)obj;
-			// Comparisons use the != operators of CString, PointerRef and PlatformScalableInt. The
-			// result depends on how those types define equality.
+			// Comparisons use the != operators of CString and PointerRef, and PlatformScalableInt's
+			// own Equals. The result depends on how those types define equality.
 			if(TextureResourceMapName != lhs.TextureResourceMapName) return false;
 			if(RecipeData != lhs.RecipeData) return false;
 			if(!object.Equals(Width, lhs.Width)) return false;

@@ -146,8 +146,8 @@ namespace Sdk.Ebx
         public GKArcRange GKHandMoveArcRange { get { return _GKHandMoveArcRange; } set { _GKHandMoveArcRange = value; } }
 
         /// <summary>
-        /// Compares all 21 fields. The nested class, list and vector fields use ==, which for the
-        /// list compares the reference rather than the elements.
+        /// Compares all 21 fields. Nested class fields use their own Equals; list and vector fields
+        /// use ==, which for the list compares the reference.
         /// </summary>
         public override bool Equals(object obj)
         {

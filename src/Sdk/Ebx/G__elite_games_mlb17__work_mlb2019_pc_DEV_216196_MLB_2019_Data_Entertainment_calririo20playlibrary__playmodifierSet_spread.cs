@@ -1011,8 +1011,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// Starts as a fresh object, so each style has its own criteria instance and reference
-        /// equality between two new styles fails.
+        /// Starts as a fresh object, so each style has its own criteria instance.
         /// </summary>
         protected PlayerStyleUnlockCriteria _UnlockCriteria = new PlayerStyleUnlockCriteria();
         protected CString _PlayerStyleName;
@@ -1025,8 +1024,7 @@ namespace Sdk.Ebx
           if (obj == null || !(obj is PlayerStyle))
             return false;
           var playerStyle = (PlayerStyle) obj;
-          // UnlockCriteria is compared with ==, which is reference equality for a class, so the
-          // overridden Equals of the criteria is not used here.
+          // UnlockCriteria is compared by value through its own Equals.
           if (object.Equals(UnlockCriteria, playerStyle.UnlockCriteria) && (string) PlayerStyleName == (string) playerStyle.PlayerStyleName && (string) PlayerStyleDescription == (string) playerStyle.PlayerStyleDescription && ((string) PlayerStyleIcon == (string) playerStyle.PlayerStyleIcon && TeamId == playerStyle.TeamId))
             return true;
           return false;

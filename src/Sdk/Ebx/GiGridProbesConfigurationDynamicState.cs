@@ -96,9 +96,8 @@ namespace Sdk.Ebx
         public QualityScalableBool ValronoDitherTransitionEnabledOverride { get { return _ValronoDitherTransitionEnabledOverride; } set { _ValronoDitherTransitionEnabledOverride = value; } }
 
         /// <summary>
-        /// Equality compares the scalable fields by reference, not by content, so two states
-        /// holding separate but equal QualityScalableFloat instances are unequal; only
-        /// FieldFlagChanged0 is compared by value.
+        /// Equality compares the scalable fields through their own Equals and FieldFlagChanged0
+        /// with ==.
         /// </summary>
         public override bool Equals(object obj)
         {

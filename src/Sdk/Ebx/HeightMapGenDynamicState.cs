@@ -67,8 +67,7 @@ namespace Sdk.Ebx
         protected byte _FieldFlagChanged0;
 
         /// <summary>
-        /// Two states are equal only when they hold the same Vec3 reference, not equal vector
-        /// values.
+        /// The Vec3 is compared by value through its own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -77,8 +76,6 @@ namespace Sdk.Ebx
 
             HeightMapGenDynamicState temp = (HeightMapGenDynamicState)obj;
 
-            // This compares by reference, so two separate but identical vectors make Equals false
-            // while the hash codes may still match.
             return object.Equals(ViewVector, temp.ViewVector)
                 && object.Equals(TimeStamp, temp.TimeStamp)
                 && object.Equals(FieldFlagChanged0, temp.FieldFlagChanged0);

@@ -53,8 +53,7 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is HeightMapGenMeshInstanceRef))
                 return false;
             var typedObj = (HeightMapGenMeshInstanceRef)obj;
-            // Transform is compared by reference through the object casts, so equal-valued but
-            // separate transforms are unequal.
+            // Transform is compared by value through its own Equals.
             return object.Equals(Transform, typedObj.Transform) && Mesh == typedObj.Mesh;
         }
         /// <summary>

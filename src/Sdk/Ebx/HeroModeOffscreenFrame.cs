@@ -83,7 +83,7 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// Transform compares by reference; frames with equal but separate transforms are unequal.
+		/// Transform compares by value through its own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -115,8 +115,7 @@ namespace Sdk.Ebx
                 return false;
 
             InPlayStateSetup val = (InPlayStateSetup)obj;
-            // Each field is compared with ==, so the nested members depend on their own ==
-            // operators.
+            // The nested members are compared through their own Equals, the other fields with ==.
             return object.Equals(AudioAnticipationSetup, val.AudioAnticipationSetup) && object.Equals(LastPossessionPlayerId, val.LastPossessionPlayerId) && object.Equals(LastTouchPlayerId, val.LastTouchPlayerId) && BackPassingTeam == val.BackPassingTeam && PossessionId == val.PossessionId && FieldFlagChanged0 == val.FieldFlagChanged0;
         }
         public override int GetHashCode()

@@ -9,8 +9,7 @@ public class InteractionInfoData {
 
         InteractionInfoData d = (InteractionInfoData)obj;
         // Texture is compared with the == operator of PointerRef, while Size is compared by
-        // reference through the object cast; Vec2 is a record class, so two separate Vec2 records
-        // are unequal there even with equal sizes.
+        // value through Vec2's own Equals.
         return Texture == d.Texture && object.Equals(Size, d.Size) && MaxCount == d.MaxCount && InteractionType == d.InteractionType;
     }
     public override int GetHashCode() {

@@ -44,8 +44,8 @@ namespace Sdk.Ebx
 			JuegoScenarioSetup other = obj as JuegoScenarioSetup;
 			if (other == null)
 				return false;
-			// Lists compare by reference and the team records through ReferenceEquals, so only
-			// setups sharing the same instances are equal.
+			// Lists compare by reference and the team records through their own Equals, so only
+			// setups sharing the same lists are equal.
 			return ShotData == other.ShotData
 				&& GoalData == other.GoalData
 				&& SubData == other.SubData

@@ -29,8 +29,7 @@ namespace Sdk.Ebx
 			JuegoScenario_TeamData other = obj as JuegoScenario_TeamData;
 			if (other == null)
 				return false;
-			// The captain id is compared by reference, so two team records holding equal ids in
-			// distinct objects are unequal, although the hash uses the id's own GetHashCode.
+			// The captain id is compared and hashed through its own Equals and GetHashCode.
 			return TeamSide == other.TeamSide
 				&& PossessionPercentage == other.PossessionPercentage
 				&& object.Equals(CaptainDbId, other.CaptainDbId)

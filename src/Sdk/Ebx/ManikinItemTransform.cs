@@ -47,8 +47,7 @@ public class ManikinItemTransform
 	#region Operators
 
 	/// <summary>
-	/// Compares the vectors by reference, so two transforms holding equal but separate vectors are
-	/// not equal.
+	/// Compares the vectors by value through their own Equals.
 	/// </summary>
 	public override bool Equals(object obj)
 	{

@@ -138,7 +138,7 @@ namespace Sdk.Ebx
 			
 			MaterialParameters b = (MaterialParameters)obj;
 			
-			// The shader struct is compared with object reference equality, not by its contents.
+			// The shader struct is compared by value through its own Equals.
 			return object.Equals(ShaderParameters, b.ShaderParameters)
 				&& EsGenTextures == b.EsGenTextures
 				&& AppearanceShaderPresets == b.AppearanceShaderPresets

@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 			
 			Matrix33 b = (Matrix33)obj;
 			
-			// The rows are compared with object reference equality, not component by component.
+			// The rows are compared by value through their own Equals.
 			return object.Equals(x, b.x)
 				&& object.Equals(y, b.y)
 				&& object.Equals(z, b.z);

@@ -144,9 +144,8 @@ namespace Sdk.Ebx
 
 #pragma warning disable CS0809, CS0672
         /// <summary>
-        /// The lists and VertexElement are compared with ==. Two buffers are equal only if they
-        /// share the same list and element instances, so equal contents held in separate copies
-        /// compare unequal.
+        /// The lists are compared with ==, so separate copies with equal contents compare unequal.
+        /// VertexElement is compared by value through its own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -168,7 +167,7 @@ namespace Sdk.Ebx
 
         /// <summary>
         /// The lists and VertexElement contribute their own GetHashCode, so these hashes follow the
-        /// same instance-based rule as Equals.
+        /// same rules as Equals.
         /// </summary>
         public override int GetHashCode()
         {

@@ -11,8 +11,7 @@ namespace Sdk.Ebx
 	public class ModelStaticState
 	{
 		/// <summary>
-		/// A class instance, so Equals compares it by reference; copies with the same settings
-		/// still make the records unequal.
+		/// A class instance; Equals compares it by value through its own Equals.
 		/// </summary>
 		[Hash(-1549954025)]
 		[EbxFieldMeta(16418, 0, null, false, 0)]
@@ -147,8 +146,8 @@ namespace Sdk.Ebx
 		protected TransformSpaceProviderHandle _TransformSpaceProvider = new TransformSpaceProviderHandle();
 
 		/// <summary>
-		/// Enum and bool fields compare by value; RenderingOverrides and TransformSpaceProvider
-		/// compare by reference.
+		/// Enum and bool fields compare by value, RenderingOverrides through its own Equals;
+		/// TransformSpaceProvider compares by reference.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

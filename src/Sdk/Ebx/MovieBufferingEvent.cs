@@ -17,8 +17,7 @@ namespace Sdk.Ebx {
 		[FieldIndexAttribute(1)]
 		public RimeMovieBufferingState MovieState { get { return this._MovieState; } set { this._MovieState = value; } }
 		/// <summary>
-		/// The handle is compared through the object == operator, which tests reference identity,
-		/// so two separate but equal handles are unequal.
+		/// The handle is compared by value through its own Equals.
 		/// </summary>
 		public override bool Equals(object obj) { if (obj == null || !(obj is MovieBufferingEvent)) return false; MovieBufferingEvent inst = (MovieBufferingEvent)obj; return (object.Equals(this.EntityHandle, inst.EntityHandle) && MovieState == inst.MovieState); }
 		/// <summary>

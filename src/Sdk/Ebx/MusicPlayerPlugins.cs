@@ -24,8 +24,7 @@ namespace Sdk.Ebx
 		public SoundGraphPluginRef Resample { get { return _Resample; } set { _Resample = value; } }
 		protected SoundGraphPluginRef _Resample = new SoundGraphPluginRef();
 		/// <summary>
-		/// Two objects are equal only when every plugin field points at the same instance. Two
-		/// separate refs with equal content compare as not equal.
+		/// Two objects are equal only when every plugin field is equal through its own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

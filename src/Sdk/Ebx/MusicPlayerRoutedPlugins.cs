@@ -102,8 +102,7 @@ public class MusicPlayerRoutedPlugins
 		if (obj == null || !(obj is MusicPlayerRoutedPlugins))
 			return false;
 		MusicPlayerRoutedPlugins d = (MusicPlayerRoutedPlugins)obj;
-		// Compares by reference only, so two instances holding separately built but identical
-		// plugin refs are not equal.
+		// The Route list is compared by reference, the plugin refs by value through their own Equals.
 		return (object)Route == (object)d.Route && object.Equals(Gain, d.Gain) && object.Equals(SndPlayer, d.SndPlayer) && object.Equals(Resample, d.Resample) && object.Equals(Pause, d.Pause);
 	}
 	public override int GetHashCode()

@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// Equality compares EntityHandle with ==. A null argument or another type returns false.
+        /// Equality compares EntityHandle by value. A null argument or another type returns false.
         /// </summary>
         public override bool Equals(object obj)
         {

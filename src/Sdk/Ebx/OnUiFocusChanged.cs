@@ -327,8 +327,7 @@ namespace Sdk.Ebx
     public UiViewTransitionEvent ViewTransitionEvent { get { return _ViewTransitionEvent; } set { _ViewTransitionEvent = value; } }
 
     /// <summary>
-    /// Created eagerly for the same reason; Equals on the wrapper still compares this reference,
-    /// not its contents.
+    /// Created eagerly for the same reason; Equals on the wrapper compares it by value.
     /// </summary>
     protected UiViewTransitionEvent _ViewTransitionEvent = new UiViewTransitionEvent();
 

@@ -71,8 +71,8 @@ namespace Sdk.Ebx {
     }
 
     /// <summary>
-    /// The Vec2 and handle fields are boxed to object before ==, which makes those comparisons by
-    /// reference. PanDirection, PlayerId and GestureState compare by value.
+    /// The Vec2 and handle fields compare by value through their own Equals.
+    /// PanDirection, PlayerId and GestureState compare by value.
     /// </summary>
     public override bool Equals(object obj) {
       if (obj == null || !(obj is PanGesture))

@@ -101,8 +101,8 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// The three Vec3 fields are compared through object casts, so they match only when both
-		/// sides hold the same instance. The remaining fields compare by value.
+		/// The three Vec3 fields are compared through their own Equals.
+		/// The remaining fields compare by value.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -13,8 +13,7 @@ namespace Sdk.Ebx
         public override bool Equals(object obj)
         {
             if (obj is null || !(obj is PauseAtCmd o)) return false;
-            // Equality compares the AiTimeData instance by reference, so two commands holding
-            // equal but separate time objects are not equal.
+            // Equality compares the AiTimeData by value through its own Equals.
             return object.Equals(PauseAtTime, o.PauseAtTime);
         }
         public override int GetHashCode()

@@ -239,9 +239,8 @@ public class PhysicsDrivenAnimationEntityBinding
     public AntRef GroundAngleZ { get => _GroundAngleZ; set => _GroundAngleZ = value; }
 
     /// <summary>
-    /// Two bindings are equal only when each of the 36 properties holds the very same AntRef
-    /// instance on both sides. Two freshly built bindings therefore compare unequal, because each
-    /// one creates its own AntRef objects.
+    /// Two bindings are equal only when each of the 36 properties holds equal AntRefs on
+    /// both sides, compared through AntRef's own Equals.
     /// </summary>
     public override bool Equals(object obj)
     {
@@ -250,8 +249,7 @@ public class PhysicsDrivenAnimationEntityBinding
         if (!(obj is PhysicsDrivenAnimationEntityBinding other))
             return false;
 
-        // The comparison is by identity, not by value, so AntRefs with equal contents but
-        // different instances make the bindings unequal.
+        // The comparison is by value through AntRef's own Equals.
         return object.Equals(GroundSupported, other.GroundSupported)
             && object.Equals(InAir, other.InAir)
             && object.Equals(ForceSetTrajectory, other.ForceSetTrajectory)
@@ -342,7 +340,7 @@ public class PhysicsDrivenAnimationEntityBinding
             hash = (hash * 16777619) ^ IsEnemy.GetHashCode();
             hash = (hash * 16777619) ^ GroundAngleZ.GetHashCode();
             // The result depends on the AntRef hash codes, so it is consistent with Equals only as
-            // far as equal instances give equal hashes, which same-instance references always do.
+            // far as AntRef's own GetHashCode agrees with its Equals.
             return hash;
         }
     }

@@ -138,9 +138,9 @@ namespace Sdk.Ebx
        #endregion -- Properties --
 
        /// <summary>
-       /// RigamateExpression, CardHair and FaceposerOffsets are compared with ==, and neither
-       /// List&lt;T&gt; nor RigamateExpressionAssets overloads it. They match only when both
-       /// records hold the same instances; separate instances with equal contents compare unequal.
+       /// CardHair and FaceposerOffsets are compared with ==, which List&lt;T&gt; does not overload,
+       /// so they match only when both records hold the same instances. RigamateExpression is
+       /// compared by value through its own Equals.
        /// </summary>
        public override bool Equals(object obj)
        {

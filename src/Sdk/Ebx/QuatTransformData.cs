@@ -23,8 +23,7 @@ namespace Sdk.Ebx
 		public float Scale { get { return _Scale; } set { _Scale = value; } }
 		protected float _Scale;
 		/// <summary>
-		/// Orientation and Position are compared by reference, not by value. Two instances holding
-		/// equal but separate Quat or Vec3 objects are therefore unequal.
+		/// Orientation and Position are compared by value through their own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

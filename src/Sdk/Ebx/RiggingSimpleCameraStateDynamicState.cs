@@ -146,8 +146,7 @@ public class RiggingSimpleCameraStateDynamicState
     }
 
     /// <summary>
-    /// Compares every field; nested types go through their own == operators, which may be reference
-    /// comparisons.
+    /// Compares every field; nested records use ==, PhysicalCameraDesc its own Equals, both by value.
     /// </summary>
     public override bool Equals(object obj)
     {

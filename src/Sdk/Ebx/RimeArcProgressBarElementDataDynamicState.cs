@@ -204,8 +204,8 @@ public class RimeArcProgressBarElementDataDynamicState
     }
 
     /// <summary>
-    /// Compares every field; BaseLayoutData and DisplayStateHandle go through their own ==
-    /// operators, which may be reference comparisons.
+    /// Compares every field; BaseLayoutData by value through its own Equals, DisplayStateHandle with
+    /// ==, which may compare references.
     /// </summary>
     public override bool Equals(object obj)
     {

@@ -59,8 +59,7 @@ namespace Sdk.Ebx
         #endregion
         #region -- Comparison --
         /// <summary>
-        /// Minimum and Maximum are compared with ==, which on this class type is not the value
-        /// comparison its Equals provides.
+        /// Minimum and Maximum are compared by value through their own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

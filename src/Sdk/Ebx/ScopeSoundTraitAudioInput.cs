@@ -52,8 +52,7 @@ namespace Sdk.Ebx
 		}
 		
 		/// <summary>
-		/// Enter and Exit are compared with ==, so for these classes the result depends on the
-		/// operator each type provides, not on Equals.
+		/// Enter and Exit are compared by value through their own Equals.
 		/// </summary>
 		public override bool Equals(object obj) {
 			if (obj == null || !(obj is ScopeSoundTraitAudioInput))

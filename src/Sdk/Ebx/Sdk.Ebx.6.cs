@@ -116,9 +116,8 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is AppearanceBoolParam))
 				return false;
 			var d = (AppearanceBoolParam)obj;
-			// The CString operands are cast to string so names compare by text. The (object) casts
-			// on Key make == compare references, so two separately built keys with equal contents
-			// do not count as equal here.
+			// The CString operands are cast to string so names compare by text. Key is compared by
+			// value through its own Equals.
 			return (string)Name == (string)d.Name
 				&& object.Equals(Key, d.Key)
 				&& Value == d.Value;
@@ -402,7 +401,7 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is AppearanceExpressionParamInfo))
 				return false;
 			var d = (AppearanceExpressionParamInfo)obj;
-			// Value and ParamKey are compared as object references, not by their own Equals.
+			// Value is compared by reference, ParamKey by value through its own Equals.
 			return (object)Value == (object)d.Value
 				&& object.Equals(ParamKey, d.ParamKey);
 		}

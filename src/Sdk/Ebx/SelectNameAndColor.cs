@@ -49,8 +49,7 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is SelectNameAndColor))
                 return false;
             var d = (SelectNameAndColor)obj;
-            // Color is compared by reference, so equal-looking colors held in different objects
-            // are unequal; Name is compared by its string value.
+            // Color is compared through its own Equals; Name is compared by its string value.
             return object.Equals(this.Color, d.Color) && (string)this.Name == (string)d.Name && this.Alpha == d.Alpha;
         }
 

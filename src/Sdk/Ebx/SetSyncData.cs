@@ -18,8 +18,7 @@ public class SetSyncData
     protected SyncData _SyncData = new();
 
     /// <summary>
-    /// == on SyncData compares references because that class defines no operator, so this can be
-    /// false for equal data.
+    /// SyncData is compared by value through its own Equals.
     /// </summary>
     public override bool Equals(object obj) {
         if (obj == null || obj is not SetSyncData o)

@@ -33,7 +33,7 @@ public class ShaderBlockGeneratedTexture
         if (obj == null || obj is not ShaderBlockGeneratedTexture o)
             return false;
 
-        // Name is compared with ==, so the result depends on how ParamDbKeyData defines equality.
+        // Name is compared by value through ParamDbKeyData's own Equals.
         return Value == o.Value && object.Equals(Name, o.Name);
     }
 

@@ -139,8 +139,8 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// Value and Key are compared with ==, so the result depends on how those types define
-        /// equality.
+        /// Value is compared with ==, so the result depends on how its type defines equality. Key
+        /// is compared through its own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

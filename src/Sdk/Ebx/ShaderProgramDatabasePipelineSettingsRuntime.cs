@@ -8,8 +8,7 @@ namespace Sdk.Ebx
 
         /// <summary>
         /// Each object-typed setting starts as its own new instance. Equals compares these members
-        /// by reference, so two freshly built settings objects are never equal. Only instances that
-        /// share these exact objects compare equal.
+        /// by value through their own Equals.
         /// </summary>
         protected SkyShader _SkyShader = new SkyShader();
         /// <summary>
@@ -192,8 +191,8 @@ namespace Sdk.Ebx
 
         /// <summary>
         /// Equality rules: the other object must be non-null and of this type. Every SkyShader,
-        /// MergeRenderPlanesShader and PlatformScalableBool member must be the same reference; the
-        /// (object) casts force reference comparison even if those types overload ==. The filter
+        /// MergeRenderPlanesShader and PlatformScalableBool member is compared by value through its
+        /// own Equals. The filter
         /// string must match as text, and every bool must match by value. The checks short-circuit,
         /// so the first mismatch returns false. A subclass instance passes the type test, so
         /// equality can be asymmetric if a subclass adds state.
@@ -204,7 +203,7 @@ namespace Sdk.Ebx
         /// multiplies by the constant and XORs in that member's hash. Swapping two members changes
         /// the result. unchecked lets the multiplications wrap around instead of throwing on
         /// overflow. Each object member's own GetHashCode is called directly, so every member must
-        /// be non-null here. Equal instances share references and bool values, so they always
+        /// be non-null here. Equal instances have equal members and bool values, so they always
         /// produce equal hashes; this holds only while GetHashCode stays consistent with Equals.
         /// </summary>
         public override int GetHashCode() { return unchecked(((((((((((((((((((((((((((((((((-2128831035 * 0x01000193 ^ SkyShader.GetHashCode()) * 0x01000193 ^ DxShaderDebugInfoShaderFilter.GetHashCode()) * 0x01000193 ^ MergeRenderPlanesShader.GetHashCode()) * 0x01000193 ^ GaussianPyramidTwoPassEnable.GetHashCode()) * 0x01000193 ^ SubSurfaceScatteringEnable.GetHashCode()) * 0x01000193 ^ MeshComputeEnable.GetHashCode()) * 0x01000193 ^ ClothEnable.GetHashCode()) * 0x01000193 ^ DynamicAOEnable.GetHashCode()) * 0x01000193 ^ VolumetricEnable.GetHashCode()) * 0x01000193 ^ AmdDenoiserEnable.GetHashCode()) * 0x01000193 ^ ReflectionsEnable.GetHashCode()) * 0x01000193 ^ CircularDofEnable.GetHashCode()) * 0x01000193 ^ DisocclusionRejectionDepthEnable.GetHashCode()) * 0x01000193 ^ MotionBlurEnable.GetHashCode()) * 0x01000193 ^ MSAAPermutationsEnable.GetHashCode()) * 0x01000193 ^ FFTBloomEnable.GetHashCode()) * 0x01000193 ^ ScreenSpaceRaytraceEnable.GetHashCode()) * 0x01000193 ^ SurfelGiLightingEnable.GetHashCode()) * 0x01000193 ^ WarpClothEnable.GetHashCode()) * 0x01000193 ^ DisocclusionRejectionStencilIdEnable.GetHashCode()) * 0x01000193 ^ SpriteDOFEnable.GetHashCode()) * 0x01000193 ^ ParallelShaderCompilation.GetHashCode()) * 0x01000193 ^ WarningsAsErrors.GetHashCode()) * 0x01000193 ^ VolumetricCloudEnable.GetHashCode()) * 0x01000193 ^ HairNanDebugEnable.GetHashCode()) * 0x01000193 ^ PathTracerEnable.GetHashCode()) * 0x01000193 ^ StrandHairComposeShadowMapsAndPrecomputedShadowsEnable.GetHashCode()) * 0x01000193 ^ DxShaderDebugInfoEnable.GetHashCode()) * 0x01000193 ^ SkyFlowMapEnable.GetHashCode()) * 0x01000193 ^ WarpClothNanDebugEnable.GetHashCode()) * 0x01000193 ^ ShaderDebugInfoEnable.GetHashCode()) * 0x01000193 ^ PhysicalSkyMGPUInterpolateScatteringEnable.GetHashCode()) * 0x01000193 ^ RaytraceEnableTestShaders.GetHashCode()); }

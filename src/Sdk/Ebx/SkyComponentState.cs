@@ -781,7 +781,7 @@ public class SkyComponentState {
 		// cannot throw.
 		if (obj==null || (!(obj is SkyComponentState))) return false;
 		var o = (SkyComponentState)obj;
-		// The vector properties are cast to object before ==, and the remaining properties use
+		// The vector properties use their own Equals, and the remaining properties use
 		// their own == operators. Each comparison keeps whatever semantics that operator has.
 		return object.Equals(CloudLayer2Color, o.CloudLayer2Color)
 			&& object.Equals(Light1Color, o.Light1Color)

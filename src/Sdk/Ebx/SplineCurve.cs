@@ -125,8 +125,7 @@ namespace Sdk.Ebx
         public SplineType SplineType { get => _SplineType; set => _SplineType = value; }
 
         /// <summary>
-        /// Vec4 fields are compared by reference, so two curves with equal values but separate Vec4
-        /// instances are unequal; only SplineType is compared by value.
+        /// Vec4 fields are compared through their own Equals and SplineType by value.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -156,8 +155,7 @@ namespace Sdk.Ebx
 
         /// <summary>
         /// FNV-1a style mixing: start at 2166136261, multiply by 16777619, then XOR each field
-        /// hash. The Vec4 hashes come from EqualityComparer default, so they may not agree with the
-        /// reference-based Equals.
+        /// hash. The Vec4 hashes come from EqualityComparer default, in step with their Equals.
         /// </summary>
         public override int GetHashCode()
         {

@@ -67,9 +67,8 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// The two positions are compared by reference, not by value. Two separately read records
-        /// with identical bounds are therefore unequal unless they share the same Vec3 objects.
-        /// This does not match GetHashCode, which hashes the Vec3 contents.
+        /// The two positions are compared by value through their own Equals, in step with
+        /// GetHashCode, which hashes the Vec3 contents.
         /// </summary>
         public override bool Equals(object obj) {
             if(ReferenceEquals(obj, null) || !(obj is TargetTrackingInfo)) return false;

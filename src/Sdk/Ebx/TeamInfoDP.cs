@@ -333,9 +333,8 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// Struct-valued fields are compared after casting to object, so == tests reference
-		/// identity, not contents; two records holding equal but separate TeamNameDT instances
-		/// compare unequal.
+		/// Name and kit records compare through their own Equals; the colours are cast to object,
+		/// so == tests reference identity and equal but separate ColourDT instances compare unequal.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -343,7 +342,7 @@ namespace Sdk.Ebx
 				return false;
 			var d = (TeamInfoDP)obj;
 			
-			// Only the int and string fields compare by value; a copy with fresh sub-records never
+			// All but the colour fields compare by value; a copy with fresh colour records never
 			// equals the original.
 			return object.Equals(this.TeamName, d.TeamName)
 				&& object.Equals(this.LeagueName, d.LeagueName)

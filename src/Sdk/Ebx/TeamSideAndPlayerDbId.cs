@@ -40,8 +40,7 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// PlayerDbId compares by reference after the object cast, so separately built equal ids
-		/// make the records unequal.
+		/// PlayerDbId compares by value through its own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

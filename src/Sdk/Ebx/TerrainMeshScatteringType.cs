@@ -632,8 +632,7 @@ namespace Sdk.Ebx
 
             var o = (TerrainShaderParameter)obj;
 
-            // ParameterHandle is compared with ==, so the result depends on how
-            // ParamDbKeySerialized defines that operator.
+            // ParameterHandle is compared through ParamDbKeySerialized's own Equals.
             return ParameterName == o.ParameterName && object.Equals(ParameterHandle, o.ParameterHandle) && ParameterType == o.ParameterType;
         }
 

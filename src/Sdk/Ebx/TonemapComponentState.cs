@@ -1040,9 +1040,9 @@ namespace Sdk.Ebx {
 			// rather than throwing.
 			if (obj == null || !(obj is TonemapComponentState)) { return false; }
 			TonemapComponentState d = (TonemapComponentState)obj;
-			// The vector members are cast to object before ==, so they are compared as references
-			// rather than by their components. Float members use ==, under which NaN never equals
-			// itself. A state holding a NaN is therefore never equal even to itself.
+			// The vector members are compared by value through their own Equals. Float members
+			// use ==, under which NaN never equals itself. A state holding a NaN is therefore never
+			// equal even to itself.
 			return object.Equals(Gaussian5Color, d.Gaussian5Color)
 				&& object.Equals(CamTarget, d.CamTarget)
 				&& object.Equals(CamAABBmax, d.CamAABBmax)

@@ -83,7 +83,7 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is TormetroRadarUIDynamicState))
 				return false;
 			var a = (TormetroRadarUIDynamicState)obj;
-			// BaseLayoutData is compared with ==, so the result depends on that type's operator.
+			// BaseLayoutData is compared by value through its own Equals.
 			return object.Equals(this.BaseLayoutData, a.BaseLayoutData) && this.RadarFrameData == a.RadarFrameData && this.WindAngle == a.WindAngle && this.PrimaryUserSide == a.PrimaryUserSide && this.WindSpeed == a.WindSpeed && this.FrameDataCounter == a.FrameDataCounter && this.FieldFlagChanged0 == a.FieldFlagChanged0 && this.Enable3D == a.Enable3D && this.EnablePortrait == a.EnablePortrait;
 		}
 		

@@ -51,8 +51,7 @@ namespace Sdk.Ebx
         protected TuningInterpolationType _InterpolationType;
 
         /// <summary>
-        /// Positions and tangents are compared as boxed objects, so two points holding equal
-        /// vectors but separate instances are not equal here.
+        /// Positions and tangents are compared by value through their own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -23,8 +23,7 @@ namespace Sdk.Ebx
         protected EcsEntityHandle _EntityHandle = new EcsEntityHandle();
 
         /// <summary>
-        /// The handle is compared as boxed objects, so equal handle values in separate instances do
-        /// not make the events equal.
+        /// The handle is compared by value through its own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -174,9 +174,7 @@ namespace Sdk.Ebx
 		{
 			if (obj == null || !(obj is AppearanceExpressionShaderParameterPipelineData)) return false;
 			AppearanceExpressionShaderParameterPipelineData d = (AppearanceExpressionShaderParameterPipelineData)obj;
-			// Key is compared by reference, so two entries holding equal but separate
-			// key objects are unequal. A hash built from Key's value hash may still match for such
-			// entries, which is allowed because equal hashes don't require equality.
+			// Key is compared by value through its own Equals, in step with its hash.
 			return Value == d.Value && object.Equals(Key, d.Key) && EventHash == d.EventHash && PropertyHash == d.PropertyHash && Flags == d.Flags;
 		}
 

@@ -55,8 +55,8 @@ namespace Sdk.Ebx
     public byte FieldFlagTeleported0 { get; set; }
 
     /// <summary>
-    /// Vec4, Rect and Config are compared through (object), so only the same instances match. Text
-    /// is compared as string content.
+    /// Vec4, Rect and Config are compared by value through their own Equals. Text is
+    /// compared as string content.
     /// </summary>
     public override bool Equals(object obj)
     {

@@ -40,8 +40,7 @@ namespace Sdk.Ebx
     public bool Enabled { get; set; }
 
     /// <summary>
-    /// Transform is compared through (object), so two different LinearTransform instances never
-    /// match, even with equal values.
+    /// Transform is compared by value through LinearTransform's own Equals.
     /// </summary>
     public override bool Equals(object obj)
     {

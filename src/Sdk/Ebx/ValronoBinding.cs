@@ -84,7 +84,7 @@ namespace Sdk.Ebx
 		protected AntRef _HadVisualUpdate = new AntRef() {};
 		#endregion
 		/// <summary>
-		/// Compares all seven bindings; any single differing reference makes the bindings unequal.
+		/// Compares all seven bindings by value; any single differing binding makes them unequal.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -94,8 +94,8 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// The object casts make the first four comparisons match only the same instance, not equal
-		/// contents, while RenderFxMaterial is compared with ==.
+		/// The first four fields are compared by value through their own Equals, while
+		/// RenderFxMaterial is compared with ==.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

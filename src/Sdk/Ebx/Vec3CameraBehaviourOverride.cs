@@ -39,8 +39,7 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is Vec3CameraBehaviourOverride))
 				return false;
 			var d = (Vec3CameraBehaviourOverride)obj;
-			// Value is compared by reference, so two overrides with separate but identical Value
-			// objects are not equal.
+			// Value is compared by value through its own Equals.
 			return object.Equals(Value, d.Value) &&
 				PropertyId == d.PropertyId;
 		}

@@ -192,7 +192,7 @@ namespace Sdk.Ebx
                 return false;
 
             var other = obj as VehicleEntryListenerBinding;
-            // Uses the == operator of AntRef, not Equals. GetHashCode must stay in step with this,
+            // Uses AntRef's own Equals. GetHashCode must stay in step with this,
             // so any field added here must also be mixed into the hash below.
             return object.Equals(VehicleEntryForceX, other.VehicleEntryForceX)
                 && object.Equals(VehicleEntryForceZ, other.VehicleEntryForceZ)

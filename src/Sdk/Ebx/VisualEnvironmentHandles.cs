@@ -180,8 +180,8 @@ namespace Sdk.Ebx
     [HashAttribute(-847272961), FieldIndexAttribute(30), EbxFieldMetaAttribute((ushort)34, (uint)200, (global::System.Type)null, false, (ushort)0)]
     public Sdk.Ebx.SkyCelestialRotationComponentHandle SkyCelestialRotation { get { return _SkyCelestialRotation; } set { _SkyCelestialRotation = value; } }
     /// <summary>
-    /// Equality is by identity of each handle, not by the handles' contents. Two records are equal
-    /// only when all 51 properties point to the very same objects.
+    /// Equality is by identity of each handle, except VisualEnvironment and BakedLighting, which
+    /// are compared by value through their own Equals.
     /// </summary>
     public override bool Equals(object obj)
     {

@@ -33,7 +33,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// Equality compares both fields by value with ==, so two controllers with the same
+        /// Equality compares both fields by value, so two controllers with the same
         /// reference and weight are equal regardless of instance.
         /// </summary>
         public override bool Equals(object obj)

@@ -49,8 +49,7 @@ namespace Sdk.Ebx
 
 
         /// <summary>
-        /// Value is compared with !=, and ZallenixSurfaceTypeEncoding does not overload that operator.
-        /// Two separate Value objects that hold the same EncodedValue count as different here.
+        /// Value is compared by value through ZallenixSurfaceTypeEncoding's own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

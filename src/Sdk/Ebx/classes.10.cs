@@ -334,9 +334,9 @@ public class EventTrackEvent {
 		}
 	}
 	/// <summary>
-	/// The == operator is applied to the nested objects. It compares by value only if those types
-	/// overload it; otherwise it compares references, while GetHashCode below calls their
-	/// GetHashCode.
+	/// EntityHandle is compared through its own Equals. The other two use ==, which compares by
+	/// value only if their types overload it; otherwise references, while GetHashCode below calls
+	/// their GetHashCode.
 	/// </summary>
 	public override bool Equals(object obj) {
 		if (obj == null || !(obj is EventTrackEvent)) return false;

@@ -188,9 +188,8 @@ namespace Sdk.Ebx {
 		public override bool Equals(object obj) {
 			if (obj == null || !(obj is BaseBlendMapping)) { return false; }
 			BaseBlendMapping val = (BaseBlendMapping)obj;
-			// BaseMappingData must be the very same BlendMappingData instance. A value-equal copy
-			// fails here even though BlendMappingData overrides Equals. The four floats use ==, so
-			// a NaN bound makes a record unequal to itself.
+			// BaseMappingData is compared through BlendMappingData's own Equals. The four floats
+			// use ==, so a NaN bound makes a record unequal to itself.
 			return object.Equals(BaseMappingData, val.BaseMappingData) && (string)BaseFieldName == (string)val.BaseFieldName && (string)BarycentricFieldName == (string)val.BarycentricFieldName && MaxBarycentricValue == val.MaxBarycentricValue && MinBarycentricValue == val.MinBarycentricValue && MinBaseValue == val.MinBaseValue && MaxBaseValue == val.MaxBaseValue;
 		}
 		public override int GetHashCode() {

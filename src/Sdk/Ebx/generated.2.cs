@@ -250,8 +250,7 @@ namespace Sdk.Ebx
 
             LoadSlotByEntityParams o = (LoadSlotByEntityParams)obj;
 
-            // SlotEntityHandle is compared by reference, so two copies with the same handle
-            // contents are unequal unless they share one EcsEntityHandle instance.
+            // SlotEntityHandle is compared by value through its own Equals.
             if (!object.Equals(this.SlotEntityHandle, o.SlotEntityHandle)) return false;
             // Both sides are cast to string so the comparison is by text content rather than by
             // CString reference.
@@ -269,9 +268,7 @@ namespace Sdk.Ebx
             {
                 int result = (int)2166136261;
 
-                // This hash uses the handle's own GetHashCode, which may be value-based while
-                // Equals above is reference-based; equal objects still hash alike, because they
-                // share the same instance.
+                // This hash uses the handle's own GetHashCode, matching its own Equals used above.
                 result = (result * 16777619) ^ this.SlotEntityHandle.GetHashCode();
                 // Throws if View is null, though the string comparison in Equals accepts null; set
                 // View and Db before hashing or putting the object in a hash set.
