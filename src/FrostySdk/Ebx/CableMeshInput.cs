@@ -46,7 +46,7 @@ namespace FrostySdk.Ebx
 
 			CableMeshInput val = (CableMeshInput)obj;
 			return ((object.Equals(Data, val.Data))
-				&& (References == val.References));
+				&& (object.Equals(References, val.References)));
 		}
 
 		public override int GetHashCode()

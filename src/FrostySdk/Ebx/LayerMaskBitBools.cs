@@ -539,7 +539,7 @@ namespace FrostySdk.Ebx
 			MissionTypeDto cast = (MissionTypeDto)obj;
 			// The embedded descriptor is compared with == here. The hash, by contrast, uses the
 			// descriptor's own GetHashCode, which combines its six fields.
-			return name == cast.name && descriptor == cast.descriptor;
+			return name == cast.name && object.Equals(descriptor, cast.descriptor);
 		}
 
 		public override int GetHashCode()

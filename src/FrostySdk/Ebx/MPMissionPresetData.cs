@@ -71,7 +71,7 @@ namespace FrostySdk.Ebx
 			var rhs = (MPMissionPresetData)obj;
 			// MissionDisplayName and EnemyTypeData use their own Equals; the other records and the
 			// list compare by reference.
-			return object.Equals(MissionDisplayName, rhs.MissionDisplayName) && LevelData == rhs.LevelData && DifficultyData == rhs.DifficultyData && object.Equals(EnemyTypeData, rhs.EnemyTypeData) && ModiferDataList == rhs.ModiferDataList;
+			return object.Equals(MissionDisplayName, rhs.MissionDisplayName) && object.Equals(LevelData, rhs.LevelData) && object.Equals(DifficultyData, rhs.DifficultyData) && object.Equals(EnemyTypeData, rhs.EnemyTypeData) && ModiferDataList == rhs.ModiferDataList;
 		}
 
 		public override int GetHashCode() {

@@ -92,7 +92,7 @@ namespace FrostySdk.Ebx
             // CString fields compare by their string text; descriptor, wavesNames and the two
             // references use ==, which for the class and list types compares the instances, not
             // their contents.
-            return difficulty == data.difficulty && name.ToString() == data.name.ToString() && typeName.ToString() == data.typeName.ToString() && access == data.access && descriptor == data.descriptor && wavesNames == data.wavesNames && modifiers == data.modifiers && rewardsName.ToString() == data.rewardsName.ToString() && definitionId.ToString() == data.definitionId.ToString() && startDate.ToString() == data.startDate.ToString() && endDate.ToString() == data.endDate.ToString() && customAttributes == data.customAttributes;
+            return difficulty == data.difficulty && name.ToString() == data.name.ToString() && typeName.ToString() == data.typeName.ToString() && access == data.access && object.Equals(descriptor, data.descriptor) && wavesNames == data.wavesNames && modifiers == data.modifiers && rewardsName.ToString() == data.rewardsName.ToString() && definitionId.ToString() == data.definitionId.ToString() && startDate.ToString() == data.startDate.ToString() && endDate.ToString() == data.endDate.ToString() && customAttributes == data.customAttributes;
         }
         public override int GetHashCode()
         {

@@ -81,7 +81,7 @@ namespace FrostySdk.Ebx
 			MissionWaveDto w = (MissionWaveDto)obj;
 			// Strings compare by text; descriptor and customAttributes rely on their own equality
 			// operators.
-			return (string)name == (string)w.name && descriptor == w.descriptor && (string)objectiveName == (string)w.objectiveName && customAttributes == w.customAttributes;
+			return (string)name == (string)w.name && object.Equals(descriptor, w.descriptor) && (string)objectiveName == (string)w.objectiveName && customAttributes == w.customAttributes;
 		}
 
 		public override int GetHashCode()

@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
                 return false;
 
             TransformNetworkQuantization val = (TransformNetworkQuantization)obj;
-            return QuatScale == val.QuatScale && (object)TranslationQuantization == (object)val.TranslationQuantization;
+            return QuatScale == val.QuatScale && object.Equals(TranslationQuantization, val.TranslationQuantization);
         }
 
         public override int GetHashCode()

@@ -342,7 +342,7 @@ namespace Sdk.Ebx
             return
                 (object.Equals(TableDef, t.TableDef)) &&
                 (object.Equals(TurnSpeedDef, t.TurnSpeedDef)) &&
-                (DrasticTurnDef == t.DrasticTurnDef) &&
+                (object.Equals(DrasticTurnDef, t.DrasticTurnDef)) &&
                 (EnableAccelRangeExtrapolation == t.EnableAccelRangeExtrapolation) &&
                 (IsPrecalculating == t.IsPrecalculating) &&
                 (SizeOfMaxTurnSpeed == t.SizeOfMaxTurnSpeed) &&

@@ -83,7 +83,7 @@ namespace Sdk.Ebx {
             FcRimLightDynamicState d = (FcRimLightDynamicState)obj;
             // SpotLightDynamicState is compared by reference and CameraTransform through its own
             // Equals. The other fields are compared by value.
-            return (object)SpotLightDynamicState == (object)d.SpotLightDynamicState && object.Equals(CameraTransform, d.CameraTransform) && Height == d.Height && FadeOutAngleEnd == d.FadeOutAngleEnd && TargetHeight == d.TargetHeight && FadeOutAngleStart == d.FadeOutAngleStart && DistanceToCharacter == d.DistanceToCharacter && LeftRightAngleBias == d.LeftRightAngleBias && FieldFlagChanged0 == d.FieldFlagChanged0 && Enabled == d.Enabled && FadeOutEnabled == d.FadeOutEnabled;
+            return object.Equals(SpotLightDynamicState, d.SpotLightDynamicState) && object.Equals(CameraTransform, d.CameraTransform) && Height == d.Height && FadeOutAngleEnd == d.FadeOutAngleEnd && TargetHeight == d.TargetHeight && FadeOutAngleStart == d.FadeOutAngleStart && DistanceToCharacter == d.DistanceToCharacter && LeftRightAngleBias == d.LeftRightAngleBias && FieldFlagChanged0 == d.FieldFlagChanged0 && Enabled == d.Enabled && FadeOutEnabled == d.FadeOutEnabled;
         }
 
         public override int GetHashCode() {

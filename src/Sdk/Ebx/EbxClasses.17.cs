@@ -133,7 +133,7 @@ public partial class IKCage
         IKCage d = (IKCage)obj;
         // Dimensions compares through its own Equals, Point by reference, so cages are equal only
         // when sharing one Point.
-        return object.Equals(Dimensions, d.Dimensions) && (object)Point == (object)d.Point;
+        return object.Equals(Dimensions, d.Dimensions) && object.Equals(Point, d.Point);
     }
 
     public override int GetHashCode()

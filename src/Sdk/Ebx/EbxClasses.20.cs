@@ -364,7 +364,7 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is CraniumCommonAdjustments))
 				return false;
 			CraniumCommonAdjustments d = (CraniumCommonAdjustments)obj;
-			return Recolor == (object)d.Recolor && object.Equals(HSL, d.HSL);
+			return object.Equals(Recolor, d.Recolor) && object.Equals(HSL, d.HSL);
 		}
 
 		public override int GetHashCode()

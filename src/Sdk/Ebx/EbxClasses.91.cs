@@ -76,7 +76,7 @@ namespace Sdk.Ebx
 			var b = (InputContainer)obj;
 			// Uses == on GamePad_State, so equality depends on that type's operator; if it is not
 			// overloaded, this compares references, not contents.
-			return StateA == b.StateA && StateB == b.StateB;
+			return object.Equals(StateA, b.StateA) && object.Equals(StateB, b.StateB);
 		}
 
 		public override int GetHashCode()

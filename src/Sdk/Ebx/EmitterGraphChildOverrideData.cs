@@ -105,7 +105,7 @@ namespace Sdk.Ebx
             if (!(obj is EmitterGraphChildOverrideData)) return false;
 
             EmitterGraphChildOverrideData d = (EmitterGraphChildOverrideData)obj;
-            return this.ChildOverrides == d.ChildOverrides && object.Equals(this.ChildSurfaceShader, d.ChildSurfaceShader) && object.Equals(this.ChildMesh, d.ChildMesh) && this.ChildVertexShaderTextures == d.ChildVertexShaderTextures && this.ChildParams == d.ChildParams && this.ChildComputeShaderTextures == d.ChildComputeShaderTextures && object.Equals(this.ChildSortingParams, d.ChildSortingParams);
+            return object.Equals(this.ChildOverrides, d.ChildOverrides) && object.Equals(this.ChildSurfaceShader, d.ChildSurfaceShader) && object.Equals(this.ChildMesh, d.ChildMesh) && this.ChildVertexShaderTextures == d.ChildVertexShaderTextures && this.ChildParams == d.ChildParams && this.ChildComputeShaderTextures == d.ChildComputeShaderTextures && object.Equals(this.ChildSortingParams, d.ChildSortingParams);
         }
         /// <summary>
         /// Same FNV-1 style mix as the other classes, applied to the seven members in Equals order.

@@ -42,7 +42,7 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is HangTimeIndicatorWidgetData))
                 return false;
             HangTimeIndicatorWidgetData inst = (HangTimeIndicatorWidgetData)obj;
-            if ((object)this.CommonWidgetData != (object)inst.CommonWidgetData) return false;
+            if (!object.Equals(this.CommonWidgetData, inst.CommonWidgetData)) return false;
             // Float comparison is exact. NaN never equals itself, so a record holding NaN is not
             // equal to its own copy.
             if (this.HangTime != inst.HangTime) return false;

@@ -82,7 +82,7 @@ namespace Sdk.Ebx
             return 
                 object.Equals(Mode, o.Mode) && 
                 PlayAsManagerPlayers == o.PlayAsManagerPlayers && 
-                LoopControl == o.LoopControl && 
+                object.Equals(LoopControl, o.LoopControl) && 
                 ProScore == o.ProScore && 
                 WorldClassScore == o.WorldClassScore && 
                 LegendaryScore == o.LegendaryScore && 

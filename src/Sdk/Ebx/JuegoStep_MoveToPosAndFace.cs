@@ -85,7 +85,7 @@ namespace Sdk.Ebx
                     JuegoStep_MoveToPosAndFace o = (JuegoStep_MoveToPosAndFace)obj;
                     // Floats are compared with ==, so NaN never equals itself and an object
                     // holding a NaN Urgency is not equal to an identical copy.
-                    return Position == o.Position && Urgency == o.Urgency && GamePadState == o.GamePadState && AllowDribble == o.AllowDribble && ShouldOverrideUrgency == o.ShouldOverrideUrgency && IsNormalHintPriority == o.IsNormalHintPriority && StopAtTarget == o.StopAtTarget && FaceBall == o.FaceBall && AllowBlocks == o.AllowBlocks && ForceLookAtDestination == o.ForceLookAtDestination;  
+                    return Position == o.Position && Urgency == o.Urgency && object.Equals(GamePadState, o.GamePadState) && AllowDribble == o.AllowDribble && ShouldOverrideUrgency == o.ShouldOverrideUrgency && IsNormalHintPriority == o.IsNormalHintPriority && StopAtTarget == o.StopAtTarget && FaceBall == o.FaceBall && AllowBlocks == o.AllowBlocks && ForceLookAtDestination == o.ForceLookAtDestination;  
                }
 
                 public override int GetHashCode()

@@ -95,7 +95,7 @@ namespace Sdk.Ebx
 
                     JuegoStep_MoveToPropAndFace o = (JuegoStep_MoveToPropAndFace)obj;
                     // Float equality here treats 0.0 and -0.0 as equal while NaN never matches.
-                    return Position == o.Position && PropId == o.PropId && PropIndex == o.PropIndex && Urgency == o.Urgency && GamePadState == o.GamePadState && AllowDribble == o.AllowDribble && AllowBlocks == o.AllowBlocks && ShouldOverrideUrgency == o.ShouldOverrideUrgency && FaceBall == o.FaceBall && IsNormalHintPriority == o.IsNormalHintPriority && StopAtTarget == o.StopAtTarget && ForceLookAtDestination == o.ForceLookAtDestination;  
+                    return Position == o.Position && PropId == o.PropId && PropIndex == o.PropIndex && Urgency == o.Urgency && object.Equals(GamePadState, o.GamePadState) && AllowDribble == o.AllowDribble && AllowBlocks == o.AllowBlocks && ShouldOverrideUrgency == o.ShouldOverrideUrgency && FaceBall == o.FaceBall && IsNormalHintPriority == o.IsNormalHintPriority && StopAtTarget == o.StopAtTarget && ForceLookAtDestination == o.ForceLookAtDestination;  
                }
 
                 public override int GetHashCode()

@@ -72,7 +72,7 @@ namespace Sdk.Ebx
                     JuegoStep_StandingTackle o = (JuegoStep_StandingTackle)obj;
                     // GamePadState is compared with its own == operator, while the floats use
                     // plain float equality.
-                    return KickAngle == o.KickAngle && KickPower == o.KickPower && ShotAssistantType == o.ShotAssistantType && Urgency == o.Urgency && GamePadState == o.GamePadState && ShouldOverrideUrgency == o.ShouldOverrideUrgency && RequestProfessionalFoul == o.RequestProfessionalFoul && IsNormalHintPriority == o.IsNormalHintPriority;  
+                    return KickAngle == o.KickAngle && KickPower == o.KickPower && ShotAssistantType == o.ShotAssistantType && Urgency == o.Urgency && object.Equals(GamePadState, o.GamePadState) && ShouldOverrideUrgency == o.ShouldOverrideUrgency && RequestProfessionalFoul == o.RequestProfessionalFoul && IsNormalHintPriority == o.IsNormalHintPriority;  
                }
 
                 public override int GetHashCode()

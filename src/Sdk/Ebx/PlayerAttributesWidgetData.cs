@@ -118,7 +118,7 @@ namespace Sdk.Ebx
                 && (PlayerFirstName == val.PlayerFirstName)
                 && (PlayerAttributes == val.PlayerAttributes)
                 && (PlayerLastName == val.PlayerLastName)
-                && (CommonWidgetData == val.CommonWidgetData)
+                && (object.Equals(CommonWidgetData, val.CommonWidgetData))
                 && (SignatureAbilityIconId == val.SignatureAbilityIconId)
                 && (Gender == val.Gender)
                 && (Overall == val.Overall);

@@ -38,7 +38,7 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is ShootingAngleWidgetData))
                 return false;
             var o = (ShootingAngleWidgetData)obj;
-            return CommonWidgetData == o.CommonWidgetData && ShotAngle == o.ShotAngle && ShotDistance == o.ShotDistance;
+            return object.Equals(CommonWidgetData, o.CommonWidgetData) && ShotAngle == o.ShotAngle && ShotDistance == o.ShotDistance;
         }
         public override int GetHashCode()
         {

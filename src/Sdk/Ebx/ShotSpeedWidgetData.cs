@@ -28,7 +28,7 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is ShotSpeedWidgetData))
                 return false;
             var o = (ShotSpeedWidgetData)obj;
-            return CommonWidgetData == o.CommonWidgetData && ShotSpeed == o.ShotSpeed;
+            return object.Equals(CommonWidgetData, o.CommonWidgetData) && ShotSpeed == o.ShotSpeed;
         }
         public override int GetHashCode()
         {

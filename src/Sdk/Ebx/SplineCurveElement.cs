@@ -46,7 +46,7 @@ namespace Sdk.Ebx
             SplineCurveElement o = (SplineCurveElement)obj;
 
             return
-                ReferenceEquals(SplineCurve, o.SplineCurve) &&
+                object.Equals(SplineCurve, o.SplineCurve) &&
                 (string)Name == (string)o.Name;
         }
 

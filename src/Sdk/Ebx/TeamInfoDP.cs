@@ -350,9 +350,9 @@ namespace Sdk.Ebx
 				&& (string)this.FormationType == (string)d.FormationType
 				&& object.Equals(this.GoalieKitInfo, d.GoalieKitInfo)
 				&& object.Equals(this.KitInfo, d.KitInfo)
-				&& (object)this.TeamColour1 == (object)d.TeamColour1
-				&& (object)this.TeamColour3 == (object)d.TeamColour3
-				&& (object)this.TeamColour2 == (object)d.TeamColour2
+				&& object.Equals(this.TeamColour1, d.TeamColour1)
+				&& object.Equals(this.TeamColour3, d.TeamColour3)
+				&& object.Equals(this.TeamColour2, d.TeamColour2)
 				&& this.LeagueID == d.LeagueID
 				&& this.Side == d.Side
 				&& this.KitType == d.KitType

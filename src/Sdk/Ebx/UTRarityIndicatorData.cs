@@ -32,7 +32,7 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is UTRarityIndicatorData))
                 return false;
             var o = (UTRarityIndicatorData)obj;
-            return CommonWidgetData == o.CommonWidgetData && RarityType == o.RarityType;
+            return object.Equals(CommonWidgetData, o.CommonWidgetData) && RarityType == o.RarityType;
         }
         public override int GetHashCode()
         {

@@ -515,7 +515,7 @@ namespace Sdk.Ebx
 
             // State is compared by reference, so two containers holding equal but separate
             // GamePad_State objects are not equal.
-            if (!ReferenceEquals(this.State, o.State)) return false;
+            if (!object.Equals(this.State, o.State)) return false;
 
             return true;
         }
