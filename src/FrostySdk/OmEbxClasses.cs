@@ -170,7 +170,7 @@ namespace FrostySdk
 				{
 					// This uses the == operator of LocalizedStringReference, so the comparison
 					// depends on how that type defines equality.
-					return SortName == leaderboardSortNames.SortName;
+					return object.Equals(SortName, leaderboardSortNames.SortName);
 				}
 				return false;
 			}

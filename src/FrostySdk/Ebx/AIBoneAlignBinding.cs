@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
 			AIBoneAlignBinding aIBoneAlignBinding = (AIBoneAlignBinding)obj;
 			// Equality compares BoneAlignTarget with ==, so it depends on how AntRef defines that
 			// operator.
-			return BoneAlignTarget == aIBoneAlignBinding.BoneAlignTarget;
+			return object.Equals(BoneAlignTarget, aIBoneAlignBinding.BoneAlignTarget);
 		}
 
 		public override int GetHashCode()

@@ -175,7 +175,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			AICoverComponentBinding aICoverComponentBinding = (AICoverComponentBinding)obj;
-			return IsCoverDestroyed == aICoverComponentBinding.IsCoverDestroyed && EndTargetIsCover == aICoverComponentBinding.EndTargetIsCover && DesiredCoverStateEnum == aICoverComponentBinding.DesiredCoverStateEnum && DesiredCoverRelativeAngle == aICoverComponentBinding.DesiredCoverRelativeAngle && DesiredCoverHeight == aICoverComponentBinding.DesiredCoverHeight && DesiredDistanceToCover == aICoverComponentBinding.DesiredDistanceToCover && IsInPeekFireState == aICoverComponentBinding.IsInPeekFireState && HasPreviousCover == aICoverComponentBinding.HasPreviousCover && PreviousCoverHeight == aICoverComponentBinding.PreviousCoverHeight && DistanceToPreviousCover == aICoverComponentBinding.DistanceToPreviousCover;
+			return object.Equals(IsCoverDestroyed, aICoverComponentBinding.IsCoverDestroyed) && object.Equals(EndTargetIsCover, aICoverComponentBinding.EndTargetIsCover) && object.Equals(DesiredCoverStateEnum, aICoverComponentBinding.DesiredCoverStateEnum) && object.Equals(DesiredCoverRelativeAngle, aICoverComponentBinding.DesiredCoverRelativeAngle) && object.Equals(DesiredCoverHeight, aICoverComponentBinding.DesiredCoverHeight) && object.Equals(DesiredDistanceToCover, aICoverComponentBinding.DesiredDistanceToCover) && object.Equals(IsInPeekFireState, aICoverComponentBinding.IsInPeekFireState) && object.Equals(HasPreviousCover, aICoverComponentBinding.HasPreviousCover) && object.Equals(PreviousCoverHeight, aICoverComponentBinding.PreviousCoverHeight) && object.Equals(DistanceToPreviousCover, aICoverComponentBinding.DistanceToPreviousCover);
 		}
 
 		/// <summary>

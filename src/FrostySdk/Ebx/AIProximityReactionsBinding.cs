@@ -332,39 +332,39 @@ namespace FrostySdk.Ebx
 
 			AIProximityReactionsBinding val = (AIProximityReactionsBinding)obj;
 
-			return (IsPanicking == val.IsPanicking &&
-					AimUpAndDown == val.AimUpAndDown &&
-					FocusAimScale == val.FocusAimScale &&
-					FocusAiming == val.FocusAiming &&
-					EnableProceduralHeadAim == val.EnableProceduralHeadAim &&
-					KillFromAnimation == val.KillFromAnimation &&
-					PlayerAnimationKill == val.PlayerAnimationKill &&
-					AISuppressed == val.AISuppressed &&
-					LookAtHuman == val.LookAtHuman &&
-					TargetYaw == val.TargetYaw &&
-					TargetYawRad == val.TargetYawRad &&
-					TargetYawWorldRad == val.TargetYawWorldRad &&
-					TargetPitch == val.TargetPitch &&
-					HasWantedPrecision == val.HasWantedPrecision &&
-					TargetVisible == val.TargetVisible &&
-					IsTargetingDummyTarget == val.IsTargetingDummyTarget &&
-					WantedAimTargetVisible == val.WantedAimTargetVisible &&
-					TargetSpotted == val.TargetSpotted &&
-					TargetDistance == val.TargetDistance &&
-					CruiseSpeedLevel == val.CruiseSpeedLevel &&
-					DrasticAimYawChange == val.DrasticAimYawChange &&
-					MeleeAttack == val.MeleeAttack &&
-					AlertedPositionYawRad == val.AlertedPositionYawRad &&
-					AlertedPositionWorldYawRad == val.AlertedPositionWorldYawRad &&
-					HitByVehicle == val.HitByVehicle &&
-					HitByVehicleNonLethal == val.HitByVehicleNonLethal &&
-					Evading == val.Evading &&
-					SustainedFireSpinUp == val.SustainedFireSpinUp &&
-					CurrentTargetIsHuman == val.CurrentTargetIsHuman &&
-					SquadLeaderMoveOrderGiven == val.SquadLeaderMoveOrderGiven &&
-					SquadLeaderMoveOrderWorldAngle == val.SquadLeaderMoveOrderWorldAngle &&
-					SquadLeaderMoveOrderRelativeAngle == val.SquadLeaderMoveOrderRelativeAngle &&
-					WasEverAlerted == val.WasEverAlerted);
+			return (object.Equals(IsPanicking, val.IsPanicking) &&
+					object.Equals(AimUpAndDown, val.AimUpAndDown) &&
+					object.Equals(FocusAimScale, val.FocusAimScale) &&
+					object.Equals(FocusAiming, val.FocusAiming) &&
+					object.Equals(EnableProceduralHeadAim, val.EnableProceduralHeadAim) &&
+					object.Equals(KillFromAnimation, val.KillFromAnimation) &&
+					object.Equals(PlayerAnimationKill, val.PlayerAnimationKill) &&
+					object.Equals(AISuppressed, val.AISuppressed) &&
+					object.Equals(LookAtHuman, val.LookAtHuman) &&
+					object.Equals(TargetYaw, val.TargetYaw) &&
+					object.Equals(TargetYawRad, val.TargetYawRad) &&
+					object.Equals(TargetYawWorldRad, val.TargetYawWorldRad) &&
+					object.Equals(TargetPitch, val.TargetPitch) &&
+					object.Equals(HasWantedPrecision, val.HasWantedPrecision) &&
+					object.Equals(TargetVisible, val.TargetVisible) &&
+					object.Equals(IsTargetingDummyTarget, val.IsTargetingDummyTarget) &&
+					object.Equals(WantedAimTargetVisible, val.WantedAimTargetVisible) &&
+					object.Equals(TargetSpotted, val.TargetSpotted) &&
+					object.Equals(TargetDistance, val.TargetDistance) &&
+					object.Equals(CruiseSpeedLevel, val.CruiseSpeedLevel) &&
+					object.Equals(DrasticAimYawChange, val.DrasticAimYawChange) &&
+					object.Equals(MeleeAttack, val.MeleeAttack) &&
+					object.Equals(AlertedPositionYawRad, val.AlertedPositionYawRad) &&
+					object.Equals(AlertedPositionWorldYawRad, val.AlertedPositionWorldYawRad) &&
+					object.Equals(HitByVehicle, val.HitByVehicle) &&
+					object.Equals(HitByVehicleNonLethal, val.HitByVehicleNonLethal) &&
+					object.Equals(Evading, val.Evading) &&
+					object.Equals(SustainedFireSpinUp, val.SustainedFireSpinUp) &&
+					object.Equals(CurrentTargetIsHuman, val.CurrentTargetIsHuman) &&
+					object.Equals(SquadLeaderMoveOrderGiven, val.SquadLeaderMoveOrderGiven) &&
+					object.Equals(SquadLeaderMoveOrderWorldAngle, val.SquadLeaderMoveOrderWorldAngle) &&
+					object.Equals(SquadLeaderMoveOrderRelativeAngle, val.SquadLeaderMoveOrderRelativeAngle) &&
+					object.Equals(WasEverAlerted, val.WasEverAlerted));
 		}
 
 		/// <summary>

@@ -104,14 +104,14 @@ namespace FrostySdk.Ebx
 
 			AIReactionBinding val = (AIReactionBinding)obj;
 
-			return (AIReaction == val.AIReaction &&
-					AIExplosionReaction == val.AIExplosionReaction &&
-					AIExplosionForce == val.AIExplosionForce &&
-					AIStunReaction == val.AIStunReaction &&
-					AIStunReactionRandomFactor == val.AIStunReactionRandomFactor &&
-					AIReactionOnTheSpot == val.AIReactionOnTheSpot &&
-					AIReactionDirection == val.AIReactionDirection &&
-					FireNearby == val.FireNearby);
+			return (object.Equals(AIReaction, val.AIReaction) &&
+					object.Equals(AIExplosionReaction, val.AIExplosionReaction) &&
+					object.Equals(AIExplosionForce, val.AIExplosionForce) &&
+					object.Equals(AIStunReaction, val.AIStunReaction) &&
+					object.Equals(AIStunReactionRandomFactor, val.AIStunReactionRandomFactor) &&
+					object.Equals(AIReactionOnTheSpot, val.AIReactionOnTheSpot) &&
+					object.Equals(AIReactionDirection, val.AIReactionDirection) &&
+					object.Equals(FireNearby, val.FireNearby));
 		}
 
 		/// <summary>

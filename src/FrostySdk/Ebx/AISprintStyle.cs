@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			AISprintStyle aISprintStyle = (AISprintStyle)obj;
-			return (object)this.SprintStyleEnumGameState == (object)aISprintStyle.SprintStyleEnumGameState;
+			return object.Equals(this.SprintStyleEnumGameState, aISprintStyle.SprintStyleEnumGameState);
 		}
 
 		public override int GetHashCode()

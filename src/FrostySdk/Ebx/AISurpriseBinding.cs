@@ -64,10 +64,10 @@ namespace FrostySdk.Ebx
 
 			AISurpriseBinding val = (AISurpriseBinding)obj;
 
-			return (IsSurprised == val.IsSurprised &&
-					SurprisePos == val.SurprisePos &&
-					SurpriseYawRad == val.SurpriseYawRad &&
-					SurpriseYawWorldRad == val.SurpriseYawWorldRad);
+			return (object.Equals(IsSurprised, val.IsSurprised) &&
+					object.Equals(SurprisePos, val.SurprisePos) &&
+					object.Equals(SurpriseYawRad, val.SurpriseYawRad) &&
+					object.Equals(SurpriseYawWorldRad, val.SurpriseYawWorldRad));
 		}
 
 		/// <summary>

@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
 			ARTargetableInfoPanelData ebx = obj as ARTargetableInfoPanelData;
 			// Uses ==, which compares references because LocalizedStringReference does not
 			// overload it, so two separately built but equal names compare unequal here.
-			return TargetName == ebx.TargetName;
+			return object.Equals(TargetName, ebx.TargetName);
 		}
 
 		public override int GetHashCode()

@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx
 			ActivityAward activityAward = (ActivityAward)obj;
 			// Pointer refs are compared by ==, so two awards match only when all three fields
 			// match.
-			return AwardStat == activityAward.AwardStat && Activity == activityAward.Activity && ActivityFilter == activityAward.ActivityFilter;
+			return AwardStat == activityAward.AwardStat && Activity == activityAward.Activity && object.Equals(ActivityFilter, activityAward.ActivityFilter);
 		}
 
 		public override int GetHashCode()

@@ -140,7 +140,7 @@ namespace FrostySdk.Ebx
 			AnimationIncidentalWriteBinding animationIncidentalWriteBinding = (AnimationIncidentalWriteBinding)obj;
 			// The == here is AntRef's own operator, so the result is only as value-based as that
 			// operator.
-			return RunTowardsObjectBraceLeft == animationIncidentalWriteBinding.RunTowardsObjectBraceLeft && RunTowardsObjectBraceRight == animationIncidentalWriteBinding.RunTowardsObjectBraceRight && RunTowardsObjectImpactLeft == animationIncidentalWriteBinding.RunTowardsObjectImpactLeft && RunTowardsObjectImpactRight == animationIncidentalWriteBinding.RunTowardsObjectImpactRight && IsAimingIntoCloseObject == animationIncidentalWriteBinding.IsAimingIntoCloseObject && OnGroundIncidental == animationIncidentalWriteBinding.OnGroundIncidental && GroundMaterialIndex == animationIncidentalWriteBinding.GroundMaterialIndex;
+			return object.Equals(RunTowardsObjectBraceLeft, animationIncidentalWriteBinding.RunTowardsObjectBraceLeft) && object.Equals(RunTowardsObjectBraceRight, animationIncidentalWriteBinding.RunTowardsObjectBraceRight) && object.Equals(RunTowardsObjectImpactLeft, animationIncidentalWriteBinding.RunTowardsObjectImpactLeft) && object.Equals(RunTowardsObjectImpactRight, animationIncidentalWriteBinding.RunTowardsObjectImpactRight) && object.Equals(IsAimingIntoCloseObject, animationIncidentalWriteBinding.IsAimingIntoCloseObject) && object.Equals(OnGroundIncidental, animationIncidentalWriteBinding.OnGroundIncidental) && object.Equals(GroundMaterialIndex, animationIncidentalWriteBinding.GroundMaterialIndex);
 		}
 
 		public override int GetHashCode()

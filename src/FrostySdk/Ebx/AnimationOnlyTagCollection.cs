@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			AnimationOnlyTagCollection animationOnlyTagCollection = (AnimationOnlyTagCollection)obj;
-			return TagCollection == animationOnlyTagCollection.TagCollection;
+			return object.Equals(TagCollection, animationOnlyTagCollection.TagCollection);
 		}
 
 		/// <summary>

@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			AnimationVOBinding animationVOBinding = (AnimationVOBinding)obj;
-			return HasAnimationData == animationVOBinding.HasAnimationData && IsPlaying == animationVOBinding.IsPlaying && Amplitude == animationVOBinding.Amplitude;
+			return object.Equals(HasAnimationData, animationVOBinding.HasAnimationData) && object.Equals(IsPlaying, animationVOBinding.IsPlaying) && object.Equals(Amplitude, animationVOBinding.Amplitude);
 		}
 
 		public override int GetHashCode()

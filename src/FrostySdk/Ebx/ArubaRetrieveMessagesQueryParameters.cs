@@ -71,7 +71,7 @@ namespace FrostySdk.Ebx
 			ArubaRetrieveMessagesQueryParameters arubaRetrieveMessagesQueryParameters = (ArubaRetrieveMessagesQueryParameters)obj;
 			// messagesRequest and destinations are compared by reference, so copies with equal
 			// contents are not equal.
-			return requestId == arubaRetrieveMessagesQueryParameters.requestId && (object)messagesRequest == (object)arubaRetrieveMessagesQueryParameters.messagesRequest && destinations == arubaRetrieveMessagesQueryParameters.destinations;
+			return requestId == arubaRetrieveMessagesQueryParameters.requestId && object.Equals(messagesRequest, arubaRetrieveMessagesQueryParameters.messagesRequest) && destinations == arubaRetrieveMessagesQueryParameters.destinations;
 		}
 
 		public override int GetHashCode()

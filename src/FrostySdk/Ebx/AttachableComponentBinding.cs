@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
                 return false;
             }
             AttachableComponentBinding attachableComponentBinding = (AttachableComponentBinding)obj;
-            return _AnimatableScale == attachableComponentBinding.AnimatableScale;
+            return object.Equals(_AnimatableScale, attachableComponentBinding.AnimatableScale);
         }
 
         public override int GetHashCode()

@@ -234,7 +234,7 @@ namespace FrostySdk.Ebx
 			ChorusNodeState chorusNodeState = (ChorusNodeState)obj;
 			// Float fields use ==, so a NaN in any of them makes an instance unequal even to
 			// itself.
-			return KernelState == chorusNodeState.KernelState && LargestDelayCurrent == chorusNodeState.LargestDelayCurrent && TapCount == chorusNodeState.TapCount && PreviousTapSeparation == chorusNodeState.PreviousTapSeparation && PreviousFeedback == chorusNodeState.PreviousFeedback && LargestDelayCurrentFeedback == chorusNodeState.LargestDelayCurrentFeedback && RemainingDecaySampleCount == chorusNodeState.RemainingDecaySampleCount && PreviousDelay == chorusNodeState.PreviousDelay && PreviousModulationDepth == chorusNodeState.PreviousModulationDepth && DelayMax == chorusNodeState.DelayMax && PreviousModulationFrequency == chorusNodeState.PreviousModulationFrequency && FeedbackMode == chorusNodeState.FeedbackMode && SignalFormat == chorusNodeState.SignalFormat;
+			return object.Equals(KernelState, chorusNodeState.KernelState) && LargestDelayCurrent == chorusNodeState.LargestDelayCurrent && TapCount == chorusNodeState.TapCount && PreviousTapSeparation == chorusNodeState.PreviousTapSeparation && PreviousFeedback == chorusNodeState.PreviousFeedback && LargestDelayCurrentFeedback == chorusNodeState.LargestDelayCurrentFeedback && RemainingDecaySampleCount == chorusNodeState.RemainingDecaySampleCount && PreviousDelay == chorusNodeState.PreviousDelay && PreviousModulationDepth == chorusNodeState.PreviousModulationDepth && DelayMax == chorusNodeState.DelayMax && PreviousModulationFrequency == chorusNodeState.PreviousModulationFrequency && FeedbackMode == chorusNodeState.FeedbackMode && SignalFormat == chorusNodeState.SignalFormat;
 		}
 
 		/// <summary>

@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			AugmentationSlotInfo augmentationSlotInfo = (AugmentationSlotInfo)obj;
-			return (object)AugmentationText == (object)augmentationSlotInfo.AugmentationText && (object)AugmentationWrapper == (object)augmentationSlotInfo.AugmentationWrapper;
+			return object.Equals(AugmentationText, augmentationSlotInfo.AugmentationText) && object.Equals(AugmentationWrapper, augmentationSlotInfo.AugmentationWrapper);
 		}
 
 		public override int GetHashCode()

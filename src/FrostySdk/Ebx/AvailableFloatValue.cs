@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			AvailableFloatValue availableFloatValue = (AvailableFloatValue)obj;
-			return DefaultValue == availableFloatValue.DefaultValue && Behavior == availableFloatValue.Behavior && AvailableFloatValues == availableFloatValue.AvailableFloatValues;
+			return DefaultValue == availableFloatValue.DefaultValue && Behavior == availableFloatValue.Behavior && object.Equals(AvailableFloatValues, availableFloatValue.AvailableFloatValues);
 		}
 		
 		public override int GetHashCode()
@@ -153,7 +153,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			AvailableFloatValues availableFloatValues = (AvailableFloatValues)obj;
-			return ValueType == availableFloatValues.ValueType && Range == availableFloatValues.Range && SparseValues == availableFloatValues.SparseValues;
+			return ValueType == availableFloatValues.ValueType && object.Equals(Range, availableFloatValues.Range) && object.Equals(SparseValues, availableFloatValues.SparseValues);
 		}
 		
 		public override int GetHashCode()

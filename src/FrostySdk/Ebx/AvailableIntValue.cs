@@ -71,7 +71,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			AvailableIntValue availableIntValue = (AvailableIntValue)obj;
-			return DefaultValue == availableIntValue.DefaultValue && Behavior == availableIntValue.Behavior && AvailableIntValues == availableIntValue.AvailableIntValues;
+			return DefaultValue == availableIntValue.DefaultValue && Behavior == availableIntValue.Behavior && object.Equals(AvailableIntValues, availableIntValue.AvailableIntValues);
 		}
 		
 		/// <summary>
@@ -149,7 +149,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			AvailableIntValues availableIntValues = (AvailableIntValues)obj;
-			return ValueType == availableIntValues.ValueType && Range == availableIntValues.Range && SparseValues == availableIntValues.SparseValues;
+			return ValueType == availableIntValues.ValueType && object.Equals(Range, availableIntValues.Range) && object.Equals(SparseValues, availableIntValues.SparseValues);
 		}
 		
 		public override int GetHashCode()

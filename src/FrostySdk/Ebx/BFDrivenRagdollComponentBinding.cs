@@ -74,27 +74,27 @@ namespace FrostySdk.Ebx
 			BFDrivenRagdollComponentBinding ebxStruct = (BFDrivenRagdollComponentBinding)obj;
 			// Uses the reference type's own inequality operator, so equality depends on how that
 			// type compares.
-			if (RagdollBlendValue != ebxStruct.RagdollBlendValue)
+			if (!object.Equals(RagdollBlendValue, ebxStruct.RagdollBlendValue))
 			{
 				return false;
 			}
-			if (RagdollBlendEarlyValue != ebxStruct.RagdollBlendEarlyValue)
+			if (!object.Equals(RagdollBlendEarlyValue, ebxStruct.RagdollBlendEarlyValue))
 			{
 				return false;
 			}
-			if (RagdollOnBack != ebxStruct.RagdollOnBack)
+			if (!object.Equals(RagdollOnBack, ebxStruct.RagdollOnBack))
 			{
 				return false;
 			}
-			if (RagdollIsSettled != ebxStruct.RagdollIsSettled)
+			if (!object.Equals(RagdollIsSettled, ebxStruct.RagdollIsSettled))
 			{
 				return false;
 			}
-			if (RagdollDoNotSettle != ebxStruct.RagdollDoNotSettle)
+			if (!object.Equals(RagdollDoNotSettle, ebxStruct.RagdollDoNotSettle))
 			{
 				return false;
 			}
-			if (RagdollMode != ebxStruct.RagdollMode)
+			if (!object.Equals(RagdollMode, ebxStruct.RagdollMode))
 			{
 				return false;
 			}

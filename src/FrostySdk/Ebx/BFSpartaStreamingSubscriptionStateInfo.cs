@@ -89,7 +89,7 @@ namespace FrostySdk.Ebx
 			}
 
 			BFSpartaStreamingSubscriptionStateInfo bFSpartaStreamingSubscriptionStateInfo = (BFSpartaStreamingSubscriptionStateInfo)obj;
-			return StreamingGroupSubscription == bFSpartaStreamingSubscriptionStateInfo.StreamingGroupSubscription && Progress == bFSpartaStreamingSubscriptionStateInfo.Progress && Eta == bFSpartaStreamingSubscriptionStateInfo.Eta && IsInstalling == bFSpartaStreamingSubscriptionStateInfo.IsInstalling;
+			return object.Equals(StreamingGroupSubscription, bFSpartaStreamingSubscriptionStateInfo.StreamingGroupSubscription) && Progress == bFSpartaStreamingSubscriptionStateInfo.Progress && Eta == bFSpartaStreamingSubscriptionStateInfo.Eta && IsInstalling == bFSpartaStreamingSubscriptionStateInfo.IsInstalling;
 		}
 
 		/// <summary>

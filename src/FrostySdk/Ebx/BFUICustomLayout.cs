@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx
             }
             // SnapSettings is compared with ==, which here is reference equality unless an
             // operator is declared elsewhere, so equal-valued copies may compare unequal.
-            return this.SnapSettings == val.SnapSettings && this.OverrideDefaultLayout == val.OverrideDefaultLayout;
+            return object.Equals(this.SnapSettings, val.SnapSettings) && this.OverrideDefaultLayout == val.OverrideDefaultLayout;
         }
 
         public override int GetHashCode()

@@ -57,9 +57,9 @@ namespace FrostySdk.Ebx
 
             BFUIHudShakeSettings objSettings = (BFUIHudShakeSettings)obj;
             return (
-                CameraShakeSettings     == objSettings.CameraShakeSettings &&
-                ViewSwaySettings        == objSettings.ViewSwaySettings &&
-                AimTrackingSettings     == objSettings.AimTrackingSettings &&
+                object.Equals(CameraShakeSettings, objSettings.CameraShakeSettings) &&
+                object.Equals(ViewSwaySettings, objSettings.ViewSwaySettings) &&
+                object.Equals(AimTrackingSettings, objSettings.AimTrackingSettings) &&
                 Enabled                 == objSettings.Enabled
             );
         }

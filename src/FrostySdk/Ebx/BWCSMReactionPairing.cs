@@ -172,7 +172,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			BWCSMReactionPairing bWCSMReactionPairing = (BWCSMReactionPairing)obj;
-			return ReactionType == bWCSMReactionPairing.ReactionType && MinMagnitude == bWCSMReactionPairing.MinMagnitude && MaxMagnitude == bWCSMReactionPairing.MaxMagnitude && AngleOffset == bWCSMReactionPairing.AngleOffset && AngleSpan == bWCSMReactionPairing.AngleSpan && HitBodies == bWCSMReactionPairing.HitBodies && StateRef == bWCSMReactionPairing.StateRef && TimelineRef == bWCSMReactionPairing.TimelineRef && AddTags == bWCSMReactionPairing.AddTags;
+			return object.Equals(ReactionType, bWCSMReactionPairing.ReactionType) && MinMagnitude == bWCSMReactionPairing.MinMagnitude && MaxMagnitude == bWCSMReactionPairing.MaxMagnitude && AngleOffset == bWCSMReactionPairing.AngleOffset && AngleSpan == bWCSMReactionPairing.AngleSpan && HitBodies == bWCSMReactionPairing.HitBodies && StateRef == bWCSMReactionPairing.StateRef && object.Equals(TimelineRef, bWCSMReactionPairing.TimelineRef) && AddTags == bWCSMReactionPairing.AddTags;
 		}
 
 		/// <summary>

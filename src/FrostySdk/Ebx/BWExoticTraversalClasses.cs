@@ -185,7 +185,7 @@ namespace FrostySdk.Ebx
 			}
 
 			BWMantleComponentBinding v = (BWMantleComponentBinding)obj;
-			return MantlingUpWallHeightFloatAsset == v.MantlingUpWallHeightFloatAsset && VaultWallDepthAsset == v.VaultWallDepthAsset && VaultDropHeightAsset == v.VaultDropHeightAsset && DropDownHeightFloatAsset == v.DropDownHeightFloatAsset && StepUpHeightFloatAsset == v.StepUpHeightFloatAsset && MantleAngle == v.MantleAngle && IsExoticTraversalRunning == v.IsExoticTraversalRunning && VaultRequested == v.VaultRequested && MantleRequested == v.MantleRequested && IsAcceptingLedges == v.IsAcceptingLedges;
+			return object.Equals(MantlingUpWallHeightFloatAsset, v.MantlingUpWallHeightFloatAsset) && object.Equals(VaultWallDepthAsset, v.VaultWallDepthAsset) && object.Equals(VaultDropHeightAsset, v.VaultDropHeightAsset) && object.Equals(DropDownHeightFloatAsset, v.DropDownHeightFloatAsset) && object.Equals(StepUpHeightFloatAsset, v.StepUpHeightFloatAsset) && object.Equals(MantleAngle, v.MantleAngle) && object.Equals(IsExoticTraversalRunning, v.IsExoticTraversalRunning) && object.Equals(VaultRequested, v.VaultRequested) && object.Equals(MantleRequested, v.MantleRequested) && object.Equals(IsAcceptingLedges, v.IsAcceptingLedges);
 		}
 
 		/// <summary>

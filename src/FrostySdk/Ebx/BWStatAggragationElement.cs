@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			BWStatAggragationElement bWStatAggragationElement = (BWStatAggragationElement)obj;
-			if (StatLookup != bWStatAggragationElement.StatLookup)
+			if (!object.Equals(StatLookup, bWStatAggragationElement.StatLookup))
 			{
 				return false;
 			}

@@ -272,7 +272,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			BWTimelineAliasMapEntry bWTimelineAliasMapEntry = (BWTimelineAliasMapEntry)obj;
-			return TimelineAlias == bWTimelineAliasMapEntry.TimelineAlias && TimelineRef == bWTimelineAliasMapEntry.TimelineRef;
+			return TimelineAlias == bWTimelineAliasMapEntry.TimelineAlias && object.Equals(TimelineRef, bWTimelineAliasMapEntry.TimelineRef);
 		}
 
 		/// <summary>

@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
                 return false;
             }
             BarterTopRowItem other = (BarterTopRowItem)obj;
-            return (ItemName == other.ItemName && ItemIcon == other.ItemIcon && BarterTab == other.BarterTab);
+            return (object.Equals(ItemName, other.ItemName) && ItemIcon == other.ItemIcon && BarterTab == other.BarterTab);
         }
         /// <summary>
         /// FNV-1a style combine over the same three fields Equals compares, so equal items hash

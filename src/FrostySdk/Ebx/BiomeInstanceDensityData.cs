@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 			}
 
 			BiomeInstanceDensityData bidd = (BiomeInstanceDensityData)obj;
-			return (Instances == bidd.Instances) &&
+			return (object.Equals(Instances, bidd.Instances)) &&
 				(CombinationType == bidd.CombinationType);
 		}
 

@@ -109,7 +109,7 @@ namespace FrostySdk.Ebx
 			BiquadBandPassFilterNodeState biquadBandPassFilterNodeState = (BiquadBandPassFilterNodeState)obj;
 			// FilterState is compared by reference, so deep-equal copies of a node state are not
 			// equal.
-			return this.FilterState == biquadBandPassFilterNodeState.FilterState && this.RemainingDecaySampleCount == biquadBandPassFilterNodeState.RemainingDecaySampleCount && this.NormalizedBandwidth == biquadBandPassFilterNodeState.NormalizedBandwidth && this.SignalFormat == biquadBandPassFilterNodeState.SignalFormat && this.NormalizedCenterFrequency == biquadBandPassFilterNodeState.NormalizedCenterFrequency;
+			return object.Equals(this.FilterState, biquadBandPassFilterNodeState.FilterState) && this.RemainingDecaySampleCount == biquadBandPassFilterNodeState.RemainingDecaySampleCount && this.NormalizedBandwidth == biquadBandPassFilterNodeState.NormalizedBandwidth && this.SignalFormat == biquadBandPassFilterNodeState.SignalFormat && this.NormalizedCenterFrequency == biquadBandPassFilterNodeState.NormalizedCenterFrequency;
 		}
 
 		/// <summary>

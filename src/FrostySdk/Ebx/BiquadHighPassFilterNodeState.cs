@@ -105,7 +105,7 @@ namespace FrostySdk.Ebx
 			BiquadHighPassFilterNodeState biquadHighPassFilterNodeState = (BiquadHighPassFilterNodeState)obj;
 			// Equality relies on a reference comparison of FilterState, plus float == on Q and the
 			// cutoff. A NaN in either float makes the state unequal to itself.
-			return this.FilterState == biquadHighPassFilterNodeState.FilterState && this.RemainingDecaySampleCount == biquadHighPassFilterNodeState.RemainingDecaySampleCount && this.Q == biquadHighPassFilterNodeState.Q && this.SignalFormat == biquadHighPassFilterNodeState.SignalFormat && this.NormalizedCutoffFrequency == biquadHighPassFilterNodeState.NormalizedCutoffFrequency;
+			return object.Equals(this.FilterState, biquadHighPassFilterNodeState.FilterState) && this.RemainingDecaySampleCount == biquadHighPassFilterNodeState.RemainingDecaySampleCount && this.Q == biquadHighPassFilterNodeState.Q && this.SignalFormat == biquadHighPassFilterNodeState.SignalFormat && this.NormalizedCutoffFrequency == biquadHighPassFilterNodeState.NormalizedCutoffFrequency;
 		}
 
 		/// <summary>

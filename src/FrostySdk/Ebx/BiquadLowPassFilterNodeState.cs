@@ -105,7 +105,7 @@ namespace FrostySdk.Ebx
 			BiquadLowPassFilterNodeState biquadLowPassFilterNodeState = (BiquadLowPassFilterNodeState)obj;
 			// FilterState uses reference equality, and the floats use ==, so NaN values compare
 			// unequal.
-			return this.FilterState == biquadLowPassFilterNodeState.FilterState && this.RemainingDecaySampleCount == biquadLowPassFilterNodeState.RemainingDecaySampleCount && this.Q == biquadLowPassFilterNodeState.Q && this.SignalFormat == biquadLowPassFilterNodeState.SignalFormat && this.NormalizedCutoffFrequency == biquadLowPassFilterNodeState.NormalizedCutoffFrequency;
+			return object.Equals(this.FilterState, biquadLowPassFilterNodeState.FilterState) && this.RemainingDecaySampleCount == biquadLowPassFilterNodeState.RemainingDecaySampleCount && this.Q == biquadLowPassFilterNodeState.Q && this.SignalFormat == biquadLowPassFilterNodeState.SignalFormat && this.NormalizedCutoffFrequency == biquadLowPassFilterNodeState.NormalizedCutoffFrequency;
 		}
 
 		/// <summary>

@@ -117,7 +117,7 @@ namespace FrostySdk.Ebx
 			}
 			BiquadLowShelfFilterNodeState biquadLowShelfFilterNodeState = (BiquadLowShelfFilterNodeState)obj;
 			// FilterState is compared by reference, and NaN floats never compare equal.
-			return this.FilterState == biquadLowShelfFilterNodeState.FilterState && this.RemainingDecaySampleCount == biquadLowShelfFilterNodeState.RemainingDecaySampleCount && this.Q == biquadLowShelfFilterNodeState.Q && this.NormalizedCutoffFrequency == biquadLowShelfFilterNodeState.NormalizedCutoffFrequency && this.SignalFormat == biquadLowShelfFilterNodeState.SignalFormat && this.LinearGain == biquadLowShelfFilterNodeState.LinearGain;
+			return object.Equals(this.FilterState, biquadLowShelfFilterNodeState.FilterState) && this.RemainingDecaySampleCount == biquadLowShelfFilterNodeState.RemainingDecaySampleCount && this.Q == biquadLowShelfFilterNodeState.Q && this.NormalizedCutoffFrequency == biquadLowShelfFilterNodeState.NormalizedCutoffFrequency && this.SignalFormat == biquadLowShelfFilterNodeState.SignalFormat && this.LinearGain == biquadLowShelfFilterNodeState.LinearGain;
 		}
 
 		/// <summary>

@@ -128,7 +128,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			BiquadPeakingFilterNodeState obj2 = (BiquadPeakingFilterNodeState)obj;
-			return FilterState == obj2.FilterState && RemainingDecaySampleCount == obj2.RemainingDecaySampleCount && LinearGain == obj2.LinearGain && NormalizedCenterFrequency == obj2.NormalizedCenterFrequency && SignalFormat == obj2.SignalFormat && Q == obj2.Q;
+			return object.Equals(FilterState, obj2.FilterState) && RemainingDecaySampleCount == obj2.RemainingDecaySampleCount && LinearGain == obj2.LinearGain && NormalizedCenterFrequency == obj2.NormalizedCenterFrequency && SignalFormat == obj2.SignalFormat && Q == obj2.Q;
 		}
 
 		/// <summary>

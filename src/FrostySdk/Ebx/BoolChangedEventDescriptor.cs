@@ -66,7 +66,7 @@ namespace FrostySdk.Ebx {
 			if ((string)EventName == (string)boolChangedEventDescriptor.EventName && EventHash == boolChangedEventDescriptor.EventHash) {
 				// Uses == on the criteria, which this type does not overload, so this checks
 				// reference identity, not the value Equals defined on the criteria.
-				return Criteria == boolChangedEventDescriptor.Criteria;
+				return object.Equals(Criteria, boolChangedEventDescriptor.Criteria);
 			}
 			return false;
 		}

@@ -62,7 +62,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			CCWorldOverloadData cCWorldOverloadData = (CCWorldOverloadData)obj;
-			if (OffsetData == cCWorldOverloadData.OffsetData)
+			if (object.Equals(OffsetData, cCWorldOverloadData.OffsetData))
 			{
 				return WorldId == cCWorldOverloadData.WorldId;
 			}

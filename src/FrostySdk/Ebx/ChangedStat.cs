@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
 			ChangedStat changedStat = (ChangedStat)obj;
 			if (StatName == changedStat.StatName)
 			{
-				return Value == changedStat.Value;
+				return object.Equals(Value, changedStat.Value);
 			}
 			return false;
 		}

@@ -205,11 +205,11 @@ namespace FrostySdk.Ebx
                     (NetworkedFloatChannels == o.NetworkedFloatChannels) &&
                     (NetworkedVec3Channels == o.NetworkedVec3Channels) &&
                     (NetworkedTransformChannels == o.NetworkedTransformChannels) &&
-                    ((object)ResetEveryFrame == (object)o.ResetEveryFrame) &&
-                    ((object)ReplicationNetworkInfo == (object)o.ReplicationNetworkInfo) &&
-                    ((object)CorrectionNetworkInfo == (object)o.CorrectionNetworkInfo) &&
-                    ((object)NetDefaultValues == (object)o.NetDefaultValues) &&
-                    ((object)NonNetDefaultValues == (object)o.NonNetDefaultValues);
+                    (object.Equals(ResetEveryFrame, o.ResetEveryFrame)) &&
+                    (object.Equals(ReplicationNetworkInfo, o.ReplicationNetworkInfo)) &&
+                    (object.Equals(CorrectionNetworkInfo, o.CorrectionNetworkInfo)) &&
+                    (object.Equals(NetDefaultValues, o.NetDefaultValues)) &&
+                    (object.Equals(NonNetDefaultValues, o.NonNetDefaultValues));
         }
         
         /// <summary>

@@ -99,9 +99,9 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			CharacterMeleeBinding other = (CharacterMeleeBinding)obj;
-			if ((object)TriggerMelee == (object)other.TriggerMelee && (object)MeleeKill == (object)other.MeleeKill && (object)SelfActor == (object)other.SelfActor && (object)OtherActor == (object)other.OtherActor)
+			if (object.Equals(TriggerMelee, other.TriggerMelee) && object.Equals(MeleeKill, other.MeleeKill) && object.Equals(SelfActor, other.SelfActor) && object.Equals(OtherActor, other.OtherActor))
 			{
-				return (object)MeleeActive == (object)other.MeleeActive;
+				return object.Equals(MeleeActive, other.MeleeActive);
 			}
 			return false;
 		}

@@ -225,9 +225,9 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			CharacterMeleeCommonBinding other = (CharacterMeleeCommonBinding)obj;
-			if ((object)MeleeDistance == (object)other.MeleeDistance && (object)MeleeAngle == (object)other.MeleeAngle && (object)MeleeDirection == (object)other.MeleeDirection && (object)MeleeSequenceTime == (object)other.MeleeSequenceTime && (object)MeleeAborted == (object)other.MeleeAborted && (object)IsTimeToKill == (object)other.IsTimeToKill && (object)CloseToTarget == (object)other.CloseToTarget && (object)MeleeType == (object)other.MeleeType && (object)MeleeWeaponId == (object)other.MeleeWeaponId && (object)WeaponType == (object)other.WeaponType && (object)InteractionOnBack == (object)other.InteractionOnBack && (object)MeleeSwingPredictedOutcome == (object)other.MeleeSwingPredictedOutcome)
+			if (object.Equals(MeleeDistance, other.MeleeDistance) && object.Equals(MeleeAngle, other.MeleeAngle) && object.Equals(MeleeDirection, other.MeleeDirection) && object.Equals(MeleeSequenceTime, other.MeleeSequenceTime) && object.Equals(MeleeAborted, other.MeleeAborted) && object.Equals(IsTimeToKill, other.IsTimeToKill) && object.Equals(CloseToTarget, other.CloseToTarget) && object.Equals(MeleeType, other.MeleeType) && object.Equals(MeleeWeaponId, other.MeleeWeaponId) && object.Equals(WeaponType, other.WeaponType) && object.Equals(InteractionOnBack, other.InteractionOnBack) && object.Equals(MeleeSwingPredictedOutcome, other.MeleeSwingPredictedOutcome))
 			{
-				return (object)AnimatableBlocksMeleeAction == (object)other.AnimatableBlocksMeleeAction;
+				return object.Equals(AnimatableBlocksMeleeAction, other.AnimatableBlocksMeleeAction);
 			}
 			return false;
 		}

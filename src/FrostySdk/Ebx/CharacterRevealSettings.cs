@@ -69,7 +69,7 @@ namespace FrostySdk.Ebx
 			CharacterRevealSettings characterRevealSettings = (CharacterRevealSettings)obj;
 			// Floats use ==, so NaN never equals itself and makes the record unequal even to its
 			// own copy. AnimationDuration is compared by reference only.
-			if (object.ReferenceEquals(AnimationDuration, characterRevealSettings.AnimationDuration) && DistributionMedian == characterRevealSettings.DistributionMedian)
+			if (object.Equals(AnimationDuration, characterRevealSettings.AnimationDuration) && DistributionMedian == characterRevealSettings.DistributionMedian)
 			{
 				return DistributionDeviation == characterRevealSettings.DistributionDeviation;
 			}

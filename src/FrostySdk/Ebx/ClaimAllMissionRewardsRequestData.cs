@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
             }
 
             ClaimAllMissionRewardsRequestData other = (ClaimAllMissionRewardsRequestData)obj;
-            return (object)parameters == other.parameters;
+            return object.Equals(parameters, other.parameters);
         }
 
         /// <summary>

@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
             }
 
             ClaimAllUnclaimedStoreArticlesRequestData other = (ClaimAllUnclaimedStoreArticlesRequestData)obj;
-            return (object)parameters == other.parameters;
+            return object.Equals(parameters, other.parameters);
         }
 
         /// <summary>

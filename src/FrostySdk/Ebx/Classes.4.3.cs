@@ -477,7 +477,7 @@ namespace FrostySdk.Ebx
 			MPMissionSettingData mPMissionSettingData = (MPMissionSettingData) obj;
 			// Every field takes part, so two settings are equal only when all seven members match;
 			// IsRandomSetting is compared last, although its FieldIndex is 4.
-			return this.DisplayName == mPMissionSettingData.DisplayName && this.Description == mPMissionSettingData.Description && this.PreviewTexture == mPMissionSettingData.PreviewTexture && this.IconTexture == mPMissionSettingData.IconTexture && this.BOSSetting == mPMissionSettingData.BOSSetting && this.GameAttrValue == mPMissionSettingData.GameAttrValue && this.IsRandomSetting == mPMissionSettingData.IsRandomSetting;
+			return object.Equals(this.DisplayName, mPMissionSettingData.DisplayName) && object.Equals(this.Description, mPMissionSettingData.Description) && this.PreviewTexture == mPMissionSettingData.PreviewTexture && this.IconTexture == mPMissionSettingData.IconTexture && this.BOSSetting == mPMissionSettingData.BOSSetting && this.GameAttrValue == mPMissionSettingData.GameAttrValue && this.IsRandomSetting == mPMissionSettingData.IsRandomSetting;
 		}
 
 		public override int GetHashCode()
@@ -545,7 +545,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			MPMissionDifficultySettingData mPMissionDifficultySettingData = (MPMissionDifficultySettingData) obj;
-			return this.SettingData == mPMissionDifficultySettingData.SettingData && this.Difficulty == mPMissionDifficultySettingData.Difficulty;
+			return object.Equals(this.SettingData, mPMissionDifficultySettingData.SettingData) && this.Difficulty == mPMissionDifficultySettingData.Difficulty;
 		}
 
 		public override int GetHashCode()
@@ -602,7 +602,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			MPMissionEnemyTypeSettingData mPMissionEnemyTypeSettingData = (MPMissionEnemyTypeSettingData) obj;
-			return this.SettingData == mPMissionEnemyTypeSettingData.SettingData && this.EnemyType == mPMissionEnemyTypeSettingData.EnemyType;
+			return object.Equals(this.SettingData, mPMissionEnemyTypeSettingData.SettingData) && this.EnemyType == mPMissionEnemyTypeSettingData.EnemyType;
 		}
 
 		public override int GetHashCode()
@@ -675,7 +675,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			MPMissionLevelData mPMissionLevelData = (MPMissionLevelData) obj;
-			return this.SettingData == mPMissionLevelData.SettingData && this.LevelPath == mPMissionLevelData.LevelPath;
+			return object.Equals(this.SettingData, mPMissionLevelData.SettingData) && this.LevelPath == mPMissionLevelData.LevelPath;
 		}
 
 		public override int GetHashCode()
@@ -885,7 +885,7 @@ namespace FrostySdk.Ebx
 			}
 			MPMissionMatchModifierSettingData mPMissionMatchModifierSettingData = (MPMissionMatchModifierSettingData) obj;
 			// Effects is a List, so == here tests list identity rather than element contents.
-			return this.SettingData == mPMissionMatchModifierSettingData.SettingData && this.BifFieldIndex == mPMissionMatchModifierSettingData.BifFieldIndex && this.MatchModifierName == mPMissionMatchModifierSettingData.MatchModifierName && this.RewardXP == mPMissionMatchModifierSettingData.RewardXP && this.RewardCredits == mPMissionMatchModifierSettingData.RewardCredits && this.RewardMTX == mPMissionMatchModifierSettingData.RewardMTX && this.RewardMissionFunds == mPMissionMatchModifierSettingData.RewardMissionFunds && this.Effects == mPMissionMatchModifierSettingData.Effects;
+			return object.Equals(this.SettingData, mPMissionMatchModifierSettingData.SettingData) && this.BifFieldIndex == mPMissionMatchModifierSettingData.BifFieldIndex && this.MatchModifierName == mPMissionMatchModifierSettingData.MatchModifierName && object.Equals(this.RewardXP, mPMissionMatchModifierSettingData.RewardXP) && object.Equals(this.RewardCredits, mPMissionMatchModifierSettingData.RewardCredits) && object.Equals(this.RewardMTX, mPMissionMatchModifierSettingData.RewardMTX) && object.Equals(this.RewardMissionFunds, mPMissionMatchModifierSettingData.RewardMissionFunds) && this.Effects == mPMissionMatchModifierSettingData.Effects;
 		}
 
 		public override int GetHashCode()

@@ -196,7 +196,7 @@ namespace FrostySdk.Ebx
 			// equal data would compare unequal. PivotDuration uses float ==, so NaN never equals
 			// itself.
 			return (
-				Animation == inst.Animation && 
+				object.Equals(Animation, inst.Animation) && 
 				ScreenSafeZone == inst.ScreenSafeZone && 
 				OffsetBias == inst.OffsetBias && 
 				Offset == inst.Offset && 
@@ -528,10 +528,10 @@ namespace FrostySdk.Ebx
 			// Compares the quads with ==, so equal contents in distinct quad objects depend on
 			// whether BannerDecalQuadStateData overloads that operator; it only overrides Equals.
 			return (
-				Quad3 == inst.Quad3 && 
-				Quad0 == inst.Quad0 && 
-				Quad1 == inst.Quad1 && 
-				Quad2 == inst.Quad2 
+				object.Equals(Quad3, inst.Quad3) && 
+				object.Equals(Quad0, inst.Quad0) && 
+				object.Equals(Quad1, inst.Quad1) && 
+				object.Equals(Quad2, inst.Quad2) 
 			);
         }
 

@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
 			LinearTransformCameraBehaviourOverride linearTransformCameraBehaviourOverride = (LinearTransformCameraBehaviourOverride)obj;
 			// Field order in this comparison need not match FieldIndex; equality only needs every
 			// field, and a new field must be added here and in GetHashCode together.
-			if (Value == linearTransformCameraBehaviourOverride.Value && PropertyId == linearTransformCameraBehaviourOverride.PropertyId)
+			if (object.Equals(Value, linearTransformCameraBehaviourOverride.Value) && PropertyId == linearTransformCameraBehaviourOverride.PropertyId)
 			{
 				return true;
 			}

@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			ComboMessageData val = (ComboMessageData)obj;
-			return (DamageInfo == val.DamageInfo && Primer == val.Primer && DetonatorItemHash.Equals(val.DetonatorItemHash));
+			return (object.Equals(DamageInfo, val.DamageInfo) && Primer == val.Primer && DetonatorItemHash.Equals(val.DetonatorItemHash));
 		}
 
 

@@ -127,7 +127,7 @@ namespace FrostySdk.Ebx
         }
             ConditionalImpactOffset val = (ConditionalImpactOffset)obj;
             return Condition == val.Condition &&
-                AttachToSocket == val.AttachToSocket &&
+                object.Equals(AttachToSocket, val.AttachToSocket) &&
                 CapsuleLength == val.CapsuleLength &&
                 HalfCapsuleLength == val.HalfCapsuleLength &&
                 CapsuleOffset == val.CapsuleOffset &&

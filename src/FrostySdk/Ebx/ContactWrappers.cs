@@ -116,7 +116,7 @@ namespace FrostySdk.Ebx
                 return false;
             }
             UnclaimedResultDto other = (UnclaimedResultDto)obj;
-            return itemsGranted == other.itemsGranted && transaction == other.transaction;
+            return itemsGranted == other.itemsGranted && object.Equals(transaction, other.transaction);
         }
 
         public override int GetHashCode()
@@ -225,7 +225,7 @@ namespace FrostySdk.Ebx
             UpdateMissionTeamRequestData other = (UpdateMissionTeamRequestData)obj;
             // The parameters are compared with ==, not Equals, so the result depends on how that
             // type's == behaves.
-            return parameters == other.parameters && payload == other.payload;
+            return object.Equals(parameters, other.parameters) && payload == other.payload;
         }
 
         public override int GetHashCode()
@@ -287,7 +287,7 @@ namespace FrostySdk.Ebx
                 return false;
             }
             UpdatePlaythroughWorldStateRequestData other = (UpdatePlaythroughWorldStateRequestData)obj;
-            return parameters == other.parameters && payload == other.payload;
+            return object.Equals(parameters, other.parameters) && payload == other.payload;
         }
 
         /// <summary>

@@ -473,7 +473,7 @@ namespace FrostySdk.Ebx
 			// Equality uses == on each member, so the result depends on whatever operator those
 			// types define. If LocalizedStringReference or PointerRef have no overload, this
 			// compares references and two equal-looking values read separately can differ.
-			return String == temp.String
+			return object.Equals(String, temp.String)
 				&& Speaker == temp.Speaker
 				&& Listener == temp.Listener
 				&& IsTempLine == temp.IsTempLine;

@@ -403,7 +403,7 @@ namespace FrostySdk.Ebx
 			// Transform is compared by reference after the object casts, so two instances with
 			// equal but separate transforms are not equal; only a shared LinearTransform instance
 			// passes.
-			if ((object)Transform == (object)heightMapGenMeshInstanceRef.Transform)
+			if (object.Equals(Transform, heightMapGenMeshInstanceRef.Transform))
 			{
 				return Mesh == heightMapGenMeshInstanceRef.Mesh;
 			}

@@ -548,7 +548,7 @@ namespace FrostySdk.Ebx
 				// PlayerKernelState is a class with no == overload shown. The nested state
 				// therefore compares by reference here, even though its own Equals compares field
 				// by field.
-				result = (this.PlayerKernelState == genericPlayerNodeState.PlayerKernelState && this.LastUpdateCount == genericPlayerNodeState.LastUpdateCount && this.OutputFormat == genericPlayerNodeState.OutputFormat && this.MaxPolyphony == genericPlayerNodeState.MaxPolyphony && this.ResampleMode == genericPlayerNodeState.ResampleMode);
+				result = (object.Equals(this.PlayerKernelState, genericPlayerNodeState.PlayerKernelState) && this.LastUpdateCount == genericPlayerNodeState.LastUpdateCount && this.OutputFormat == genericPlayerNodeState.OutputFormat && this.MaxPolyphony == genericPlayerNodeState.MaxPolyphony && this.ResampleMode == genericPlayerNodeState.ResampleMode);
 			}
 			return result;
 		}

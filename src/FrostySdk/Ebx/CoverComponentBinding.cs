@@ -128,7 +128,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			CoverComponentBinding coverComponentBinding = (CoverComponentBinding)obj;
-			return CoverStateEnum == coverComponentBinding.CoverStateEnum && IsInCover == coverComponentBinding.IsInCover && CoverHeight == coverComponentBinding.CoverHeight && CoverDistance == coverComponentBinding.CoverDistance && CoverRelativeAngle == coverComponentBinding.CoverRelativeAngle && CoverMovementRelativeAngle == coverComponentBinding.CoverMovementRelativeAngle && IsPeeking == coverComponentBinding.IsPeeking;
+			return object.Equals(CoverStateEnum, coverComponentBinding.CoverStateEnum) && object.Equals(IsInCover, coverComponentBinding.IsInCover) && object.Equals(CoverHeight, coverComponentBinding.CoverHeight) && object.Equals(CoverDistance, coverComponentBinding.CoverDistance) && object.Equals(CoverRelativeAngle, coverComponentBinding.CoverRelativeAngle) && object.Equals(CoverMovementRelativeAngle, coverComponentBinding.CoverMovementRelativeAngle) && object.Equals(IsPeeking, coverComponentBinding.IsPeeking);
 		}
 
 		/// <summary>

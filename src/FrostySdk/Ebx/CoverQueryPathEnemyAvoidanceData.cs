@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx
             // The nested records are compared with ==, and CoverQueryPathEnemyAvoidanceByTypeData
             // overrides Equals but not ==. Nested records with equal contents but separate
             // instances therefore make this return false.
-            return (AvoidHumans == localInstance.AvoidHumans && AvoidAI == localInstance.AvoidAI && InnerZoneScore == localInstance.InnerZoneScore && OuterZoneScore == localInstance.OuterZoneScore && NotPassingAvoidanceAreaScore == localInstance.NotPassingAvoidanceAreaScore);
+            return (object.Equals(AvoidHumans, localInstance.AvoidHumans) && object.Equals(AvoidAI, localInstance.AvoidAI) && InnerZoneScore == localInstance.InnerZoneScore && OuterZoneScore == localInstance.OuterZoneScore && NotPassingAvoidanceAreaScore == localInstance.NotPassingAvoidanceAreaScore);
         }
         
         public override int GetHashCode()

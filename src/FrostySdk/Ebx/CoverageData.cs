@@ -122,7 +122,7 @@ namespace FrostySdk.Ebx
 			CoverageData coverageData = (CoverageData)obj;
 			// Vec3 and Vec4 are compared by reference, the floats and bool by value; a float NaN
 			// never equals itself, so any NaN makes Equals false.
-			if ((object)DefenderPosition == (object)coverageData.DefenderPosition && (object)Color == (object)coverageData.Color && LineThickness == coverageData.LineThickness && Height == coverageData.Height && Scale == coverageData.Scale)
+			if (object.Equals(DefenderPosition, coverageData.DefenderPosition) && object.Equals(Color, coverageData.Color) && LineThickness == coverageData.LineThickness && Height == coverageData.Height && Scale == coverageData.Scale)
 			{
 				return IsVisible == coverageData.IsVisible;
 			}

@@ -72,7 +72,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			CreatureCommonBinding value = (CreatureCommonBinding)obj;
-			return EarlyOutBranchTypes == value.EarlyOutBranchTypes && WarpAngle == value.WarpAngle && BreakoutEarly == value.BreakoutEarly;
+			return EarlyOutBranchTypes == value.EarlyOutBranchTypes && object.Equals(WarpAngle, value.WarpAngle) && object.Equals(BreakoutEarly, value.BreakoutEarly);
 		}
 
 		public override int GetHashCode()

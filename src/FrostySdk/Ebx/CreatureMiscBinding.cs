@@ -183,7 +183,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			CreatureMiscBinding value = (CreatureMiscBinding)obj;
-			return CurrentSpeed == value.CurrentSpeed && LocoSpeedMultiplier == value.LocoSpeedMultiplier && G_Force == value.G_Force && RelativePitch == value.RelativePitch && PathSteering == value.PathSteering && RelativeSteering == value.RelativeSteering && RawDelatTraj == value.RawDelatTraj && SpeedMode == value.SpeedMode && AwarenessXTarget == value.AwarenessXTarget && AwarenessYTarget == value.AwarenessYTarget;
+			return object.Equals(CurrentSpeed, value.CurrentSpeed) && object.Equals(LocoSpeedMultiplier, value.LocoSpeedMultiplier) && object.Equals(G_Force, value.G_Force) && object.Equals(RelativePitch, value.RelativePitch) && object.Equals(PathSteering, value.PathSteering) && object.Equals(RelativeSteering, value.RelativeSteering) && object.Equals(RawDelatTraj, value.RawDelatTraj) && object.Equals(SpeedMode, value.SpeedMode) && object.Equals(AwarenessXTarget, value.AwarenessXTarget) && object.Equals(AwarenessYTarget, value.AwarenessYTarget);
 		}
 
 		public override int GetHashCode()

@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx
 			CreaturePlayAnimationBinding creaturePlayAnimationBinding = (CreaturePlayAnimationBinding)obj;
 			// Uses == on AntRef, so the result depends on how AntRef defines that operator. A
 			// reference-only comparison would make copied bindings unequal.
-			return (BranchInPhase == creaturePlayAnimationBinding.BranchInPhase && AlignTranslation == creaturePlayAnimationBinding.AlignTranslation && AlignFacingRotation == creaturePlayAnimationBinding.AlignFacingRotation && AntInPlayAnimation == creaturePlayAnimationBinding.AntInPlayAnimation);
+			return (object.Equals(BranchInPhase, creaturePlayAnimationBinding.BranchInPhase) && object.Equals(AlignTranslation, creaturePlayAnimationBinding.AlignTranslation) && object.Equals(AlignFacingRotation, creaturePlayAnimationBinding.AlignFacingRotation) && object.Equals(AntInPlayAnimation, creaturePlayAnimationBinding.AntInPlayAnimation));
 		}
 		/// <summary>
 		/// Same multiply-then-xor chain as the other bindings. Calling GetHashCode on a field set

@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
 			}
 			CreatureReactionBinding creatureReactionBinding = (CreatureReactionBinding)obj;
 			// Relies on the AntRef == operator, so equality follows AntRef's definition of it.
-			return (ReactionTrigger == creatureReactionBinding.ReactionTrigger && ReactionFromStop == creatureReactionBinding.ReactionFromStop && ReactionEventType == creatureReactionBinding.ReactionEventType);
+			return (object.Equals(ReactionTrigger, creatureReactionBinding.ReactionTrigger) && object.Equals(ReactionFromStop, creatureReactionBinding.ReactionFromStop) && object.Equals(ReactionEventType, creatureReactionBinding.ReactionEventType));
 		}
 		/// <summary>
 		/// Hash mixes fields in declaration order. Changing the order changes hashes but not
@@ -141,7 +141,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			CreatureStartBinding creatureStartBinding = (CreatureStartBinding)obj;
-			return (StartFacingOffset == creatureStartBinding.StartFacingOffset && StartMotionDelta == creatureStartBinding.StartMotionDelta && StartTrigger == creatureStartBinding.StartTrigger);
+			return (object.Equals(StartFacingOffset, creatureStartBinding.StartFacingOffset) && object.Equals(StartMotionDelta, creatureStartBinding.StartMotionDelta) && object.Equals(StartTrigger, creatureStartBinding.StartTrigger));
 		}
 		public override int GetHashCode()
 		{
@@ -221,7 +221,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			CreatureStopBinding creatureStopBinding = (CreatureStopBinding)obj;
-			return (StopAngle == creatureStopBinding.StopAngle && StopRelativeFacingAngle == creatureStopBinding.StopRelativeFacingAngle && StopPhase == creatureStopBinding.StopPhase && StopTrigger == creatureStopBinding.StopTrigger);
+			return (object.Equals(StopAngle, creatureStopBinding.StopAngle) && object.Equals(StopRelativeFacingAngle, creatureStopBinding.StopRelativeFacingAngle) && object.Equals(StopPhase, creatureStopBinding.StopPhase) && object.Equals(StopTrigger, creatureStopBinding.StopTrigger));
 		}
 		/// <summary>
 		/// Each step does hash = hash * prime ^ field hash. Int overflow wraps, since the code is
@@ -292,7 +292,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			CreatureTurnBinding creatureTurnBinding = (CreatureTurnBinding)obj;
-			return (TurnAngle == creatureTurnBinding.TurnAngle && TurnPhase == creatureTurnBinding.TurnPhase && TurnTrigger == creatureTurnBinding.TurnTrigger);
+			return (object.Equals(TurnAngle, creatureTurnBinding.TurnAngle) && object.Equals(TurnPhase, creatureTurnBinding.TurnPhase) && object.Equals(TurnTrigger, creatureTurnBinding.TurnTrigger));
 		}
 		public override int GetHashCode()
 		{

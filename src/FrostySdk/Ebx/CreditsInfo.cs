@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx
                 return false;
             }
             CreditsInfo descriptor = (CreditsInfo)obj;
-            return CreditsName == descriptor.CreditsName && CreditsTexture == descriptor.CreditsTexture;
+            return object.Equals(CreditsName, descriptor.CreditsName) && CreditsTexture == descriptor.CreditsTexture;
         }
 
         public override int GetHashCode()

@@ -85,7 +85,7 @@ namespace FrostySdk.Ebx
                 return false;
             }
             CreditsRollEntry descriptor = (CreditsRollEntry)obj;
-            return Title == descriptor.Title && HeaderStyle == descriptor.HeaderStyle && ColumnCount == descriptor.ColumnCount && Items == descriptor.Items;
+            return object.Equals(Title, descriptor.Title) && HeaderStyle == descriptor.HeaderStyle && ColumnCount == descriptor.ColumnCount && Items == descriptor.Items;
         }
 
         /// <summary>

@@ -120,7 +120,7 @@ namespace FrostySdk.Ebx
                 return false;
             }
             CreditsRollItem descriptor = (CreditsRollItem)obj;
-            return Text == descriptor.Text && LocalizedText == descriptor.LocalizedText && TextSuffix == descriptor.TextSuffix && Spacing == descriptor.Spacing && HeaderStyle == descriptor.HeaderStyle && ItemType == descriptor.ItemType;
+            return Text == descriptor.Text && object.Equals(LocalizedText, descriptor.LocalizedText) && object.Equals(TextSuffix, descriptor.TextSuffix) && Spacing == descriptor.Spacing && HeaderStyle == descriptor.HeaderStyle && ItemType == descriptor.ItemType;
         }
 
         public override int GetHashCode()

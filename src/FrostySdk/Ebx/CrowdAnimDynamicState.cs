@@ -195,7 +195,7 @@ namespace FrostySdk.Ebx
 			CrowdAnimDynamicState instance = (CrowdAnimDynamicState)obj;
 			// The three lists and OffsetManagement are compared by reference; the seven scalar
 			// fields are compared by value.
-			return (object)TargetTrackingFocalPoint == (object)instance.TargetTrackingFocalPoint && (object)SwarmToGlobalMap == (object)instance.SwarmToGlobalMap && (object)AnimationStreams == (object)instance.AnimationStreams && (object)OffsetManagement == (object)instance.OffsetManagement && GlobalAnimationTime == instance.GlobalAnimationTime && ResetAnimationOffsetTimeCount == instance.ResetAnimationOffsetTimeCount && FieldFlagChanged0 == instance.FieldFlagChanged0 && TransitionAnimationStreamCount == instance.TransitionAnimationStreamCount && PooledAnimationStreamCount == instance.PooledAnimationStreamCount && StaticAnimationStreamCount == instance.StaticAnimationStreamCount;
+			return (object)TargetTrackingFocalPoint == (object)instance.TargetTrackingFocalPoint && (object)SwarmToGlobalMap == (object)instance.SwarmToGlobalMap && (object)AnimationStreams == (object)instance.AnimationStreams && object.Equals(OffsetManagement, instance.OffsetManagement) && GlobalAnimationTime == instance.GlobalAnimationTime && ResetAnimationOffsetTimeCount == instance.ResetAnimationOffsetTimeCount && FieldFlagChanged0 == instance.FieldFlagChanged0 && TransitionAnimationStreamCount == instance.TransitionAnimationStreamCount && PooledAnimationStreamCount == instance.PooledAnimationStreamCount && StaticAnimationStreamCount == instance.StaticAnimationStreamCount;
 		}
 
 		/// <summary>

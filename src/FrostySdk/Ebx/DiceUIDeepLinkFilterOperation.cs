@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 			}
 			// Reference comparison unless DiceUIDeepLinkTargetComparison overloads the operator,
 			// which the shown code does not.
-			if (Comparison != diceUIDeepLinkFilterOperation.Comparison)
+			if (!object.Equals(Comparison, diceUIDeepLinkFilterOperation.Comparison))
 			{
 				return false;
 			}

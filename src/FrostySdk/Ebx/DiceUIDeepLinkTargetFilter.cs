@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 			}
 			// This operator compares references unless the class overloads it, so two separately
 			// built equal comparisons may differ here.
-			if (Comparison != diceUIDeepLinkTargetFilter.Comparison)
+			if (!object.Equals(Comparison, diceUIDeepLinkTargetFilter.Comparison))
 			{
 				return false;
 			}

@@ -118,7 +118,7 @@ namespace FrostySdk.Ebx
 				// reference comparison. Two request objects holding distinct but field-equal
 				// parameter instances compare unequal, while GetHashCode hashes parameters by
 				// value. The same applies to every other RequestData type here.
-				result = this.parameters == getItemDefinitionsRequestDatum.parameters;
+				result = object.Equals(this.parameters, getItemDefinitionsRequestDatum.parameters);
 			}
 			return result;
 		}
@@ -381,7 +381,7 @@ namespace FrostySdk.Ebx
 			else
 			{
 				GetMissionTeamsRequestData getMissionTeamsRequestDatum = (GetMissionTeamsRequestData)obj;
-				result = this.parameters == getMissionTeamsRequestDatum.parameters;
+				result = object.Equals(this.parameters, getMissionTeamsRequestDatum.parameters);
 			}
 			return result;
 		}
@@ -441,7 +441,7 @@ namespace FrostySdk.Ebx
 			else
 			{
 				GetOrbitLeaderboardRequestData getOrbitLeaderboardRequestDatum = (GetOrbitLeaderboardRequestData)obj;
-				result = this.parameters == getOrbitLeaderboardRequestDatum.parameters;
+				result = object.Equals(this.parameters, getOrbitLeaderboardRequestDatum.parameters);
 			}
 			return result;
 		}
@@ -553,7 +553,7 @@ namespace FrostySdk.Ebx
 			else
 			{
 				GetSlotWorldStateViewRequestData getSlotWorldStateViewRequestDatum = (GetSlotWorldStateViewRequestData)obj;
-				result = this.parameters == getSlotWorldStateViewRequestDatum.parameters;
+				result = object.Equals(this.parameters, getSlotWorldStateViewRequestDatum.parameters);
 			}
 			return result;
 		}
@@ -660,7 +660,7 @@ namespace FrostySdk.Ebx
 			else
 			{
 				GetStorageSlotDocRequestData getStorageSlotDocRequestDatum = (GetStorageSlotDocRequestData)obj;
-				result = this.parameters == getStorageSlotDocRequestDatum.parameters;
+				result = object.Equals(this.parameters, getStorageSlotDocRequestDatum.parameters);
 			}
 			return result;
 		}
@@ -767,7 +767,7 @@ namespace FrostySdk.Ebx
 			else
 			{
 				GetStoreCatalogsRequestData getStoreCatalogsRequestDatum = (GetStoreCatalogsRequestData)obj;
-				result = this.parameters == getStoreCatalogsRequestDatum.parameters;
+				result = object.Equals(this.parameters, getStoreCatalogsRequestDatum.parameters);
 			}
 			return result;
 		}
@@ -895,7 +895,7 @@ namespace FrostySdk.Ebx
 			else
 			{
 				GetUserChallengesRequestData getUserChallengesRequestDatum = (GetUserChallengesRequestData)obj;
-				result = this.parameters == getUserChallengesRequestDatum.parameters;
+				result = object.Equals(this.parameters, getUserChallengesRequestDatum.parameters);
 			}
 			return result;
 		}
@@ -1082,7 +1082,7 @@ namespace FrostySdk.Ebx
 			else
 			{
 				GetUserMissionsRequestData getUserMissionsRequestDatum = (GetUserMissionsRequestData)obj;
-				result = this.parameters == getUserMissionsRequestDatum.parameters;
+				result = object.Equals(this.parameters, getUserMissionsRequestDatum.parameters);
 			}
 			return result;
 		}

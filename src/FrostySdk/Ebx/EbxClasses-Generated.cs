@@ -183,7 +183,7 @@ namespace FrostySdk.Ebx
 			AntRefBoolAssignment antRefBoolAssignment = (AntRefBoolAssignment)obj;
 			// This uses the == operator of AntRef, so equality follows that type's operator and
 			// not Equals.
-			if (AntBool == antRefBoolAssignment.AntBool)
+			if (object.Equals(AntBool, antRefBoolAssignment.AntBool))
 			{
 				return Value == antRefBoolAssignment.Value;
 			}

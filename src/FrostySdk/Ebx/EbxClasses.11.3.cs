@@ -574,9 +574,9 @@ namespace FrostySdk.Ebx
             }
             UIDrawDynamicTextureCopyCommandDynamicState o = (UIDrawDynamicTextureCopyCommandDynamicState)obj;
             return 
-                (object)ClippingRect == (object)o.ClippingRect &&
-                (object)Rect == (object)o.Rect &&
-                (object)Color == (object)o.Color &&
+                object.Equals(ClippingRect, o.ClippingRect) &&
+                object.Equals(Rect, o.Rect) &&
+                object.Equals(Color, o.Color) &&
                 FieldFlagChanged0 == o.FieldFlagChanged0;
         }
 
@@ -812,8 +812,8 @@ namespace FrostySdk.Ebx
             }
             UIDrawDynamicTextureInWorldDepthTestedCommandDynamicState o = (UIDrawDynamicTextureInWorldDepthTestedCommandDynamicState)obj;
             return 
-                (object)Rect == (object)o.Rect &&
-                (object)ReferencePosition == (object)o.ReferencePosition &&
+                object.Equals(Rect, o.Rect) &&
+                object.Equals(ReferencePosition, o.ReferencePosition) &&
                 DepthTestingEnabled == o.DepthTestingEnabled &&
                 FieldFlagChanged0 == o.FieldFlagChanged0;
         }
@@ -1001,8 +1001,8 @@ namespace FrostySdk.Ebx
             }
             UIDrawDynamicTextureInWorldDepthTestedSelectCommandDynamicState o = (UIDrawDynamicTextureInWorldDepthTestedSelectCommandDynamicState)obj;
             return 
-                (object)Rect == (object)o.Rect &&
-                (object)ReferencePosition == (object)o.ReferencePosition &&
+                object.Equals(Rect, o.Rect) &&
+                object.Equals(ReferencePosition, o.ReferencePosition) &&
                 DepthTestingEnabled == o.DepthTestingEnabled &&
                 FieldFlagChanged0 == o.FieldFlagChanged0;
         }

@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
 			UIDrawRadarCombatAreaCommandDynamicState obj2 = (UIDrawRadarCombatAreaCommandDynamicState)obj;
 			// The reference-typed fields are cast to object, so `!=` here is the object operator,
 			// not any overload the field type may declare.
-			if ((object)PlayerTransform != (object)obj2.PlayerTransform || (object)Rect != (object)obj2.Rect || (object)Color != (object)obj2.Color || LineWidth != obj2.LineWidth)
+			if (!object.Equals(PlayerTransform, obj2.PlayerTransform) || !object.Equals(Rect, obj2.Rect) || !object.Equals(Color, obj2.Color) || LineWidth != obj2.LineWidth)
 			{
 				return false;
 			}
@@ -417,7 +417,7 @@ namespace FrostySdk.Ebx
 			UIDrawRadarGridCommandDynamicState obj2 = (UIDrawRadarGridCommandDynamicState)obj;
 			// RadarGridDynamicParams is compared as an object, like the transform and vectors, so
 			// its own Equals override is not what this line calls.
-			if ((object)PlayerTransform != (object)obj2.PlayerTransform || (object)Rect != (object)obj2.Rect || (object)Color != (object)obj2.Color || (object)RadarGridDynamicParams != (object)obj2.RadarGridDynamicParams)
+			if (!object.Equals(PlayerTransform, obj2.PlayerTransform) || !object.Equals(Rect, obj2.Rect) || !object.Equals(Color, obj2.Color) || !object.Equals(RadarGridDynamicParams, obj2.RadarGridDynamicParams))
 			{
 				return false;
 			}
@@ -544,7 +544,7 @@ namespace FrostySdk.Ebx
 			UIDrawRadarIconCommandDynamicState obj2 = (UIDrawRadarIconCommandDynamicState)obj;
 			// Icons is a List, so this comparison sees two lists as equal only when they are the
 			// same object, never by contents.
-			if ((object)PlayerTransform != (object)obj2.PlayerTransform || (object)Rect != (object)obj2.Rect || (object)Color != (object)obj2.Color || (object)Icons != (object)obj2.Icons)
+			if (!object.Equals(PlayerTransform, obj2.PlayerTransform) || !object.Equals(Rect, obj2.Rect) || !object.Equals(Color, obj2.Color) || (object)Icons != (object)obj2.Icons)
 			{
 				return false;
 			}
@@ -668,7 +668,7 @@ namespace FrostySdk.Ebx
 			}
 			UIDrawRadarIconCommandStaticState obj2 = (UIDrawRadarIconCommandStaticState)obj;
 			// DirectionShapeAsset is compared by value with the PointerRef `!=` operator.
-			if (DirectionShapeAsset != obj2.DirectionShapeAsset || (object)DirectionShapeSize != (object)obj2.DirectionShapeSize || WorldRadius != obj2.WorldRadius || IconType != obj2.IconType || Dummy != obj2.Dummy)
+			if (DirectionShapeAsset != obj2.DirectionShapeAsset || !object.Equals(DirectionShapeSize, obj2.DirectionShapeSize) || WorldRadius != obj2.WorldRadius || IconType != obj2.IconType || Dummy != obj2.Dummy)
 			{
 				return false;
 			}
@@ -809,7 +809,7 @@ namespace FrostySdk.Ebx
 			UIDrawRectangleCommandDynamicState obj2 = (UIDrawRectangleCommandDynamicState)obj;
 			// Ten fields take part in equality: all five per-corner roundness values, the overall
 			// CornerRoundness and GlowWidth, plus the nested params compared as an object.
-			if ((object)Rect != (object)obj2.Rect || (object)Color != (object)obj2.Color || (object)VectorPolygonDynamicParams != (object)obj2.VectorPolygonDynamicParams || CornerRoundness != obj2.CornerRoundness || TopLeftCornerRoundness != obj2.TopLeftCornerRoundness || TopRightCornerRoundness != obj2.TopRightCornerRoundness || BottomLeftCornerRoundness != obj2.BottomLeftCornerRoundness || BottomRightCornerRoundness != obj2.BottomRightCornerRoundness || GlowWidth != obj2.GlowWidth)
+			if (!object.Equals(Rect, obj2.Rect) || !object.Equals(Color, obj2.Color) || !object.Equals(VectorPolygonDynamicParams, obj2.VectorPolygonDynamicParams) || CornerRoundness != obj2.CornerRoundness || TopLeftCornerRoundness != obj2.TopLeftCornerRoundness || TopRightCornerRoundness != obj2.TopRightCornerRoundness || BottomLeftCornerRoundness != obj2.BottomLeftCornerRoundness || BottomRightCornerRoundness != obj2.BottomRightCornerRoundness || GlowWidth != obj2.GlowWidth)
 			{
 				return false;
 			}

@@ -761,7 +761,7 @@ namespace FrostySdk.Ebx
 				ConsumeInventoryItemRequestData instance = (ConsumeInventoryItemRequestData)obj;
 				// ConsumeDto does not overload ==, so this tests whether both requests hold the
 				// same payload instance. The overridden ConsumeDto.Equals is not consulted here.
-				return payload == instance.payload;
+				return object.Equals(payload, instance.payload);
 			}
 		}
 

@@ -432,7 +432,7 @@ namespace FrostySdk.Ebx
 			// Equality compares all seven profiles plus both flag bytes, in the same field order
 			// GetHashCode hashes them. Any field added here must also be added there, or equal
 			// objects could hash differently.
-			return Profile3 == preIntegratedSubSurfaceScatteringComponentState.Profile3 && Profile0 == preIntegratedSubSurfaceScatteringComponentState.Profile0 && Profile6 == preIntegratedSubSurfaceScatteringComponentState.Profile6 && Profile4 == preIntegratedSubSurfaceScatteringComponentState.Profile4 && Profile1 == preIntegratedSubSurfaceScatteringComponentState.Profile1 && Profile2 == preIntegratedSubSurfaceScatteringComponentState.Profile2 && Profile5 == preIntegratedSubSurfaceScatteringComponentState.Profile5 && FieldFlagOverride0 == preIntegratedSubSurfaceScatteringComponentState.FieldFlagOverride0 && FieldFlagChanged0 == preIntegratedSubSurfaceScatteringComponentState.FieldFlagChanged0;
+			return object.Equals(Profile3, preIntegratedSubSurfaceScatteringComponentState.Profile3) && object.Equals(Profile0, preIntegratedSubSurfaceScatteringComponentState.Profile0) && object.Equals(Profile6, preIntegratedSubSurfaceScatteringComponentState.Profile6) && object.Equals(Profile4, preIntegratedSubSurfaceScatteringComponentState.Profile4) && object.Equals(Profile1, preIntegratedSubSurfaceScatteringComponentState.Profile1) && object.Equals(Profile2, preIntegratedSubSurfaceScatteringComponentState.Profile2) && object.Equals(Profile5, preIntegratedSubSurfaceScatteringComponentState.Profile5) && FieldFlagOverride0 == preIntegratedSubSurfaceScatteringComponentState.FieldFlagOverride0 && FieldFlagChanged0 == preIntegratedSubSurfaceScatteringComponentState.FieldFlagChanged0;
 		}
 		
 		public override int GetHashCode()

@@ -699,7 +699,7 @@ namespace FrostySdk.Ebx
 			// Lists and VertexElement are compared by reference here, so two buffers holding equal
 			// contents in separate list instances are not equal; only the same instances, or both
 			// null, compare equal.
-			return ValronoSubsetCounts == meshComputeRuntimeBuffer.ValronoSubsetCounts && SubsetOffsets == meshComputeRuntimeBuffer.SubsetOffsets && (string)DebugName == (string)meshComputeRuntimeBuffer.DebugName && ValronoElementCounts == meshComputeRuntimeBuffer.ValronoElementCounts && SubsetSizes == meshComputeRuntimeBuffer.SubsetSizes && VertexElement == meshComputeRuntimeBuffer.VertexElement && BufferType == meshComputeRuntimeBuffer.BufferType && ElementCount == meshComputeRuntimeBuffer.ElementCount && HasExternalDependencies == meshComputeRuntimeBuffer.HasExternalDependencies;
+			return ValronoSubsetCounts == meshComputeRuntimeBuffer.ValronoSubsetCounts && SubsetOffsets == meshComputeRuntimeBuffer.SubsetOffsets && (string)DebugName == (string)meshComputeRuntimeBuffer.DebugName && ValronoElementCounts == meshComputeRuntimeBuffer.ValronoElementCounts && SubsetSizes == meshComputeRuntimeBuffer.SubsetSizes && object.Equals(VertexElement, meshComputeRuntimeBuffer.VertexElement) && BufferType == meshComputeRuntimeBuffer.BufferType && ElementCount == meshComputeRuntimeBuffer.ElementCount && HasExternalDependencies == meshComputeRuntimeBuffer.HasExternalDependencies;
 		}
 
 		public override int GetHashCode()

@@ -586,35 +586,35 @@ namespace FrostySdk.Ebx
             MECharacterPhysicsComponentBinding other = (MECharacterPhysicsComponentBinding)obj;
 
 
-            if ((RagdollState != other.RagdollState))
+            if ((!object.Equals(RagdollState, other.RagdollState)))
                 return false;
 
 
-            if ((RagdollFallingDirection != other.RagdollFallingDirection))
+            if ((!object.Equals(RagdollFallingDirection, other.RagdollFallingDirection)))
                 return false;
 
-            if ((RagdollActive != other.RagdollActive))
+            if ((!object.Equals(RagdollActive, other.RagdollActive)))
                 return false;
 
-            if ((PersistentRagdollActive != other.PersistentRagdollActive))
+            if ((!object.Equals(PersistentRagdollActive, other.PersistentRagdollActive)))
                 return false;
 
-            if ((RagdollBlend != other.RagdollBlend))
+            if ((!object.Equals(RagdollBlend, other.RagdollBlend)))
                 return false;
 
-            if ((IsANTRagdollActive != other.IsANTRagdollActive))
+            if ((!object.Equals(IsANTRagdollActive, other.IsANTRagdollActive)))
                 return false;
 
-            if ((IsDeathRagdoll != other.IsDeathRagdoll))
+            if ((!object.Equals(IsDeathRagdoll, other.IsDeathRagdoll)))
                 return false;
 
-            if ((RagdollLinearMomentumMagnitude != other.RagdollLinearMomentumMagnitude))
+            if ((!object.Equals(RagdollLinearMomentumMagnitude, other.RagdollLinearMomentumMagnitude)))
                 return false;
 
-            if ((AnimationIsPaused != other.AnimationIsPaused))
+            if ((!object.Equals(AnimationIsPaused, other.AnimationIsPaused)))
                 return false;
 
-            if ((DisableUpdatesFromMuscles != other.DisableUpdatesFromMuscles))
+            if ((!object.Equals(DisableUpdatesFromMuscles, other.DisableUpdatesFromMuscles)))
                 return false;
 
 

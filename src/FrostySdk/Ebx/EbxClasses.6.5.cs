@@ -363,7 +363,7 @@ namespace FrostySdk.Ebx
         return false;
       }
       MEImpact meimpact = (MEImpact)obj;
-      return this.Conditional == meimpact.Conditional && this.AreaOfEffect == meimpact.AreaOfEffect && this.ImpactDirection == meimpact.ImpactDirection && this.DamageInfo == meimpact.DamageInfo && this.StatusEffect == meimpact.StatusEffect && this.CarrierStatusEffect == meimpact.CarrierStatusEffect && this.AttackerStatusEffect == meimpact.AttackerStatusEffect && this.ComboData == meimpact.ComboData && this.ImpactMaterial == meimpact.ImpactMaterial && this.ImpactEffect == meimpact.ImpactEffect && this.EffectOrientation == meimpact.EffectOrientation && this.CharacterImpactEffectOrientation == meimpact.CharacterImpactEffectOrientation && this.ImpactSound == meimpact.ImpactSound && this.TargetMask == meimpact.TargetMask;
+      return this.Conditional == meimpact.Conditional && object.Equals(this.AreaOfEffect, meimpact.AreaOfEffect) && this.ImpactDirection == meimpact.ImpactDirection && object.Equals(this.DamageInfo, meimpact.DamageInfo) && this.StatusEffect == meimpact.StatusEffect && this.CarrierStatusEffect == meimpact.CarrierStatusEffect && this.AttackerStatusEffect == meimpact.AttackerStatusEffect && object.Equals(this.ComboData, meimpact.ComboData) && this.ImpactMaterial == meimpact.ImpactMaterial && this.ImpactEffect == meimpact.ImpactEffect && this.EffectOrientation == meimpact.EffectOrientation && this.CharacterImpactEffectOrientation == meimpact.CharacterImpactEffectOrientation && this.ImpactSound == meimpact.ImpactSound && object.Equals(this.TargetMask, meimpact.TargetMask);
     }
 
     /// <summary>

@@ -233,23 +233,23 @@ namespace FrostySdk.Ebx
 			// AntRef values are compared with ==. This gives value equality only if AntRef
 			// overloads the operator; otherwise two bindings with equal but separate refs compare
 			// unequal.
-			return LocoStyleEnum == val.LocoStyleEnum && 
-					Mirror == val.Mirror && 
-					DesiredMirror == val.DesiredMirror && 
-					IsFiring == val.IsFiring && 
-					IsZooming == val.IsZooming && 
-					CoverStateEnum == val.CoverStateEnum && 
-					HipsHeightOffsetFromIK == val.HipsHeightOffsetFromIK && 
-					RelativeDesiredAngle == val.RelativeDesiredAngle && 
-					CurrentAnimDrivenFacingAngle == val.CurrentAnimDrivenFacingAngle && 
-					InputRotateX == val.InputRotateX && 
-					MovementMagnitude == val.MovementMagnitude && 
-					DistanceToGround == val.DistanceToGround && 
-					DesiredVelocity == val.DesiredVelocity && 
-					DesiredFacing == val.DesiredFacing && 
-					PhysicsState == val.PhysicsState && 
-					DelayedPhysicsState == val.DelayedPhysicsState && 
-					MaxSpeed == val.MaxSpeed;
+			return object.Equals(LocoStyleEnum, val.LocoStyleEnum) && 
+					object.Equals(Mirror, val.Mirror) && 
+					object.Equals(DesiredMirror, val.DesiredMirror) && 
+					object.Equals(IsFiring, val.IsFiring) && 
+					object.Equals(IsZooming, val.IsZooming) && 
+					object.Equals(CoverStateEnum, val.CoverStateEnum) && 
+					object.Equals(HipsHeightOffsetFromIK, val.HipsHeightOffsetFromIK) && 
+					object.Equals(RelativeDesiredAngle, val.RelativeDesiredAngle) && 
+					object.Equals(CurrentAnimDrivenFacingAngle, val.CurrentAnimDrivenFacingAngle) && 
+					object.Equals(InputRotateX, val.InputRotateX) && 
+					object.Equals(MovementMagnitude, val.MovementMagnitude) && 
+					object.Equals(DistanceToGround, val.DistanceToGround) && 
+					object.Equals(DesiredVelocity, val.DesiredVelocity) && 
+					object.Equals(DesiredFacing, val.DesiredFacing) && 
+					object.Equals(PhysicsState, val.PhysicsState) && 
+					object.Equals(DelayedPhysicsState, val.DelayedPhysicsState) && 
+					object.Equals(MaxSpeed, val.MaxSpeed);
 		}
 
 		public override int GetHashCode()
@@ -455,12 +455,12 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			MESoldierWeaponsComponentBinding val = (MESoldierWeaponsComponentBinding)obj;
-			return Zoomed == val.Zoomed && 
-					Recoil == val.Recoil && 
-					Mirror == val.Mirror && 
-					IsFiringEnabled == val.IsFiringEnabled && 
-					WeaponType == val.WeaponType && 
-					WeaponFired == val.WeaponFired;
+			return object.Equals(Zoomed, val.Zoomed) && 
+					object.Equals(Recoil, val.Recoil) && 
+					object.Equals(Mirror, val.Mirror) && 
+					object.Equals(IsFiringEnabled, val.IsFiringEnabled) && 
+					object.Equals(WeaponType, val.WeaponType) && 
+					object.Equals(WeaponFired, val.WeaponFired);
 		}
 
 		public override int GetHashCode()
@@ -501,7 +501,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			MESoldierWeaponsGameStates val = (MESoldierWeaponsGameStates)obj;
-			return WeaponFired == val.WeaponFired;
+			return object.Equals(WeaponFired, val.WeaponFired);
 		}
 
 		public override int GetHashCode()

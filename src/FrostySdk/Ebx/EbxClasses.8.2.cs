@@ -432,7 +432,7 @@ namespace FrostySdk.Ebx
                 return false;
             }
             PreferredPlayerSpawnSettings givenObject = (PreferredPlayerSpawnSettings)obj;
-            return Default == givenObject.Default && Modifiers == givenObject.Modifiers;
+            return object.Equals(Default, givenObject.Default) && Modifiers == givenObject.Modifiers;
         }
 
         public override int GetHashCode()

@@ -555,7 +555,7 @@ namespace FrostySdk.Ebx
 			else
 			{
 				VaultModifierBox vaultModifierBox = (VaultModifierBox)obj;
-				result = ((object)this.Transform == (object)vaultModifierBox.Transform && (object)this.HalfExtents == (object)vaultModifierBox.HalfExtents);
+				result = (object.Equals(this.Transform, vaultModifierBox.Transform) && object.Equals(this.HalfExtents, vaultModifierBox.HalfExtents));
 			}
 			return result;
 		}

@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
 			EncounterFlowDifficultySettings val = (EncounterFlowDifficultySettings)obj;
 			// PrimaryEncounters is compared with a reference cast, so an equal-valued but separate
 			// selection makes the settings unequal.
-			return Difficulty == val.Difficulty && (object)PrimaryEncounters == (object)val.PrimaryEncounters && PlayerSpawn == val.PlayerSpawn;
+			return Difficulty == val.Difficulty && object.Equals(PrimaryEncounters, val.PrimaryEncounters) && PlayerSpawn == val.PlayerSpawn;
 		}
 
 		public override int GetHashCode()

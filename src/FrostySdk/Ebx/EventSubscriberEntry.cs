@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
 			EventSubscriberEntry eventSubscriberEntry = (EventSubscriberEntry)obj;
 			// Function is compared as an object reference, so two distinct but equal instances
 			// count as different.
-			if ((object)Function == eventSubscriberEntry.Function)
+			if (object.Equals(Function, eventSubscriberEntry.Function))
 			{
 				return UpdatePass == eventSubscriberEntry.UpdatePass;
 			}

@@ -60,7 +60,7 @@ namespace FrostySdk.Ebx
 			ExtraLevelData extraLevelData = (ExtraLevelData)obj;
 			// The two reference fields are compared with == after a cast to object, which checks
 			// for the same instance, while the CString is compared by value.
-			return (object)AreaName == extraLevelData.AreaName && AreaThumbnailTextureId == extraLevelData.AreaThumbnailTextureId && (object)ShouldUse == extraLevelData.ShouldUse;
+			return object.Equals(AreaName, extraLevelData.AreaName) && AreaThumbnailTextureId == extraLevelData.AreaThumbnailTextureId && object.Equals(ShouldUse, extraLevelData.ShouldUse);
 		}
 
 		public override int GetHashCode()

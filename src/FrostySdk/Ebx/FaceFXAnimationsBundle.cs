@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			FaceFXAnimationsBundle faceFXAnimationsBundle = (FaceFXAnimationsBundle)obj;
-			return Language == faceFXAnimationsBundle.Language && (object)Bundle == faceFXAnimationsBundle.Bundle;
+			return Language == faceFXAnimationsBundle.Language && object.Equals(Bundle, faceFXAnimationsBundle.Bundle);
 		}
 
 		public override int GetHashCode()

@@ -110,7 +110,7 @@ namespace FrostySdk.Ebx
 			FirKernelState firKernelState = (FirKernelState)obj;
 			// The list and the coefficients only match when both sides hold the very same
 			// instances; the other fields compare by value.
-			return object.ReferenceEquals(_ChannelHistory, firKernelState.ChannelHistory) && object.ReferenceEquals(_Coefficients, firKernelState.Coefficients) && Order == firKernelState.Order && IsProcessing == firKernelState.IsProcessing && IsOn == firKernelState.IsOn;
+			return object.ReferenceEquals(_ChannelHistory, firKernelState.ChannelHistory) && object.Equals(_Coefficients, firKernelState.Coefficients) && Order == firKernelState.Order && IsProcessing == firKernelState.IsProcessing && IsOn == firKernelState.IsOn;
 		}
 
 		public override int GetHashCode()

@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
             // never equals anything, itself included.
             return Id == val.Id &&
                    FloorMapMesh == val.FloorMapMesh &&
-                   Title == val.Title &&
+                   object.Equals(Title, val.Title) &&
                    DefaultBorderProportion == val.DefaultBorderProportion &&
                    FogOfWarResolution == val.FogOfWarResolution &&
                    AdjustMaxZoom == val.AdjustMaxZoom &&

@@ -142,8 +142,8 @@ namespace FrostySdk.Ebx
 			if (MaxSlotAssignmentDistanceOut != instance.MaxSlotAssignmentDistanceOut) return false;
 			if (MaxSlotAssignmentVerticalDistance != instance.MaxSlotAssignmentVerticalDistance) return false;
 			if ((object)PreferredSlotArcs != (object)instance.PreferredSlotArcs) return false;
-			if ((object)ForwardDirectionSmoothing != (object)instance.ForwardDirectionSmoothing) return false;
-			if ((object)SlotScoringData != (object)instance.SlotScoringData) return false;
+			if (!object.Equals(ForwardDirectionSmoothing, instance.ForwardDirectionSmoothing)) return false;
+			if (!object.Equals(SlotScoringData, instance.SlotScoringData)) return false;
 			if (ForbiddenPathRadiusAroundTarget != instance.ForbiddenPathRadiusAroundTarget) return false;
 			if (ForbiddenPathRearWedgeAngle != instance.ForbiddenPathRearWedgeAngle) return false;
 			if (ForbiddenPathRearWedgeRadius != instance.ForbiddenPathRearWedgeRadius) return false;

@@ -56,9 +56,9 @@ public class FootPlantInstance
 			return false;
 		}
 		FootPlantInstance other = (FootPlantInstance)obj;
-		if (ReferenceEquals(FootTransform, other.FootTransform))
+		if (object.Equals(FootTransform, other.FootTransform))
 		{
-			return ReferenceEquals(FootVelocity, other.FootVelocity);
+			return object.Equals(FootVelocity, other.FootVelocity);
 		}
 		return false;
 	}

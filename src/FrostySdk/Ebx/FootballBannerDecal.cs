@@ -122,8 +122,8 @@ namespace FrostySdk.Ebx
             FootballBannerDecalModelDynamicState v = (FootballBannerDecalModelDynamicState)obj;
             // The nested state objects compare with ==. This is reference equality unless those
             // types overload the operator.
-            return ((CommonState == v.CommonState) 
-					&& (BannerState == v.BannerState)
+            return ((object.Equals(CommonState, v.CommonState)) 
+					&& (object.Equals(BannerState, v.BannerState))
 					&& (FieldFlagChanged0 == v.FieldFlagChanged0)
 					);
         }

@@ -186,7 +186,7 @@ namespace FrostySdk.Ebx
             FootballPlayerIndicatorsDynamicState val = (FootballPlayerIndicatorsDynamicState)obj;
             // All nested blocks are compared by reference, so this Equals holds only when the two
             // states share the same sub-objects, or for the same instance.
-            return ((object)this.CommonRing == (object)val.CommonRing && (object)this.CommonData == (object)val.CommonData && (object)this.Coverage == (object)val.Coverage && (object)this.Replay == (object)val.Replay && (object)this.PredictedPath == (object)val.PredictedPath && (object)this.SolidRing == (object)val.SolidRing && this.IsIndicatorEnabled == val.IsIndicatorEnabled && this.FieldFlagChanged0 == val.FieldFlagChanged0 && this.IsAccessibilityEnabled == val.IsAccessibilityEnabled);
+            return (object.Equals(this.CommonRing, val.CommonRing) && object.Equals(this.CommonData, val.CommonData) && object.Equals(this.Coverage, val.Coverage) && object.Equals(this.Replay, val.Replay) && object.Equals(this.PredictedPath, val.PredictedPath) && object.Equals(this.SolidRing, val.SolidRing) && this.IsIndicatorEnabled == val.IsIndicatorEnabled && this.FieldFlagChanged0 == val.FieldFlagChanged0 && this.IsAccessibilityEnabled == val.IsAccessibilityEnabled);
         }
 
         public override int GetHashCode()

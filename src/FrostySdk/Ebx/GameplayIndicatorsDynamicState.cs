@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
 			GameplayIndicatorsDynamicState gameplayIndicatorsDynamicState = (GameplayIndicatorsDynamicState)obj;
 			// FrameData is a class without an operator overload, so this is a reference
 			// comparison. A copy with equal contents does not match.
-			if (FrameData == gameplayIndicatorsDynamicState.FrameData)
+			if (object.Equals(FrameData, gameplayIndicatorsDynamicState.FrameData))
 			{
 				return FieldFlagChanged0 == gameplayIndicatorsDynamicState.FieldFlagChanged0;
 			}

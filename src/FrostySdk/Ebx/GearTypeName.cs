@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx
 			GearTypeName gearTypeName = (GearTypeName)obj;
 			// The two localized string references compare by reference identity, not by content,
 			// so equal-looking copies are unequal here.
-			if (GearType == gearTypeName.GearType && (object)TypeName == (object)gearTypeName.TypeName && (object)NotificationTypeName == (object)gearTypeName.NotificationTypeName)
+			if (GearType == gearTypeName.GearType && object.Equals(TypeName, gearTypeName.TypeName) && object.Equals(NotificationTypeName, gearTypeName.NotificationTypeName))
 			{
 				// ShelfDataID compares as string content after the cast.
 				return (string)ShelfDataID == (string)gearTypeName.ShelfDataID;

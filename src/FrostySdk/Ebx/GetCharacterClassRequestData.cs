@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
                 return false;
             }
             var rhs = (GetCharacterClassRequestData)obj;
-            return parameters == rhs.parameters;
+            return object.Equals(parameters, rhs.parameters);
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
                 return false;
             }
             var rhs = (GetInventoryRequestData)obj;
-            return parameters == rhs.parameters;
+            return object.Equals(parameters, rhs.parameters);
         }
 
         /// <summary>

@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			GrantMissionTeamRequestData other = (GrantMissionTeamRequestData)obj;
-			return (object)parameters == (object)other.parameters;
+			return object.Equals(parameters, other.parameters);
 		}
 
 		public override int GetHashCode()

@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			AppearanceTextureOverride other = (AppearanceTextureOverride)obj;
-			if (object.ReferenceEquals(ShaderInterface, other.ShaderInterface))
+			if (object.Equals(ShaderInterface, other.ShaderInterface))
 			{
 				return Value == other.Value;
 			}
@@ -140,9 +140,9 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			AppearanceVec4Override other = (AppearanceVec4Override)obj;
-			if (object.ReferenceEquals(Value, other.Value) && ParameterId == other.ParameterId)
+			if (object.Equals(Value, other.Value) && ParameterId == other.ParameterId)
 			{
-				return object.ReferenceEquals(ShaderInterface, other.ShaderInterface);
+				return object.Equals(ShaderInterface, other.ShaderInterface);
 			}
 			return false;
 		}

@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
 			}
 
 			GunSwayRecoilDataSet val = (GunSwayRecoilDataSet)obj;
-			return ReferenceEquals(Unzoomed, val.Unzoomed) && ReferenceEquals(Zoomed, val.Zoomed);
+			return object.Equals(Unzoomed, val.Unzoomed) && object.Equals(Zoomed, val.Zoomed);
 		}
 
 		public override int GetHashCode()

@@ -55,9 +55,9 @@ namespace FrostySdk.Ebx
 			GunSwayStanceChangePenalties gunSwayStanceChangePenalties = (GunSwayStanceChangePenalties)obj;
 			// Both sets must compare equal under ==, and the zoomed set is only checked when the
 			// unzoomed sets match.
-			if (Unzoomed == gunSwayStanceChangePenalties.Unzoomed)
+			if (object.Equals(Unzoomed, gunSwayStanceChangePenalties.Unzoomed))
 			{
-				return Zoomed == gunSwayStanceChangePenalties.Zoomed;
+				return object.Equals(Zoomed, gunSwayStanceChangePenalties.Zoomed);
 			}
 			return false;
 		}

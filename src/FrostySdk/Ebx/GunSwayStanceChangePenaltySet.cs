@@ -124,9 +124,9 @@ namespace FrostySdk.Ebx
 			GunSwayStanceChangePenaltySet gunSwayStanceChangePenaltySet = (GunSwayStanceChangePenaltySet)obj;
 			// Equality needs all six transitions to match under ==. The chain short-circuits on
 			// the first mismatch, and ProneToCrouch is checked last.
-			if (StandToCrouch == gunSwayStanceChangePenaltySet.StandToCrouch && StandToProne == gunSwayStanceChangePenaltySet.StandToProne && CrouchToStand == gunSwayStanceChangePenaltySet.CrouchToStand && CrouchToProne == gunSwayStanceChangePenaltySet.CrouchToProne && ProneToStand == gunSwayStanceChangePenaltySet.ProneToStand)
+			if (object.Equals(StandToCrouch, gunSwayStanceChangePenaltySet.StandToCrouch) && object.Equals(StandToProne, gunSwayStanceChangePenaltySet.StandToProne) && object.Equals(CrouchToStand, gunSwayStanceChangePenaltySet.CrouchToStand) && object.Equals(CrouchToProne, gunSwayStanceChangePenaltySet.CrouchToProne) && object.Equals(ProneToStand, gunSwayStanceChangePenaltySet.ProneToStand))
 			{
-				return ProneToCrouch == gunSwayStanceChangePenaltySet.ProneToCrouch;
+				return object.Equals(ProneToCrouch, gunSwayStanceChangePenaltySet.ProneToCrouch);
 			}
 			return false;
 		}

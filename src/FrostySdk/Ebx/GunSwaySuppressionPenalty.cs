@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 			}
 
 			GunSwaySuppressionPenalty val = (GunSwaySuppressionPenalty)obj;
-			return ReferenceEquals(AbsolutePenalties, val.AbsolutePenalties) && ReferenceEquals(RelativePenalties, val.RelativePenalties);
+			return object.Equals(AbsolutePenalties, val.AbsolutePenalties) && object.Equals(RelativePenalties, val.RelativePenalties);
 		}
 
 		public override int GetHashCode()

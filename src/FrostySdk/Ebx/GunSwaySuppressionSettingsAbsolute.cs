@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
 			}
 
 			GunSwaySuppressionSettingsAbsolute val = (GunSwaySuppressionSettingsAbsolute)obj;
-			return DistributionExponentOffset == val.DistributionExponentOffset && ReferenceEquals(Standing, val.Standing) && ReferenceEquals(Crouching, val.Crouching) && ReferenceEquals(Prone, val.Prone);
+			return DistributionExponentOffset == val.DistributionExponentOffset && object.Equals(Standing, val.Standing) && object.Equals(Crouching, val.Crouching) && object.Equals(Prone, val.Prone);
 		}
 
 		public override int GetHashCode()

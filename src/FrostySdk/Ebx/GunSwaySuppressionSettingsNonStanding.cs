@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 			}
 
 			GunSwaySuppressionSettingsNonStanding val = (GunSwaySuppressionSettingsNonStanding)obj;
-			return ReferenceEquals(Stationary, val.Stationary) && ReferenceEquals(Moving, val.Moving);
+			return object.Equals(Stationary, val.Stationary) && object.Equals(Moving, val.Moving);
 		}
 
 		public override int GetHashCode()

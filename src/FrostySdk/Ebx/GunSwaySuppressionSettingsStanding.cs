@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
 			}
 
 			GunSwaySuppressionSettingsStanding val = (GunSwaySuppressionSettingsStanding)obj;
-			return ReferenceEquals(Stationary, val.Stationary) && ReferenceEquals(Moving, val.Moving) && ReferenceEquals(JumpingSprinting, val.JumpingSprinting);
+			return object.Equals(Stationary, val.Stationary) && object.Equals(Moving, val.Moving) && object.Equals(JumpingSprinting, val.JumpingSprinting);
 		}
 
 		public override int GetHashCode()

@@ -104,7 +104,7 @@ namespace FrostySdk.Ebx
 			GunSwaySuppressionSettingsZoomTypes gunSwaySuppressionSettingsZoomTypes = (GunSwaySuppressionSettingsZoomTypes)obj;
 			// Uses the == operator on each penalty member, then compares the float last. Every one
 			// of the five fields must match.
-			if (Unzoomed == gunSwaySuppressionSettingsZoomTypes.Unzoomed && Zoomed == gunSwaySuppressionSettingsZoomTypes.Zoomed && UnzoomedWithThreshold == gunSwaySuppressionSettingsZoomTypes.UnzoomedWithThreshold && ZoomedWithThreshold == gunSwaySuppressionSettingsZoomTypes.ZoomedWithThreshold)
+			if (object.Equals(Unzoomed, gunSwaySuppressionSettingsZoomTypes.Unzoomed) && object.Equals(Zoomed, gunSwaySuppressionSettingsZoomTypes.Zoomed) && object.Equals(UnzoomedWithThreshold, gunSwaySuppressionSettingsZoomTypes.UnzoomedWithThreshold) && object.Equals(ZoomedWithThreshold, gunSwaySuppressionSettingsZoomTypes.ZoomedWithThreshold))
 			{
 				return SuppressionThresholdLevel == gunSwaySuppressionSettingsZoomTypes.SuppressionThresholdLevel;
 			}

@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
 
 			HorseBinding castObj = (HorseBinding)obj;
 			// Uses == on AntRef, so equality depends on how AntRef defines that operator.
-			return Position == castObj.Position && Rotation == castObj.Rotation;
+			return object.Equals(Position, castObj.Position) && object.Equals(Rotation, castObj.Rotation);
 
 
 		}

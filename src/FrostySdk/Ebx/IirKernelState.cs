@@ -88,7 +88,7 @@ namespace FrostySdk.Ebx
 			// ChannelHistory and Coefficients are compared with ==, which is reference equality
 			// for these types. Two states built separately with identical values are therefore
 			// unequal.
-			return this.ChannelHistory == iirKernelState.ChannelHistory && this.Coefficients == iirKernelState.Coefficients && this.IsProcessing == iirKernelState.IsProcessing && this.IsOn == iirKernelState.IsOn;
+			return this.ChannelHistory == iirKernelState.ChannelHistory && object.Equals(this.Coefficients, iirKernelState.Coefficients) && this.IsProcessing == iirKernelState.IsProcessing && this.IsOn == iirKernelState.IsOn;
 		}
 
 		/// <summary>

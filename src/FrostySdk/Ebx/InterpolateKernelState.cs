@@ -80,7 +80,7 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			if (BaseState != interpolateKernelState.BaseState)
+			if (!object.Equals(BaseState, interpolateKernelState.BaseState))
 			{
 				return false;
 			}

@@ -30,7 +30,7 @@ namespace FrostySdk.Ebx
             // KernelState is compared with ==, which is a reference comparison unless that type
             // overloads the operator. Two states holding distinct but identical kernel objects may
             // therefore compare unequal.
-            return ((((this.KernelState == state.KernelState) && (this.RemainingDecaySampleCount == state.RemainingDecaySampleCount)) && ((this.LargestDelayCurrentFeedback == state.LargestDelayCurrentFeedback) && (this.DelayMax == state.DelayMax))) && ((this.SignalFormat == state.SignalFormat) && (this.LargestDelayCurrent == state.LargestDelayCurrent)));
+            return ((((object.Equals(this.KernelState, state.KernelState)) && (this.RemainingDecaySampleCount == state.RemainingDecaySampleCount)) && ((this.LargestDelayCurrentFeedback == state.LargestDelayCurrentFeedback) && (this.DelayMax == state.DelayMax))) && ((this.SignalFormat == state.SignalFormat) && (this.LargestDelayCurrent == state.LargestDelayCurrent)));
         }
 
         public override int GetHashCode()

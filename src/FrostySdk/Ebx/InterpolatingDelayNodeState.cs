@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
             InterpolatingDelayNodeState state = (InterpolatingDelayNodeState) obj;
             // NodeTapInfo is a List compared with ==, which is a reference check. Lists with equal
             // contents held in different instances compare unequal.
-            return ((((this.KernelState == state.KernelState) && (this.NodeTapInfo == state.NodeTapInfo)) && ((this.LargestDelayCurrentFeedback == state.LargestDelayCurrentFeedback) && (this.LargestDelayCurrent == state.LargestDelayCurrent))) && (((this.RemainingDecaySampleCount == state.RemainingDecaySampleCount) && (this.SignalFormat == state.SignalFormat)) && ((this.DelayMax == state.DelayMax) && (this.Enable == state.Enable))));
+            return ((((object.Equals(this.KernelState, state.KernelState)) && (this.NodeTapInfo == state.NodeTapInfo)) && ((this.LargestDelayCurrentFeedback == state.LargestDelayCurrentFeedback) && (this.LargestDelayCurrent == state.LargestDelayCurrent))) && (((this.RemainingDecaySampleCount == state.RemainingDecaySampleCount) && (this.SignalFormat == state.SignalFormat)) && ((this.DelayMax == state.DelayMax) && (this.Enable == state.Enable))));
         }
 
         public override int GetHashCode()

@@ -85,7 +85,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			ItemTypeName o = (ItemTypeName)obj;
-			return ItemType == o.ItemType && TypeName == o.TypeName && NotificationTypeName == o.NotificationTypeName && ShelfDataID == o.ShelfDataID;
+			return ItemType == o.ItemType && object.Equals(TypeName, o.TypeName) && object.Equals(NotificationTypeName, o.NotificationTypeName) && ShelfDataID == o.ShelfDataID;
 		}
 
 		/// <summary>

@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			JournalStringFormat o = (JournalStringFormat)obj;
-			return State == o.State && StringFormat == o.StringFormat;
+			return State == o.State && object.Equals(StringFormat, o.StringFormat);
 		}
 
 		/// <summary>

@@ -356,9 +356,9 @@ namespace FrostySdk.Ebx
 			MECSMReaction other = (MECSMReaction)obj;
 			// Equality is by content across all six fields, compared with the == operator of each
 			// field type. The reference-type members rely on those operators for value comparison.
-			if (ReactionType == other.ReactionType && Condition == other.Condition && ReactionAmplitude == other.ReactionAmplitude && StateRef == other.StateRef && TimelineRef == other.TimelineRef)
+			if (object.Equals(ReactionType, other.ReactionType) && Condition == other.Condition && ReactionAmplitude == other.ReactionAmplitude && StateRef == other.StateRef && object.Equals(TimelineRef, other.TimelineRef))
 			{
-				return AlternativeReaction == other.AlternativeReaction;
+				return object.Equals(AlternativeReaction, other.AlternativeReaction);
 			}
 			return false;
 		}

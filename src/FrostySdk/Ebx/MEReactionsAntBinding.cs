@@ -77,9 +77,9 @@ namespace FrostySdk.Ebx
 			MEReactionsAntBinding mEReactionsAntBinding = (MEReactionsAntBinding)obj;
 			// All four bindings must match; this stays consistent with GetHashCode, which hashes
 			// exactly the same four fields.
-			if (_FlinchAmplitudeBinding == mEReactionsAntBinding._FlinchAmplitudeBinding && _AngleFromFrontBinding == mEReactionsAntBinding._AngleFromFrontBinding && _BodyPartHitBinding == mEReactionsAntBinding._BodyPartHitBinding)
+			if (object.Equals(_FlinchAmplitudeBinding, mEReactionsAntBinding._FlinchAmplitudeBinding) && object.Equals(_AngleFromFrontBinding, mEReactionsAntBinding._AngleFromFrontBinding) && object.Equals(_BodyPartHitBinding, mEReactionsAntBinding._BodyPartHitBinding))
 			{
-				return _ReactionAmplitudeBinding == mEReactionsAntBinding._ReactionAmplitudeBinding;
+				return object.Equals(_ReactionAmplitudeBinding, mEReactionsAntBinding._ReactionAmplitudeBinding);
 			}
 			return false;
 		}

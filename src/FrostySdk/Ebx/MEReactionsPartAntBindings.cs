@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 			MEReactionsPartAntBindings mEReactionsPartAntBindings = (MEReactionsPartAntBindings)obj;
 			// Two bindings are equal only when both socket and part id match, the same pair that
 			// GetHashCode combines.
-			if (_Socket == mEReactionsPartAntBindings._Socket)
+			if (object.Equals(_Socket, mEReactionsPartAntBindings._Socket))
 			{
 				return _PartId == mEReactionsPartAntBindings._PartId;
 			}

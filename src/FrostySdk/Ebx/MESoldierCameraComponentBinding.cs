@@ -66,10 +66,10 @@ namespace FrostySdk.Ebx
 			}
 
 			MESoldierCameraComponentBinding val = (MESoldierCameraComponentBinding)obj;
-			return DisableCombatCamera == val.DisableCombatCamera &&
-				CinebotCameraAimingYaw == val.CinebotCameraAimingYaw &&
-				CinebotCameraAimingPitch == val.CinebotCameraAimingPitch &&
-				CinebotCameraAimingRoll == val.CinebotCameraAimingRoll;
+			return object.Equals(DisableCombatCamera, val.DisableCombatCamera) &&
+				object.Equals(CinebotCameraAimingYaw, val.CinebotCameraAimingYaw) &&
+				object.Equals(CinebotCameraAimingPitch, val.CinebotCameraAimingPitch) &&
+				object.Equals(CinebotCameraAimingRoll, val.CinebotCameraAimingRoll);
 		}
 
 		/// <summary>

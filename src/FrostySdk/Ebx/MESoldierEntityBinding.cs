@@ -81,12 +81,12 @@ namespace FrostySdk.Ebx
 			}
 
 			MESoldierEntityBinding val = (MESoldierEntityBinding)obj;
-			return Combat == val.Combat &&
-				Predicted == val.Predicted &&
-				IsAI == val.IsAI &&
-				EnemyType == val.EnemyType &&
-				IsInitialized == val.IsInitialized &&
-				CharacterScale == val.CharacterScale;
+			return object.Equals(Combat, val.Combat) &&
+				object.Equals(Predicted, val.Predicted) &&
+				object.Equals(IsAI, val.IsAI) &&
+				object.Equals(EnemyType, val.EnemyType) &&
+				object.Equals(IsInitialized, val.IsInitialized) &&
+				object.Equals(CharacterScale, val.CharacterScale);
 		}
 
 		/// <summary>

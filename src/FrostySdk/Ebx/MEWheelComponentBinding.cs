@@ -21,9 +21,9 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			MEWheelComponentBinding val = (MEWheelComponentBinding)obj;
-			if (LocalHeightToRoot == val.LocalHeightToRoot && RotationSpeed == val.RotationSpeed)
+			if (object.Equals(LocalHeightToRoot, val.LocalHeightToRoot) && object.Equals(RotationSpeed, val.RotationSpeed))
 			{
-				return SteeringAngle == val.SteeringAngle;
+				return object.Equals(SteeringAngle, val.SteeringAngle);
 			}
 			return false;
 		}

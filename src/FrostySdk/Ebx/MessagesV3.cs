@@ -103,7 +103,7 @@ namespace FrostySdk.Ebx
 			MessagesV3 messagesV = (MessagesV3)obj;
 			// The nested parts are compared with ==, which tests reference identity for these
 			// classes, not their overridden Equals.
-			return messageId == messagesV.messageId && (string)type == (string)messagesV.type && render == messagesV.render && action == messagesV.action && track == messagesV.track;
+			return messageId == messagesV.messageId && (string)type == (string)messagesV.type && object.Equals(render, messagesV.render) && object.Equals(action, messagesV.action) && object.Equals(track, messagesV.track);
 		}
 
 		public override int GetHashCode()

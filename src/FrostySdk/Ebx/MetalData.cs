@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 			}
 
 			MetalData d = (MetalData)obj;
-			return Icon == d.Icon && MetalName == d.MetalName && MetalType == d.MetalType;
+			return Icon == d.Icon && object.Equals(MetalName, d.MetalName) && MetalType == d.MetalType;
 		}
 
 		public override int GetHashCode()

@@ -67,7 +67,7 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			if (descriptor != val.descriptor)
+			if (!object.Equals(descriptor, val.descriptor))
 			{
 				return false;
 			}

@@ -124,7 +124,7 @@ namespace FrostySdk.Ebx
 			MorphSliderItem morphSliderItem = (MorphSliderItem)obj;
 			// The casts to object make this a reference comparison for the name. RangeData uses
 			// the == operator of its own type.
-			return (object)SliderLocalizedName == (object)morphSliderItem.SliderLocalizedName && NumSliderPositions == morphSliderItem.NumSliderPositions && RangeData == morphSliderItem.RangeData && UISliderId == morphSliderItem.UISliderId && OutputValueId == morphSliderItem.OutputValueId && SliderGuid == morphSliderItem.SliderGuid;
+			return object.Equals(SliderLocalizedName, morphSliderItem.SliderLocalizedName) && NumSliderPositions == morphSliderItem.NumSliderPositions && object.Equals(RangeData, morphSliderItem.RangeData) && UISliderId == morphSliderItem.UISliderId && OutputValueId == morphSliderItem.OutputValueId && SliderGuid == morphSliderItem.SliderGuid;
 		}
 
 		public override int GetHashCode()

@@ -134,9 +134,9 @@ namespace FrostySdk.Ebx
 			NarrativeSystemAwarenessBinding narrativeSystemAwarenessBinding = (NarrativeSystemAwarenessBinding)obj;
 			// Every AntRef is compared by reference. Two bindings holding equal but separate
 			// AntRef instances are therefore unequal.
-			if (object.ReferenceEquals(PA2Enable, narrativeSystemAwarenessBinding.PA2Enable) && object.ReferenceEquals(PA2PrimaryTargetEnable, narrativeSystemAwarenessBinding.PA2PrimaryTargetEnable) && object.ReferenceEquals(PA2PrimaryTargetPosition, narrativeSystemAwarenessBinding.PA2PrimaryTargetPosition) && object.ReferenceEquals(PA2GlanceTargetEnable, narrativeSystemAwarenessBinding.PA2GlanceTargetEnable) && object.ReferenceEquals(PA2GlanceTargetPosition, narrativeSystemAwarenessBinding.PA2GlanceTargetPosition) && object.ReferenceEquals(FacingEnable, narrativeSystemAwarenessBinding.FacingEnable))
+			if (object.Equals(PA2Enable, narrativeSystemAwarenessBinding.PA2Enable) && object.Equals(PA2PrimaryTargetEnable, narrativeSystemAwarenessBinding.PA2PrimaryTargetEnable) && object.Equals(PA2PrimaryTargetPosition, narrativeSystemAwarenessBinding.PA2PrimaryTargetPosition) && object.Equals(PA2GlanceTargetEnable, narrativeSystemAwarenessBinding.PA2GlanceTargetEnable) && object.Equals(PA2GlanceTargetPosition, narrativeSystemAwarenessBinding.PA2GlanceTargetPosition) && object.Equals(FacingEnable, narrativeSystemAwarenessBinding.FacingEnable))
 			{
-				return object.ReferenceEquals(FacingAngle, narrativeSystemAwarenessBinding.FacingAngle);
+				return object.Equals(FacingAngle, narrativeSystemAwarenessBinding.FacingAngle);
 			}
 			return false;
 		}

@@ -81,9 +81,9 @@ namespace FrostySdk.Ebx
 			NarrativeSystemBinding narrativeSystemBinding = (NarrativeSystemBinding)obj;
 			// Reference comparison on all four fields. Equal contents in distinct instances do not
 			// match.
-			if (object.ReferenceEquals(CharacterNarrativeState, narrativeSystemBinding.CharacterNarrativeState) && object.ReferenceEquals(CharacterNarrativePrevState, narrativeSystemBinding.CharacterNarrativePrevState) && object.ReferenceEquals(CharacterInNonCombatMode, narrativeSystemBinding.CharacterInNonCombatMode))
+			if (object.Equals(CharacterNarrativeState, narrativeSystemBinding.CharacterNarrativeState) && object.Equals(CharacterNarrativePrevState, narrativeSystemBinding.CharacterNarrativePrevState) && object.Equals(CharacterInNonCombatMode, narrativeSystemBinding.CharacterInNonCombatMode))
 			{
-				return object.ReferenceEquals(CharacterInTransition, narrativeSystemBinding.CharacterInTransition);
+				return object.Equals(CharacterInTransition, narrativeSystemBinding.CharacterInTransition);
 			}
 			return false;
 		}

@@ -96,7 +96,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			NaturalCoverComponentBinding naturalCoverComponentBinding = (NaturalCoverComponentBinding)obj;
-			return PredictedCoverStateEnum == naturalCoverComponentBinding.PredictedCoverStateEnum && LowEdgeBlocked == naturalCoverComponentBinding.LowEdgeBlocked && CoverRelativeSpeed == naturalCoverComponentBinding.CoverRelativeSpeed && CoverPrevented == naturalCoverComponentBinding.CoverPrevented && EnteringCover == naturalCoverComponentBinding.EnteringCover && ExitingCover == naturalCoverComponentBinding.ExitingCover;
+			return object.Equals(PredictedCoverStateEnum, naturalCoverComponentBinding.PredictedCoverStateEnum) && object.Equals(LowEdgeBlocked, naturalCoverComponentBinding.LowEdgeBlocked) && object.Equals(CoverRelativeSpeed, naturalCoverComponentBinding.CoverRelativeSpeed) && object.Equals(CoverPrevented, naturalCoverComponentBinding.CoverPrevented) && object.Equals(EnteringCover, naturalCoverComponentBinding.EnteringCover) && object.Equals(ExitingCover, naturalCoverComponentBinding.ExitingCover);
 		}
 
 		public override int GetHashCode()

@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
             NetGraphInfoTypeProperties t = (NetGraphInfoTypeProperties)obj;
             // InfoTypeData is a class without an overloaded ==, so this compares references. Two
             // copies with identical contents count as unequal.
-            return (((InfoTypeData == t.InfoTypeData) && (InfoType == t.InfoType)));
+            return (((object.Equals(InfoTypeData, t.InfoTypeData)) && (InfoType == t.InfoType)));
         }
 
         public override int GetHashCode()

@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			OptionDataEnumItem optionDataEnumItem = (OptionDataEnumItem)obj;
-			return DisplayName == optionDataEnumItem.DisplayName && Default == optionDataEnumItem.Default;
+			return object.Equals(DisplayName, optionDataEnumItem.DisplayName) && Default == optionDataEnumItem.Default;
 		}
 
 		public override int GetHashCode()

@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			OptionalContentData optionalContentData = (OptionalContentData)obj;
-			if (BundleRef == optionalContentData.BundleRef && InstallGroupName == optionalContentData.InstallGroupName)
+			if (object.Equals(BundleRef, optionalContentData.BundleRef) && InstallGroupName == optionalContentData.InstallGroupName)
 			{
 				return DLCInstallPackageName == optionalContentData.DLCInstallPackageName;
 			}

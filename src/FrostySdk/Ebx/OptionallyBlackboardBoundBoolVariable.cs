@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
 			OptionallyBlackboardBoundBoolVariable optionallyBlackboardBoundBoolVariable = (OptionallyBlackboardBoundBoolVariable)obj;
 			// Variable compares with ==, which on a class type is reference equality unless that
 			// type defines the operator.
-			return Variable == optionallyBlackboardBoundBoolVariable.Variable && Value == optionallyBlackboardBoundBoolVariable.Value;
+			return object.Equals(Variable, optionallyBlackboardBoundBoolVariable.Variable) && Value == optionallyBlackboardBoundBoolVariable.Value;
 		}
 
 		/// <summary>

@@ -33,21 +33,21 @@ namespace FrostySdk.Ebx
 			}
 			PartyMemberBundle typedObj = (PartyMemberBundle)obj;
 			return CharacterId == typedObj.CharacterId
-				&& CharacterName == typedObj.CharacterName
-				&& LongCharacterName == typedObj.LongCharacterName
-				&& Biography == typedObj.Biography
-				&& Race == typedObj.Race
+				&& object.Equals(CharacterName, typedObj.CharacterName)
+				&& object.Equals(LongCharacterName, typedObj.LongCharacterName)
+				&& object.Equals(Biography, typedObj.Biography)
+				&& object.Equals(Race, typedObj.Race)
 				&& RecruitedTexture == typedObj.RecruitedTexture
 				&& NonRecruitedTexture == typedObj.NonRecruitedTexture
 				&& DisabledTexture == typedObj.DisabledTexture
 				&& Icon == typedObj.Icon
-				&& ProgressionUIDataCollection == typedObj.ProgressionUIDataCollection
-				&& TrustLevel == typedObj.TrustLevel
-				&& LoyaltyMission == typedObj.LoyaltyMission
-				&& Bundle == typedObj.Bundle
-				&& UnlockedFlag == typedObj.UnlockedFlag
-				&& InPartyFlag == typedObj.InPartyFlag
-				&& CanLevelUpFlag == typedObj.CanLevelUpFlag;
+				&& object.Equals(ProgressionUIDataCollection, typedObj.ProgressionUIDataCollection)
+				&& object.Equals(TrustLevel, typedObj.TrustLevel)
+				&& object.Equals(LoyaltyMission, typedObj.LoyaltyMission)
+				&& object.Equals(Bundle, typedObj.Bundle)
+				&& object.Equals(UnlockedFlag, typedObj.UnlockedFlag)
+				&& object.Equals(InPartyFlag, typedObj.InPartyFlag)
+				&& object.Equals(CanLevelUpFlag, typedObj.CanLevelUpFlag);
 		}
 
 		public override int GetHashCode()

@@ -87,7 +87,7 @@ namespace FrostySdk.Ebx
 			PerkCategory obj2 = (PerkCategory)obj;
 			// Perks are compared by list reference, so separately loaded categories with matching
 			// contents are not equal.
-			if (Name == obj2.Name && Description == obj2.Description && PerkImage == obj2.PerkImage)
+			if (object.Equals(Name, obj2.Name) && object.Equals(Description, obj2.Description) && PerkImage == obj2.PerkImage)
 			{
 				return Perks == obj2.Perks;
 			}

@@ -80,7 +80,7 @@ public class PhysicsMetrics
             return false;
         }
         PhysicsMetrics obj2 = (PhysicsMetrics)obj;
-        return Breakdown == obj2.Breakdown && Capacity == obj2.Capacity && Usage == obj2.Usage;
+        return object.Equals(Breakdown, obj2.Breakdown) && object.Equals(Capacity, obj2.Capacity) && object.Equals(Usage, obj2.Usage);
     }
 
     /// <summary>

@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
 			}
 			PhysicsShapeCategories other = (PhysicsShapeCategories)obj;
 			// Uses == on PhysicsCategorySet, so the result depends on that type's operator.
-			return CollidesWith == other.CollidesWith && IsIn == other.IsIn;
+			return object.Equals(CollidesWith, other.CollidesWith) && object.Equals(IsIn, other.IsIn);
 		}
 
 		/// <summary>

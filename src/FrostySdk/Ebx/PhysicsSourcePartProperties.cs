@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			PhysicsSourcePartProperties other = (PhysicsSourcePartProperties)obj;
-			return AdditionalCategories == other.AdditionalCategories;
+			return object.Equals(AdditionalCategories, other.AdditionalCategories);
 		}
 
 		/// <summary>

@@ -198,7 +198,7 @@ public class PhysicsWorldBreakdown
         PhysicsWorldBreakdown obj2 = (PhysicsWorldBreakdown)obj;
         // Compares the nested records and the counter in the same order that GetHashCode mixes
         // them.
-        return CastQueryBenchmarks == obj2.CastQueryBenchmarks && CollisionBenchmarks == obj2.CollisionBenchmarks && Bodies == obj2.Bodies && Shapes == obj2.Shapes && FixedShapes == obj2.FixedShapes && DeferredQueries == obj2.DeferredQueries && ImmediateQueries == obj2.ImmediateQueries && Partitions == obj2.Partitions && PopulatedCollisionReportCount == obj2.PopulatedCollisionReportCount;
+        return object.Equals(CastQueryBenchmarks, obj2.CastQueryBenchmarks) && object.Equals(CollisionBenchmarks, obj2.CollisionBenchmarks) && Bodies == obj2.Bodies && object.Equals(Shapes, obj2.Shapes) && object.Equals(FixedShapes, obj2.FixedShapes) && object.Equals(DeferredQueries, obj2.DeferredQueries) && object.Equals(ImmediateQueries, obj2.ImmediateQueries) && object.Equals(Partitions, obj2.Partitions) && PopulatedCollisionReportCount == obj2.PopulatedCollisionReportCount;
     }
 
     /// <summary>

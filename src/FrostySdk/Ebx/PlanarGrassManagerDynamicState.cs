@@ -234,7 +234,7 @@ namespace FrostySdk.Ebx
 			PlanarGrassManagerDynamicState p = (PlanarGrassManagerDynamicState)obj;
 			// Every field takes part. The Vec3 and the texture handle are compared through object
 			// casts, while the scalars are compared by value.
-			if ((object)TranslucencyColorModulator != (object)p.TranslucencyColorModulator || PlanarShadowParallaxScale != p.PlanarShadowParallaxScale || FieldColorRuntimeTextureHandle != p.FieldColorRuntimeTextureHandle || FieldInteractionInstanceID != p.FieldInteractionInstanceID || TranslucencyIndirectInfluence != p.TranslucencyIndirectInfluence || TranslucencyStrength != p.TranslucencyStrength || FieldFlagChanged0 != p.FieldFlagChanged0 || DrawEnable != p.DrawEnable || GridColorMapOverlayEnable != p.GridColorMapOverlayEnable || DrawInfiniteGrassEnable != p.DrawInfiniteGrassEnable || UseVisualEnvironmentShaderParams != p.UseVisualEnvironmentShaderParams || (object)DecalTextureHandle != (object)p.DecalTextureHandle)
+			if (!object.Equals(TranslucencyColorModulator, p.TranslucencyColorModulator) || PlanarShadowParallaxScale != p.PlanarShadowParallaxScale || FieldColorRuntimeTextureHandle != p.FieldColorRuntimeTextureHandle || FieldInteractionInstanceID != p.FieldInteractionInstanceID || TranslucencyIndirectInfluence != p.TranslucencyIndirectInfluence || TranslucencyStrength != p.TranslucencyStrength || FieldFlagChanged0 != p.FieldFlagChanged0 || DrawEnable != p.DrawEnable || GridColorMapOverlayEnable != p.GridColorMapOverlayEnable || DrawInfiniteGrassEnable != p.DrawInfiniteGrassEnable || UseVisualEnvironmentShaderParams != p.UseVisualEnvironmentShaderParams || (object)DecalTextureHandle != (object)p.DecalTextureHandle)
 			{
 				return false;
 			}

@@ -151,7 +151,7 @@ namespace FrostySdk.Ebx
 			PlanarGrassManagerStaticState p = (PlanarGrassManagerStaticState)obj;
 			// The lists and pass states are compared through object casts, while the enum and
 			// scalars are compared by value.
-			if ((object)this.FieldBakedLightMapsPassState != (object)p.FieldBakedLightMapsPassState || (object)this.InfiniteGrassPassState != (object)p.InfiniteGrassPassState || (object)Pitches != (object)p.Pitches || (object)ProcessingPasses != (object)p.ProcessingPasses || this.EnlightenType != p.EnlightenType || ObjectLayers != p.ObjectLayers || FieldFlagChanged0 != p.FieldFlagChanged0)
+			if (!object.Equals(this.FieldBakedLightMapsPassState, p.FieldBakedLightMapsPassState) || !object.Equals(this.InfiniteGrassPassState, p.InfiniteGrassPassState) || (object)Pitches != (object)p.Pitches || (object)ProcessingPasses != (object)p.ProcessingPasses || this.EnlightenType != p.EnlightenType || ObjectLayers != p.ObjectLayers || FieldFlagChanged0 != p.FieldFlagChanged0)
 			{
 				return false;
 			}

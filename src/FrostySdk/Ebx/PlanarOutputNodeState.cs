@@ -88,7 +88,7 @@ namespace FrostySdk.Ebx {
             }
             // The handle is compared by reference, so an equal handle held as a separate instance
             // is unequal.
-            if (!ReferenceEquals(Endpoint, val.Endpoint)) {
+            if (!object.Equals(Endpoint, val.Endpoint)) {
                 return false;
             }
             if (OutputFormat != val.OutputFormat) {

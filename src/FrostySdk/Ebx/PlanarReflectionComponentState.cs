@@ -123,13 +123,13 @@ namespace FrostySdk.Ebx {
             PlanarReflectionComponentState val = obj as PlanarReflectionComponentState;
             // A null Vec3 on both sides passes this check, because ReferenceEquals(null, null) is
             // true.
-            if (!ReferenceEquals(GroundColorReflection, val.GroundColorReflection)) {
+            if (!object.Equals(GroundColorReflection, val.GroundColorReflection)) {
                 return false;
             }
-            if (!ReferenceEquals(KeyColorReflection, val.KeyColorReflection)) {
+            if (!object.Equals(KeyColorReflection, val.KeyColorReflection)) {
                 return false;
             }
-            if (!ReferenceEquals(SkyColorReflection, val.SkyColorReflection)) {
+            if (!object.Equals(SkyColorReflection, val.SkyColorReflection)) {
                 return false;
             }
             if (FieldFlagOverride0 != val.FieldFlagOverride0) {

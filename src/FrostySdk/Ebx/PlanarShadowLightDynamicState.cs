@@ -156,7 +156,7 @@ namespace FrostySdk.Ebx
 			PlanarShadowLightDynamicState planarShadowLightDynamicState = (PlanarShadowLightDynamicState)obj;
 			// The seven fields here must stay in step with GetHashCode, so any field added to one
 			// also goes into the other.
-			return (object)Transform == planarShadowLightDynamicState.Transform && AttenDistance == planarShadowLightDynamicState.AttenDistance && InnerAngle == planarShadowLightDynamicState.InnerAngle && OuterAngle == planarShadowLightDynamicState.OuterAngle && FieldFlagChanged0 == planarShadowLightDynamicState.FieldFlagChanged0 && Enable == planarShadowLightDynamicState.Enable && UseAsDirectionalShadow == planarShadowLightDynamicState.UseAsDirectionalShadow;
+			return object.Equals(Transform, planarShadowLightDynamicState.Transform) && AttenDistance == planarShadowLightDynamicState.AttenDistance && InnerAngle == planarShadowLightDynamicState.InnerAngle && OuterAngle == planarShadowLightDynamicState.OuterAngle && FieldFlagChanged0 == planarShadowLightDynamicState.FieldFlagChanged0 && Enable == planarShadowLightDynamicState.Enable && UseAsDirectionalShadow == planarShadowLightDynamicState.UseAsDirectionalShadow;
 		}
 
 		/// <summary>

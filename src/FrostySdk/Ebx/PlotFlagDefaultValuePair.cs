@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			PlotFlagDefaultValuePair o = (obj as PlotFlagDefaultValuePair);
-			return (FlagId == o.FlagId) && (Index == o.Index);
+			return (object.Equals(FlagId, o.FlagId)) && (Index == o.Index);
 		}
 
 		public override int GetHashCode()

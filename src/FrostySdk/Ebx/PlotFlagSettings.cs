@@ -61,7 +61,7 @@ namespace FrostySdk.Ebx
 			}
 
 			PlotFlagSettings plotFlagSettings = (PlotFlagSettings)obj;
-			return (_PlotFlag == plotFlagSettings._PlotFlag) && (_TelemetrySettings == plotFlagSettings._TelemetrySettings) && LogTelemetry == plotFlagSettings.LogTelemetry;
+			return (object.Equals(_PlotFlag, plotFlagSettings._PlotFlag)) && (object.Equals(_TelemetrySettings, plotFlagSettings._TelemetrySettings)) && LogTelemetry == plotFlagSettings.LogTelemetry;
 		}
 
 		/// <summary>

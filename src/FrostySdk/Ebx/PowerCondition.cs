@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
 			PowerCondition powerCondition = (PowerCondition)obj;
 			// FailString is compared by reference, so two separate equal-looking string references
 			// count as different.
-			return Condition == powerCondition.Condition && (object)FailString == (object)powerCondition.FailString;
+			return Condition == powerCondition.Condition && object.Equals(FailString, powerCondition.FailString);
 		}
 
 		/// <summary>

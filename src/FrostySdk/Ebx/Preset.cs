@@ -42,7 +42,7 @@ namespace FrostySdk.Ebx
 			Preset preset = (Preset)obj;
 			// Name is compared by reference, so two equal names held in separate objects make
 			// presets unequal even with the same PowerCount.
-			return (object)Name == (object)preset.Name && PowerCount == preset.PowerCount;
+			return object.Equals(Name, preset.Name) && PowerCount == preset.PowerCount;
 		}
 
 		public override int GetHashCode()

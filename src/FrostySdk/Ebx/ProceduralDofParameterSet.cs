@@ -38,7 +38,7 @@ namespace FrostySdk.Ebx
 
 			ProceduralDofParameterSet Parameter = (ProceduralDofParameterSet)obj;
 			return (Distance == Parameter.Distance)
-				&& (DofParameters == Parameter.DofParameters);
+				&& (object.Equals(DofParameters, Parameter.DofParameters));
 		}
 
 		/// <summary>

@@ -27,7 +27,7 @@ namespace FrostySdk.Ebx
             }
 
 			ProcessActivityRequestData request = (ProcessActivityRequestData)obj;
-			return (payload == request.payload);
+			return (object.Equals(payload, request.payload));
 		}
 
 		public override int GetHashCode()

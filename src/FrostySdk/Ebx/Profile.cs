@@ -58,7 +58,7 @@ public class ProfileLine
 		}
 		// Reference-typed members (the two string references and both lists) compare by reference
 		// here, so two separately loaded lines with identical contents are not equal.
-		if ((object)Name == profileLine.Name && (object)Description == profileLine.Description && (string)LineIconStr == (string)profileLine.LineIconStr && MoodImage == profileLine.MoodImage && MoodImageFemale == profileLine.MoodImageFemale && (object)ProfileRankList == profileLine.ProfileRankList && UIIconMeshLoadout == profileLine.UIIconMeshLoadout && (object)TimelinesApplied == profileLine.TimelinesApplied)
+		if (object.Equals(Name, profileLine.Name) && object.Equals(Description, profileLine.Description) && (string)LineIconStr == (string)profileLine.LineIconStr && MoodImage == profileLine.MoodImage && MoodImageFemale == profileLine.MoodImageFemale && (object)ProfileRankList == profileLine.ProfileRankList && UIIconMeshLoadout == profileLine.UIIconMeshLoadout && (object)TimelinesApplied == profileLine.TimelinesApplied)
 		{
 			return TypeId == profileLine.TypeId;
 		}
@@ -111,7 +111,7 @@ public class ProfileRequirement
 		// instances, not when their contents are equal.
 		if ((object)SkillGroupIds == profileRequirement.SkillGroupIds && UnlockCondition == profileRequirement.UnlockCondition)
 		{
-			return (object)RequirementText == profileRequirement.RequirementText;
+			return object.Equals(RequirementText, profileRequirement.RequirementText);
 		}
 		return false;
 	}
@@ -148,7 +148,7 @@ public class ProfileRank
 		{
 			// Requirement is compared by reference, so ranks with equal but separate requirements
 			// differ.
-			return (object)Requirement == profileRank.Requirement;
+			return object.Equals(Requirement, profileRank.Requirement);
 		}
 		return false;
 	}

@@ -63,9 +63,9 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			RarityTypeName rarityTypeName = (RarityTypeName)obj;
-			if (RarityValue == rarityTypeName.RarityValue && RarityName == rarityTypeName.RarityName)
+			if (RarityValue == rarityTypeName.RarityValue && object.Equals(RarityName, rarityTypeName.RarityName))
 			{
-				return RarityColorWrapperString == rarityTypeName.RarityColorWrapperString;
+				return object.Equals(RarityColorWrapperString, rarityTypeName.RarityColorWrapperString);
 			}
 			return false;
 		}

@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 			}
 
 			RenderVolumeStaticState o = (RenderVolumeStaticState)obj;
-			return (UserMasks == o.UserMasks && Shader == o.Shader && TransformType == o.TransformType && FieldFlagChanged0 == o.FieldFlagChanged0);
+			return (UserMasks == o.UserMasks && object.Equals(Shader, o.Shader) && TransformType == o.TransformType && FieldFlagChanged0 == o.FieldFlagChanged0);
 		}
 
 		public override int GetHashCode()

@@ -85,7 +85,7 @@ namespace FrostySdk.Ebx
 			ReplayData replayData = (ReplayData)obj;
 			// Color is matched by reference, so an equal copy of the colour still makes Equals
 			// false.
-			if ((object)Color == (object)replayData.Color && HeightOffset == replayData.HeightOffset && Scale == replayData.Scale)
+			if (object.Equals(Color, replayData.Color) && HeightOffset == replayData.HeightOffset && Scale == replayData.Scale)
 			{
 				return IsVisible == replayData.IsVisible;
 			}

@@ -51,9 +51,9 @@ namespace FrostySdk.Ebx
 			FrostySdk.Ebx.ResearchMaterialRequirements obj2 = (FrostySdk.Ebx.ResearchMaterialRequirements)obj;
 			// Both wrappers are compared by reference; the second is only checked when the first
 			// matches.
-			if ((object)PositiveRequirementsWrapper == (object)obj2.PositiveRequirementsWrapper)
+			if (object.Equals(PositiveRequirementsWrapper, obj2.PositiveRequirementsWrapper))
 			{
-				return (object)NegativeRequirementsWrapper == (object)obj2.NegativeRequirementsWrapper;
+				return object.Equals(NegativeRequirementsWrapper, obj2.NegativeRequirementsWrapper);
 			}
 			return false;
 		}

@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			ResetObsoleteCharacterRequestData resetObsoleteCharacterRequestData = (ResetObsoleteCharacterRequestData)obj;
-			return parameters == resetObsoleteCharacterRequestData.parameters;
+			return object.Equals(parameters, resetObsoleteCharacterRequestData.parameters);
 		}
 
 		public override int GetHashCode()

@@ -104,7 +104,7 @@ namespace FrostySdk.Ebx
 			RiderBinding castObj = (RiderBinding)obj;
 			// Equal only when all five bindings match in pairs; a difference in any one makes the
 			// records unequal.
-			return Position == castObj.Position && Rotation == castObj.Rotation && RiderActive == castObj.RiderActive && SoldierActive == castObj.SoldierActive && InVehicleNode == castObj.InVehicleNode;
+			return object.Equals(Position, castObj.Position) && object.Equals(Rotation, castObj.Rotation) && object.Equals(RiderActive, castObj.RiderActive) && object.Equals(SoldierActive, castObj.SoldierActive) && object.Equals(InVehicleNode, castObj.InVehicleNode);
 
 
 		}

@@ -269,7 +269,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			RimeLayoutKeyframe a = (RimeLayoutKeyframe)obj;
-			return Layout == a.Layout && InterpolationMode == a.InterpolationMode && Time == a.Time && InterpolationType == a.InterpolationType;
+			return object.Equals(Layout, a.Layout) && InterpolationMode == a.InterpolationMode && Time == a.Time && InterpolationType == a.InterpolationType;
 		}
 		/// <summary>
 		/// Same FNV-1 pattern as RimeLayerInclusionSettings. The fields are hashed in the order

@@ -85,7 +85,7 @@ namespace FrostySdk.Ebx
 			}
 
 			RimeFillElementDataDynamicState val = (RimeFillElementDataDynamicState)obj;
-			return (object)BaseLayoutData == val.BaseLayoutData && (object)Layers == val.Layers && FieldFlagChanged0 == val.FieldFlagChanged0;
+			return object.Equals(BaseLayoutData, val.BaseLayoutData) && (object)Layers == val.Layers && FieldFlagChanged0 == val.FieldFlagChanged0;
 		}
 
 		public override int GetHashCode()

@@ -222,7 +222,7 @@ namespace FrostySdk.Ebx
 			}
 
 			RimeFillLayerInfo val = (RimeFillLayerInfo)obj;
-			return (object)StartColor == val.StartColor && (object)EndColor == val.EndColor && Texture == val.Texture && (object)Offset == val.Offset && Direction == val.Direction && LayerType == val.LayerType && Alignment == val.Alignment && Thickness == val.Thickness && BlendMode == val.BlendMode && Expand == val.Expand && Smooth == val.Smooth;
+			return object.Equals(StartColor, val.StartColor) && object.Equals(EndColor, val.EndColor) && Texture == val.Texture && object.Equals(Offset, val.Offset) && Direction == val.Direction && LayerType == val.LayerType && Alignment == val.Alignment && Thickness == val.Thickness && BlendMode == val.BlendMode && Expand == val.Expand && Smooth == val.Smooth;
 		}
 
 		/// <summary>

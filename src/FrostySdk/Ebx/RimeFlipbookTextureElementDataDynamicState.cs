@@ -316,7 +316,7 @@ namespace FrostySdk.Ebx
 			RimeFlipbookTextureElementDataDynamicState val = (RimeFlipbookTextureElementDataDynamicState)obj;
 			// Float fields are compared with ==, so a NaN Progress or PlaybackRate never equals
 			// itself.
-			return (object)BaseLayoutData == val.BaseLayoutData && Texture == val.Texture && (object)SimEventQueueItem == val.SimEventQueueItem && ResizeMode == val.ResizeMode && VerticalAlignment == val.VerticalAlignment && Progress == val.Progress && State == val.State && PlaybackRate == val.PlaybackRate && HorizontalAlignment == val.HorizontalAlignment && FieldFlagChanged0 == val.FieldFlagChanged0 && SmoothEdges == val.SmoothEdges && FlipHorizontal == val.FlipHorizontal && Loop == val.Loop && RandomFrames == val.RandomFrames && FlipVertical == val.FlipVertical && ClipToBounds == val.ClipToBounds;
+			return object.Equals(BaseLayoutData, val.BaseLayoutData) && Texture == val.Texture && object.Equals(SimEventQueueItem, val.SimEventQueueItem) && ResizeMode == val.ResizeMode && VerticalAlignment == val.VerticalAlignment && Progress == val.Progress && State == val.State && PlaybackRate == val.PlaybackRate && HorizontalAlignment == val.HorizontalAlignment && FieldFlagChanged0 == val.FieldFlagChanged0 && SmoothEdges == val.SmoothEdges && FlipHorizontal == val.FlipHorizontal && Loop == val.Loop && RandomFrames == val.RandomFrames && FlipVertical == val.FlipVertical && ClipToBounds == val.ClipToBounds;
 		}
 
 		public override int GetHashCode()

@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
 			}
 
 			RimeHitZoneElementDataDynamicState val = (RimeHitZoneElementDataDynamicState)obj;
-			return (object)BaseLayoutData == val.BaseLayoutData && FieldFlagChanged0 == val.FieldFlagChanged0;
+			return object.Equals(BaseLayoutData, val.BaseLayoutData) && FieldFlagChanged0 == val.FieldFlagChanged0;
 		}
 
 		public override int GetHashCode()

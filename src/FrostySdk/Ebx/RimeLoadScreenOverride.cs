@@ -67,7 +67,7 @@ namespace FrostySdk.Ebx
 			RimeLoadScreenOverride rimeLoadScreenOverride = (RimeLoadScreenOverride)obj;
 			// Conditions is compared by reference. LevelName is compared as a string, and
 			// LoadScreen uses PointerRef equality.
-			return (object)Conditions == (object)rimeLoadScreenOverride.Conditions && (string)LevelName == (string)rimeLoadScreenOverride.LevelName && LoadScreen == rimeLoadScreenOverride.LoadScreen;
+			return object.Equals(Conditions, rimeLoadScreenOverride.Conditions) && (string)LevelName == (string)rimeLoadScreenOverride.LevelName && LoadScreen == rimeLoadScreenOverride.LoadScreen;
 		}
 
 		public override int GetHashCode()

@@ -135,7 +135,7 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			if (BaseLayoutData == rimeRectangleElementDataDynamicState.BaseLayoutData && StartColor == rimeRectangleElementDataDynamicState.StartColor && EndColor == rimeRectangleElementDataDynamicState.EndColor && Offset == rimeRectangleElementDataDynamicState.Offset && EndAlpha == rimeRectangleElementDataDynamicState.EndAlpha && GradientDirection == rimeRectangleElementDataDynamicState.GradientDirection && StartAlpha == rimeRectangleElementDataDynamicState.StartAlpha && Expand == rimeRectangleElementDataDynamicState.Expand && FieldFlagChanged0 == rimeRectangleElementDataDynamicState.FieldFlagChanged0 && FieldFlagTeleported0 == rimeRectangleElementDataDynamicState.FieldFlagTeleported0)
+			if (object.Equals(BaseLayoutData, rimeRectangleElementDataDynamicState.BaseLayoutData) && StartColor == rimeRectangleElementDataDynamicState.StartColor && EndColor == rimeRectangleElementDataDynamicState.EndColor && Offset == rimeRectangleElementDataDynamicState.Offset && EndAlpha == rimeRectangleElementDataDynamicState.EndAlpha && GradientDirection == rimeRectangleElementDataDynamicState.GradientDirection && StartAlpha == rimeRectangleElementDataDynamicState.StartAlpha && Expand == rimeRectangleElementDataDynamicState.Expand && FieldFlagChanged0 == rimeRectangleElementDataDynamicState.FieldFlagChanged0 && FieldFlagTeleported0 == rimeRectangleElementDataDynamicState.FieldFlagTeleported0)
 			{
 				return SmoothEdges == rimeRectangleElementDataDynamicState.SmoothEdges;
 			}

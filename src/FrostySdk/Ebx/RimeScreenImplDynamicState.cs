@@ -230,7 +230,7 @@ namespace FrostySdk.Ebx
 			}
 
 			var b = (RimeScreenImplDynamicState)obj;
-			return ((object)Transform == (object)b.Transform) && ((object)ColorFilterLinear == (object)b.ColorFilterLinear) && ((object)RootWidgetSize == (object)b.RootWidgetSize) && Scale == b.Scale && GlobalFadeValue == b.GlobalFadeValue && RenderTargetTriggerCount == b.RenderTargetTriggerCount && FieldFlagChanged0 == b.FieldFlagChanged0 && Visible == b.Visible && Enabled == b.Enabled && ClearRenderTarget == b.ClearRenderTarget && FieldFlagTeleported0 == b.FieldFlagTeleported0 && EnableDepthCulling == b.EnableDepthCulling && RenderTargetOnTrigger == b.RenderTargetOnTrigger;
+			return (object.Equals(Transform, b.Transform)) && (object.Equals(ColorFilterLinear, b.ColorFilterLinear)) && (object.Equals(RootWidgetSize, b.RootWidgetSize)) && Scale == b.Scale && GlobalFadeValue == b.GlobalFadeValue && RenderTargetTriggerCount == b.RenderTargetTriggerCount && FieldFlagChanged0 == b.FieldFlagChanged0 && Visible == b.Visible && Enabled == b.Enabled && ClearRenderTarget == b.ClearRenderTarget && FieldFlagTeleported0 == b.FieldFlagTeleported0 && EnableDepthCulling == b.EnableDepthCulling && RenderTargetOnTrigger == b.RenderTargetOnTrigger;
 		}
 
 		public override int GetHashCode()

@@ -286,7 +286,7 @@ namespace FrostySdk.Ebx
 			var b = (RimeScreenImplStaticState)obj;
 			// RenderTarget and ScreenData go through PointerRef's own == and compare by value,
 			// while the embedded structures are compared by reference only.
-			return (RenderTarget == b.RenderTarget) && (ScreenData == b.ScreenData) && ((object)ScreenSamplerSettings == (object)b.ScreenSamplerSettings) && (FieldFlagChanged0 == b.FieldFlagChanged0) && (ProjectionMode == b.ProjectionMode) && FieldOfView == b.FieldOfView && UpdateOrder == b.UpdateOrder && (RenderPass == b.RenderPass) && (ViewId == b.ViewId) && (LocalPlayerId == b.LocalPlayerId) && ZPlane == b.ZPlane && Compartment == b.Compartment && UseGameViewProjection == b.UseGameViewProjection && CreateRenderTargetStencil == b.CreateRenderTargetStencil && ValidateAllowEarlyStart == b.ValidateAllowEarlyStart && CenterScreen == b.CenterScreen && ((object)RenderViewHandle == (object)b.RenderViewHandle) && ((object)RootWidget == (object)b.RootWidget);
+			return (RenderTarget == b.RenderTarget) && (ScreenData == b.ScreenData) && (object.Equals(ScreenSamplerSettings, b.ScreenSamplerSettings)) && (FieldFlagChanged0 == b.FieldFlagChanged0) && (ProjectionMode == b.ProjectionMode) && FieldOfView == b.FieldOfView && UpdateOrder == b.UpdateOrder && (RenderPass == b.RenderPass) && (ViewId == b.ViewId) && (LocalPlayerId == b.LocalPlayerId) && ZPlane == b.ZPlane && Compartment == b.Compartment && UseGameViewProjection == b.UseGameViewProjection && CreateRenderTargetStencil == b.CreateRenderTargetStencil && ValidateAllowEarlyStart == b.ValidateAllowEarlyStart && CenterScreen == b.CenterScreen && ((object)RenderViewHandle == (object)b.RenderViewHandle) && ((object)RootWidget == (object)b.RootWidget);
 		}
 
 		public override int GetHashCode()

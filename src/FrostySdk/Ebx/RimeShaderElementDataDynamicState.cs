@@ -93,7 +93,7 @@ namespace FrostySdk.Ebx
 			var b = (RimeShaderElementDataDynamicState)obj;
 			// All three embedded structures use reference equality; only the flag byte is compared
 			// by value.
-			return ((object)BaseLayoutData == (object)b.BaseLayoutData) && ((object)Shader == (object)b.Shader) && (FieldFlagChanged0 == b.FieldFlagChanged0) && ((object)ShaderParameterBlock == (object)b.ShaderParameterBlock);
+			return (object.Equals(BaseLayoutData, b.BaseLayoutData)) && (object.Equals(Shader, b.Shader)) && (FieldFlagChanged0 == b.FieldFlagChanged0) && ((object)ShaderParameterBlock == (object)b.ShaderParameterBlock);
 		}
 
 		public override int GetHashCode()

@@ -136,7 +136,7 @@ namespace FrostySdk.Ebx
 
             RimeTextBaseDataDynamic rimeTextBaseDataDynamic = (RimeTextBaseDataDynamic)obj;
             // PointSize uses float ==, so a NaN point size makes a record unequal even to itself.
-            if (BaseLayoutData == rimeTextBaseDataDynamic.BaseLayoutData && Text == rimeTextBaseDataDynamic.Text && FontEffect == rimeTextBaseDataDynamic.FontEffect && FontStyle == rimeTextBaseDataDynamic.FontStyle && HorizontalAlignment == rimeTextBaseDataDynamic.HorizontalAlignment && VerticalAlignment == rimeTextBaseDataDynamic.VerticalAlignment && PointSize == rimeTextBaseDataDynamic.PointSize && ParseMarkup == rimeTextBaseDataDynamic.ParseMarkup && UseLocaleDirection == rimeTextBaseDataDynamic.UseLocaleDirection && ClipToRect == rimeTextBaseDataDynamic.ClipToRect)
+            if (object.Equals(BaseLayoutData, rimeTextBaseDataDynamic.BaseLayoutData) && Text == rimeTextBaseDataDynamic.Text && FontEffect == rimeTextBaseDataDynamic.FontEffect && FontStyle == rimeTextBaseDataDynamic.FontStyle && HorizontalAlignment == rimeTextBaseDataDynamic.HorizontalAlignment && VerticalAlignment == rimeTextBaseDataDynamic.VerticalAlignment && PointSize == rimeTextBaseDataDynamic.PointSize && ParseMarkup == rimeTextBaseDataDynamic.ParseMarkup && UseLocaleDirection == rimeTextBaseDataDynamic.UseLocaleDirection && ClipToRect == rimeTextBaseDataDynamic.ClipToRect)
             {
                 return WordWrap == rimeTextBaseDataDynamic.WordWrap;
             }

@@ -135,7 +135,7 @@ namespace FrostySdk.Ebx
 			RimeVectorShapeElementDataDynamicState rimeVectorShapeElementDataDynamicState = (RimeVectorShapeElementDataDynamicState)obj;
 			// BaseLayoutData is compared by reference. Shape is compared by value with
 			// PointerRef's ==.
-			return (object)BaseLayoutData == rimeVectorShapeElementDataDynamicState.BaseLayoutData && Shape == rimeVectorShapeElementDataDynamicState.Shape && ResizeMode == rimeVectorShapeElementDataDynamicState.ResizeMode && ExtraGeometry == rimeVectorShapeElementDataDynamicState.ExtraGeometry && GlowSize == rimeVectorShapeElementDataDynamicState.GlowSize && FieldFlagChanged0 == rimeVectorShapeElementDataDynamicState.FieldFlagChanged0 && ScaleLineWidths == rimeVectorShapeElementDataDynamicState.ScaleLineWidths;
+			return object.Equals(BaseLayoutData, rimeVectorShapeElementDataDynamicState.BaseLayoutData) && Shape == rimeVectorShapeElementDataDynamicState.Shape && ResizeMode == rimeVectorShapeElementDataDynamicState.ResizeMode && ExtraGeometry == rimeVectorShapeElementDataDynamicState.ExtraGeometry && GlowSize == rimeVectorShapeElementDataDynamicState.GlowSize && FieldFlagChanged0 == rimeVectorShapeElementDataDynamicState.FieldFlagChanged0 && ScaleLineWidths == rimeVectorShapeElementDataDynamicState.ScaleLineWidths;
 		}
 
 		/// <summary>

@@ -88,11 +88,11 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			if (SkipMipBeforeForceLoading != runtimeStreamingContextData.SkipMipBeforeForceLoading)
+			if (!object.Equals(SkipMipBeforeForceLoading, runtimeStreamingContextData.SkipMipBeforeForceLoading))
 			{
 				return false;
 			}
-			if (SkipMipBeforeStreaming != runtimeStreamingContextData.SkipMipBeforeStreaming)
+			if (!object.Equals(SkipMipBeforeStreaming, runtimeStreamingContextData.SkipMipBeforeStreaming))
 			{
 				return false;
 			}

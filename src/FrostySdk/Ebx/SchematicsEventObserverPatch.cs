@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			SchematicsEventObserverPatch schematicsEventObserverPatch = (SchematicsEventObserverPatch)obj;
-			if (Function == schematicsEventObserverPatch.Function && UpdatePass == schematicsEventObserverPatch.UpdatePass && Realm == schematicsEventObserverPatch.Realm)
+			if (object.Equals(Function, schematicsEventObserverPatch.Function) && UpdatePass == schematicsEventObserverPatch.UpdatePass && Realm == schematicsEventObserverPatch.Realm)
 			{
 				return FieldOffset == schematicsEventObserverPatch.FieldOffset;
 			}

@@ -118,7 +118,7 @@ namespace FrostySdk.Ebx
                 return false;
             }
             AppearanceItemExpectedData appearanceItemExpectedData = (AppearanceItemExpectedData)obj;
-            return (object)ExpectedType == appearanceItemExpectedData.ExpectedType && (string)ExpectedName == (string)appearanceItemExpectedData.ExpectedName;
+            return object.Equals(ExpectedType, appearanceItemExpectedData.ExpectedType) && (string)ExpectedName == (string)appearanceItemExpectedData.ExpectedName;
         }
 
         public override int GetHashCode()

@@ -482,7 +482,7 @@ namespace FrostySdk.Ebx
             }
 
             UISimpleListSourceItem instance = (UISimpleListSourceItem)obj;
-            return Text == instance.Text && UserDataString == instance.UserDataString && UserDataInt == instance.UserDataInt && Image == instance.Image && StateIconTextureID == instance.StateIconTextureID && Description == instance.Description && Visible == instance.Visible && Selectable == instance.Selectable && IsNew == instance.IsNew && IsChecked == instance.IsChecked;
+            return object.Equals(Text, instance.Text) && UserDataString == instance.UserDataString && UserDataInt == instance.UserDataInt && Image == instance.Image && StateIconTextureID == instance.StateIconTextureID && object.Equals(Description, instance.Description) && Visible == instance.Visible && Selectable == instance.Selectable && IsNew == instance.IsNew && IsChecked == instance.IsChecked;
         }
         /// <summary>
         /// The hash covers the same ten fields as Equals, in the same order, which keeps equal
@@ -564,7 +564,7 @@ namespace FrostySdk.Ebx
             }
 
             UIStatCategory instance = (UIStatCategory)obj;
-            return CategoryReferenceName == instance.CategoryReferenceName && CategoryName == instance.CategoryName && CategoryImage == instance.CategoryImage && Stats == instance.Stats;
+            return CategoryReferenceName == instance.CategoryReferenceName && object.Equals(CategoryName, instance.CategoryName) && CategoryImage == instance.CategoryImage && Stats == instance.Stats;
         }
         public override int GetHashCode()
         {

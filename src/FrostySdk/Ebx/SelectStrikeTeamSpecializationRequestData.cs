@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			SelectStrikeTeamSpecializationRequestData inst = (SelectStrikeTeamSpecializationRequestData)obj;
-			return (this.parameters == inst.parameters);
+			return (object.Equals(this.parameters, inst.parameters));
 		}
 
 		/// <summary>

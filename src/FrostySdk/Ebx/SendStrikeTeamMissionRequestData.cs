@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			SendStrikeTeamMissionRequestData inst = (SendStrikeTeamMissionRequestData)obj;
-			return (this.parameters == inst.parameters);
+			return (object.Equals(this.parameters, inst.parameters));
 		}
 
 		public override int GetHashCode()

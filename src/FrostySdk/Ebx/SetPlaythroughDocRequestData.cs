@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			SetPlaythroughDocRequestData val = (SetPlaythroughDocRequestData)obj;
-			if (parameters == val.parameters)
+			if (object.Equals(parameters, val.parameters))
 			{
 				return payload == val.payload;
 			}

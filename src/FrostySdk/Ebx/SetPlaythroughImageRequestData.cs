@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			SetPlaythroughImageRequestData val = (SetPlaythroughImageRequestData)obj;
-			if (parameters == val.parameters)
+			if (object.Equals(parameters, val.parameters))
 			{
 				return payload == val.payload;
 			}

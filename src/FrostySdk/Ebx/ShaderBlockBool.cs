@@ -57,7 +57,7 @@ public class ShaderBlockBool
 			return false;
 		}
 		ShaderBlockBool shaderBlockBool = (ShaderBlockBool)obj;
-		if ((object)Name == (object)shaderBlockBool.Name)
+		if (object.Equals(Name, shaderBlockBool.Name))
 		{
 			return Value == shaderBlockBool.Value;
 		}

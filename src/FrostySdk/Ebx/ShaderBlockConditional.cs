@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			ShaderBlockConditional shaderBlockConditional = (ShaderBlockConditional)obj;
-			return ReferenceEquals(this.Name, shaderBlockConditional.Name) && this.Value == shaderBlockConditional.Value;
+			return object.Equals(this.Name, shaderBlockConditional.Name) && this.Value == shaderBlockConditional.Value;
 		}
 
 		public override int GetHashCode()

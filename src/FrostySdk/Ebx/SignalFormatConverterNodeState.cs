@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
 
             // State is compared with ==, and since the kernel state class does not overload ==,
             // this is reference equality.
-            return State == cls.State && SignalFormat == cls.SignalFormat;
+            return object.Equals(State, cls.State) && SignalFormat == cls.SignalFormat;
         }
 
         /// <summary>

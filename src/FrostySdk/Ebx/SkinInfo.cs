@@ -106,7 +106,7 @@ namespace FrostySdk.Ebx
 			SkinInfo skinInfo = (SkinInfo)obj;
 			// Bundles are compared with ==, so the result follows whatever equality
 			// BlueprintBundleReference defines.
-			if (ThirdPersonBundle == skinInfo.ThirdPersonBundle && FirstPersonBundle == skinInfo.FirstPersonBundle && SkinGuid == skinInfo.SkinGuid && Identifier == skinInfo.Identifier)
+			if (object.Equals(ThirdPersonBundle, skinInfo.ThirdPersonBundle) && object.Equals(FirstPersonBundle, skinInfo.FirstPersonBundle) && SkinGuid == skinInfo.SkinGuid && Identifier == skinInfo.Identifier)
 			{
 				return VisibleInUI == skinInfo.VisibleInUI;
 			}

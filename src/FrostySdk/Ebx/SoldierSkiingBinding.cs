@@ -115,7 +115,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			SoldierSkiingBinding soldierSkiingBinding = (SoldierSkiingBinding)obj;
-			return ReferenceEquals(Activated, soldierSkiingBinding.Activated) && ReferenceEquals(IsSkiing, soldierSkiingBinding.IsSkiing) && ReferenceEquals(Turn, soldierSkiingBinding.Turn) && ReferenceEquals(PushOffTurn, soldierSkiingBinding.PushOffTurn) && ReferenceEquals(PushOffStart, soldierSkiingBinding.PushOffStart) && ReferenceEquals(PushOff, soldierSkiingBinding.PushOff);
+			return object.Equals(Activated, soldierSkiingBinding.Activated) && object.Equals(IsSkiing, soldierSkiingBinding.IsSkiing) && object.Equals(Turn, soldierSkiingBinding.Turn) && object.Equals(PushOffTurn, soldierSkiingBinding.PushOffTurn) && object.Equals(PushOffStart, soldierSkiingBinding.PushOffStart) && object.Equals(PushOff, soldierSkiingBinding.PushOff);
 		}
 
 		/// <summary>

@@ -160,7 +160,7 @@ namespace FrostySdk.Ebx
             }
             Spectator3pSoldierCameraData data = (Spectator3pSoldierCameraData)obj;
 
-            return (StandState == data.StandState) && (CrouchState == data.CrouchState) && (ProneState == data.ProneState) && (SprintStandState == data.SprintStandState) && (SprintCrouchState == data.SprintCrouchState) && (FreefallState == data.FreefallState) && (ParachuteState == data.ParachuteState) && (SwimmingState == data.SwimmingState) && (VaultingState == data.VaultingState) && (LadderState == data.LadderState) && (ReviveState == data.ReviveState) && (ManDownState == data.ManDownState) && (DownedState == data.DownedState);
+            return (object.Equals(StandState, data.StandState)) && (object.Equals(CrouchState, data.CrouchState)) && (object.Equals(ProneState, data.ProneState)) && (object.Equals(SprintStandState, data.SprintStandState)) && (object.Equals(SprintCrouchState, data.SprintCrouchState)) && (object.Equals(FreefallState, data.FreefallState)) && (object.Equals(ParachuteState, data.ParachuteState)) && (object.Equals(SwimmingState, data.SwimmingState)) && (object.Equals(VaultingState, data.VaultingState)) && (object.Equals(LadderState, data.LadderState)) && (object.Equals(ReviveState, data.ReviveState)) && (object.Equals(ManDownState, data.ManDownState)) && (object.Equals(DownedState, data.DownedState));
         }
         /// <summary>
         /// Hashing delegates to each state's GetHashCode, so a state set to null makes this throw

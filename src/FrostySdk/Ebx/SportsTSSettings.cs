@@ -67,7 +67,7 @@ namespace FrostySdk.Ebx
 			// ValronoGroupOverride goes through the == overload on PointerRef, so it is compared by
 			// value. RigamateValronoGroup uses == on a class with no overload shown, so it is
 			// compared by reference, not by value.
-			if (ValronoGroupOverride == sportsTSSettings.ValronoGroupOverride && RigamateValronoGroup == sportsTSSettings.RigamateValronoGroup)
+			if (ValronoGroupOverride == sportsTSSettings.ValronoGroupOverride && object.Equals(RigamateValronoGroup, sportsTSSettings.RigamateValronoGroup))
 			{
 				return UseCustomValronoDetermination == sportsTSSettings.UseCustomValronoDetermination;
 			}

@@ -44,7 +44,7 @@ namespace FrostySdk.Ebx
 			}
 
 			SportsTransformSpaceSettingsDynamicState instance = (SportsTransformSpaceSettingsDynamicState)obj;
-			return ReferenceEquals(CurrentSettings, instance.CurrentSettings)
+			return object.Equals(CurrentSettings, instance.CurrentSettings)
 				&& (FieldFlagChanged0 == instance.FieldFlagChanged0);
 		}
 

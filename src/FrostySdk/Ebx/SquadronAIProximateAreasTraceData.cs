@@ -71,7 +71,7 @@ namespace FrostySdk.Ebx
 			SquadronAIProximateAreasTraceData squadronAIProximateAreasTraceData = (SquadronAIProximateAreasTraceData)obj;
 			// Each vector is cast to object before ==, so equality holds only when both sides hold
 			// the same instance, not equal values.
-			return (object)Position == (object)squadronAIProximateAreasTraceData.Position && (object)TargetPosition == (object)squadronAIProximateAreasTraceData.TargetPosition && (object)TargetPlaneNormal == (object)squadronAIProximateAreasTraceData.TargetPlaneNormal;
+			return object.Equals(Position, squadronAIProximateAreasTraceData.Position) && object.Equals(TargetPosition, squadronAIProximateAreasTraceData.TargetPosition) && object.Equals(TargetPlaneNormal, squadronAIProximateAreasTraceData.TargetPlaneNormal);
 		}
 
 		public override int GetHashCode()

@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx
 			SquadronAIProximateWaypointsTraceData squadronAIProximateWaypointsTraceData = (SquadronAIProximateWaypointsTraceData)obj;
 			// Object casts make this a reference comparison of the vectors, not a component-wise
 			// one.
-			return (object)Position == (object)squadronAIProximateWaypointsTraceData.Position && (object)TargetPosition == (object)squadronAIProximateWaypointsTraceData.TargetPosition;
+			return object.Equals(Position, squadronAIProximateWaypointsTraceData.Position) && object.Equals(TargetPosition, squadronAIProximateWaypointsTraceData.TargetPosition);
 		}
 
 		public override int GetHashCode()

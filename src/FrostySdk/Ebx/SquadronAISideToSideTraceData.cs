@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 			}
 			SquadronAISideToSideTraceData squadronAISideToSideTraceData = (SquadronAISideToSideTraceData)obj;
 			// Equal vector values held in different instances compare unequal here.
-			return (object)CurrentForward == (object)squadronAISideToSideTraceData.CurrentForward && (object)CurrentWorldPos == (object)squadronAISideToSideTraceData.CurrentWorldPos;
+			return object.Equals(CurrentForward, squadronAISideToSideTraceData.CurrentForward) && object.Equals(CurrentWorldPos, squadronAISideToSideTraceData.CurrentWorldPos);
 		}
 
 		public override int GetHashCode()

@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 			}
 			SquadronAITargetInstanceTraceData squadronAITargetInstanceTraceData = (SquadronAITargetInstanceTraceData)obj;
 			// Vectors are compared by instance, not by coordinates.
-			return (object)SrcPos == (object)squadronAITargetInstanceTraceData.SrcPos && (object)TargetPos == (object)squadronAITargetInstanceTraceData.TargetPos;
+			return object.Equals(SrcPos, squadronAITargetInstanceTraceData.SrcPos) && object.Equals(TargetPos, squadronAITargetInstanceTraceData.TargetPos);
 		}
 
 		public override int GetHashCode()

@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 			}
 			SquadronAITurnTraceData squadronAITurnTraceData = (SquadronAITurnTraceData)obj;
 			// Vector equality here is by instance, not by value.
-			return (object)CurrentForward == (object)squadronAITurnTraceData.CurrentForward && (object)CurrentWorldPos == (object)squadronAITurnTraceData.CurrentWorldPos;
+			return object.Equals(CurrentForward, squadronAITurnTraceData.CurrentForward) && object.Equals(CurrentWorldPos, squadronAITurnTraceData.CurrentWorldPos);
 		}
 
 		public override int GetHashCode()

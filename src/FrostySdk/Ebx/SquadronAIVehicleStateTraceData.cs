@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 			}
 			SquadronAIVehicleStateTraceData squadronAIVehicleStateTraceData = (SquadronAIVehicleStateTraceData)obj;
 			// The transform and velocity are compared by object reference.
-			return (object)WorldTransform == (object)squadronAIVehicleStateTraceData.WorldTransform && (object)Velocity == (object)squadronAIVehicleStateTraceData.Velocity;
+			return object.Equals(WorldTransform, squadronAIVehicleStateTraceData.WorldTransform) && object.Equals(Velocity, squadronAIVehicleStateTraceData.Velocity);
 		}
 
 		public override int GetHashCode()

@@ -157,7 +157,7 @@ namespace FrostySdk.Ebx
 			SquadronAIWeaponControlTraceData squadronAIWeaponControlTraceData = (SquadronAIWeaponControlTraceData)obj;
 			// The vectors are compared by reference, and the scalars by value; float == makes NaN
 			// never equal itself.
-			return (object)Position == (object)squadronAIWeaponControlTraceData.Position && (object)Forward == (object)squadronAIWeaponControlTraceData.Forward && (object)TargetPositionIn == (object)squadronAIWeaponControlTraceData.TargetPositionIn && (object)TargetPositionOut == (object)squadronAIWeaponControlTraceData.TargetPositionOut && WeaponType == squadronAIWeaponControlTraceData.WeaponType && AccuracyRadius == squadronAIWeaponControlTraceData.AccuracyRadius && FireIn == squadronAIWeaponControlTraceData.FireIn && FireOut == squadronAIWeaponControlTraceData.FireOut;
+			return object.Equals(Position, squadronAIWeaponControlTraceData.Position) && object.Equals(Forward, squadronAIWeaponControlTraceData.Forward) && object.Equals(TargetPositionIn, squadronAIWeaponControlTraceData.TargetPositionIn) && object.Equals(TargetPositionOut, squadronAIWeaponControlTraceData.TargetPositionOut) && WeaponType == squadronAIWeaponControlTraceData.WeaponType && AccuracyRadius == squadronAIWeaponControlTraceData.AccuracyRadius && FireIn == squadronAIWeaponControlTraceData.FireIn && FireOut == squadronAIWeaponControlTraceData.FireOut;
 		}
 
 		public override int GetHashCode()

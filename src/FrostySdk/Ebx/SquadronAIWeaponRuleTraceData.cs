@@ -118,7 +118,7 @@ namespace FrostySdk.Ebx
 			}
 			SquadronAIWeaponRuleTraceData squadronAIWeaponRuleTraceData = (SquadronAIWeaponRuleTraceData)obj;
 			// Vectors by reference, int and bools by value.
-			return (object)Position == (object)squadronAIWeaponRuleTraceData.Position && (object)TargetPosition == (object)squadronAIWeaponRuleTraceData.TargetPosition && WeaponType == squadronAIWeaponRuleTraceData.WeaponType && HaveTarget == squadronAIWeaponRuleTraceData.HaveTarget && AllowFire == squadronAIWeaponRuleTraceData.AllowFire && ShouldFire == squadronAIWeaponRuleTraceData.ShouldFire;
+			return object.Equals(Position, squadronAIWeaponRuleTraceData.Position) && object.Equals(TargetPosition, squadronAIWeaponRuleTraceData.TargetPosition) && WeaponType == squadronAIWeaponRuleTraceData.WeaponType && HaveTarget == squadronAIWeaponRuleTraceData.HaveTarget && AllowFire == squadronAIWeaponRuleTraceData.AllowFire && ShouldFire == squadronAIWeaponRuleTraceData.ShouldFire;
 		}
 
 		public override int GetHashCode()

@@ -55,7 +55,7 @@ namespace FrostySdk.Ebx
 			SurfaceShaderTextureCompositeDynamicState other = (SurfaceShaderTextureCompositeDynamicState)obj;
 			// The nested instance data is compared by reference, so a deep copy is never equal to
 			// the original.
-			return (object)ShaderInstanceData == other.ShaderInstanceData && FieldFlagChanged0 == other.FieldFlagChanged0;
+			return object.Equals(ShaderInstanceData, other.ShaderInstanceData) && FieldFlagChanged0 == other.FieldFlagChanged0;
 		}
 
 		public override int GetHashCode()

@@ -56,7 +56,7 @@ namespace FrostySdk.Ebx
 			SwarmMeshStreamingDynamicState other = (SwarmMeshStreamingDynamicState)obj;
 			// Both sides are boxed before comparison, so this is reference equality on separate
 			// boxes. For a value-type Vec4 it is never true, even when the two values are equal.
-			return (object)SphereBounds == (object)other.SphereBounds && FieldFlagChanged0 == other.FieldFlagChanged0;
+			return object.Equals(SphereBounds, other.SphereBounds) && FieldFlagChanged0 == other.FieldFlagChanged0;
 		}
 
 		public override int GetHashCode()

@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			TargetTrackingInfo other = ((TargetTrackingInfo)(obj));
-			return (((((object)MinTrackedPos == (object)other.MinTrackedPos) && ((object)MaxTrackedPos == (object)other.MaxTrackedPos)) && (SlcType == other.SlcType)) && (DeadZone == other.DeadZone)) && (MaxAngularVelocity == other.MaxAngularVelocity);
+			return ((((object.Equals(MinTrackedPos, other.MinTrackedPos)) && (object.Equals(MaxTrackedPos, other.MaxTrackedPos))) && (SlcType == other.SlcType)) && (DeadZone == other.DeadZone)) && (MaxAngularVelocity == other.MaxAngularVelocity);
 		}
 		
 		public override int GetHashCode()

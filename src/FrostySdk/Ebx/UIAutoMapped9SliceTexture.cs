@@ -63,7 +63,7 @@ namespace FrostySdk.Ebx
 			UIAutoMapped9SliceTexture ioAutoMapped9SliceTexture = (UIAutoMapped9SliceTexture)obj;
 			// SliceData is compared with ==, which for this class is reference equality. Two equal
 			// slice values held in separate instances make the whole comparison false.
-			return TextureRef == ioAutoMapped9SliceTexture.TextureRef && Id == ioAutoMapped9SliceTexture.Id && SliceData == ioAutoMapped9SliceTexture.SliceData;
+			return TextureRef == ioAutoMapped9SliceTexture.TextureRef && Id == ioAutoMapped9SliceTexture.Id && object.Equals(SliceData, ioAutoMapped9SliceTexture.SliceData);
 		}
 
 		public override int GetHashCode()

@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx
 			UIDrawFillCommandDynamicState other = (UIDrawFillCommandDynamicState)obj;
 			// Rect and the other field are cast to object and compared with ==, so this is a
 			// reference comparison, not a value comparison.
-			if ((object)Rect == (object)other.Rect && FieldFlagTeleported0 == other.FieldFlagTeleported0)
+			if (object.Equals(Rect, other.Rect) && FieldFlagTeleported0 == other.FieldFlagTeleported0)
 			{
 				return FieldFlagChanged0 == other.FieldFlagChanged0;
 			}

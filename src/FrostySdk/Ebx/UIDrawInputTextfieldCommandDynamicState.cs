@@ -234,7 +234,7 @@ namespace FrostySdk.Ebx
 			UIDrawInputTextfieldCommandDynamicState other = (UIDrawInputTextfieldCommandDynamicState)obj;
 			// Text is compared after casting to string, so two CString values with the same
 			// characters match here. The vector fields are compared as object references.
-			if ((object)Rect == (object)other.Rect && (object)BackgroundColor == (object)other.BackgroundColor && (object)SelectionColor == (object)other.SelectionColor && (object)TextColor == (object)other.TextColor && (object)CursorColor == (object)other.CursorColor && (string)Text == (string)other.Text && SelectionStart == other.SelectionStart && SelectionEnd == other.SelectionEnd && CursorThickness == other.CursorThickness && FieldFlagChanged0 == other.FieldFlagChanged0 && CursorVisible == other.CursorVisible)
+			if (object.Equals(Rect, other.Rect) && object.Equals(BackgroundColor, other.BackgroundColor) && object.Equals(SelectionColor, other.SelectionColor) && object.Equals(TextColor, other.TextColor) && object.Equals(CursorColor, other.CursorColor) && (string)Text == (string)other.Text && SelectionStart == other.SelectionStart && SelectionEnd == other.SelectionEnd && CursorThickness == other.CursorThickness && FieldFlagChanged0 == other.FieldFlagChanged0 && CursorVisible == other.CursorVisible)
 			{
 				return FieldFlagTeleported0 == other.FieldFlagTeleported0;
 			}

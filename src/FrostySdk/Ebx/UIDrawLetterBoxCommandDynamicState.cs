@@ -89,7 +89,7 @@ namespace FrostySdk.Ebx
 			UIDrawLetterBoxCommandDynamicState other = (UIDrawLetterBoxCommandDynamicState)obj;
 			// Float equality is exact. Values such as 0.1f + 0.2f and 0.3f can differ in their
 			// last bits and so compare unequal.
-			if ((object)Rect == (object)other.Rect && PortionToDraw == other.PortionToDraw && FieldFlagTeleported0 == other.FieldFlagTeleported0)
+			if (object.Equals(Rect, other.Rect) && PortionToDraw == other.PortionToDraw && FieldFlagTeleported0 == other.FieldFlagTeleported0)
 			{
 				return FieldFlagChanged0 == other.FieldFlagChanged0;
 			}

@@ -91,7 +91,7 @@ namespace FrostySdk.Ebx
 			UIDrawMapCommandDynamicState other = (UIDrawMapCommandDynamicState)obj;
 			// The nested objects are compared by reference, not through their own Equals
 			// overrides.
-			if ((object)MapDrawInfo == (object)other.MapDrawInfo && (object)ShaderParameters == (object)other.ShaderParameters && (object)MapUpdateInfo == (object)other.MapUpdateInfo)
+			if (object.Equals(MapDrawInfo, other.MapDrawInfo) && object.Equals(ShaderParameters, other.ShaderParameters) && object.Equals(MapUpdateInfo, other.MapUpdateInfo))
 			{
 				return FieldFlagChanged0 == other.FieldFlagChanged0;
 			}

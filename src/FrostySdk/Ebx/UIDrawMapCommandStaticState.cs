@@ -183,7 +183,7 @@ namespace FrostySdk.Ebx
 			UIDrawMapCommandStaticState other = (UIDrawMapCommandStaticState)obj;
 			// MapInfo is compared by reference, so two separately read copies with identical
 			// contents are unequal. The PointerRef and value fields are compared with ==.
-			return object.ReferenceEquals(MapInfo, other.MapInfo) && TiledTextureAsset == other.TiledTextureAsset && MapLineTexture == other.MapLineTexture && ZoomStreamSettings == other.ZoomStreamSettings && MipBias == other.MipBias && ForcedMipLevel == other.ForcedMipLevel && CornerTooSharpAngle == other.CornerTooSharpAngle && BlendMode == other.BlendMode && Shader == other.Shader && FieldFlagChanged0 == other.FieldFlagChanged0;
+			return object.Equals(MapInfo, other.MapInfo) && TiledTextureAsset == other.TiledTextureAsset && MapLineTexture == other.MapLineTexture && ZoomStreamSettings == other.ZoomStreamSettings && MipBias == other.MipBias && ForcedMipLevel == other.ForcedMipLevel && CornerTooSharpAngle == other.CornerTooSharpAngle && BlendMode == other.BlendMode && Shader == other.Shader && FieldFlagChanged0 == other.FieldFlagChanged0;
 		}
 
 		public override int GetHashCode()

@@ -190,7 +190,7 @@ namespace FrostySdk.Ebx
 			// The Vec4 and Vec2 members are compared by reference, so equal coordinates held in
 			// distinct objects are reported as unequal. ShadowZRotation and the flags are compared
 			// by value.
-			return object.ReferenceEquals(BackgroundOffset, other.BackgroundOffset) && object.ReferenceEquals(ShadowOffset, other.ShadowOffset) && object.ReferenceEquals(IconOffset, other.IconOffset) && object.ReferenceEquals(TickBackgroundOffset, other.TickBackgroundOffset) && object.ReferenceEquals(TickOffset, other.TickOffset) && object.ReferenceEquals(ShadowRotationPivot, other.ShadowRotationPivot) && ShadowZRotation == other.ShadowZRotation && BlendMode == other.BlendMode && FieldFlagChanged0 == other.FieldFlagChanged0 && UseShadowTexture == other.UseShadowTexture;
+			return object.Equals(BackgroundOffset, other.BackgroundOffset) && object.Equals(ShadowOffset, other.ShadowOffset) && object.Equals(IconOffset, other.IconOffset) && object.Equals(TickBackgroundOffset, other.TickBackgroundOffset) && object.Equals(TickOffset, other.TickOffset) && object.Equals(ShadowRotationPivot, other.ShadowRotationPivot) && ShadowZRotation == other.ShadowZRotation && BlendMode == other.BlendMode && FieldFlagChanged0 == other.FieldFlagChanged0 && UseShadowTexture == other.UseShadowTexture;
 		}
 
 		public override int GetHashCode()

@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
 			UIDrawMapPoiTextureInfo other = (UIDrawMapPoiTextureInfo)obj;
 			// Color and UvRect are compared by reference, not by component. Equals is true only
 			// when both instances share the same Vec4 objects.
-			return object.ReferenceEquals(Color, other.Color) && object.ReferenceEquals(UvRect, other.UvRect);
+			return object.Equals(Color, other.Color) && object.Equals(UvRect, other.UvRect);
 		}
 
 		public override int GetHashCode()

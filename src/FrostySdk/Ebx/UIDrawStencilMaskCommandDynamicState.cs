@@ -127,7 +127,7 @@ namespace FrostySdk.Ebx
 			UIDrawStencilMaskCommandDynamicState other = (UIDrawStencilMaskCommandDynamicState)obj;
 			// The (object) casts make these comparisons by reference. Two records that each hold
 			// their own equal Vec4 or handle copies therefore do not compare equal.
-			if ((object)Rect == (object)other.Rect && (object)UvRect == (object)other.UvRect && AlphaThreshold == other.AlphaThreshold && FieldFlagChanged0 == other.FieldFlagChanged0 && InvertTest == other.InvertTest)
+			if (object.Equals(Rect, other.Rect) && object.Equals(UvRect, other.UvRect) && AlphaThreshold == other.AlphaThreshold && FieldFlagChanged0 == other.FieldFlagChanged0 && InvertTest == other.InvertTest)
 			{
 				return (object)Texture == (object)other.Texture;
 			}

@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			UIDrawTextfieldCommandStaticState other = (UIDrawTextfieldCommandStaticState)obj;
-			if (Config == other.Config && BlendMode == other.BlendMode && FieldFlagChanged0 == other.FieldFlagChanged0)
+			if (object.Equals(Config, other.Config) && BlendMode == other.BlendMode && FieldFlagChanged0 == other.FieldFlagChanged0)
 			{
 				return true;
 			}

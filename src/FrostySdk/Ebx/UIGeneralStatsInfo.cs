@@ -120,9 +120,9 @@ namespace FrostySdk.Ebx
 			FrostySdk.Ebx.UIGeneralStatsInfo obj2 = (FrostySdk.Ebx.UIGeneralStatsInfo)obj;
 			// The explicit object casts force reference comparison of each string reference, so a
 			// record equals another only when both hold the very same instances.
-			if ((object)StatFormat == (object)obj2.StatFormat && (object)PositiveSignFormat == (object)obj2.PositiveSignFormat && (object)NegativeSignFormat == (object)obj2.NegativeSignFormat && (object)PercentageFormat == (object)obj2.PercentageFormat && (object)PositiveWrapperFormat == (object)obj2.PositiveWrapperFormat)
+			if (object.Equals(StatFormat, obj2.StatFormat) && object.Equals(PositiveSignFormat, obj2.PositiveSignFormat) && object.Equals(NegativeSignFormat, obj2.NegativeSignFormat) && object.Equals(PercentageFormat, obj2.PercentageFormat) && object.Equals(PositiveWrapperFormat, obj2.PositiveWrapperFormat))
 			{
-				return (object)NegativeWrapperFormat == (object)obj2.NegativeWrapperFormat;
+				return object.Equals(NegativeWrapperFormat, obj2.NegativeWrapperFormat);
 			}
 			return false;
 		}

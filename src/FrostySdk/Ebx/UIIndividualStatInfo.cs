@@ -97,7 +97,7 @@ namespace FrostySdk.Ebx
 			// StatName is compared by reference after the object casts, so two separately created
 			// but equal string references do not count as equal; StatIcon goes through PointerRef
 			// equality.
-			if ((object)StatName == (object)obj2.StatName && StatIcon == obj2.StatIcon && MaxValue == obj2.MaxValue && MultiplicationFactor == obj2.MultiplicationFactor)
+			if (object.Equals(StatName, obj2.StatName) && StatIcon == obj2.StatIcon && MaxValue == obj2.MaxValue && MultiplicationFactor == obj2.MultiplicationFactor)
 			{
 				return InvertPositive == obj2.InvertPositive;
 			}

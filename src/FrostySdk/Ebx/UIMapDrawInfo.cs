@@ -126,7 +126,7 @@ namespace FrostySdk.Ebx
 			UIMapDrawInfo other = (UIMapDrawInfo)obj;
 			// Rect, Color, Rotation and RotationPivot are compared as object references.
 			// PixelsPerMeter is compared as an exact float.
-			if ((object)Rect == (object)other.Rect && (object)Color == (object)other.Color && (object)Rotation == (object)other.Rotation && (object)RotationPivot == (object)other.RotationPivot && PixelsPerMeter == other.PixelsPerMeter)
+			if (object.Equals(Rect, other.Rect) && object.Equals(Color, other.Color) && object.Equals(Rotation, other.Rotation) && object.Equals(RotationPivot, other.RotationPivot) && PixelsPerMeter == other.PixelsPerMeter)
 			{
 				return FieldFlagTeleported0 == other.FieldFlagTeleported0;
 			}

@@ -107,7 +107,7 @@ namespace FrostySdk.Ebx
 			}
 			UIMapInfo other = (UIMapInfo)obj;
 			// Vector fields are compared by reference and the bools by value. All five must match.
-			if ((object)ClampIndentations == (object)other.ClampIndentations && (object)WorldCenter == (object)other.WorldCenter && (object)WorldHalfExtents == (object)other.WorldHalfExtents && UseRadius == other.UseRadius)
+			if (object.Equals(ClampIndentations, other.ClampIndentations) && object.Equals(WorldCenter, other.WorldCenter) && object.Equals(WorldHalfExtents, other.WorldHalfExtents) && UseRadius == other.UseRadius)
 			{
 				return UseCameraTransform == other.UseCameraTransform;
 			}

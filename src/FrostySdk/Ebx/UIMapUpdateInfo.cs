@@ -91,7 +91,7 @@ namespace FrostySdk.Ebx
 			UIMapUpdateInfo other = (UIMapUpdateInfo)obj;
 			// Routes is compared as a list reference, so two lists holding the same routes in the
 			// same order still compare unequal.
-			if ((object)Routes == (object)other.Routes && (object)CenterWorldSpace == (object)other.CenterWorldSpace && (object)Size == (object)other.Size)
+			if ((object)Routes == (object)other.Routes && object.Equals(CenterWorldSpace, other.CenterWorldSpace) && object.Equals(Size, other.Size))
 			{
 				return FieldFlagTeleported0 == other.FieldFlagTeleported0;
 			}

@@ -682,27 +682,27 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			if (IconVisibility != uINametagBehavior.IconVisibility)
+			if (!object.Equals(IconVisibility, uINametagBehavior.IconVisibility))
 			{
 				return false;
 			}
-			if (ForegroundIconVisibility != uINametagBehavior.ForegroundIconVisibility)
+			if (!object.Equals(ForegroundIconVisibility, uINametagBehavior.ForegroundIconVisibility))
 			{
 				return false;
 			}
-			if (AnimationVisibility != uINametagBehavior.AnimationVisibility)
+			if (!object.Equals(AnimationVisibility, uINametagBehavior.AnimationVisibility))
 			{
 				return false;
 			}
-			if (NameVisibility != uINametagBehavior.NameVisibility)
+			if (!object.Equals(NameVisibility, uINametagBehavior.NameVisibility))
 			{
 				return false;
 			}
-			if (HealthVisibility != uINametagBehavior.HealthVisibility)
+			if (!object.Equals(HealthVisibility, uINametagBehavior.HealthVisibility))
 			{
 				return false;
 			}
-			return DistanceVisibility == uINametagBehavior.DistanceVisibility;
+			return object.Equals(DistanceVisibility, uINametagBehavior.DistanceVisibility);
 		}
 
 		/// <summary>

@@ -75,15 +75,15 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			UIVisibilityConfiguration uIVisibilityConfiguration = (UIVisibilityConfiguration)obj;
-			if (LookAtVisibility != uIVisibilityConfiguration.LookAtVisibility)
+			if (!object.Equals(LookAtVisibility, uIVisibilityConfiguration.LookAtVisibility))
 			{
 				return false;
 			}
-			if (Visibility != uIVisibilityConfiguration.Visibility)
+			if (!object.Equals(Visibility, uIVisibilityConfiguration.Visibility))
 			{
 				return false;
 			}
-			return ClippedVisibility == uIVisibilityConfiguration.ClippedVisibility;
+			return object.Equals(ClippedVisibility, uIVisibilityConfiguration.ClippedVisibility);
 		}
 
 		/// <summary>

@@ -136,9 +136,9 @@ namespace FrostySdk.Ebx
 			FrostySdk.Ebx.UIWeaponStatsInfo obj2 = (FrostySdk.Ebx.UIWeaponStatsInfo)obj;
 			// The == here is reference comparison on the nested stat objects, not a field-by-field
 			// check through their Equals.
-			if (DamageStat == obj2.DamageStat && RateOfFireStat == obj2.RateOfFireStat && ClipSizeStat == obj2.ClipSizeStat && MaxAmmoStat == obj2.MaxAmmoStat && AccuracyStat == obj2.AccuracyStat && WeightStat == obj2.WeightStat)
+			if (object.Equals(DamageStat, obj2.DamageStat) && object.Equals(RateOfFireStat, obj2.RateOfFireStat) && object.Equals(ClipSizeStat, obj2.ClipSizeStat) && object.Equals(MaxAmmoStat, obj2.MaxAmmoStat) && object.Equals(AccuracyStat, obj2.AccuracyStat) && object.Equals(WeightStat, obj2.WeightStat))
 			{
-				return ForceStat == obj2.ForceStat;
+				return object.Equals(ForceStat, obj2.ForceStat);
 			}
 			return false;
 		}

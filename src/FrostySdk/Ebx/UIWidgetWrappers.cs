@@ -102,7 +102,7 @@ namespace FrostySdk.Ebx
                 return false;
             }
             UIWidgetsVectorAppearanceData other = (UIWidgetsVectorAppearanceData)obj;
-            return Background == other.Background && Outline == other.Outline && DrawBackground == other.DrawBackground && DrawOutline == other.DrawOutline;
+            return object.Equals(Background, other.Background) && object.Equals(Outline, other.Outline) && DrawBackground == other.DrawBackground && DrawOutline == other.DrawOutline;
         }
 
         /// <summary>

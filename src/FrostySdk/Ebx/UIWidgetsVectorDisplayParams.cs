@@ -106,7 +106,7 @@ namespace FrostySdk.Ebx
 			UIWidgetsVectorDisplayParams other = (UIWidgetsVectorDisplayParams)obj;
 			// Color and Gradient are compared as object references, while the scalar fields are
 			// compared by value.
-			if ((object)Color == (object)other.Color && (object)Gradient == (object)other.Gradient && AntiAliasingWidth == other.AntiAliasingWidth && BlendMode == other.BlendMode && UseGradient == other.UseGradient)
+			if (object.Equals(Color, other.Color) && object.Equals(Gradient, other.Gradient) && AntiAliasingWidth == other.AntiAliasingWidth && BlendMode == other.BlendMode && UseGradient == other.UseGradient)
 			{
 				// Equal only when every one of the six fields matches.
 				return UseAntiAliasing == other.UseAntiAliasing;

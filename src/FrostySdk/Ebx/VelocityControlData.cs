@@ -110,7 +110,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			VelocityControlData velocityControlData = (VelocityControlData)obj;
-			if (VerticalVelocityCurve != velocityControlData.VerticalVelocityCurve || MomentumCurve != velocityControlData.MomentumCurve || LateralAirControlCurve != velocityControlData.LateralAirControlCurve || FrontAirControlCurve != velocityControlData.FrontAirControlCurve || BackAirControlCurve != velocityControlData.BackAirControlCurve)
+			if (!object.Equals(VerticalVelocityCurve, velocityControlData.VerticalVelocityCurve) || !object.Equals(MomentumCurve, velocityControlData.MomentumCurve) || !object.Equals(LateralAirControlCurve, velocityControlData.LateralAirControlCurve) || !object.Equals(FrontAirControlCurve, velocityControlData.FrontAirControlCurve) || !object.Equals(BackAirControlCurve, velocityControlData.BackAirControlCurve))
 			{
 				return false;
 			}

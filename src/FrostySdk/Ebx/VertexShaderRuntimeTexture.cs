@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			VertexShaderRuntimeTexture vertexShaderRuntimeTexture = (VertexShaderRuntimeTexture)obj;
-			return Texture == vertexShaderRuntimeTexture.Texture && ShaderParameterHandle == vertexShaderRuntimeTexture.ShaderParameterHandle;
+			return Texture == vertexShaderRuntimeTexture.Texture && object.Equals(ShaderParameterHandle, vertexShaderRuntimeTexture.ShaderParameterHandle);
 		}
 
 		/// <summary>

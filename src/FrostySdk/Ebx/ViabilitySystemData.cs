@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
 			ViabilitySystemData viabilitySystemData = (ViabilitySystemData)obj;
 			if (LevelNameHash == viabilitySystemData.LevelNameHash)
 			{
-				return PlotFlag == viabilitySystemData.PlotFlag;
+				return object.Equals(PlotFlag, viabilitySystemData.PlotFlag);
 			}
 			return false;
 		}

@@ -156,7 +156,7 @@ namespace FrostySdk.Ebx
 #pragma warning disable 0252, 0253
 			// KernelState is compared with == as a reference, so two states holding equal but
 			// separate kernel objects are unequal.
-			return KernelState == temp.KernelState
+			return object.Equals(KernelState, temp.KernelState)
 				&& LargestDelayCurrentFeedback == temp.LargestDelayCurrentFeedback
 				&& PreviousDelay == temp.PreviousDelay
 				&& LargestDelayCurrent == temp.LargestDelayCurrent

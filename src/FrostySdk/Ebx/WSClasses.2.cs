@@ -181,7 +181,7 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			if (BlurLightnessSettings != objA.BlurLightnessSettings || (object)VectorPolygonStaticParams != (object)objA.VectorPolygonStaticParams)
+			if (BlurLightnessSettings != objA.BlurLightnessSettings || !object.Equals(VectorPolygonStaticParams, objA.VectorPolygonStaticParams))
 			{
 				return false;
 			}
@@ -417,11 +417,11 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			if ((object)Rect != (object)objA.Rect || (object)Color != (object)objA.Color || (object)VectorPolygonDynamicParams != (object)objA.VectorPolygonDynamicParams)
+			if (!object.Equals(Rect, objA.Rect) || !object.Equals(Color, objA.Color) || !object.Equals(VectorPolygonDynamicParams, objA.VectorPolygonDynamicParams))
 			{
 				return false;
 			}
-			if ((object)DynamicProgressParams != (object)objA.DynamicProgressParams || Radius != objA.Radius || CornerRoundness != objA.CornerRoundness)
+			if (!object.Equals(DynamicProgressParams, objA.DynamicProgressParams) || Radius != objA.Radius || CornerRoundness != objA.CornerRoundness)
 			{
 				return false;
 			}
@@ -667,7 +667,7 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			if (BlurLightnessSettings != objA.BlurLightnessSettings || (object)StaticProgressParams != (object)objA.StaticProgressParams || (object)VectorPolygonStaticParams != (object)objA.VectorPolygonStaticParams)
+			if (BlurLightnessSettings != objA.BlurLightnessSettings || !object.Equals(StaticProgressParams, objA.StaticProgressParams) || !object.Equals(VectorPolygonStaticParams, objA.VectorPolygonStaticParams))
 			{
 				return false;
 			}
@@ -750,7 +750,7 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			if ((object)Rect != (object)objA.Rect || (object)Color != (object)objA.Color || FieldFlagChanged0 != objA.FieldFlagChanged0)
+			if (!object.Equals(Rect, objA.Rect) || !object.Equals(Color, objA.Color) || FieldFlagChanged0 != objA.FieldFlagChanged0)
 			{
 				return false;
 			}

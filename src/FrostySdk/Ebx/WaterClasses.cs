@@ -349,7 +349,7 @@ namespace FrostySdk.Ebx
 			WaterSurfaceStaticState waterSurfaceStaticState = (WaterSurfaceStaticState)obj;
 			// Any new field has to be added both here and in GetHashCode, or equal states could
 			// hash differently.
-			if ((object)Shader == waterSurfaceStaticState.Shader && (object)ShaderLowDetail == waterSurfaceStaticState.ShaderLowDetail && (object)Effects == waterSurfaceStaticState.Effects && InteractiveFoamSplatTexture == waterSurfaceStaticState.InteractiveFoamSplatTexture && (object)CullingAabbs == waterSurfaceStaticState.CullingAabbs && (object)LowDetailDistance == waterSurfaceStaticState.LowDetailDistance && ProjectorElevation == waterSurfaceStaticState.ProjectorElevation && InteractiveFoamHalfLife == waterSurfaceStaticState.InteractiveFoamHalfLife && InteractiveFoamTargetScale == waterSurfaceStaticState.InteractiveFoamTargetScale && InteractiveFoamSplatInterval == waterSurfaceStaticState.InteractiveFoamSplatInterval && InteractiveWaveDisturbanceScale == waterSurfaceStaticState.InteractiveWaveDisturbanceScale && FieldFlagChanged0 == waterSurfaceStaticState.FieldFlagChanged0 && (object)ClipInfo == waterSurfaceStaticState.ClipInfo && (object)InteractiveFoamEnable == waterSurfaceStaticState.InteractiveFoamEnable && (object)InteractiveWavesEnable == waterSurfaceStaticState.InteractiveWavesEnable && TerrainVirtualTextureAccessEnable == waterSurfaceStaticState.TerrainVirtualTextureAccessEnable && (object)CoarseSimulation == waterSurfaceStaticState.CoarseSimulation && (object)DetailSimulation == waterSurfaceStaticState.DetailSimulation)
+			if (object.Equals(Shader, waterSurfaceStaticState.Shader) && object.Equals(ShaderLowDetail, waterSurfaceStaticState.ShaderLowDetail) && (object)Effects == waterSurfaceStaticState.Effects && InteractiveFoamSplatTexture == waterSurfaceStaticState.InteractiveFoamSplatTexture && (object)CullingAabbs == waterSurfaceStaticState.CullingAabbs && object.Equals(LowDetailDistance, waterSurfaceStaticState.LowDetailDistance) && ProjectorElevation == waterSurfaceStaticState.ProjectorElevation && InteractiveFoamHalfLife == waterSurfaceStaticState.InteractiveFoamHalfLife && InteractiveFoamTargetScale == waterSurfaceStaticState.InteractiveFoamTargetScale && InteractiveFoamSplatInterval == waterSurfaceStaticState.InteractiveFoamSplatInterval && InteractiveWaveDisturbanceScale == waterSurfaceStaticState.InteractiveWaveDisturbanceScale && FieldFlagChanged0 == waterSurfaceStaticState.FieldFlagChanged0 && object.Equals(ClipInfo, waterSurfaceStaticState.ClipInfo) && object.Equals(InteractiveFoamEnable, waterSurfaceStaticState.InteractiveFoamEnable) && object.Equals(InteractiveWavesEnable, waterSurfaceStaticState.InteractiveWavesEnable) && TerrainVirtualTextureAccessEnable == waterSurfaceStaticState.TerrainVirtualTextureAccessEnable && (object)CoarseSimulation == waterSurfaceStaticState.CoarseSimulation && (object)DetailSimulation == waterSurfaceStaticState.DetailSimulation)
 			{
 				// TransformSpace is checked last, after every other member has matched.
 				return (object)TransformSpace == waterSurfaceStaticState.TransformSpace;
@@ -421,7 +421,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			WaterWaveCreateState waterWaveCreateState = (WaterWaveCreateState)obj;
-			return (object)Transform == waterWaveCreateState.Transform;
+			return object.Equals(Transform, waterWaveCreateState.Transform);
 		}
 
 		public override int GetHashCode()

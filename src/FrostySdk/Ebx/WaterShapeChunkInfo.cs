@@ -54,7 +54,7 @@ namespace FrostySdk.Ebx
             }
 
             WaterShapeChunkInfo rhs = ((WaterShapeChunkInfo)obj);
-            return (((WaterShapeDataGuid == rhs.WaterShapeDataGuid) && ((object)Area == (object)rhs.Area)) && ((Width == rhs.Width) && (Height == rhs.Height))) && ((ChunkId == rhs.ChunkId) && (ChunkSize == rhs.ChunkSize));
+            return (((WaterShapeDataGuid == rhs.WaterShapeDataGuid) && (object.Equals(Area, rhs.Area))) && ((Width == rhs.Width) && (Height == rhs.Height))) && ((ChunkId == rhs.ChunkId) && (ChunkSize == rhs.ChunkSize));
         }
 
         public override int GetHashCode()

@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
 			WeaponTypeName o = (WeaponTypeName)obj;
 			// Equality relies on each field type's == operator, so all four fields must match for
 			// two names to be equal.
-			return RangedWeaponType == o.RangedWeaponType && TypeName == o.TypeName && NotificationTypeName == o.NotificationTypeName && ShelfDataID == o.ShelfDataID;
+			return RangedWeaponType == o.RangedWeaponType && object.Equals(TypeName, o.TypeName) && object.Equals(NotificationTypeName, o.NotificationTypeName) && ShelfDataID == o.ShelfDataID;
 		}
 		
 		public override int GetHashCode()

@@ -405,7 +405,7 @@ namespace FrostySdk.Ebx
             // CameraModifier is compared with ==, so whether two instances match depends on how
             // CameraModifierData defines that operator. MoveSpeedMultiplier is compared as an
             // exact float, so values that differ only by rounding are unequal.
-            return CameraModifier == other.CameraModifier && MoveSpeedMultiplier == other.MoveSpeedMultiplier && UseCameraModifier == other.UseCameraModifier;
+            return object.Equals(CameraModifier, other.CameraModifier) && MoveSpeedMultiplier == other.MoveSpeedMultiplier && UseCameraModifier == other.UseCameraModifier;
 		}
 
         public override int GetHashCode()

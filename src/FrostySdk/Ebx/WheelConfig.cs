@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			WheelConfig value = (WheelConfig)obj;
-			return (InitialPosition == value.InitialPosition && FrictionConfig == value.FrictionConfig && CollisionMaterialPair == value.CollisionMaterialPair && Radius == value.Radius && Inertia == value.Inertia && Resistance == value.Resistance);
+			return (InitialPosition == value.InitialPosition && object.Equals(FrictionConfig, value.FrictionConfig) && CollisionMaterialPair == value.CollisionMaterialPair && Radius == value.Radius && Inertia == value.Inertia && Resistance == value.Resistance);
 		}
 
 		/// <summary>

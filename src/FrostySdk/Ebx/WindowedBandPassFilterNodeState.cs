@@ -98,7 +98,7 @@ namespace FrostySdk.Ebx
 
             // FilterState is compared with ==, which for a class tests reference identity unless
             // FirKernelState overloads it.
-            return FilterState == clss.FilterState
+            return object.Equals(FilterState, clss.FilterState)
                 && RemainingDecaySampleCount == clss.RemainingDecaySampleCount
                 && SignalFormat == clss.SignalFormat
                 && PreviousWindowType == clss.PreviousWindowType

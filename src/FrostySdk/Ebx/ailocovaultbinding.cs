@@ -137,7 +137,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			AILocoVaultBinding other = (AILocoVaultBinding)obj;
-			return this.TriggerVault == other.TriggerVault && this.EnterHeight == other.EnterHeight && this.ExitHeight == other.ExitHeight && this.IsVaulting == other.IsVaulting && this.DistanceBeforeVault == other.DistanceBeforeVault && this.LengthOfVaultableObject == other.LengthOfVaultableObject && this.DistanceAfterVault == other.DistanceAfterVault && this.VaultType == other.VaultType;
+			return object.Equals(this.TriggerVault, other.TriggerVault) && object.Equals(this.EnterHeight, other.EnterHeight) && object.Equals(this.ExitHeight, other.ExitHeight) && object.Equals(this.IsVaulting, other.IsVaulting) && object.Equals(this.DistanceBeforeVault, other.DistanceBeforeVault) && object.Equals(this.LengthOfVaultableObject, other.LengthOfVaultableObject) && object.Equals(this.DistanceAfterVault, other.DistanceAfterVault) && object.Equals(this.VaultType, other.VaultType);
 		}
 
 		/// <summary>

@@ -765,7 +765,7 @@ namespace FrostySdk.Ebx {
             // Point is compared after boxing both values to object, which compares references. If
             // Vec2 is a value type, each box is a new object and this term is always false, so two
             // points are never equal.
-            return (object)Point == (object)other.Point && LineType == other.LineType && CurveScale == other.CurveScale && IsRegionBoundary == other.IsRegionBoundary;
+            return object.Equals(Point, other.Point) && LineType == other.LineType && CurveScale == other.CurveScale && IsRegionBoundary == other.IsRegionBoundary;
         }
 
         public override int GetHashCode() {

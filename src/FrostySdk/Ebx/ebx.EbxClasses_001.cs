@@ -114,7 +114,7 @@ namespace FrostySdk.Ebx
 			// two sets with equal offsets held in separate instances compare unequal.
 			if ((string)IconPath == (string)iconDataSet.IconPath && Position == iconDataSet.Position)
 			{
-				return (object)ScreenOffset == iconDataSet.ScreenOffset;
+				return object.Equals(ScreenOffset, iconDataSet.ScreenOffset);
 			}
 			return false;
 		}

@@ -163,7 +163,7 @@ namespace FrostySdk.Ebx
 			PhysicsQueryData physicsQueryData = (PhysicsQueryData)obj;
 			// The casts to object make these reference comparisons, not value comparisons, so two
 			// separately created but equal Vec3 values do not match.
-			return _Position == (object)physicsQueryData.Position && _Normal == (object)physicsQueryData.Normal;
+			return object.Equals(_Position, physicsQueryData.Position) && object.Equals(_Normal, physicsQueryData.Normal);
 		}
 
 		public override int GetHashCode()

@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
             AiDifficultyData d = (AiDifficultyData)obj;
             // Compares with ==, which for these classes is reference identity, not the field-wise
             // Equals of the settings type.
-            return ((this.Offense == d.Offense && this.Defense == d.Defense));
+            return ((object.Equals(this.Offense, d.Offense) && object.Equals(this.Defense, d.Defense)));
         }
         public override int GetHashCode() {
             unchecked {

@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
             }
             AimAssistCollisionBoneSnapAimData d = (AimAssistCollisionBoneSnapAimData)obj;
             // The float compares follow IEEE rules: NaN never matches, while 0.0 and -0.0 match.
-            return ((this.Point_Priorities_BoneUnderReticle == d.Point_Priorities_BoneUnderReticle && this.Point_Priorities == d.Point_Priorities && this.Bounding_LengthScale == d.Bounding_LengthScale && this.Bounding_RadiusScale == d.Bounding_RadiusScale && this.Point_LengthScale == d.Point_LengthScale));
+            return ((object.Equals(this.Point_Priorities_BoneUnderReticle, d.Point_Priorities_BoneUnderReticle) && object.Equals(this.Point_Priorities, d.Point_Priorities) && this.Bounding_LengthScale == d.Bounding_LengthScale && this.Bounding_RadiusScale == d.Bounding_RadiusScale && this.Point_LengthScale == d.Point_LengthScale));
         }
         public override int GetHashCode() {
             unchecked {

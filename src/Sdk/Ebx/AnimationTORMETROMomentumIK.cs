@@ -160,7 +160,7 @@ namespace Sdk.Ebx
 			MBWarpFootStep d = (MBWarpFootStep)obj;
 			// The position members are compared with the == operator. MBWarpPositionXZ defines
 			// Equals but declares no == operator, so this line compares references.
-			return StartTicks == d.StartTicks && EndTicks == d.EndTicks && StepPos == d.StepPos && AverageCOMPos == d.AverageCOMPos;
+			return StartTicks == d.StartTicks && EndTicks == d.EndTicks && object.Equals(StepPos, d.StepPos) && object.Equals(AverageCOMPos, d.AverageCOMPos);
 		}
 
 		public override int GetHashCode()

@@ -81,16 +81,16 @@ namespace Sdk.Ebx {
                 return false;
             }
             AntDynamicAvoidanceBinding inst = ((AntDynamicAvoidanceBinding)(obj));
-            if ((false || (Speed != inst.Speed))) {
+            if ((false || (!object.Equals(Speed, inst.Speed)))) {
                 return false;
             }
-            if ((false || (TimeUntilCollision != inst.TimeUntilCollision))) {
+            if ((false || (!object.Equals(TimeUntilCollision, inst.TimeUntilCollision)))) {
                 return false;
             }
-            if ((false || (DistanceUntilCollision != inst.DistanceUntilCollision))) {
+            if ((false || (!object.Equals(DistanceUntilCollision, inst.DistanceUntilCollision)))) {
                 return false;
             }
-            if ((false || (NormalizedVelocity != inst.NormalizedVelocity))) {
+            if ((false || (!object.Equals(NormalizedVelocity, inst.NormalizedVelocity)))) {
                 return false;
             }
             return true;

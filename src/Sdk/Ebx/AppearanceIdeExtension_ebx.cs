@@ -71,7 +71,7 @@ namespace Sdk.Ebx
 			}
 
 			MeshVariationDynamicState b = (MeshVariationDynamicState)obj;
-			return DynamicMaterials == b.DynamicMaterials
+			return object.Equals(DynamicMaterials, b.DynamicMaterials)
 				&& FieldFlagChanged0 == b.FieldFlagChanged0;
 		}
 
@@ -468,7 +468,7 @@ namespace Sdk.Ebx
 			}
 
 			MeshVariationStaticState b = (MeshVariationStaticState)obj;
-			return StaticMaterials == b.StaticMaterials
+			return object.Equals(StaticMaterials, b.StaticMaterials)
 				&& Mesh == b.Mesh
 				&& RigamateChannelData == b.RigamateChannelData
 				&& FieldFlagChanged0 == b.FieldFlagChanged0

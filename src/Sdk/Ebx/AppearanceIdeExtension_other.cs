@@ -661,7 +661,7 @@ namespace Sdk.Ebx
 
 			MeshWindStaticState b = (MeshWindStaticState)obj;
 			return LocalSamplePosition == b.LocalSamplePosition
-				&& this.ObjectData == b.ObjectData
+				&& object.Equals(this.ObjectData, b.ObjectData)
 				&& VectorFieldMask == b.VectorFieldMask
 				&& Index == b.Index
 				&& FieldFlagChanged0 == b.FieldFlagChanged0

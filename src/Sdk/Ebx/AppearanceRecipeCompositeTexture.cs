@@ -242,10 +242,10 @@ namespace Sdk.Ebx
             var other = (AppearanceRecipeCompositeTexture)obj;
 
             return (object)CryoLayers == (object)other.CryoLayers &&
-                (object)Height == (object)other.Height &&
-                (object)Width == (object)other.Width &&
-                (object)MipMapCount == (object)other.MipMapCount &&
-                (object)ShaderParameterKey == (object)other.ShaderParameterKey &&
+                object.Equals(Height, other.Height) &&
+                object.Equals(Width, other.Width) &&
+                object.Equals(MipMapCount, other.MipMapCount) &&
+                object.Equals(ShaderParameterKey, other.ShaderParameterKey) &&
                 CompressionQuality == other.CompressionQuality &&
                 CryoResourceMapIndex == other.CryoResourceMapIndex &&
                 CompositorType == other.CompositorType &&

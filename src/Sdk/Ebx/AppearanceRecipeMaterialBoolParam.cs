@@ -60,7 +60,7 @@ namespace Sdk.Ebx
 
             var other = (AppearanceRecipeMaterialBoolParam)obj;
 
-            return (object)Key == (object)other.Key &&
+            return object.Equals(Key, other.Key) &&
                 Value == other.Value;
         }
 

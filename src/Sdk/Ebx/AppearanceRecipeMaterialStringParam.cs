@@ -60,7 +60,7 @@ namespace Sdk.Ebx
             var other = (AppearanceRecipeMaterialStringParam)obj;
 
             return (string)Value == (string)other.Value &&
-                (object)Key == (object)other.Key;
+                object.Equals(Key, other.Key);
         }
 
         /// <summary>

@@ -60,8 +60,8 @@ namespace Sdk.Ebx
 
             var other = (AppearanceRecipeMaterialVec4Param)obj;
 
-            return (object)Value == (object)other.Value &&
-                (object)Key == (object)other.Key;
+            return object.Equals(Value, other.Value) &&
+                object.Equals(Key, other.Key);
         }
 
         /// <summary>

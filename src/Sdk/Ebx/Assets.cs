@@ -172,7 +172,7 @@ public class BlueprintBundleSettings
 		// Both operands are classes, and no == operator is declared on them here. This compares
 		// references, so it can disagree with the member-wise Equals overrides of
 		// BundleSettingsInfo and BundleHeapInfo.
-		return BundleSettingsInfo == rhs.BundleSettingsInfo && Heap == rhs.Heap;
+		return object.Equals(BundleSettingsInfo, rhs.BundleSettingsInfo) && Heap == rhs.Heap;
 	}
 	public override int GetHashCode()
 	{
@@ -236,7 +236,7 @@ public class BlueprintBundleReference
 		// List<T> has no == operator of its own, so the three list fields match only when both
 		// sides hold the very same list object. Copies with equal contents make the whole
 		// comparison false.
-		return Settings == rhs.Settings && (string)Name == (string)rhs.Name && ParentBlueprintBundleReference == rhs.ParentBlueprintBundleReference && Parents == rhs.Parents && AutoLoadBundles == rhs.AutoLoadBundles && Instanced == rhs.Instanced && ContainsControllable == rhs.ContainsControllable;
+		return object.Equals(Settings, rhs.Settings) && (string)Name == (string)rhs.Name && ParentBlueprintBundleReference == rhs.ParentBlueprintBundleReference && Parents == rhs.Parents && AutoLoadBundles == rhs.AutoLoadBundles && Instanced == rhs.Instanced && ContainsControllable == rhs.ContainsControllable;
 	}
 	public override int GetHashCode()
 	{

@@ -61,7 +61,7 @@ namespace Sdk.Ebx
             AudioSnapshotCustomSlewFunction other = (AudioSnapshotCustomSlewFunction)obj;
             // Two instances are equal only if they share the same SlewFunction object. Separate
             // objects with identical contents compare unequal.
-            return ReferenceEquals(SlewFunction, other.SlewFunction) && ParameterIndex == other.ParameterIndex;
+            return object.Equals(SlewFunction, other.SlewFunction) && ParameterIndex == other.ParameterIndex;
         }
 
         /// <summary>

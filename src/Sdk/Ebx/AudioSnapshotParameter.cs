@@ -57,7 +57,7 @@ public class AudioSnapshotParameter
         AudioSnapshotParameter _other = (AudioSnapshotParameter)obj;
         if (DefaultValue != _other.DefaultValue) return false;
         if (ParameterTypeRef != _other.ParameterTypeRef) return false;
-        if ((object)SlewFunction != (object)_other.SlewFunction) return false;
+        if (!object.Equals(SlewFunction, _other.SlewFunction)) return false;
         if (Unit != _other.Unit) return false;
         return true;
     }

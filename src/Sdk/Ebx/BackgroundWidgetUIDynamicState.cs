@@ -24,8 +24,8 @@ namespace Sdk.Ebx
 				return false;
 			}
 			var instance = (BackgroundWidgetUIDynamicState)obj;
-			return (((object)BaseLayoutData == instance.BaseLayoutData
-			  && (object)resolution == instance.resolution)
+			return ((object.Equals(BaseLayoutData, instance.BaseLayoutData)
+			  && object.Equals(resolution, instance.resolution))
 			  && textureId == instance.textureId
 			  && stretchColor == instance.stretchColor
 			  && FieldFlagChanged0 == instance.FieldFlagChanged0

@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
       // Uses == on Vec3 and CommonWidgetData, so the result depends on whether those types
       // overload it.
       return this.BallPosition == v.BallPosition &&
-        this.CommonWidgetData == v.CommonWidgetData;
+        object.Equals(this.CommonWidgetData, v.CommonWidgetData);
     }
 
     /// <summary>

@@ -124,7 +124,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             BannerDecalCommonAnimation bannerDecalCommonAnimation = (BannerDecalCommonAnimation)obj;
-            return this.OriginPoint == bannerDecalCommonAnimation.OriginPoint && this.DestinationPoint == bannerDecalCommonAnimation.DestinationPoint && this.TiltTimeCurve == bannerDecalCommonAnimation.TiltTimeCurve && this.PositionTimeCurve == bannerDecalCommonAnimation.PositionTimeCurve && this.TiltDuration == bannerDecalCommonAnimation.TiltDuration && this.ScaleTimeCurve == bannerDecalCommonAnimation.ScaleTimeCurve && this.PositionDuration == bannerDecalCommonAnimation.PositionDuration && this.ScaleDuration == bannerDecalCommonAnimation.ScaleDuration;
+            return object.Equals(this.OriginPoint, bannerDecalCommonAnimation.OriginPoint) && object.Equals(this.DestinationPoint, bannerDecalCommonAnimation.DestinationPoint) && this.TiltTimeCurve == bannerDecalCommonAnimation.TiltTimeCurve && this.PositionTimeCurve == bannerDecalCommonAnimation.PositionTimeCurve && this.TiltDuration == bannerDecalCommonAnimation.TiltDuration && this.ScaleTimeCurve == bannerDecalCommonAnimation.ScaleTimeCurve && this.PositionDuration == bannerDecalCommonAnimation.PositionDuration && this.ScaleDuration == bannerDecalCommonAnimation.ScaleDuration;
         }
 
         /// <summary>

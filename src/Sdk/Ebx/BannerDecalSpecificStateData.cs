@@ -70,7 +70,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             BannerDecalSpecificStateData bannerDecalSpecificStateData = (BannerDecalSpecificStateData)obj;
-            return this.Quad3 == bannerDecalSpecificStateData.Quad3 && this.Quad0 == bannerDecalSpecificStateData.Quad0 && this.Quad1 == bannerDecalSpecificStateData.Quad1 && this.Quad2 == bannerDecalSpecificStateData.Quad2;
+            return object.Equals(this.Quad3, bannerDecalSpecificStateData.Quad3) && object.Equals(this.Quad0, bannerDecalSpecificStateData.Quad0) && object.Equals(this.Quad1, bannerDecalSpecificStateData.Quad1) && object.Equals(this.Quad2, bannerDecalSpecificStateData.Quad2);
         }
 
         /// <summary>

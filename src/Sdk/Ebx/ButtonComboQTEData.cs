@@ -67,7 +67,7 @@ namespace Sdk.Ebx {
             ButtonComboQTEData that = (ButtonComboQTEData)obj;
             // The positions are compared by object reference through the cast, and the buttons are
             // compared by enum value.
-            return (object)this.ButtonPosition2 == (object)that.ButtonPosition2 && (object)this.ButtonPosition1 == (object)that.ButtonPosition1 && this.Button1 == that.Button1 && this.Button2 == that.Button2;
+            return object.Equals(this.ButtonPosition2, that.ButtonPosition2) && object.Equals(this.ButtonPosition1, that.ButtonPosition1) && this.Button1 == that.Button1 && this.Button2 == that.Button2;
         }
 
         public override int GetHashCode() {

@@ -159,7 +159,7 @@ namespace Sdk.Ebx {
             CameraBehaviourDynamicState d = (CameraBehaviourDynamicState)obj;
             // Casting to object forces a reference comparison even if the transform type overloads
             // ==.
-            return (object)ResultTransform == d.ResultTransform && (object)Transform3 == d.Transform3 && (object)Transform2 == d.Transform2 && (object)Transform1 == d.Transform1 && SimStatesBufferPtr == d.SimStatesBufferPtr && BehaviourData == d.BehaviourData && SimpleBlendFactor == d.SimpleBlendFactor && FieldFlagChanged0 == d.FieldFlagChanged0 && IsFrozen == d.IsFrozen && IsBlendFull == d.IsBlendFull && IsReady == d.IsReady;
+            return object.Equals(ResultTransform, d.ResultTransform) && object.Equals(Transform3, d.Transform3) && object.Equals(Transform2, d.Transform2) && object.Equals(Transform1, d.Transform1) && SimStatesBufferPtr == d.SimStatesBufferPtr && BehaviourData == d.BehaviourData && SimpleBlendFactor == d.SimpleBlendFactor && FieldFlagChanged0 == d.FieldFlagChanged0 && IsFrozen == d.IsFrozen && IsBlendFull == d.IsBlendFull && IsReady == d.IsReady;
         }
         /// <summary>
         /// This is an FNV-style fold with offset basis -2128831035 and prime 16777619. It starts

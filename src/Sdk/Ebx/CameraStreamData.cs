@@ -84,7 +84,7 @@ namespace Sdk.Ebx {
             CameraStreamData d = (CameraStreamData)obj;
             // Transform is compared by reference, so two instances holding equal but separate
             // transforms are unequal. The float fields use exact comparison.
-            return (object)Transform == (object)d.Transform && Aperture == d.Aperture && FocusDistance == d.FocusDistance && FieldOfView == d.FieldOfView && FocalLength == d.FocalLength;
+            return object.Equals(Transform, d.Transform) && Aperture == d.Aperture && FocusDistance == d.FocusDistance && FieldOfView == d.FieldOfView && FocalLength == d.FocalLength;
         }
         public override int GetHashCode() {
             // The hash folds in Transform's own hash. Because equality is by reference, equal

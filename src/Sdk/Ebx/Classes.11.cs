@@ -1087,7 +1087,7 @@ namespace Sdk.Ebx
 			// ActorId and DbId are compared as object references, not by content. Two separately
 			// built instances with identical ids therefore compare unequal unless they share the
 			// same objects.
-			if ((object)ActorId != (object)juegoPlayerDatabaseData.ActorId || (object)DbId != (object)juegoPlayerDatabaseData.DbId || FieldFlagChanged0 != juegoPlayerDatabaseData.FieldFlagChanged0)
+			if (!object.Equals(ActorId, juegoPlayerDatabaseData.ActorId) || !object.Equals(DbId, juegoPlayerDatabaseData.DbId) || FieldFlagChanged0 != juegoPlayerDatabaseData.FieldFlagChanged0)
 			{
 				return false;
 			}
@@ -1157,7 +1157,7 @@ namespace Sdk.Ebx
 			JuegoPMAAttributesData juegoPMAAttributesData = (JuegoPMAAttributesData)obj;
 			// The lists are compared by reference, so two instances are equal only when they share
 			// the same list object; matching contents are not enough.
-			if (Attributes != juegoPMAAttributesData.Attributes || (object)ActorId != (object)juegoPMAAttributesData.ActorId)
+			if (Attributes != juegoPMAAttributesData.Attributes || !object.Equals(ActorId, juegoPMAAttributesData.ActorId))
 			{
 				return false;
 			}

@@ -790,7 +790,7 @@ namespace Sdk.Ebx {
 			// The Vec3 fields are compared after a cast to object, so equality here depends on the
 			// references, not on the vector components. The CString fields are compared through
 			// their string conversion.
-			return (object)this.PropOffsetRotation == (object)d.PropOffsetRotation && (object)this.PropOffsetTranslation == (object)d.PropOffsetTranslation && (string)this.PositionName == (string)d.PositionName && (string)this.PropTargetBoneName == (string)d.PropTargetBoneName && this.PropOffsetScale == d.PropOffsetScale && this.PropTargetBoneIndex == d.PropTargetBoneIndex;
+			return object.Equals(this.PropOffsetRotation, d.PropOffsetRotation) && object.Equals(this.PropOffsetTranslation, d.PropOffsetTranslation) && (string)this.PositionName == (string)d.PositionName && (string)this.PropTargetBoneName == (string)d.PropTargetBoneName && this.PropOffsetScale == d.PropOffsetScale && this.PropTargetBoneIndex == d.PropTargetBoneIndex;
 		}
 
 		public override int GetHashCode() {

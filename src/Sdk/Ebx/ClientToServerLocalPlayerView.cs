@@ -81,7 +81,7 @@ namespace Sdk.Ebx
             }
 
             ClientToServerLocalPlayerView d = (ClientToServerLocalPlayerView)obj;
-            return IsActive == d.IsActive && ReferenceEquals(CameraPos, d.CameraPos) && ReferenceEquals(CameraForward, d.CameraForward) && CameraFov == d.CameraFov;
+            return IsActive == d.IsActive && object.Equals(CameraPos, d.CameraPos) && object.Equals(CameraForward, d.CameraForward) && CameraFov == d.CameraFov;
         }
 
         /// <summary>

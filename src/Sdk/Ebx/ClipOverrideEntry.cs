@@ -122,7 +122,7 @@ namespace Sdk.Ebx
 			ClipOverrideEntry v = (ClipOverrideEntry)obj;
 			// The transform is compared by reference through the object casts, so two entries with
 			// equal but separate transforms are unequal.
-			return (object)this.LocatorOverrideTransform == (object)v.LocatorOverrideTransform && this.StadiumBallId == v.StadiumBallId && this.StadiumIdKey == v.StadiumIdKey && this.UseClipsVEDay == v.UseClipsVEDay && this.IsDeferredRenderModeOverride == v.IsDeferredRenderModeOverride && this.UseClipsVENight == v.UseClipsVENight;
+			return object.Equals(this.LocatorOverrideTransform, v.LocatorOverrideTransform) && this.StadiumBallId == v.StadiumBallId && this.StadiumIdKey == v.StadiumIdKey && this.UseClipsVEDay == v.UseClipsVEDay && this.IsDeferredRenderModeOverride == v.IsDeferredRenderModeOverride && this.UseClipsVENight == v.UseClipsVENight;
 		}
 
 

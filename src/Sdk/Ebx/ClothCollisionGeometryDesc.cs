@@ -182,7 +182,7 @@ namespace Sdk.Ebx
             }
             Sdk.Ebx.ClothCollisionGeometryDesc d = (Sdk.Ebx.ClothCollisionGeometryDesc)obj;
             // Floats compare with ==, so a NaN value makes an object unequal even to itself.
-            return (object)Transform == (object)d.Transform && (object)JointWeightsSecondEnd == (object)d.JointWeightsSecondEnd && (object)JointIds == (object)d.JointIds && (object)JointWeights == (object)d.JointWeights && (object)JointIdsSecondEnd == (object)d.JointIdsSecondEnd && ColliderType == d.ColliderType && HalfLengthB == d.HalfLengthB && HalfLengthA == d.HalfLengthA && HalfLengthC == d.HalfLengthC && RadiusB == d.RadiusB && RadiusA == d.RadiusA;
+            return object.Equals(Transform, d.Transform) && (object)JointWeightsSecondEnd == (object)d.JointWeightsSecondEnd && (object)JointIds == (object)d.JointIds && (object)JointWeights == (object)d.JointWeights && (object)JointIdsSecondEnd == (object)d.JointIdsSecondEnd && ColliderType == d.ColliderType && HalfLengthB == d.HalfLengthB && HalfLengthA == d.HalfLengthA && HalfLengthC == d.HalfLengthC && RadiusB == d.RadiusB && RadiusA == d.RadiusA;
         }
         
         /// <summary>

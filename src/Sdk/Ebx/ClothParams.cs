@@ -142,7 +142,7 @@ namespace Sdk.Ebx
             // The two QualityScalableFloat members are compared by reference, so two instances
             // holding equal values still make the whole comparison false unless they are the same
             // object.
-            return (object)ActivationRadius == (object)val.ActivationRadius && (object)SmoothBlendOutDistance == (object)val.SmoothBlendOutDistance && AerodynamicEffectScale == val.AerodynamicEffectScale && ExternalWindScale == val.ExternalWindScale && UseForBoundingBoxCalculations == val.UseForBoundingBoxCalculations && SupportsPenetrationResolution == val.SupportsPenetrationResolution && SolveOnRenderSide == val.SolveOnRenderSide;
+            return object.Equals(ActivationRadius, val.ActivationRadius) && object.Equals(SmoothBlendOutDistance, val.SmoothBlendOutDistance) && AerodynamicEffectScale == val.AerodynamicEffectScale && ExternalWindScale == val.ExternalWindScale && UseForBoundingBoxCalculations == val.UseForBoundingBoxCalculations && SupportsPenetrationResolution == val.SupportsPenetrationResolution && SolveOnRenderSide == val.SolveOnRenderSide;
         }
 
         public override int GetHashCode()

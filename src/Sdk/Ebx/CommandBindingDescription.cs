@@ -83,7 +83,7 @@ namespace Sdk.Ebx
                 return false;
             }
             CommandBindingDescription d = ((CommandBindingDescription)(obj));
-            return ((((this.Command == d.Command) 
+            return ((((object.Equals(this.Command, d.Command)) 
                         && (this.TriggerEvent == d.TriggerEvent)) 
                         && (this.Parameters == d.Parameters)) 
                         && (this.Logging == d.Logging));

@@ -53,7 +53,7 @@ namespace Sdk.Ebx
                 return false;
             }
             CommandBindingDescriptionRuntime d = ((CommandBindingDescriptionRuntime)(obj));
-            return ((this.Command == d.Command) 
+            return ((object.Equals(this.Command, d.Command)) 
                         && (this.Parameters == d.Parameters));
         }
         

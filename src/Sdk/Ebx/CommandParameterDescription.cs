@@ -68,7 +68,7 @@ namespace Sdk.Ebx
                 return false;
             }
             CommandParameterDescription d = ((CommandParameterDescription)(obj));
-            return (((this.ValueConverter == d.ValueConverter) 
+            return (((object.Equals(this.ValueConverter, d.ValueConverter)) 
                         && ((string)(this.Name) == (string)(d.Name))) 
                         && (this.Sources == d.Sources));
         }

@@ -52,8 +52,8 @@ namespace Sdk.Ebx
                 return false;
             }
             CommonBusPair d = ((CommonBusPair)(obj));
-            return ((this.First == d.First) 
-                        && (this.Second == d.Second));
+            return ((object.Equals(this.First, d.First)) 
+                        && (object.Equals(this.Second, d.Second)));
         }
         
         /// <summary>

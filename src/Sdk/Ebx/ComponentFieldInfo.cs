@@ -48,7 +48,7 @@ namespace Sdk.Ebx
             ComponentFieldInfo b = (ComponentFieldInfo)obj;
             // ChildPath is compared with ==, which is reference equality unless EcsEntityRef
             // defines the operator.
-            return this.ComponentType == b.ComponentType && this.ChildPath == b.ChildPath && this.FieldHash == b.FieldHash;
+            return this.ComponentType == b.ComponentType && object.Equals(this.ChildPath, b.ChildPath) && this.FieldHash == b.FieldHash;
         }
         
         

@@ -71,7 +71,7 @@ namespace Sdk.Ebx
             }
             ContentManagerDescriptor d = (ContentManagerDescriptor)obj;
             return
-                Content == d.Content &&
+                object.Equals(Content, d.Content) &&
                 ContentLayer == d.ContentLayer &&
                 GameViewIndex == d.GameViewIndex &&
                 StreamRealm == d.StreamRealm &&

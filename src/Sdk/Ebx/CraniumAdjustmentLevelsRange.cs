@@ -72,7 +72,7 @@ namespace Sdk.Ebx
 			var o = (CraniumAdjustmentLevelsRange)obj;
 			// Sub-ranges are compared by reference, not by value. Two objects holding separate but
 			// identical ranges compare unequal.
-			return object.ReferenceEquals(OutWhitePoint , o.OutWhitePoint)&&object.ReferenceEquals(OutBlackPoint , o.OutBlackPoint)&&object.ReferenceEquals(InBlackPoint , o.InBlackPoint)&&object.ReferenceEquals(InWhitePoint , o.InWhitePoint)&&object.ReferenceEquals(InMidTone , o.InMidTone);
+			return object.Equals(OutWhitePoint, o.OutWhitePoint)&&object.Equals(OutBlackPoint, o.OutBlackPoint)&&object.Equals(InBlackPoint, o.InBlackPoint)&&object.Equals(InWhitePoint, o.InWhitePoint)&&object.Equals(InMidTone, o.InMidTone);
 		}
 		public override int GetHashCode()
 		{

@@ -151,7 +151,7 @@ namespace Sdk.Ebx
 			var o = (CraniumBlendAdjustments)obj;
 			// The custom blend desc is compared by reference, while all other fields are compared
 			// by value. Copies holding separate but identical blend descs compare unequal.
-			return object.ReferenceEquals(ColorMapCustomBlendDesc , o.ColorMapCustomBlendDesc)&&ColorMapRecolorMode == o.ColorMapRecolorMode && ColorMapBlendMode == o.ColorMapBlendMode && ColorOpacity == o.ColorOpacity && NormalOpacity == o.NormalOpacity && HeightUvOffset == o.HeightUvOffset && HeightExtrusion == o.HeightExtrusion && NormalMapBlendMode == o.NormalMapBlendMode && Opacity == o.Opacity && CoeffOpacity == o.CoeffOpacity && CoeffMapBlendMode == o.CoeffMapBlendMode && HeightMapBlendMode == o.HeightMapBlendMode && HeightOpacity == o.HeightOpacity;
+			return object.Equals(ColorMapCustomBlendDesc, o.ColorMapCustomBlendDesc)&&ColorMapRecolorMode == o.ColorMapRecolorMode && ColorMapBlendMode == o.ColorMapBlendMode && ColorOpacity == o.ColorOpacity && NormalOpacity == o.NormalOpacity && HeightUvOffset == o.HeightUvOffset && HeightExtrusion == o.HeightExtrusion && NormalMapBlendMode == o.NormalMapBlendMode && Opacity == o.Opacity && CoeffOpacity == o.CoeffOpacity && CoeffMapBlendMode == o.CoeffMapBlendMode && HeightMapBlendMode == o.HeightMapBlendMode && HeightOpacity == o.HeightOpacity;
 		}
 		public override int GetHashCode()
 		{

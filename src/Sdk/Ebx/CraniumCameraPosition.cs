@@ -68,7 +68,7 @@ namespace Sdk.Ebx
             }
 
             CraniumCameraPosition d = (CraniumCameraPosition)obj;
-            return ((object)Position == (object)d.Position) && ((object)InnerOffset == (object)d.InnerOffset) && ((string)Name == (string)d.Name) && ((AnimationPreset == d.AnimationPreset));
+            return (object.Equals(Position, d.Position)) && (object.Equals(InnerOffset, d.InnerOffset)) && ((string)Name == (string)d.Name) && ((AnimationPreset == d.AnimationPreset));
         }
 
         /// <summary>

@@ -200,19 +200,19 @@ namespace Sdk.Ebx {
         return false;
       }
       CraniumControlShapeData cs = (CraniumControlShapeData)obj;
-      return this.FSlider ==  cs.FSlider &&
-            this.NSlider ==  cs.NSlider &&
-            this.MSlider ==  cs.MSlider &&
-            this.LMSlider ==  cs.LMSlider &&
-            this.DUSlider ==  cs.DUSlider &&
-            this.DSlider ==  cs.DSlider &&
-            this.RASlider ==  cs.RASlider &&
-            this.LSlider ==  cs.LSlider &&
-            this.BFSlider ==  cs.BFSlider &&
-            this.SLSRSlider ==  cs.SLSRSlider &&
-            this.RSlider ==  cs.RSlider &&
-            this.NWSlider ==  cs.NWSlider &&
-            this.USlider ==  cs.USlider &&
+      return object.Equals(this.FSlider, cs.FSlider) &&
+            object.Equals(this.NSlider, cs.NSlider) &&
+            object.Equals(this.MSlider, cs.MSlider) &&
+            object.Equals(this.LMSlider, cs.LMSlider) &&
+            object.Equals(this.DUSlider, cs.DUSlider) &&
+            object.Equals(this.DSlider, cs.DSlider) &&
+            object.Equals(this.RASlider, cs.RASlider) &&
+            object.Equals(this.LSlider, cs.LSlider) &&
+            object.Equals(this.BFSlider, cs.BFSlider) &&
+            object.Equals(this.SLSRSlider, cs.SLSRSlider) &&
+            object.Equals(this.RSlider, cs.RSlider) &&
+            object.Equals(this.NWSlider, cs.NWSlider) &&
+            object.Equals(this.USlider, cs.USlider) &&
             (string)this.SymmetricControllerName ==  (string)cs.SymmetricControllerName &&
             (string)this.MaterialName ==  (string)cs.MaterialName &&
             (string)this.ControlType ==  (string)cs.ControlType &&

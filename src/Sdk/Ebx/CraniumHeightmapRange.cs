@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
             CraniumHeightmapRange _o = (CraniumHeightmapRange)obj;
             // Uses == on class references, which compares identity unless the member type
             // overloads it. Two equal-valued copies in separate instances may compare unequal.
-            return Extrusion == _o.Extrusion && TexelOffset == _o.TexelOffset;
+            return object.Equals(Extrusion, _o.Extrusion) && object.Equals(TexelOffset, _o.TexelOffset);
         }
     
         public override int GetHashCode() {

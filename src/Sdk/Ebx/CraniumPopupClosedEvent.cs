@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 			CraniumPopupClosedEvent craniumPopupClosedEvent = (CraniumPopupClosedEvent)obj;
 			// Uses == on a class with no operator overload shown, so this compares references, not
 			// the values inside.
-			return this.PopupData == craniumPopupClosedEvent.PopupData;
+			return object.Equals(this.PopupData, craniumPopupClosedEvent.PopupData);
 		}
 
 		public override int GetHashCode()

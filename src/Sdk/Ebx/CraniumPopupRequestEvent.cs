@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 			CraniumPopupRequestEvent craniumPopupRequestEvent = (CraniumPopupRequestEvent)obj;
 			// Reference comparison of the wrapped data, since no equality operator is shown for
 			// that class.
-			return this.PopupData == craniumPopupRequestEvent.PopupData;
+			return object.Equals(this.PopupData, craniumPopupRequestEvent.PopupData);
 		}
 
 		public override int GetHashCode()

@@ -39,8 +39,8 @@ namespace Sdk.Ebx {
         return false;
       }
       CraniumTilingParameters cs = (CraniumTilingParameters)obj;
-      return (object)this.TilingOffset ==  (object)cs.TilingOffset &&
-            (object)this.TilingScale ==  (object)cs.TilingScale &&
+      return object.Equals(this.TilingOffset, cs.TilingOffset) &&
+            object.Equals(this.TilingScale, cs.TilingScale) &&
             this.TilingEnabled ==  cs.TilingEnabled;
 
     }

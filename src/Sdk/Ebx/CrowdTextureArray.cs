@@ -148,7 +148,7 @@ namespace Sdk.Ebx
                 return false;
             }
             global::Sdk.Ebx.CrowdTextureArray d = (global::Sdk.Ebx.CrowdTextureArray)obj;
-            return  this.SliceIndices == d.SliceIndices &&  this.ParamName == d.ParamName &&  this.Textures == d.Textures &&  this.MaxWidth == d.MaxWidth &&  this.ArrayIndex == d.ArrayIndex &&  this.MaxHeight == d.MaxHeight &&  this.EsParamKey == d.EsParamKey;
+            return  this.SliceIndices == d.SliceIndices &&  this.ParamName == d.ParamName &&  this.Textures == d.Textures &&  this.MaxWidth == d.MaxWidth &&  this.ArrayIndex == d.ArrayIndex &&  this.MaxHeight == d.MaxHeight &&  object.Equals(this.EsParamKey, d.EsParamKey);
         }
 
         public override int GetHashCode()

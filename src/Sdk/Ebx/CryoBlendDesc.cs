@@ -234,7 +234,7 @@ namespace Sdk.Ebx
                 return false;
             }
             CryoBlendDesc d = (CryoBlendDesc)obj;
-            return (object)BackbufferSwizzleMask == (object)d.BackbufferSwizzleMask && (object)TextureSwizzleMask == (object)d.TextureSwizzleMask && BlendMode == d.BlendMode && DestBlendAlpha == d.DestBlendAlpha && BlendOpAlpha == d.BlendOpAlpha && SrcBlend == d.SrcBlend && BlendOp == d.BlendOp && DestBlend == d.DestBlend && SrcBlendAlpha == d.SrcBlendAlpha && ColorWriteGreenEnable == d.ColorWriteGreenEnable && ColorWriteBlueEnable == d.ColorWriteBlueEnable && ColorWriteAlphaEnable == d.ColorWriteAlphaEnable && ColorWriteRedEnable == d.ColorWriteRedEnable;
+            return object.Equals(BackbufferSwizzleMask, d.BackbufferSwizzleMask) && object.Equals(TextureSwizzleMask, d.TextureSwizzleMask) && BlendMode == d.BlendMode && DestBlendAlpha == d.DestBlendAlpha && BlendOpAlpha == d.BlendOpAlpha && SrcBlend == d.SrcBlend && BlendOp == d.BlendOp && DestBlend == d.DestBlend && SrcBlendAlpha == d.SrcBlendAlpha && ColorWriteGreenEnable == d.ColorWriteGreenEnable && ColorWriteBlueEnable == d.ColorWriteBlueEnable && ColorWriteAlphaEnable == d.ColorWriteAlphaEnable && ColorWriteRedEnable == d.ColorWriteRedEnable;
         }
         /// <summary>
         /// Thirteen fields are folded in declaration order. The mask hashes come from

@@ -143,7 +143,7 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			CryoQuadTransform d = (CryoQuadTransform)obj;
-			return (object)Scale == (object)d.Scale && (object)AspectRatio == (object)d.AspectRatio && (object)Translation == (object)d.Translation && Rotation == d.Rotation && WrapNegativeYCoords == d.WrapNegativeYCoords && LegacyTranslatorMode == d.LegacyTranslatorMode && WrapPositiveXCoords == d.WrapPositiveXCoords && WrapPositiveYCoords == d.WrapPositiveYCoords && WrapNegativeXCoords == d.WrapNegativeXCoords;
+			return object.Equals(Scale, d.Scale) && object.Equals(AspectRatio, d.AspectRatio) && object.Equals(Translation, d.Translation) && Rotation == d.Rotation && WrapNegativeYCoords == d.WrapNegativeYCoords && LegacyTranslatorMode == d.LegacyTranslatorMode && WrapPositiveXCoords == d.WrapPositiveXCoords && WrapPositiveYCoords == d.WrapPositiveYCoords && WrapNegativeXCoords == d.WrapNegativeXCoords;
 		}
 
 

@@ -88,9 +88,9 @@ namespace Sdk.Ebx
                 return false;
             }
             // The object casts force reference equality even if Vec2Simd defines its own operator.
-            return (object)this.Position == (object)other.Position
-                && (object)this.InTangent == (object)other.InTangent
-                && (object)this.OutTangent == (object)other.OutTangent
+            return object.Equals(this.Position, other.Position)
+                && object.Equals(this.InTangent, other.InTangent)
+                && object.Equals(this.OutTangent, other.OutTangent)
                 && this.InterpolationType == other.InterpolationType;
         }
         /// <summary>

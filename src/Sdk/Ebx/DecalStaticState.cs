@@ -128,7 +128,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			var compare = (DecalStaticState)obj;
-			return (object)Transform == compare.Transform && (object)IgnoredModels == compare.IgnoredModels && Asset == compare.Asset && LifeTime == compare.LifeTime && ExclusiveModelPart == compare.ExclusiveModelPart && ApplyOnTerrain == compare.ApplyOnTerrain && FieldFlagChanged0 == compare.FieldFlagChanged0 && (object)ExclusiveModel == compare.ExclusiveModel;
+			return object.Equals(Transform, compare.Transform) && (object)IgnoredModels == compare.IgnoredModels && Asset == compare.Asset && LifeTime == compare.LifeTime && ExclusiveModelPart == compare.ExclusiveModelPart && ApplyOnTerrain == compare.ApplyOnTerrain && FieldFlagChanged0 == compare.FieldFlagChanged0 && (object)ExclusiveModel == compare.ExclusiveModel;
 		}
 
 		/// <summary>

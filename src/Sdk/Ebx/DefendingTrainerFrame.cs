@@ -113,7 +113,7 @@ namespace Sdk.Ebx
             DefendingTrainerFrame d = (DefendingTrainerFrame)obj;
             // DefendingTrainerPos is compared after a cast to object, which is a reference
             // comparison, not a comparison of its components.
-            return (object)DefendingTrainerPos == (object)d.DefendingTrainerPos && DefendingTrainerArcLength_Degree == d.DefendingTrainerArcLength_Degree && DefendingTrainerAngle_Degree == d.DefendingTrainerAngle_Degree && DrawDefendingTrainer == d.DrawDefendingTrainer && DefendingTrainerInGoodPosition == d.DefendingTrainerInGoodPosition;
+            return object.Equals(DefendingTrainerPos, d.DefendingTrainerPos) && DefendingTrainerArcLength_Degree == d.DefendingTrainerArcLength_Degree && DefendingTrainerAngle_Degree == d.DefendingTrainerAngle_Degree && DrawDefendingTrainer == d.DrawDefendingTrainer && DefendingTrainerInGoodPosition == d.DefendingTrainerInGoodPosition;
         }
         
         /// <summary>

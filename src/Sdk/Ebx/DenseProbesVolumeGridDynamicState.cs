@@ -128,7 +128,7 @@ namespace Sdk.Ebx
                 return false;
             }
             DenseProbesVolumeGridDynamicState d = (DenseProbesVolumeGridDynamicState)(obj);
-            return (object)Transform == (object)d.Transform &&
+            return object.Equals(Transform, d.Transform) &&
             GridResolutionY == d.GridResolutionY &&
             GridResolutionX == d.GridResolutionX &&
             GridResolutionZ == d.GridResolutionZ &&

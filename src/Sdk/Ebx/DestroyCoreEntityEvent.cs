@@ -37,7 +37,7 @@ namespace Sdk.Ebx
             }
             DestroyCoreEntityEvent d = (DestroyCoreEntityEvent)(obj);
             // Compares the two handles as object references, not by value.
-            return (object)this.Entity == (object)d.Entity;
+            return object.Equals(this.Entity, d.Entity);
         }
         public override int GetHashCode()
         {

@@ -619,7 +619,7 @@ namespace Sdk.Ebx {
             DistanceToGoalWidgetData d=(DistanceToGoalWidgetData)obj;
             // CommonWidgetData is compared with ==. For a class without an operator overload, that
             // compares references rather than contents.
-            return (this.CommonWidgetData==d.CommonWidgetData)&&(this.DistanceToGoal==d.DistanceToGoal);
+            return (object.Equals(this.CommonWidgetData, d.CommonWidgetData))&&(this.DistanceToGoal==d.DistanceToGoal);
         }
         public override int GetHashCode() {
             return ((unchecked(-2128831035*16777619)^this.CommonWidgetData.GetHashCode())*16777619^this.DistanceToGoal.GetHashCode());

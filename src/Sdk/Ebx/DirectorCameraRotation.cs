@@ -198,7 +198,7 @@ namespace Sdk.Ebx
                 return false;
             }
             DirectorCameraRotation rhs = (DirectorCameraRotation)obj;
-            return Tilt == rhs.Tilt && Dutch == rhs.Dutch && Pan == rhs.Pan && EaseIn == rhs.EaseIn && EaseOut == rhs.EaseOut && UsePrev == rhs.UsePrev && OffsetMotion == rhs.OffsetMotion && Constrain == rhs.Constrain && Lock == rhs.Lock && UsePrevVelocity == rhs.UsePrevVelocity;
+            return object.Equals(Tilt, rhs.Tilt) && object.Equals(Dutch, rhs.Dutch) && object.Equals(Pan, rhs.Pan) && EaseIn == rhs.EaseIn && EaseOut == rhs.EaseOut && UsePrev == rhs.UsePrev && OffsetMotion == rhs.OffsetMotion && Constrain == rhs.Constrain && Lock == rhs.Lock && UsePrevVelocity == rhs.UsePrevVelocity;
         }
         
         /// <summary>

@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
             DynamicCameraSineCurveData d = (DynamicCameraSineCurveData)obj;
             // The members are compared with ==, so the result depends on how DynamicCameraFloat
             // defines that operator.
-            return PhaseShift == d.PhaseShift && Frequency == d.Frequency && Amplitude == d.Amplitude;
+            return object.Equals(PhaseShift, d.PhaseShift) && object.Equals(Frequency, d.Frequency) && object.Equals(Amplitude, d.Amplitude);
         }
         public override int GetHashCode() {
             // Hash order (PhaseShift, Frequency, Amplitude) matches Equals and the declaration

@@ -79,8 +79,8 @@ namespace Sdk.Ebx
             return Enabled == t.Enabled
                    && HeightMapUsage == t.HeightMapUsage
                    && HeightMapHandle == t.HeightMapHandle
-                   && Params0 == t.Params0
-                   && Params1 == t.Params1
+                   && object.Equals(Params0, t.Params0)
+                   && object.Equals(Params1, t.Params1)
                    && CurrentTime == t.CurrentTime
                    && FieldFlagChanged0 == t.FieldFlagChanged0;
         }

@@ -187,7 +187,7 @@ namespace Sdk.Ebx
             // Interface is compared by reference through the object casts, not by value, so two
             // pairs with equal but separate interface objects are unequal, while GetHashCode still
             // hashes Interface by its own GetHashCode.
-            return (((((object)this.Interface == (object)c.Interface) 
+            return ((((object.Equals(this.Interface, c.Interface)) 
                     && (this.Guid0 == c.Guid0)) 
                     && (this.Guid1 == c.Guid1)));
         }

@@ -569,7 +569,7 @@ namespace Sdk.Ebx {
             // Two instances are equal only when all nine members match, so a member added to this
             // class must also be added here and to GetHashCode, or equal objects could hash
             // differently.
-            return ((object)WorldPositionOffset == t.WorldPositionOffset && IndicatorWidget == t.IndicatorWidget && AnchorPosition == t.AnchorPosition && IndicatorType == t.IndicatorType && ProjectionMode == t.ProjectionMode && UpdateOrder == t.UpdateOrder && IsOffscreenIndicator == t.IsOffscreenIndicator && IsGroundIndicator == t.IsGroundIndicator && ForceDepthCulling == t.ForceDepthCulling);
+            return (object.Equals(WorldPositionOffset, t.WorldPositionOffset) && IndicatorWidget == t.IndicatorWidget && AnchorPosition == t.AnchorPosition && IndicatorType == t.IndicatorType && ProjectionMode == t.ProjectionMode && UpdateOrder == t.UpdateOrder && IsOffscreenIndicator == t.IsOffscreenIndicator && IsGroundIndicator == t.IsGroundIndicator && ForceDepthCulling == t.ForceDepthCulling);
         }
 
         public override int GetHashCode()

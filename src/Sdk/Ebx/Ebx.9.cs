@@ -151,7 +151,7 @@ namespace Sdk.Ebx {
 
 			// Reference-type members are compared with ==, so how they match depends on that
 			// type's own operator.
-			return BaseLayoutData == d.BaseLayoutData && Image == d.Image && CustomRasterSize == d.CustomRasterSize && HorizontalAlignment == d.HorizontalAlignment && RasterizeEventCounter == d.RasterizeEventCounter && RasterSizeMode == d.RasterSizeMode && ResizeMode == d.ResizeMode && VerticalAlignment == d.VerticalAlignment && FieldFlagChanged0 == d.FieldFlagChanged0 && RasterizeOnSizeChanged == d.RasterizeOnSizeChanged && ClipToBounds == d.ClipToBounds && FlipVertical == d.FlipVertical && FlipHorizontal == d.FlipHorizontal ;
+			return object.Equals(BaseLayoutData, d.BaseLayoutData) && Image == d.Image && CustomRasterSize == d.CustomRasterSize && HorizontalAlignment == d.HorizontalAlignment && RasterizeEventCounter == d.RasterizeEventCounter && RasterSizeMode == d.RasterSizeMode && ResizeMode == d.ResizeMode && VerticalAlignment == d.VerticalAlignment && FieldFlagChanged0 == d.FieldFlagChanged0 && RasterizeOnSizeChanged == d.RasterizeOnSizeChanged && ClipToBounds == d.ClipToBounds && FlipVertical == d.FlipVertical && FlipHorizontal == d.FlipHorizontal ;
 		}
 
 		/// <summary>
@@ -424,7 +424,7 @@ namespace Sdk.Ebx {
 
 			RimeTextBaseDataDynamic d = (RimeTextBaseDataDynamic)obj;
 
-			return BaseLayoutData == d.BaseLayoutData && Text == d.Text && FontEffect == d.FontEffect && FontStyle == d.FontStyle && TextOverflowSettingsAsset == d.TextOverflowSettingsAsset && TextOverflowFallbackMode == d.TextOverflowFallbackMode && TextOverflowMode == d.TextOverflowMode && ForceRefreshTextCounter == d.ForceRefreshTextCounter && HorizontalAlignment == d.HorizontalAlignment && PointSize == d.PointSize && VerticalTrim == d.VerticalTrim && LetterSpacing == d.LetterSpacing && VerticalAlignment == d.VerticalAlignment && UseLocaleDirection == d.UseLocaleDirection && WordWrap == d.WordWrap && SnapToPixel == d.SnapToPixel && ParseMarkup == d.ParseMarkup ;
+			return object.Equals(BaseLayoutData, d.BaseLayoutData) && Text == d.Text && FontEffect == d.FontEffect && FontStyle == d.FontStyle && TextOverflowSettingsAsset == d.TextOverflowSettingsAsset && TextOverflowFallbackMode == d.TextOverflowFallbackMode && TextOverflowMode == d.TextOverflowMode && ForceRefreshTextCounter == d.ForceRefreshTextCounter && HorizontalAlignment == d.HorizontalAlignment && PointSize == d.PointSize && VerticalTrim == d.VerticalTrim && LetterSpacing == d.LetterSpacing && VerticalAlignment == d.VerticalAlignment && UseLocaleDirection == d.UseLocaleDirection && WordWrap == d.WordWrap && SnapToPixel == d.SnapToPixel && ParseMarkup == d.ParseMarkup ;
 		}
 
 		public override int GetHashCode() {

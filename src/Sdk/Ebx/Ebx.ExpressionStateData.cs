@@ -34,7 +34,7 @@ public class ExpressionStateData
       ExpressionStateData d = (ExpressionStateData)obj;
       return
         PortType == d.PortType && 
-        (object)GraphPortRegister == (object)d.GraphPortRegister;
+        object.Equals(GraphPortRegister, d.GraphPortRegister);
     }
     public override int GetHashCode()
     {

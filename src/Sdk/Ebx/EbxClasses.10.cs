@@ -129,7 +129,7 @@ namespace Sdk.Ebx
 			// The casts to object make ComponentType and EntityHandle compare by reference: two
 			// descriptions holding distinct but identical instances are unequal. FindObjectMethod
 			// and ExcludeSelf compare by value.
-			return (object)ComponentType == p.ComponentType && SourceAsset == p.SourceAsset && (string)DataContextName == (string)p.DataContextName && (object)EntityHandle == p.EntityHandle && FindObjectMethod == p.FindObjectMethod && ExcludeSelf == p.ExcludeSelf;
+			return object.Equals(ComponentType, p.ComponentType) && SourceAsset == p.SourceAsset && (string)DataContextName == (string)p.DataContextName && object.Equals(EntityHandle, p.EntityHandle) && FindObjectMethod == p.FindObjectMethod && ExcludeSelf == p.ExcludeSelf;
 		}
 		
 		public override int GetHashCode()
@@ -196,7 +196,7 @@ namespace Sdk.Ebx
 			BindingObjectAndPathDescription p = (BindingObjectAndPathDescription)obj;
 			// Object is compared by reference, so equal Expression text is not enough to make two
 			// paths equal.
-			return (object)Object == (object)p.Object && (string)Expression == (string)p.Expression;
+			return object.Equals(Object, p.Object) && (string)Expression == (string)p.Expression;
 		}
 		
 		public override int GetHashCode()
@@ -389,7 +389,7 @@ namespace Sdk.Ebx
 			BindingDescription p = (BindingDescription)obj;
 			// Sources is compared as a list reference, not element by element. Two descriptions
 			// with separately built but identical source lists are unequal.
-			return (object)Target == (object)p.Target && (object)ValueConverter == (object)p.ValueConverter && (object)Sources == (object)p.Sources && Logging == p.Logging && RequireManualUpdate == p.RequireManualUpdate && UpdateImmediately == p.UpdateImmediately;
+			return object.Equals(Target, p.Target) && object.Equals(ValueConverter, p.ValueConverter) && (object)Sources == (object)p.Sources && Logging == p.Logging && RequireManualUpdate == p.RequireManualUpdate && UpdateImmediately == p.UpdateImmediately;
 		}
 		
 		public override int GetHashCode()
@@ -496,7 +496,7 @@ namespace Sdk.Ebx
 			BindingDescriptionRuntime p = (BindingDescriptionRuntime)obj;
 			// Both members are compared by reference, matching the hash below, which mixes their
 			// GetHashCode results.
-			return (object)Sources == (object)p.Sources && (object)Target == (object)p.Target;
+			return (object)Sources == (object)p.Sources && object.Equals(Target, p.Target);
 		}
 		
 		public override int GetHashCode()

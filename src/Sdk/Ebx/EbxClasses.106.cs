@@ -157,7 +157,7 @@ namespace Sdk.Ebx
 			OnInputVec2Update d = (OnInputVec2Update)obj;
 			// Equality requires all four fields to match; keep this list in step with GetHashCode
 			// so equal objects hash alike.
-			return SourceEntity == d.SourceEntity && Action == d.Action && Value == d.Value && PlayerId == d.PlayerId;
+			return object.Equals(SourceEntity, d.SourceEntity) && Action == d.Action && Value == d.Value && PlayerId == d.PlayerId;
 		}
 
 		public override int GetHashCode()
@@ -242,7 +242,7 @@ namespace Sdk.Ebx
 				return false;
 			} 
 			OnInputVec3Update d = (OnInputVec3Update)obj;
-			return Value == d.Value && SourceEntity == d.SourceEntity && Action == d.Action && PlayerId == d.PlayerId;
+			return Value == d.Value && object.Equals(SourceEntity, d.SourceEntity) && Action == d.Action && PlayerId == d.PlayerId;
 		}
 
 		public override int GetHashCode()
@@ -284,7 +284,7 @@ namespace Sdk.Ebx
 				return false;
 			} 
 			OnLabelRendered d = (OnLabelRendered)obj;
-			return EntityHandle == d.EntityHandle;
+			return object.Equals(EntityHandle, d.EntityHandle);
 		}
 
 		public override int GetHashCode()
@@ -731,7 +731,7 @@ namespace Sdk.Ebx
 				return false;
 			} 
 			OnMouseEnter d = (OnMouseEnter)obj;
-			return SourceEntity == d.SourceEntity && PlayerId == d.PlayerId;
+			return object.Equals(SourceEntity, d.SourceEntity) && PlayerId == d.PlayerId;
 		}
 
 		public override int GetHashCode()
@@ -782,7 +782,7 @@ namespace Sdk.Ebx
 				return false;
 			} 
 			OnMouseExit d = (OnMouseExit)obj;
-			return SourceEntity == d.SourceEntity && PlayerId == d.PlayerId;
+			return object.Equals(SourceEntity, d.SourceEntity) && PlayerId == d.PlayerId;
 		}
 
 		public override int GetHashCode()
@@ -917,7 +917,7 @@ namespace Sdk.Ebx
 				return false;
 			} 
 			OnScreenFirstRender d = (OnScreenFirstRender)obj;
-			return EntityHandle == d.EntityHandle;
+			return object.Equals(EntityHandle, d.EntityHandle);
 		}
 
 		public override int GetHashCode()
@@ -975,7 +975,7 @@ namespace Sdk.Ebx
 			OnScreenshotComparisonFailed d = (OnScreenshotComparisonFailed)obj;
 			// Screenshot names are compared after conversion to string, so two CString instances
 			// holding the same text count as equal.
-			return EntityHandle == d.EntityHandle && (string)ScreenshotName == (string)d.ScreenshotName;
+			return object.Equals(EntityHandle, d.EntityHandle) && (string)ScreenshotName == (string)d.ScreenshotName;
 		}
 
 		public override int GetHashCode()
@@ -1028,7 +1028,7 @@ namespace Sdk.Ebx
 				return false;
 			} 
 			OnScreenshotComparisonSucceeded d = (OnScreenshotComparisonSucceeded)obj;
-			return EntityHandle == d.EntityHandle && (string)ScreenshotName == (string)d.ScreenshotName;
+			return object.Equals(EntityHandle, d.EntityHandle) && (string)ScreenshotName == (string)d.ScreenshotName;
 		}
 
 		public override int GetHashCode()

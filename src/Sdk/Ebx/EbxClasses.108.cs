@@ -639,7 +639,7 @@ namespace Sdk.Ebx
             }
             PlayerPositionData playerPositionData = (PlayerPositionData)obj;
             // Both reference checks must hold before PositionId is even looked at.
-            if ((object)Instructions == (object)playerPositionData.Instructions && (object)FormNormPos == (object)playerPositionData.FormNormPos)
+            if ((object)Instructions == (object)playerPositionData.Instructions && object.Equals(FormNormPos, playerPositionData.FormNormPos))
             {
                 return PositionId == playerPositionData.PositionId;
             }

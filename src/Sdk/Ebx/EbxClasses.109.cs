@@ -518,7 +518,7 @@ namespace Sdk.Ebx
 
 			// Equality is value-based over both fields and matches the fields mixed into
 			// GetHashCode. If a field is added, it has to go into both methods.
-			return EntityHandle == ebxType.EntityHandle
+			return object.Equals(EntityHandle, ebxType.EntityHandle)
 				&& ChangeMode == ebxType.ChangeMode;
 		}
 

@@ -1139,7 +1139,7 @@ namespace Sdk.Ebx
 			// match.
 			if ((string)AssetName == (string)weakTextureRefParameter.AssetName && (string)ParameterName == (string)weakTextureRefParameter.ParameterName)
 			{
-				return Key == weakTextureRefParameter.Key;
+				return object.Equals(Key, weakTextureRefParameter.Key);
 			}
 			return false;
 		}

@@ -476,9 +476,9 @@ namespace Sdk.Ebx
 			}
 			// Casting both sides to object compares the vectors by reference, so a copy with the
 			// same components does not count as equal.
-			return (object)this.Position == (object)other.Position
-				&& (object)this.Scale == (object)other.Scale
-				&& (object)this.Rotation == (object)other.Rotation
+			return object.Equals(this.Position, other.Position)
+				&& object.Equals(this.Scale, other.Scale)
+				&& object.Equals(this.Rotation, other.Rotation)
 				&& this.Restitution == other.Restitution
 				&& this.Friction == other.Friction
 				&& this.Mass == other.Mass

@@ -85,7 +85,7 @@ namespace Sdk.Ebx
 			// Class-typed fields (BaseLayoutData, Layers) count as equal only when both objects
 			// hold the very same instance, so two separately built states with matching contents
 			// compare unequal. Only FieldFlagChanged0 is compared by value.
-			return object.ReferenceEquals(this._BaseLayoutData, c._BaseLayoutData) && object.ReferenceEquals(this._Layers, c._Layers) && this._FieldFlagChanged0 == c._FieldFlagChanged0;
+			return object.Equals(this._BaseLayoutData, c._BaseLayoutData) && object.ReferenceEquals(this._Layers, c._Layers) && this._FieldFlagChanged0 == c._FieldFlagChanged0;
 		}
 
 		public override int GetHashCode()
@@ -327,7 +327,7 @@ namespace Sdk.Ebx
 			// those instances are equal. The PointerRef fields, enums, floats and bool are
 			// compared by value. Float fields use ==, so NaN never equals itself and 0.0 equals
 			// -0.0.
-			return object.ReferenceEquals(this._StartColor, c._StartColor) && object.ReferenceEquals(this._EndColor, c._EndColor) && this._Texture == c._Texture && this._Image == c._Image && object.ReferenceEquals(this._Offset, c._Offset) && this._LayerType == c._LayerType && this._Expand == c._Expand && this._BlendMode == c._BlendMode && this._Alignment == c._Alignment && this._Direction == c._Direction && this._Thickness == c._Thickness && this._Smooth == c._Smooth;
+			return object.Equals(this._StartColor, c._StartColor) && object.Equals(this._EndColor, c._EndColor) && this._Texture == c._Texture && this._Image == c._Image && object.Equals(this._Offset, c._Offset) && this._LayerType == c._LayerType && this._Expand == c._Expand && this._BlendMode == c._BlendMode && this._Alignment == c._Alignment && this._Direction == c._Direction && this._Thickness == c._Thickness && this._Smooth == c._Smooth;
 		}
 
 		public override int GetHashCode()
@@ -706,7 +706,7 @@ namespace Sdk.Ebx
 			// BaseLayoutData and SimEventQueueItem are compared by reference, even though
 			// RimeSimEventQueueItem defines value equality of its own. All other fields are
 			// compared by value.
-			return object.ReferenceEquals(this._BaseLayoutData, c._BaseLayoutData) && this._Texture == c._Texture && object.ReferenceEquals(this._SimEventQueueItem, c._SimEventQueueItem) && this._ResizeMode == c._ResizeMode && this._VerticalAlignment == c._VerticalAlignment && this._Progress == c._Progress && this._State == c._State && this._PlaybackRate == c._PlaybackRate && this._HorizontalAlignment == c._HorizontalAlignment && this._FieldFlagChanged0 == c._FieldFlagChanged0 && this._SmoothEdges == c._SmoothEdges && this._FlipHorizontal == c._FlipHorizontal && this._Loop == c._Loop && this._RandomFrames == c._RandomFrames && this._FlipVertical == c._FlipVertical && this._ClipToBounds == c._ClipToBounds;
+			return object.Equals(this._BaseLayoutData, c._BaseLayoutData) && this._Texture == c._Texture && object.Equals(this._SimEventQueueItem, c._SimEventQueueItem) && this._ResizeMode == c._ResizeMode && this._VerticalAlignment == c._VerticalAlignment && this._Progress == c._Progress && this._State == c._State && this._PlaybackRate == c._PlaybackRate && this._HorizontalAlignment == c._HorizontalAlignment && this._FieldFlagChanged0 == c._FieldFlagChanged0 && this._SmoothEdges == c._SmoothEdges && this._FlipHorizontal == c._FlipHorizontal && this._Loop == c._Loop && this._RandomFrames == c._RandomFrames && this._FlipVertical == c._FlipVertical && this._ClipToBounds == c._ClipToBounds;
 		}
 
 		public override int GetHashCode()

@@ -394,7 +394,7 @@ namespace Sdk.Ebx
 			// casts. Two states hold equal members only when they share the same instances, or
 			// both hold null. For a value type, each side is boxed separately before the
 			// comparison.
-			if ((object)Transform != (object)rimeScreenImplDynamicState.Transform || (object)ColorFilterLinear != (object)rimeScreenImplDynamicState.ColorFilterLinear || (object)FullScreenSafeArea != (object)rimeScreenImplDynamicState.FullScreenSafeArea || (object)SplitScreenMargin != (object)rimeScreenImplDynamicState.SplitScreenMargin || (object)RootWidgetSize != (object)rimeScreenImplDynamicState.RootWidgetSize || (object)ViewTypeOffsets != (object)rimeScreenImplDynamicState.ViewTypeOffsets)
+			if (!object.Equals(Transform, rimeScreenImplDynamicState.Transform) || !object.Equals(ColorFilterLinear, rimeScreenImplDynamicState.ColorFilterLinear) || (object)FullScreenSafeArea != (object)rimeScreenImplDynamicState.FullScreenSafeArea || !object.Equals(SplitScreenMargin, rimeScreenImplDynamicState.SplitScreenMargin) || !object.Equals(RootWidgetSize, rimeScreenImplDynamicState.RootWidgetSize) || !object.Equals(ViewTypeOffsets, rimeScreenImplDynamicState.ViewTypeOffsets))
 			{
 				return false;
 			}
@@ -759,7 +759,7 @@ namespace Sdk.Ebx
 			// ScreenData and RenderTarget are compared with the PointerRef inequality operator
 			// (a value comparison), while DebugName is cast to string and compared by text. Two
 			// distinct CString instances with the same characters therefore count as equal.
-			if (ScreenData != rimeScreenImplStaticState.ScreenData || (string)DebugName != (string)rimeScreenImplStaticState.DebugName || RenderTarget != rimeScreenImplStaticState.RenderTarget || (object)ScreenSamplerSettings != rimeScreenImplStaticState.ScreenSamplerSettings || FieldFlagChanged0 != rimeScreenImplStaticState.FieldFlagChanged0 || FieldOfView != rimeScreenImplStaticState.FieldOfView || RenderPass != rimeScreenImplStaticState.RenderPass || ViewId != rimeScreenImplStaticState.ViewId || LocalPlayerId != rimeScreenImplStaticState.LocalPlayerId || ZPlane != rimeScreenImplStaticState.ZPlane || ProjectionMode != rimeScreenImplStaticState.ProjectionMode || Compartment != rimeScreenImplStaticState.Compartment || UseGameViewProjection != rimeScreenImplStaticState.UseGameViewProjection || CenterScreen != rimeScreenImplStaticState.CenterScreen || ApplyRenderTargetSorting != rimeScreenImplStaticState.ApplyRenderTargetSorting || CreateRenderTargetStencil != rimeScreenImplStaticState.CreateRenderTargetStencil || (object)RenderViewHandle != rimeScreenImplStaticState.RenderViewHandle || (object)RootWidget != rimeScreenImplStaticState.RootWidget)
+			if (ScreenData != rimeScreenImplStaticState.ScreenData || (string)DebugName != (string)rimeScreenImplStaticState.DebugName || RenderTarget != rimeScreenImplStaticState.RenderTarget || !object.Equals(ScreenSamplerSettings, rimeScreenImplStaticState.ScreenSamplerSettings) || FieldFlagChanged0 != rimeScreenImplStaticState.FieldFlagChanged0 || FieldOfView != rimeScreenImplStaticState.FieldOfView || RenderPass != rimeScreenImplStaticState.RenderPass || ViewId != rimeScreenImplStaticState.ViewId || LocalPlayerId != rimeScreenImplStaticState.LocalPlayerId || ZPlane != rimeScreenImplStaticState.ZPlane || ProjectionMode != rimeScreenImplStaticState.ProjectionMode || Compartment != rimeScreenImplStaticState.Compartment || UseGameViewProjection != rimeScreenImplStaticState.UseGameViewProjection || CenterScreen != rimeScreenImplStaticState.CenterScreen || ApplyRenderTargetSorting != rimeScreenImplStaticState.ApplyRenderTargetSorting || CreateRenderTargetStencil != rimeScreenImplStaticState.CreateRenderTargetStencil || (object)RenderViewHandle != rimeScreenImplStaticState.RenderViewHandle || (object)RootWidget != rimeScreenImplStaticState.RootWidget)
 			{
 				return false;
 			}
@@ -1030,7 +1030,7 @@ namespace Sdk.Ebx
 			RimeScreenViewportDynamicState rimeScreenViewportDynamicState = (RimeScreenViewportDynamicState)obj;
 			// Lists, vectors and rectangles are compared by reference. A copied state with newly
 			// built members is not equal to its source.
-			if ((object)FullScreenSafeArea != (object)rimeScreenViewportDynamicState.FullScreenSafeArea || (object)SplitScreenMargin != (object)rimeScreenViewportDynamicState.SplitScreenMargin || (object)ViewTypeOffsets != (object)rimeScreenViewportDynamicState.ViewTypeOffsets || ViewType != rimeScreenViewportDynamicState.ViewType || ScreenIndex != rimeScreenViewportDynamicState.ScreenIndex || (object)ViewportRect != (object)rimeScreenViewportDynamicState.ViewportRect || (object)PlayerViewportRect != (object)rimeScreenViewportDynamicState.PlayerViewportRect)
+			if ((object)FullScreenSafeArea != (object)rimeScreenViewportDynamicState.FullScreenSafeArea || !object.Equals(SplitScreenMargin, rimeScreenViewportDynamicState.SplitScreenMargin) || !object.Equals(ViewTypeOffsets, rimeScreenViewportDynamicState.ViewTypeOffsets) || ViewType != rimeScreenViewportDynamicState.ViewType || ScreenIndex != rimeScreenViewportDynamicState.ScreenIndex || (object)ViewportRect != (object)rimeScreenViewportDynamicState.ViewportRect || (object)PlayerViewportRect != (object)rimeScreenViewportDynamicState.PlayerViewportRect)
 			{
 				return false;
 			}

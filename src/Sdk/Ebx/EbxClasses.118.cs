@@ -263,7 +263,7 @@ namespace Sdk.Ebx {
 			var d = (RimeViewportStretchContainerElementDataDynamicState)obj;
 			// Equality covers every stored field, including FieldFlagChanged0. Two states with
 			// identical values but different change flags are therefore unequal.
-			return BaseLayoutData == d.BaseLayoutData && Children == d.Children && FlowDirection == d.FlowDirection && ExtendBottomEdge == d.ExtendBottomEdge && ExtendTopEdge == d.ExtendTopEdge && ExtendLeftEdge == d.ExtendLeftEdge && FieldFlagChanged0 == d.FieldFlagChanged0 && ExtendRightEdge == d.ExtendRightEdge;
+			return object.Equals(BaseLayoutData, d.BaseLayoutData) && Children == d.Children && FlowDirection == d.FlowDirection && ExtendBottomEdge == d.ExtendBottomEdge && ExtendTopEdge == d.ExtendTopEdge && ExtendLeftEdge == d.ExtendLeftEdge && FieldFlagChanged0 == d.FieldFlagChanged0 && ExtendRightEdge == d.ExtendRightEdge;
 		}
 		public override int GetHashCode()
 		{
@@ -906,7 +906,7 @@ namespace Sdk.Ebx {
 			var d = (RimeWidgetReferenceElementDataDynamicState)obj;
 			// WidgetDebugName is compared by its string text. The other fields use their own
 			// equality operators.
-			return BaseLayoutData == d.BaseLayoutData && (string)WidgetDebugName == (string)d.WidgetDebugName && FlowDirection == d.FlowDirection && FieldFlagChanged0 == d.FieldFlagChanged0 && Widget == d.Widget;
+			return object.Equals(BaseLayoutData, d.BaseLayoutData) && (string)WidgetDebugName == (string)d.WidgetDebugName && FlowDirection == d.FlowDirection && FieldFlagChanged0 == d.FieldFlagChanged0 && Widget == d.Widget;
 		}
 		public override int GetHashCode()
 		{

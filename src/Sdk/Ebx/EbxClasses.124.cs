@@ -217,7 +217,7 @@ namespace Sdk.Ebx {
             StartRoundTrip d = (StartRoundTrip)obj;
             // The object casts make the handle comparison reference equality. It matches only when
             // both properties hold the same instance.
-            return (object)TargetForCompleteEvent == (object)d.TargetForCompleteEvent && Id == d.Id && RoundTrips == d.RoundTrips;
+            return object.Equals(TargetForCompleteEvent, d.TargetForCompleteEvent) && Id == d.Id && RoundTrips == d.RoundTrips;
         }
         
         public override int GetHashCode() {

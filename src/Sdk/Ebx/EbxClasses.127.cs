@@ -51,7 +51,7 @@ namespace Sdk.Ebx
             // Parameter is compared with an object cast, so two records are equal only when
             // they hold equal Values and the same Parameter instance; field-wise equal
             // copies compare unequal.
-            return this.Value == d.Value && (object)this.Parameter == (object)d.Parameter;
+            return this.Value == d.Value && object.Equals(this.Parameter, d.Parameter);
         }
 
         public override int GetHashCode()

@@ -120,7 +120,7 @@ namespace Sdk.Ebx
 			TimelineGoToBookmark d = (TimelineGoToBookmark)obj;
 			// EntityHandle is compared by reference because of the object casts, so two distinct
 			// handles with the same contents are unequal.
-			return (object)this.EntityHandle == (object)d.EntityHandle && (string)this.Bookmarklabel == (string)d.Bookmarklabel && this.BookmarkType == d.BookmarkType && this.Time == d.Time;
+			return object.Equals(this.EntityHandle, d.EntityHandle) && (string)this.Bookmarklabel == (string)d.Bookmarklabel && this.BookmarkType == d.BookmarkType && this.Time == d.Time;
 		}
 
 		public override int GetHashCode()

@@ -217,7 +217,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             VectorFieldBaseData d = ((VectorFieldBaseData)(obj));
-            return ((((((((((this.Variation == d.Variation) 
+            return ((((((((((object.Equals(this.Variation, d.Variation)) 
                         && (this.YAxisDirection == d.YAxisDirection)) 
                         && (this.XAxisDirection == d.XAxisDirection)) 
                         && (this.RadialAttenuation == d.RadialAttenuation)) 
@@ -1113,7 +1113,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             VectorFieldStaticState d = ((VectorFieldStaticState)(obj));
-            return (((this.Data == d.Data) 
+            return (((object.Equals(this.Data, d.Data)) 
                         && (this.Shape == d.Shape)) 
                         && (this.FieldFlagChanged0 == d.FieldFlagChanged0));
         }

@@ -204,7 +204,7 @@ namespace Sdk.Ebx
 			// Reference equality, not value equality: two instances with equal contents but
 			// separate Asset or Key objects compare unequal. ParameterName is compared as string,
 			// so it goes by text.
-			return (object)this.Asset == (object)value.Asset && (string)ParameterName == (string)value.ParameterName && (object)Key == (object)value.Key;
+			return object.Equals(this.Asset, value.Asset) && (string)ParameterName == (string)value.ParameterName && object.Equals(Key, value.Key);
 		}
 
 		public override int GetHashCode()
@@ -308,7 +308,7 @@ namespace Sdk.Ebx
 			// Data is compared by reference, while the float, byte and bool fields are compared by
 			// value. Because this is float ==, a NaN CurrentTime makes an instance unequal to
 			// itself.
-			return (object)Data == (object)value.Data && CurrentTime == value.CurrentTime && FieldFlagChanged0 == value.FieldFlagChanged0 && Active == value.Active;
+			return object.Equals(Data, value.Data) && CurrentTime == value.CurrentTime && FieldFlagChanged0 == value.FieldFlagChanged0 && Active == value.Active;
 		}
 
 		public override int GetHashCode()
@@ -658,7 +658,7 @@ namespace Sdk.Ebx
 			// Position and both tangents are compared by reference, so a copy with freshly built
 			// WeightedTangent objects is unequal even though WeightedTangent has value Equals.
 			// Only InterpolationType and IsAutoWeighted are compared by value.
-			return (object)Position == (object)value.Position && (object)InTangent == (object)value.InTangent && (object)OutTangent == (object)value.OutTangent && InterpolationType == value.InterpolationType && IsAutoWeighted == value.IsAutoWeighted;
+			return object.Equals(Position, value.Position) && object.Equals(InTangent, value.InTangent) && object.Equals(OutTangent, value.OutTangent) && InterpolationType == value.InterpolationType && IsAutoWeighted == value.IsAutoWeighted;
 		}
 
 		public override int GetHashCode()

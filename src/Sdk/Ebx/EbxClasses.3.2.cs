@@ -179,7 +179,7 @@ namespace Sdk.Ebx
 			// Equals and GetHashCode must stay in step. A field added to one has to be added to
 			// the other, or equal objects could hash differently.
 			return 
-				(object)this.InstanceRotationPivot == (object)other.InstanceRotationPivot &&
+				object.Equals(this.InstanceRotationPivot, other.InstanceRotationPivot) &&
 				this.StepRotation == other.StepRotation &&
 				this.Instances == other.Instances &&
 				this.StartRotation == other.StartRotation &&

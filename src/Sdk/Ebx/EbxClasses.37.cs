@@ -648,7 +648,7 @@ namespace Sdk.Ebx
 			// instances hold equal values compare unequal, while GetHashCode still hashes SyncData
 			// by value.
 			return (
-				this.SyncData == other.SyncData && 
+				object.Equals(this.SyncData, other.SyncData) && 
 				this.TransitionTime == other.TransitionTime && 
 				this.Reaction == other.Reaction);
 		}
@@ -722,7 +722,7 @@ namespace Sdk.Ebx
 			// type overloads the operator. A widget that holds its own copy of equal common data
 			// therefore compares unequal.
 			return (
-				this.CommonWidgetData == other.CommonWidgetData && 
+				object.Equals(this.CommonWidgetData, other.CommonWidgetData) && 
 				this.ReactionTime == other.ReactionTime);
 		}
 

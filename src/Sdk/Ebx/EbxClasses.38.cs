@@ -250,7 +250,7 @@ public class RimeLayerInclusionSettings
         // Lists and the platform object are compared by reference, so two settings with equal
         // contents but separate list or platform instances are unequal. Keep this matched with
         // GetHashCode if either changes.
-        return (object.ReferenceEquals(CustomInclusionCritera, p.CustomInclusionCritera)) && (object.ReferenceEquals(IncludeOnPlatform, p.IncludeOnPlatform)) && (IsCoopLayer == p.IsCoopLayer) && (IsSingleplayerLayer == p.IsSingleplayerLayer) && (IsMultiplayerLayer == p.IsMultiplayerLayer) && (IsNotCoopLayer == p.IsNotCoopLayer);
+        return (object.ReferenceEquals(CustomInclusionCritera, p.CustomInclusionCritera)) && (object.Equals(IncludeOnPlatform, p.IncludeOnPlatform)) && (IsCoopLayer == p.IsCoopLayer) && (IsSingleplayerLayer == p.IsSingleplayerLayer) && (IsMultiplayerLayer == p.IsMultiplayerLayer) && (IsNotCoopLayer == p.IsNotCoopLayer);
     }
 
     public override int GetHashCode()

@@ -556,7 +556,7 @@ namespace Sdk.Ebx
             EnumBlendMapping enumBlendMapping = (EnumBlendMapping) obj;
             // Comparing by reference means a deep copy of BaseMappingData makes the records
             // unequal even when its contents match.
-            if (this.BaseMappingData != (object) enumBlendMapping.BaseMappingData)
+            if (!object.Equals(this.BaseMappingData, enumBlendMapping.BaseMappingData))
             {
                 return false;
             }
@@ -644,7 +644,7 @@ namespace Sdk.Ebx
                 return false;
             }
             EnvironmentLocatorType environmentLocatorType = (EnvironmentLocatorType) obj;
-            if ((object) this.AntAsset != (object) environmentLocatorType.AntAsset)
+            if (!object.Equals(this.AntAsset, environmentLocatorType.AntAsset))
             {
                 return false;
             }

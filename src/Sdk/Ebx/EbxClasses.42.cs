@@ -762,7 +762,7 @@ namespace Sdk.Ebx
             var other = (StrandHairBoxCollider)obj;
             // The casts to object force reference comparison, so no user-defined equality operator
             // on LinearTransform or List is used here.
-            return ((object)Transform == (object)other.Transform) &&
+            return (object.Equals(Transform, other.Transform)) &&
                    ((object)SkinningJointIdsSecondEnd == (object)other.SkinningJointIdsSecondEnd) &&
                    ((object)SkinningJointWeights == (object)other.SkinningJointWeights) &&
                    ((object)SkinningJointWeightsSecondEnd == (object)other.SkinningJointWeightsSecondEnd) &&

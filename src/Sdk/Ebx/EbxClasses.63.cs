@@ -291,7 +291,7 @@ namespace Sdk.Ebx
       // whose Error objects hold identical values but are distinct instances are unequal. The hash
       // below still calls Error.GetHashCode, which is value-based, so equal objects still share a
       // hash.
-      return (((object)Error == (object)d.Error) && ((string)Key == (string)d.Key));
+      return ((object.Equals(Error, d.Error)) && ((string)Key == (string)d.Key));
     }
 
     public override int GetHashCode()

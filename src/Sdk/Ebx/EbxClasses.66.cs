@@ -846,7 +846,7 @@ namespace Sdk.Ebx
 
 			// Relies on RimeEdgeSizes' == operator. If that type does not overload it, this
 			// compares references, and two paddings with equal edges are then unequal.
-			return Padding == d.Padding
+			return object.Equals(Padding, d.Padding)
 			;
 		}
 

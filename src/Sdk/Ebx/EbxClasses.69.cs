@@ -100,9 +100,9 @@ namespace Sdk.Ebx {
 			EcsRimeVectorShapeCornerData d = (EcsRimeVectorShapeCornerData)obj;
 			// Curvature is compared with float ==, so a NaN Curvature makes a record unequal to
 			// itself, and 0.0 equals -0.0.
-			return (object)this.Color == (object)d.Color
-				 && (object)this.Offset == (object)d.Offset
-				 && (object)this.Anchor == (object)d.Anchor
+			return object.Equals(this.Color, d.Color)
+				 && object.Equals(this.Offset, d.Offset)
+				 && object.Equals(this.Anchor, d.Anchor)
 				 && this.SubdivideSegments == d.SubdivideSegments
 				 && this.Curvature == d.Curvature
 				 && this.CornerType == d.CornerType;
@@ -633,10 +633,10 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			EcsRimeViewportScreenDynamicState d = (EcsRimeViewportScreenDynamicState)obj;
-			return (object)this.DisplayRect == (object)d.DisplayRect
-				 && (object)this.WidgetScaledRectSize == (object)d.WidgetScaledRectSize
-				 && (object)this.PlayerViewportRectSize == (object)d.PlayerViewportRectSize
-				 && (object)this.PlayerScaledRectSize == (object)d.PlayerScaledRectSize
+			return object.Equals(this.DisplayRect, d.DisplayRect)
+				 && object.Equals(this.WidgetScaledRectSize, d.WidgetScaledRectSize)
+				 && object.Equals(this.PlayerViewportRectSize, d.PlayerViewportRectSize)
+				 && object.Equals(this.PlayerScaledRectSize, d.PlayerScaledRectSize)
 				 && this.UpdateOrder == d.UpdateOrder
 				 && this.GlobalFadeValue == d.GlobalFadeValue
 				 && this.ScreenDisplayScale == d.ScreenDisplayScale

@@ -663,7 +663,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             EcsViewLoadSlotByNameEvent d = (EcsViewLoadSlotByNameEvent)obj;
-            return (object)this.Params == (object)d.Params;
+            return object.Equals(this.Params, d.Params);
         }
 
         /// <summary>
@@ -828,7 +828,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             EcsViewSystemViewData d = (EcsViewSystemViewData)obj;
-            return (object)this.ViewHandle == (object)d.ViewHandle &&
+            return object.Equals(this.ViewHandle, d.ViewHandle) &&
                    this.TransitionDirection == d.TransitionDirection &&
                    this.TransitionType == d.TransitionType &&
                    this.TransitionState == d.TransitionState;
@@ -879,7 +879,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             EcsViewTransitionInEnd d = (EcsViewTransitionInEnd)obj;
-            return (object)this.ViewHandle == (object)d.ViewHandle;
+            return object.Equals(this.ViewHandle, d.ViewHandle);
         }
 
         public override int GetHashCode() {
@@ -931,7 +931,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             EcsViewTransitionInStart d = (EcsViewTransitionInStart)obj;
-            return (object)this.ViewHandle == (object)d.ViewHandle &&
+            return object.Equals(this.ViewHandle, d.ViewHandle) &&
                    this.TransitionDirection == d.TransitionDirection;
         }
 
@@ -972,7 +972,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             EcsViewTransitionOutEnd d = (EcsViewTransitionOutEnd)obj;
-            return (object)this.ViewHandle == (object)d.ViewHandle;
+            return object.Equals(this.ViewHandle, d.ViewHandle);
         }
 
         public override int GetHashCode() {

@@ -352,7 +352,7 @@ namespace Sdk.Ebx
             if (obj == null || obj is not TacticsDbData)
                 return false;
             var d = (TacticsDbData)obj;
-            return PlayerInBox == d.PlayerInBox &&
+            return object.Equals(PlayerInBox, d.PlayerInBox) &&
                    this.DefensiveDepth.Equals(d.DefensiveDepth) &&
                    this.OffensiveStyle.Equals(d.OffensiveStyle) &&
                    this.DefensiveWidth.Equals(d.DefensiveWidth) &&

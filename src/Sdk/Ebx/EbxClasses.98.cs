@@ -317,7 +317,7 @@ namespace Sdk.Ebx
 			// fields, that is whatever operator those types define.
 			return
 				PitchSetup == o.PitchSetup &&
-				TeamSetupFlags == o.TeamSetupFlags &&
+				object.Equals(TeamSetupFlags, o.TeamSetupFlags) &&
 				SSFSetupFlags == o.SSFSetupFlags &&
 				MatchConfigTypes == o.MatchConfigTypes &&
 				MatchSetupFlags == o.MatchSetupFlags;

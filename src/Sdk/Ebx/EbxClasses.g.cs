@@ -40,7 +40,7 @@ namespace Sdk.Ebx
                 return false;
             }
             GKBridgeSequenceBlendMapDataEvaluation d = (GKBridgeSequenceBlendMapDataEvaluation)obj;
-            return IX == d.IX && IY == d.IY && IZ == d.IZ && (object)Position == (object)d.Position && Evaluation == d.Evaluation;
+            return IX == d.IX && IY == d.IY && IZ == d.IZ && object.Equals(Position, d.Position) && Evaluation == d.Evaluation;
         }
 
         public override int GetHashCode()
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
                 return false;
             }
             GKBridgeSequenceCoverageMap d = (GKBridgeSequenceCoverageMap)obj;
-            return (object)ContactPosition == (object)d.ContactPosition && SeqId == d.SeqId && Mirror == d.Mirror && RawEval == d.RawEval && TouchTime == d.TouchTime;
+            return object.Equals(ContactPosition, d.ContactPosition) && SeqId == d.SeqId && Mirror == d.Mirror && RawEval == d.RawEval && TouchTime == d.TouchTime;
         }
 
         public override int GetHashCode()

@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			EcsApplyDamageEvent o = (EcsApplyDamageEvent)obj;
-			return Damage == o.Damage && DamagedEntityHandle == o.DamagedEntityHandle;
+			return Damage == o.Damage && object.Equals(DamagedEntityHandle, o.DamagedEntityHandle);
 		}
 		public override int GetHashCode() {
 			return unchecked(((-2128831035 * 16777619) ^ Damage.GetHashCode()) * 16777619 ^ DamagedEntityHandle.GetHashCode());

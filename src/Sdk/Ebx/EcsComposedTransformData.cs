@@ -75,7 +75,7 @@ namespace Sdk.Ebx
 			}
 			EcsComposedTransformData other = (EcsComposedTransformData)obj;
 			return ComposedTransform == other.ComposedTransform
-				&& RootScreenHandle == other.RootScreenHandle
+				&& object.Equals(RootScreenHandle, other.RootScreenHandle)
 				&& PivotPoint == other.PivotPoint;
 		}
 

@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
             EcsEmitterParamGlobalComponentState d = (EcsEmitterParamGlobalComponentState)obj;
             // The casts to object make Value compare by reference, so two equal but separate Vec4
             // instances count as different.
-            return (object)Value == d.Value && Parameter == d.Parameter && FieldFlagChanged0 == d.FieldFlagChanged0 && FieldFlagOverride0 == d.FieldFlagOverride0;
+            return object.Equals(Value, d.Value) && Parameter == d.Parameter && FieldFlagChanged0 == d.FieldFlagChanged0 && FieldFlagOverride0 == d.FieldFlagOverride0;
         }
 
         public override int GetHashCode() {

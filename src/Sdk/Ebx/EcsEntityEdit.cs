@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             EcsEntityEdit d = (EcsEntityEdit)obj;
-            return (object)ChildPath == (object)d.ChildPath && (object)ComponentEdits == (object)d.ComponentEdits;
+            return object.Equals(ChildPath, d.ChildPath) && (object)ComponentEdits == (object)d.ComponentEdits;
         }
 
         public override int GetHashCode() {

@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
             }
             EcsEntityEnabledEdit d = (EcsEntityEnabledEdit)obj;
             // ChildPath compares by reference, while EnabledState compares by value.
-            return (object)ChildPath == (object)d.ChildPath && EnabledState == d.EnabledState;
+            return object.Equals(ChildPath, d.ChildPath) && EnabledState == d.EnabledState;
         }
 
         public override int GetHashCode() {

@@ -42,7 +42,7 @@ namespace Sdk.Ebx
             EcsFUTExampleData data = (EcsFUTExampleData) obj;
             // itemAttributes is a List compared with ==, so it matches only when both records
             // share the same list instance; equal contents in two separate lists do not count.
-            return (this.ExampleString == data.ExampleString) && (this.itemName == data.itemName) && (this.itemAttributes == data.itemAttributes) && (this.itemPosition == data.itemPosition) && (this.itemTextColor == data.itemTextColor) && (this.itemClubID == data.itemClubID) && (this.itemOvr == data.itemOvr) && (this.itemType == data.itemType) && (this.itemLevel == data.itemLevel) && (this.itemLeagueID == data.itemLeagueID) && (this.itemNationID == data.itemNationID) && (this.itemRarity == data.itemRarity) && (this.itemPlayerPhotoID == data.itemPlayerPhotoID);
+            return (this.ExampleString == data.ExampleString) && (this.itemName == data.itemName) && (this.itemAttributes == data.itemAttributes) && (this.itemPosition == data.itemPosition) && (object.Equals(this.itemTextColor, data.itemTextColor)) && (this.itemClubID == data.itemClubID) && (this.itemOvr == data.itemOvr) && (this.itemType == data.itemType) && (this.itemLevel == data.itemLevel) && (this.itemLeagueID == data.itemLeagueID) && (this.itemNationID == data.itemNationID) && (this.itemRarity == data.itemRarity) && (this.itemPlayerPhotoID == data.itemPlayerPhotoID);
         }
 
         /// <summary>

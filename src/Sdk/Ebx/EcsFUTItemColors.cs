@@ -82,15 +82,15 @@ namespace Sdk.Ebx
             // Equals and GetHashCode must cover the same members; adding a field to one without
             // the other breaks dictionary and set lookups. ColorRgb comparisons use its ==
             // operator, so they are value comparisons only if ColorRgb defines one.
-            return (this.HeaderTextColor == d.HeaderTextColor) && 
-                   (this.PlayStyleIconColor == d.PlayStyleIconColor) && 
-                   (this.DividersColor == d.DividersColor) && 
-                   (this.AttrTextColor == d.AttrTextColor) && 
-                   (this.ShineColor == d.ShineColor) && 
-                   (this.BackgroundColor == d.BackgroundColor) && 
-                   (this.NameTextColor == d.NameTextColor) && 
-                   (this.FooterTextColor == d.FooterTextColor) && 
-                   (this.PlayStyleTextColor == d.PlayStyleTextColor) && 
+            return (object.Equals(this.HeaderTextColor, d.HeaderTextColor)) && 
+                   (object.Equals(this.PlayStyleIconColor, d.PlayStyleIconColor)) && 
+                   (object.Equals(this.DividersColor, d.DividersColor)) && 
+                   (object.Equals(this.AttrTextColor, d.AttrTextColor)) && 
+                   (object.Equals(this.ShineColor, d.ShineColor)) && 
+                   (object.Equals(this.BackgroundColor, d.BackgroundColor)) && 
+                   (object.Equals(this.NameTextColor, d.NameTextColor)) && 
+                   (object.Equals(this.FooterTextColor, d.FooterTextColor)) && 
+                   (object.Equals(this.PlayStyleTextColor, d.PlayStyleTextColor)) && 
                    (this.IsLightBackground == d.IsLightBackground);
         }
 

@@ -770,7 +770,7 @@ namespace Sdk.Ebx {
                             && (this.DynamicEmbellishment == o.DynamicEmbellishment)) 
                             && (this.ClubAbbr == o.ClubAbbr)) 
                             && (this.BestAttrIsKeyAttrVec == o.BestAttrIsKeyAttrVec)) 
-                            && (this.ItemColors == o.ItemColors)) 
+                            && (object.Equals(this.ItemColors, o.ItemColors))) 
                             && (this.ItemRarity == o.ItemRarity)) 
                             && (this.ItemLeagueID == o.ItemLeagueID)) 
                             && (this.CurrentView == o.CurrentView)) 

@@ -89,7 +89,7 @@ namespace Sdk.Ebx
                 return false;
             }
             var instance = (EcsPartStateChangedEvent)obj;
-            return OldPartState == instance.OldPartState && DamageDone == instance.DamageDone && Part == instance.Part && NewPartState == instance.NewPartState;
+            return object.Equals(OldPartState, instance.OldPartState) && DamageDone == instance.DamageDone && object.Equals(Part, instance.Part) && object.Equals(NewPartState, instance.NewPartState);
         }
 
         /// <summary>

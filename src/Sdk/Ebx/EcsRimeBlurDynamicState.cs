@@ -139,7 +139,7 @@ namespace Sdk.Ebx
 			// Vector and handle members match only when both states hold the same instance, while
 			// the pointer and flag bytes compare by value.
 			return 
-				ReferenceEquals(BlurSettings, d.BlurSettings)
+				object.Equals(BlurSettings, d.BlurSettings)
 				 && BlurTexture == d.BlurTexture
 				 && FieldFlagChanged0 == d.FieldFlagChanged0
 				 && FieldFlagTeleported0 == d.FieldFlagTeleported0

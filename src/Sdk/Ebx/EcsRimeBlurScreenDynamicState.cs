@@ -99,7 +99,7 @@ namespace Sdk.Ebx
 			EcsRimeBlurScreenDynamicState d = (EcsRimeBlurScreenDynamicState)obj;
 			// The mapping and the handle match only by instance; the flag bytes compare by value.
 			return 
-				ReferenceEquals(TextureViewportMapping, d.TextureViewportMapping)
+				object.Equals(TextureViewportMapping, d.TextureViewportMapping)
 				 && FieldFlagChanged0 == d.FieldFlagChanged0
 				 && FieldFlagTeleported0 == d.FieldFlagTeleported0
 				 && ReferenceEquals(ScreenHandle, d.ScreenHandle)

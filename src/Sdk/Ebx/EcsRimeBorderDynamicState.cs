@@ -237,9 +237,9 @@ namespace Sdk.Ebx
 			// Vectors match only when both hold the same instance; the floats use exact ==, so NaN
 			// never equals itself.
 			return 
-				ReferenceEquals(EndColor, d.EndColor)
-				 && ReferenceEquals(StartColor, d.StartColor)
-				 && ReferenceEquals(Offset, d.Offset)
+				object.Equals(EndColor, d.EndColor)
+				 && object.Equals(StartColor, d.StartColor)
+				 && object.Equals(Offset, d.Offset)
 				 && Thickness == d.Thickness
 				 && Direction == d.Direction
 				 && Alignment == d.Alignment

@@ -62,7 +62,7 @@ namespace Sdk.Ebx
 			// Padding matches only when both hold the same instance; FlowDirection compares by
 			// value.
 			return 
-				ReferenceEquals(Padding, d.Padding)
+				object.Equals(Padding, d.Padding)
 				 && FlowDirection == d.FlowDirection
 			;
 		}

@@ -127,11 +127,11 @@ namespace Sdk.Ebx
             EcsRimeEditorScreenDynamicState other = ((EcsRimeEditorScreenDynamicState)(obj));
             // The comparison short-circuits at the first differing member. Reordering the terms
             // does not change the result.
-            return ((object.ReferenceEquals(this.PanZoomTransform, other.PanZoomTransform) && 
-                (object.ReferenceEquals(this.DisplayRect, other.DisplayRect) && 
-                (object.ReferenceEquals(this.PlayerViewportRectSize, other.PlayerViewportRectSize) && 
-                (object.ReferenceEquals(this.WidgetScaledRectSize, other.WidgetScaledRectSize) && 
-                (object.ReferenceEquals(this.PlayerScaledRectSize, other.PlayerScaledRectSize) && 
+            return ((object.Equals(this.PanZoomTransform, other.PanZoomTransform) && 
+                (object.Equals(this.DisplayRect, other.DisplayRect) && 
+                (object.Equals(this.PlayerViewportRectSize, other.PlayerViewportRectSize) && 
+                (object.Equals(this.WidgetScaledRectSize, other.WidgetScaledRectSize) && 
+                (object.Equals(this.PlayerScaledRectSize, other.PlayerScaledRectSize) && 
                 (this.GlobalFadeValue == other.GlobalFadeValue && 
                 (this.ScreenDisplayScale == other.ScreenDisplayScale && 
                 (this.UpdateOrder.Equals(other.UpdateOrder) && 

@@ -57,8 +57,8 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			EcsRimeLayoutStateStreamDatum d = (EcsRimeLayoutStateStreamDatum)obj;
-			return (object)this.Position == (object)d.Position
-			 && (object)this.Size == (object)d.Size
+			return object.Equals(this.Position, d.Position)
+			 && object.Equals(this.Size, d.Size)
 			 && this.PreviousIndex == d.PreviousIndex
 			 && this.FieldFlagTeleported0 == d.FieldFlagTeleported0
 			 && this.Visible == d.Visible;

@@ -92,7 +92,7 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			EcsRimeLegacyStackLayoutGroupDynamicData d = (EcsRimeLegacyStackLayoutGroupDynamicData)obj;
-			return (object)this.Padding == (object)d.Padding
+			return object.Equals(this.Padding, d.Padding)
 			 && this.FlowDirection == d.FlowDirection
 			 && this.SpaceDistribution == d.SpaceDistribution
 			 && this.Orientation == d.Orientation

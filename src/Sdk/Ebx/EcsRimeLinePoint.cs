@@ -48,8 +48,8 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			EcsRimeLinePoint d = (EcsRimeLinePoint)obj;
-			return (object)this.Color == (object)d.Color
-			 && (object)this.Point == (object)d.Point
+			return object.Equals(this.Color, d.Color)
+			 && object.Equals(this.Point, d.Point)
 			 && this.Curvature == d.Curvature
 			 && this.CornerType == d.CornerType;
 		}

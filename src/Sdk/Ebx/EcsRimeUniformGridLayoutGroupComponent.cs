@@ -211,17 +211,17 @@ namespace Sdk.Ebx {
 			// equal produce equal hash codes. A property added to one method must be added to the
 			// other.
 			return
-				(Padding == d.Padding) &&
-				(ColumnSizing == d.ColumnSizing) &&
-				(RowCount == d.RowCount) &&
-				(ColumnCount == d.ColumnCount) &&
-				(RowSizing == d.RowSizing) &&
+				(object.Equals(Padding, d.Padding)) &&
+				(object.Equals(ColumnSizing, d.ColumnSizing)) &&
+				(object.Equals(RowCount, d.RowCount)) &&
+				(object.Equals(ColumnCount, d.ColumnCount)) &&
+				(object.Equals(RowSizing, d.RowSizing)) &&
 				(FillMode == d.FillMode) &&
 				(ColumnSpacing == d.ColumnSpacing) &&
-				(ColumnDistribution == d.ColumnDistribution) &&
+				(object.Equals(ColumnDistribution, d.ColumnDistribution)) &&
 				(RowSpacing == d.RowSpacing) &&
 				(RowDirection == d.RowDirection) &&
-				(RowDistribution == d.RowDistribution) &&
+				(object.Equals(RowDistribution, d.RowDistribution)) &&
 				(ColumnDirection == d.ColumnDirection);
 		}
 

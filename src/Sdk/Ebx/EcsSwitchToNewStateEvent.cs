@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         return false;
       }
       var other = (EcsSwitchToNewStateEvent)obj;
-      return ReferenceEquals(NewPartState, other.NewPartState)
+      return object.Equals(NewPartState, other.NewPartState)
           && DestroyPart == other.DestroyPart;
     }
 

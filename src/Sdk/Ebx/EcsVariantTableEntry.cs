@@ -104,7 +104,7 @@ namespace Sdk.Ebx
             EcsVariantTableEntry d = (EcsVariantTableEntry)obj;
             // A copied entry with an equal but separate InstanceReference therefore compares
             // unequal even when every other field matches.
-            return (InstantiatedPrefab == d.InstantiatedPrefab && VariantEdit == d.VariantEdit && (object)InstantiatedSourcePrefab == d.InstantiatedSourcePrefab && (uint)EntityIndex == (uint)d.EntityIndex && (System.Boolean)InstantiatedSourcePrefabIsVariant == (System.Boolean)d.InstantiatedSourcePrefabIsVariant);
+            return (InstantiatedPrefab == d.InstantiatedPrefab && VariantEdit == d.VariantEdit && object.Equals(InstantiatedSourcePrefab, d.InstantiatedSourcePrefab) && (uint)EntityIndex == (uint)d.EntityIndex && (System.Boolean)InstantiatedSourcePrefabIsVariant == (System.Boolean)d.InstantiatedSourcePrefabIsVariant);
         }
 
         public override int GetHashCode()

@@ -41,7 +41,7 @@ namespace Sdk.Ebx
             EcsViewTransitionOutStart val = (EcsViewTransitionOutStart)obj;
             // Uses == on EcsEntityHandle, which compares by reference unless that type overloads
             // the operator.
-            return ViewHandle == val.ViewHandle && TransitionDirection == val.TransitionDirection;
+            return object.Equals(ViewHandle, val.ViewHandle) && TransitionDirection == val.TransitionDirection;
         }
 
         public override int GetHashCode()

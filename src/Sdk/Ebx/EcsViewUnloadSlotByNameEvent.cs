@@ -30,7 +30,7 @@ namespace Sdk.Ebx
             EcsViewUnloadSlotByNameEvent val = (EcsViewUnloadSlotByNameEvent)obj;
             // Uses == on Params, which compares references unless an operator is defined, so it
             // does not call UnloadSlotByNameParams.Equals.
-            return Params == val.Params;
+            return object.Equals(Params, val.Params);
         }
 
         public override int GetHashCode()

@@ -233,7 +233,7 @@ namespace Sdk.Ebx {
 			// Lists and Function, a plain class, are compared by reference identity with ==, so
 			// two entries holding equal but separate lists are not equal; the EventType record,
 			// pointer refs, Guid and ObserverType compare by value.
-			return (Function == d.Function) && (EventType == d.EventType) && (RequiredCapabilities == d.RequiredCapabilities) && (ExecutionDescriptor == d.ExecutionDescriptor) && (UpdatePass == d.UpdatePass) && (Realms == d.Realms) && ((Guid == d.Guid)) && (this.ObserverType == d.ObserverType);
+			return (object.Equals(Function, d.Function)) && (EventType == d.EventType) && (RequiredCapabilities == d.RequiredCapabilities) && (ExecutionDescriptor == d.ExecutionDescriptor) && (UpdatePass == d.UpdatePass) && (Realms == d.Realms) && ((Guid == d.Guid)) && (this.ObserverType == d.ObserverType);
 		}
 
 		public override int GetHashCode() {

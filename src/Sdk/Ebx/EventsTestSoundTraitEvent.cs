@@ -63,7 +63,7 @@ namespace Sdk.Ebx
             {
                 return false;
             }
-            return ReferenceEquals(this.VectorValue, other.VectorValue) && this.DoubleValue == other.DoubleValue && this.__LastTriggered == other.__LastTriggered && this.FloatValue == other.FloatValue;
+            return object.Equals(this.VectorValue, other.VectorValue) && this.DoubleValue == other.DoubleValue && this.__LastTriggered == other.__LastTriggered && this.FloatValue == other.FloatValue;
         }
 
         /// <summary>

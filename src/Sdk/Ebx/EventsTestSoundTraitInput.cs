@@ -52,7 +52,7 @@ namespace Sdk.Ebx
             {
                 return false;
             }
-            return ReferenceEquals(this.Event1, other.Event1) && ReferenceEquals(this.Event0, other.Event0);
+            return object.Equals(this.Event1, other.Event1) && object.Equals(this.Event0, other.Event0);
         }
 
         /// <summary>

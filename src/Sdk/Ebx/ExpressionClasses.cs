@@ -243,7 +243,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             var __o = ((ExpressionPropertyData)(obj));
-            return PortType == __o.PortType && (object)GraphPortRegister == (object)__o.GraphPortRegister && PropertyNameHash == __o.PropertyNameHash && IsReference == __o.IsReference;
+            return PortType == __o.PortType && object.Equals(GraphPortRegister, __o.GraphPortRegister) && PropertyNameHash == __o.PropertyNameHash && IsReference == __o.IsReference;
         }
 
         /// <summary>

@@ -142,7 +142,7 @@ namespace Sdk.Ebx
                             && (this.SchematicsInstance == cAsset.SchematicsInstance)) 
                             && (this.PayloadType == cAsset.PayloadType)) 
                             && (this.Realm == cAsset.Realm)) 
-                            && (this.DispatcherOffset == cAsset.DispatcherOffset)) 
+                            && (object.Equals(this.DispatcherOffset, cAsset.DispatcherOffset))) 
                             && (this.CallbackFieldHash == cAsset.CallbackFieldHash)) 
                             && (this.IsInvalid == cAsset.IsInvalid));
         }

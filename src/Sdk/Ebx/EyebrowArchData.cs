@@ -53,7 +53,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			EyebrowArchData eyebrowArchData = (EyebrowArchData)obj;
-			if (Data == eyebrowArchData.Data)
+			if (object.Equals(Data, eyebrowArchData.Data))
 			{
 				return ArchType == eyebrowArchData.ArchType;
 			}

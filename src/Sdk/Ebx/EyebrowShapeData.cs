@@ -52,7 +52,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			EyebrowShapeData eyebrowShapeData = (EyebrowShapeData)obj;
-			if (Data == eyebrowShapeData.Data)
+			if (object.Equals(Data, eyebrowShapeData.Data))
 			{
 				return ShapeType == eyebrowShapeData.ShapeType;
 			}

@@ -87,7 +87,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			FacePoser4JointData facePoser4JointData = (FacePoser4JointData)obj;
-			if ((object)Offset != (object)facePoser4JointData.Offset)
+			if (!object.Equals(Offset, facePoser4JointData.Offset))
 			{
 				return false;
 			}

@@ -66,7 +66,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			FacePoser4OffsetJointData facePoser4OffsetJointData = (FacePoser4OffsetJointData)obj;
-			if ((object)InverseBindPose == (object)facePoser4OffsetJointData.InverseBindPose && (object)Local == (object)facePoser4OffsetJointData.Local)
+			if (object.Equals(InverseBindPose, facePoser4OffsetJointData.InverseBindPose) && object.Equals(Local, facePoser4OffsetJointData.Local))
 			{
 				return Index == facePoser4OffsetJointData.Index;
 			}

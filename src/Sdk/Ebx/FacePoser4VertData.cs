@@ -52,7 +52,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			FacePoser4VertData facePoser4VertData = (FacePoser4VertData)obj;
-			if ((object)Weight == (object)facePoser4VertData.Weight)
+			if (object.Equals(Weight, facePoser4VertData.Weight))
 			{
 				return VertId == facePoser4VertData.VertId;
 			}

@@ -29,7 +29,7 @@ namespace Sdk.Ebx
             FailedShotInfo info = (FailedShotInfo) obj;
             // ShooterId and ClockTime are compared with ==. For a class that does not define ==,
             // that compares references, not contents.
-            return ((this.ShooterId == info.ShooterId) && (this.ClockTime == info.ClockTime)) && (this.Flags == info.Flags);
+            return ((object.Equals(this.ShooterId, info.ShooterId)) && (object.Equals(this.ClockTime, info.ClockTime))) && (this.Flags == info.Flags);
         }
 
         /// <summary>

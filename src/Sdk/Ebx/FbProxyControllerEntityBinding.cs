@@ -107,7 +107,7 @@ namespace Sdk.Ebx
             }
 
             FbProxyControllerEntityBinding d = (FbProxyControllerEntityBinding)obj;
-            return (object)BlendOutTime == (object)d.BlendOutTime && (object)Trigger == (object)d.Trigger && (object)Stop == (object)d.Stop && (object)BlendInTime == (object)d.BlendInTime;
+            return object.Equals(BlendOutTime, d.BlendOutTime) && object.Equals(Trigger, d.Trigger) && object.Equals(Stop, d.Stop) && object.Equals(BlendInTime, d.BlendInTime);
         }
 
         /// <summary>

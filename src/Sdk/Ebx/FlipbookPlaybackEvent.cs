@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			FlipbookPlaybackEvent flipbookPlaybackEvent = (FlipbookPlaybackEvent)obj;
-			return this.EntityHandle == flipbookPlaybackEvent.EntityHandle && this.FlipbookState == flipbookPlaybackEvent.FlipbookState;
+			return object.Equals(this.EntityHandle, flipbookPlaybackEvent.EntityHandle) && this.FlipbookState == flipbookPlaybackEvent.FlipbookState;
 		}
 
 		public override int GetHashCode()

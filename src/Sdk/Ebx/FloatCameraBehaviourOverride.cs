@@ -48,7 +48,7 @@ namespace Sdk.Ebx
             FloatCameraBehaviourOverride other = (FloatCameraBehaviourOverride)obj;
             // The cast to object makes this a reference comparison: two overrides holding separate
             // but equal DynamicCameraFloat values are not equal.
-            return (object)Value == (object)other.Value && PropertyId == other.PropertyId;
+            return object.Equals(Value, other.Value) && PropertyId == other.PropertyId;
         }
 
         public override int GetHashCode()

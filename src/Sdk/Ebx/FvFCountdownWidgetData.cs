@@ -38,7 +38,7 @@ namespace Sdk.Ebx
             // CommonWidgetData is compared by reference, so two equal-content copies count as
             // unequal.
             return 
-                ((object)CommonWidgetData == (object)val2.CommonWidgetData) &&
+                (object.Equals(CommonWidgetData, val2.CommonWidgetData)) &&
                 (CountNumber == val2.CountNumber) &&
                 (CountdownType == val2.CountdownType);
         }

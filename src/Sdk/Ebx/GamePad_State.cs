@@ -127,8 +127,8 @@ namespace Sdk.Ebx {
             return ((((((this.Id == val.Id)
                         && (this.CameraHeading == val.CameraHeading))
                         && (this.ButtonState == val.ButtonState))
-                        && (this.LeftStick == val.LeftStick))
-                        && (this.RightStick == val.RightStick))
+                        && (object.Equals(this.LeftStick, val.LeftStick)))
+                        && (object.Equals(this.RightStick, val.RightStick)))
                         && ((this.RightTrigger == val.RightTrigger)
                         && (this.LeftTrigger == val.LeftTrigger)));
         }

@@ -180,8 +180,8 @@ namespace Sdk.Ebx
 			// Data and Coord are compared with ==, which for these classes is reference equality,
 			// so copies of a cell compare unequal.
 			return
-				this.Data == o.Data &&
-				this.Coord == o.Coord &&
+				object.Equals(this.Data, o.Data) &&
+				object.Equals(this.Coord, o.Coord) &&
 				this.StreamingFlags == o.StreamingFlags;
 		}
 

@@ -217,7 +217,7 @@ namespace Sdk.Ebx
             // VisualConfig is compared with ==, which for a class without an operator overload is
             // reference equality. Two descriptions with equal but separately created configs
             // compare unequal while their hash may still match.
-            return (this.VisualConfig == o.VisualConfig) &&
+            return (object.Equals(this.VisualConfig, o.VisualConfig)) &&
                 (this.AvatarHeadVariation == o.AvatarHeadVariation) &&
                 (this.UniqueAssetId == o.UniqueAssetId) &&
                 (this.Variation == o.Variation) &&

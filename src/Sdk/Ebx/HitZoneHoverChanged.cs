@@ -47,7 +47,7 @@ namespace Sdk.Ebx
                 return false;
             }
             HitZoneHoverChanged other = (HitZoneHoverChanged)obj;
-            return ReferenceEquals(SourceEntity, other.SourceEntity) && PlayerId == other.PlayerId && Hovered == other.Hovered;
+            return object.Equals(SourceEntity, other.SourceEntity) && PlayerId == other.PlayerId && Hovered == other.Hovered;
         }
 
         public override int GetHashCode()

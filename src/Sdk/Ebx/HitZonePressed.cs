@@ -40,7 +40,7 @@ namespace Sdk.Ebx
             HitZonePressed other = (HitZonePressed)obj;
             // Null or a non-HitZonePressed gives false. SourceEntity is tested with
             // ReferenceEquals, PlayerId with ==.
-            return ReferenceEquals(SourceEntity, other.SourceEntity) && PlayerId == other.PlayerId;
+            return object.Equals(SourceEntity, other.SourceEntity) && PlayerId == other.PlayerId;
         }
 
         public override int GetHashCode()

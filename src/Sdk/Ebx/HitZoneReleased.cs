@@ -58,7 +58,7 @@ namespace Sdk.Ebx
             HitZoneReleased other = (HitZoneReleased)obj;
             // A NaN PressedTime never equals itself, so such a record is unequal to itself. Equals
             // and GetHashCode cover the same four fields in the same order.
-            return ReferenceEquals(SourceEntity, other.SourceEntity) && PressedTime == other.PressedTime && PlayerId == other.PlayerId && ReleasedInside == other.ReleasedInside;
+            return object.Equals(SourceEntity, other.SourceEntity) && PressedTime == other.PressedTime && PlayerId == other.PlayerId && ReleasedInside == other.ReleasedInside;
         }
 
         public override int GetHashCode()

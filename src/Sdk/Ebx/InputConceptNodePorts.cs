@@ -59,7 +59,7 @@ namespace Sdk.Ebx
 			}
 
 			InputConceptNodePorts _InputConceptNodePorts = (InputConceptNodePorts)obj;
-			return (WentUpPort == _InputConceptNodePorts.WentUpPort) && (IsDownPort == _InputConceptNodePorts.IsDownPort) && (LevelPort == _InputConceptNodePorts.LevelPort) && (EnabledPort == _InputConceptNodePorts.EnabledPort) && (WentDownPort == _InputConceptNodePorts.WentDownPort) && (Identifier == _InputConceptNodePorts.Identifier);
+			return (object.Equals(WentUpPort, _InputConceptNodePorts.WentUpPort)) && (object.Equals(IsDownPort, _InputConceptNodePorts.IsDownPort)) && (object.Equals(LevelPort, _InputConceptNodePorts.LevelPort)) && (object.Equals(EnabledPort, _InputConceptNodePorts.EnabledPort)) && (object.Equals(WentDownPort, _InputConceptNodePorts.WentDownPort)) && (Identifier == _InputConceptNodePorts.Identifier);
 		}
 
 		/// <summary>

@@ -25,8 +25,8 @@ namespace Sdk.Ebx {
             JointTransformProxy d = ((JointTransformProxy)(obj));
             // T and Q are compared by reference after boxing, not by their contents, so two
             // proxies built apart can differ even with equal components.
-            return ((((object)this.T == (object)d.T) 
-                        && ((object)this.Q == (object)d.Q))
+            return (((object.Equals(this.T, d.T)) 
+                        && (object.Equals(this.Q, d.Q)))
                         && (this.ScaleRegion == d.ScaleRegion));
         }
         

@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
         return false;
       }
       JuegoBall d = (JuegoBall)obj;
-      return (object)LaunchData == (object)d.LaunchData && (object)Steps == (object)d.Steps && BallId == d.BallId;
+      return object.Equals(LaunchData, d.LaunchData) && (object)Steps == (object)d.Steps && BallId == d.BallId;
     }
 
     public override int GetHashCode()

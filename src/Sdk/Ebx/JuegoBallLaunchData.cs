@@ -93,7 +93,7 @@ namespace Sdk.Ebx {
         return false;
       }
       JuegoBallLaunchData d = (JuegoBallLaunchData)obj;
-      return (object)RandomRange == (object)d.RandomRange && (object)Velocity == (object)d.Velocity && (object)PassData == (object)d.PassData && (object)TouchData == (object)d.TouchData && FieldFlagChanged0 == d.FieldFlagChanged0;
+      return object.Equals(RandomRange, d.RandomRange) && object.Equals(Velocity, d.Velocity) && object.Equals(PassData, d.PassData) && object.Equals(TouchData, d.TouchData) && FieldFlagChanged0 == d.FieldFlagChanged0;
     }
 
     public override int GetHashCode()

@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
         return false;
       }
       JuegoBallLaunchRandomData d = (JuegoBallLaunchRandomData)obj;
-      return (object)Range == (object)d.Range && FieldFlagChanged0 == d.FieldFlagChanged0;
+      return object.Equals(Range, d.Range) && FieldFlagChanged0 == d.FieldFlagChanged0;
     }
 
     public override int GetHashCode()

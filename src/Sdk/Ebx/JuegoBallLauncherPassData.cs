@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
         return false;
       }
       JuegoBallLauncherPassData d = (JuegoBallLauncherPassData)obj;
-      return (object)TargetPosition == (object)d.TargetPosition && (object)PassReceiverId == (object)d.PassReceiverId && PassType == d.PassType && FieldFlagChanged0 == d.FieldFlagChanged0;
+      return object.Equals(TargetPosition, d.TargetPosition) && object.Equals(PassReceiverId, d.PassReceiverId) && PassType == d.PassType && FieldFlagChanged0 == d.FieldFlagChanged0;
     }
 
     /// <summary>

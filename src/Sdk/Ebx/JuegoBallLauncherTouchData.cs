@@ -115,7 +115,7 @@ namespace Sdk.Ebx {
         return false;
       }
       JuegoBallLauncherTouchData d = (JuegoBallLauncherTouchData)obj;
-      return (object)SourceActorId == (object)d.SourceActorId && HoldType == d.HoldType && BallTouchAnimType == d.BallTouchAnimType && BallTouchType == d.BallTouchType && BallTouchTrajectoryType == d.BallTouchTrajectoryType && FieldFlagChanged0 == d.FieldFlagChanged0;
+      return object.Equals(SourceActorId, d.SourceActorId) && HoldType == d.HoldType && BallTouchAnimType == d.BallTouchAnimType && BallTouchType == d.BallTouchType && BallTouchTrajectoryType == d.BallTouchTrajectoryType && FieldFlagChanged0 == d.FieldFlagChanged0;
     }
 
     /// <summary>

@@ -80,7 +80,7 @@ namespace Sdk.Ebx {
         return false;
       }
       JuegoBallLauncherVelocityData d = (JuegoBallLauncherVelocityData)obj;
-      return (object)Position == (object)d.Position && (object)LinearVelocity == (object)d.LinearVelocity && (object)AngularVelocity == (object)d.AngularVelocity && FieldFlagChanged0 == d.FieldFlagChanged0;
+      return object.Equals(Position, d.Position) && object.Equals(LinearVelocity, d.LinearVelocity) && object.Equals(AngularVelocity, d.AngularVelocity) && FieldFlagChanged0 == d.FieldFlagChanged0;
     }
 
     public override int GetHashCode()

@@ -134,7 +134,7 @@ namespace Sdk.Ebx
             }
 
             JuegoStep_FreeMove t = (JuegoStep_FreeMove)obj;
-            return this.ForceLookAtActorId == t.ForceLookAtActorId && this.Urgency == t.Urgency && this.GamePadState == t.GamePadState && this.FieldFlagChanged0 == t.FieldFlagChanged0 && this.IsNormalHintPriority == t.IsNormalHintPriority && this.ShouldOverrideUrgency == t.ShouldOverrideUrgency;
+            return object.Equals(this.ForceLookAtActorId, t.ForceLookAtActorId) && this.Urgency == t.Urgency && object.Equals(this.GamePadState, t.GamePadState) && this.FieldFlagChanged0 == t.FieldFlagChanged0 && this.IsNormalHintPriority == t.IsNormalHintPriority && this.ShouldOverrideUrgency == t.ShouldOverrideUrgency;
         }
 
         /// <summary>

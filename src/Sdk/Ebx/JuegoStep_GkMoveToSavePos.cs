@@ -150,7 +150,7 @@ namespace Sdk.Ebx
             }
 
             JuegoStep_GkMoveToSavePos t = (JuegoStep_GkMoveToSavePos)obj;
-            return this.Position == t.Position && this.Urgency == t.Urgency && this.TargetSpeed == t.TargetSpeed && this.TargetTime == t.TargetTime && this.GamePadState == t.GamePadState && this.ShouldOverrideUrgency == t.ShouldOverrideUrgency && this.IsNormalHintPriority == t.IsNormalHintPriority;
+            return this.Position == t.Position && this.Urgency == t.Urgency && this.TargetSpeed == t.TargetSpeed && this.TargetTime == t.TargetTime && object.Equals(this.GamePadState, t.GamePadState) && this.ShouldOverrideUrgency == t.ShouldOverrideUrgency && this.IsNormalHintPriority == t.IsNormalHintPriority;
         }
 
         /// <summary>

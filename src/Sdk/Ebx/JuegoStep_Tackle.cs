@@ -48,7 +48,7 @@ public class JuegoStep_Tackle
         // GamePadState is compared with ==, so equality follows whatever that operator means for
         // GamePad_State.
         return Urgency == other.Urgency
-            && GamePadState == other.GamePadState
+            && object.Equals(GamePadState, other.GamePadState)
             && IsNormalHintPriority == other.IsNormalHintPriority
             && ShouldOverrideUrgency == other.ShouldOverrideUrgency;
     }

@@ -56,7 +56,7 @@ public class JuegoStep_Trap
         // unequal.
         return Urgency == other.Urgency
             && SkillMoveType == other.SkillMoveType
-            && GamePadState == other.GamePadState
+            && object.Equals(GamePadState, other.GamePadState)
             && ShouldOverrideUrgency == other.ShouldOverrideUrgency
             && IsNormalHintPriority == other.IsNormalHintPriority;
     }

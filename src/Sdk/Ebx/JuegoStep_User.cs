@@ -122,7 +122,7 @@ public class JuegoStep_User
         }
         // UserId is compared with ==, which for a class without an operator overload is reference
         // identity, so two steps holding separate but equal UserId objects compare unequal here.
-        return UserId == other.UserId
+        return object.Equals(UserId, other.UserId)
             && PlayerSwitchAssistantType == other.PlayerSwitchAssistantType
             && RightStickSwitchingType == other.RightStickSwitchingType
             && DefendingSwitchingType == other.DefendingSwitchingType

@@ -128,7 +128,7 @@ public class JuegoStep_UserPad
             && JuegoSwitchType == other.JuegoSwitchType
             && ShotAssistantType == other.ShotAssistantType
             && RightStickSwitchingType == other.RightStickSwitchingType
-            && InputContainer == other.InputContainer
+            && object.Equals(InputContainer, other.InputContainer)
             && IsNormalHintPriority == other.IsNormalHintPriority
             && ShowIndicator == other.ShowIndicator
             && ShouldOverrideUrgency == other.ShouldOverrideUrgency;

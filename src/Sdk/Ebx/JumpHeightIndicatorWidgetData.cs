@@ -35,7 +35,7 @@ namespace Sdk.Ebx
             }
             var classType = (JumpHeightIndicatorWidgetData)obj;
 
-            return CommonWidgetData == classType.CommonWidgetData && JumpHeight == classType.JumpHeight;
+            return object.Equals(CommonWidgetData, classType.CommonWidgetData) && JumpHeight == classType.JumpHeight;
         }
 
         public override int GetHashCode()

@@ -85,7 +85,7 @@ namespace Sdk.Ebx
                 return false;
             }
             KitSelectPlacement b = (KitSelectPlacement)obj;
-            return AwayIdlingPos == b.AwayIdlingPos && HomeKitSelectionPos == b.HomeKitSelectionPos && HomeIdlingPos == b.HomeIdlingPos && AwayKitSelectionPos == b.AwayKitSelectionPos && UseCrossFadeOnIdleSwitch == b.UseCrossFadeOnIdleSwitch;
+            return object.Equals(AwayIdlingPos, b.AwayIdlingPos) && object.Equals(HomeKitSelectionPos, b.HomeKitSelectionPos) && object.Equals(HomeIdlingPos, b.HomeIdlingPos) && object.Equals(AwayKitSelectionPos, b.AwayKitSelectionPos) && UseCrossFadeOnIdleSwitch == b.UseCrossFadeOnIdleSwitch;
         }
 
         /// <summary>

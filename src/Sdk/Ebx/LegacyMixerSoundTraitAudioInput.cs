@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
             LegacyMixerSoundTraitAudioInput d = (LegacyMixerSoundTraitAudioInput)obj;
             // MixerInstance is compared with (object) casts. That is a reference comparison, so
             // two separate handles with the same value do not count as equal here.
-            return Mixer == d.Mixer && (object)MixerInstance == d.MixerInstance;
+            return Mixer == d.Mixer && object.Equals(MixerInstance, d.MixerInstance);
         }
         public override int GetHashCode() {
             return (unchecked(-2128831035 * 16777619) ^ Mixer.GetHashCode()) * 16777619 ^ MixerInstance.GetHashCode();

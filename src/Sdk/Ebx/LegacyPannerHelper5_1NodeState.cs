@@ -133,7 +133,7 @@ namespace Sdk.Ebx {
             // The five Vec3 fields are compared by reference through the (object) casts. The
             // floats and the bool are compared by value. For floats, == treats NaN as unequal to
             // itself, so a state holding NaN is never equal to itself.
-            return (object)SourceLeftPosition == (object)d.SourceLeftPosition && (object)SourceCenterPosition == (object)d.SourceCenterPosition && (object)SourceRightPosition == (object)d.SourceRightPosition && (object)SourceBackLeftPosition == (object)d.SourceBackLeftPosition && (object)SourceBackRightPosition == (object)d.SourceBackRightPosition && BleedMinDistance == d.BleedMinDistance && BleedMaxDistance == d.BleedMaxDistance && Is2D == d.Is2D;
+            return object.Equals(SourceLeftPosition, d.SourceLeftPosition) && object.Equals(SourceCenterPosition, d.SourceCenterPosition) && object.Equals(SourceRightPosition, d.SourceRightPosition) && object.Equals(SourceBackLeftPosition, d.SourceBackLeftPosition) && object.Equals(SourceBackRightPosition, d.SourceBackRightPosition) && BleedMinDistance == d.BleedMinDistance && BleedMaxDistance == d.BleedMaxDistance && Is2D == d.Is2D;
         }
         /// <summary>
         /// This is the FNV chain over eight fields: each step is (previous * 16777619) ^ fieldHash,

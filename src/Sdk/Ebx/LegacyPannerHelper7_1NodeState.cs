@@ -158,7 +158,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             LegacyPannerHelper7_1NodeState d = (LegacyPannerHelper7_1NodeState)obj;
-            return (object)SourceCenterPosition == (object)d.SourceCenterPosition && (object)SourceFarBackRightPosition == (object)d.SourceFarBackRightPosition && (object)SourceLeftPosition == (object)d.SourceLeftPosition && (object)SourceBackRightPosition == (object)d.SourceBackRightPosition && (object)SourceRightPosition == (object)d.SourceRightPosition && (object)SourceBackLeftPosition == (object)d.SourceBackLeftPosition && (object)SourceFarBackLeftPosition == (object)d.SourceFarBackLeftPosition && BleedMaxDistance == d.BleedMaxDistance && BleedMinDistance == d.BleedMinDistance && Is2D == d.Is2D;
+            return object.Equals(SourceCenterPosition, d.SourceCenterPosition) && object.Equals(SourceFarBackRightPosition, d.SourceFarBackRightPosition) && object.Equals(SourceLeftPosition, d.SourceLeftPosition) && object.Equals(SourceBackRightPosition, d.SourceBackRightPosition) && object.Equals(SourceRightPosition, d.SourceRightPosition) && object.Equals(SourceBackLeftPosition, d.SourceBackLeftPosition) && object.Equals(SourceFarBackLeftPosition, d.SourceFarBackLeftPosition) && BleedMaxDistance == d.BleedMaxDistance && BleedMinDistance == d.BleedMinDistance && Is2D == d.Is2D;
         }
 
         /// <summary>

@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             LegacyPannerHelperBaseChannels d = (LegacyPannerHelperBaseChannels)obj;
-            return (object)SourceLeftPosition == (object)d.SourceLeftPosition && (object)SourceRightPosition == (object)d.SourceRightPosition;
+            return object.Equals(SourceLeftPosition, d.SourceLeftPosition) && object.Equals(SourceRightPosition, d.SourceRightPosition);
         }
 
         /// <summary>

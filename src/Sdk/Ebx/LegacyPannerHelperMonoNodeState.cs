@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             LegacyPannerHelperMonoNodeState d = (LegacyPannerHelperMonoNodeState)obj;
-            return (object)SourceCenterPosition == (object)d.SourceCenterPosition && BleedMinDistance == d.BleedMinDistance && BleedMaxDistance == d.BleedMaxDistance && Is2D == d.Is2D;
+            return object.Equals(SourceCenterPosition, d.SourceCenterPosition) && BleedMinDistance == d.BleedMinDistance && BleedMaxDistance == d.BleedMaxDistance && Is2D == d.Is2D;
         }
 
         /// <summary>

@@ -116,7 +116,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             LegacyPannerHelperQuadNodeState d = (LegacyPannerHelperQuadNodeState)obj;
-            return (object)SourceRightPosition == (object)d.SourceRightPosition && (object)SourceBackLeftPosition == (object)d.SourceBackLeftPosition && (object)SourceLeftPosition == (object)d.SourceLeftPosition && (object)SourceBackRightPosition == (object)d.SourceBackRightPosition && BleedMaxDistance == d.BleedMaxDistance && BleedMinDistance == d.BleedMinDistance && Is2D == d.Is2D;
+            return object.Equals(SourceRightPosition, d.SourceRightPosition) && object.Equals(SourceBackLeftPosition, d.SourceBackLeftPosition) && object.Equals(SourceLeftPosition, d.SourceLeftPosition) && object.Equals(SourceBackRightPosition, d.SourceBackRightPosition) && BleedMaxDistance == d.BleedMaxDistance && BleedMinDistance == d.BleedMinDistance && Is2D == d.Is2D;
         }
 
         /// <summary>

@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             LegacyPannerHelperStereoNodeState d = (LegacyPannerHelperStereoNodeState)obj;
-            return (object)SourceRightPosition == (object)d.SourceRightPosition && (object)SourceLeftPosition == (object)d.SourceLeftPosition && BleedMinDistance == d.BleedMinDistance && BleedMaxDistance == d.BleedMaxDistance && Is2D == d.Is2D;
+            return object.Equals(SourceRightPosition, d.SourceRightPosition) && object.Equals(SourceLeftPosition, d.SourceLeftPosition) && BleedMinDistance == d.BleedMinDistance && BleedMaxDistance == d.BleedMaxDistance && Is2D == d.Is2D;
         }
 
         /// <summary>

@@ -162,7 +162,7 @@ public class LegacySoundGraphNodeWrapperNodeState
         global::Sdk.Ebx.LegacySoundGraphNodeWrapperNodeState d = (global::Sdk.Ebx.LegacySoundGraphNodeWrapperNodeState)obj;
         // List fields go through Object.Equals, which for List<T> is reference equality; a copied
         // list makes the states unequal.
-        return object.ReferenceEquals(GraphInfo, d.GraphInfo) && (Node == d.Node) && global::System.Object.Equals(SignalOutputs, d.SignalOutputs) && global::System.Object.Equals(SignalInputs, d.SignalInputs) && (ConfiguredPropertyFlags == d.ConfiguredPropertyFlags) && global::System.Object.Equals(OutputGraphValueIndices, d.OutputGraphValueIndices) && (RuntimeState == d.RuntimeState) && global::System.Object.Equals(InputGraphValueIndices, d.InputGraphValueIndices) && (NodeConfigType == d.NodeConfigType) && (GraphValueCount == d.GraphValueCount);
+        return object.Equals(GraphInfo, d.GraphInfo) && (Node == d.Node) && global::System.Object.Equals(SignalOutputs, d.SignalOutputs) && global::System.Object.Equals(SignalInputs, d.SignalInputs) && (ConfiguredPropertyFlags == d.ConfiguredPropertyFlags) && global::System.Object.Equals(OutputGraphValueIndices, d.OutputGraphValueIndices) && (RuntimeState == d.RuntimeState) && global::System.Object.Equals(InputGraphValueIndices, d.InputGraphValueIndices) && (NodeConfigType == d.NodeConfigType) && (GraphValueCount == d.GraphValueCount);
     }
     /// <summary>
     /// FNV-style mixing: start from the offset basis times the prime, then XOR each field hash and

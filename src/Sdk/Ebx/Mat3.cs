@@ -61,7 +61,7 @@ namespace Sdk.Ebx
                 return false;
             }
             var val = (Mat3)obj;
-            return (ReferenceEquals(xAxis, val.xAxis) && ReferenceEquals(yAxis, val.yAxis) && ReferenceEquals(zAxis, val.zAxis));
+            return (object.Equals(xAxis, val.xAxis) && object.Equals(yAxis, val.yAxis) && object.Equals(zAxis, val.zAxis));
         }
         public override int GetHashCode()
         {

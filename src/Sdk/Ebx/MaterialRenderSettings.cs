@@ -53,7 +53,7 @@ public class MaterialRenderSettings {
             return false;
         }
         MaterialRenderSettings d = (MaterialRenderSettings)obj;
-        return (object)PrimitiveColor == (object)d.PrimitiveColor && (object)TriangleColor == (object)d.TriangleColor && Material == d.Material && FilterAlpha == d.FilterAlpha && Render == d.Render;
+        return object.Equals(PrimitiveColor, d.PrimitiveColor) && object.Equals(TriangleColor, d.TriangleColor) && Material == d.Material && FilterAlpha == d.FilterAlpha && Render == d.Render;
     }
 
     public override int GetHashCode() {

@@ -75,7 +75,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             MeshInstanceCullInfo d = (MeshInstanceCullInfo)obj;
-            return (object)bboxMin == (object)d.bboxMin && (object)isSkinned == (object)d.isSkinned && (object)bboxMax == (object)d.bboxMax && pad == d.pad;
+            return object.Equals(bboxMin, d.bboxMin) && object.Equals(isSkinned, d.isSkinned) && object.Equals(bboxMax, d.bboxMax) && pad == d.pad;
         }
 
         public override int GetHashCode() {

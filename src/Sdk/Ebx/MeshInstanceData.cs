@@ -55,7 +55,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             MeshInstanceData d = (MeshInstanceData)obj;
-            return (object)visibleViews == (object)d.visibleViews && packedRenderFlags == d.packedRenderFlags && packedPermutationSubset == d.packedPermutationSubset;
+            return object.Equals(visibleViews, d.visibleViews) && packedRenderFlags == d.packedRenderFlags && packedPermutationSubset == d.packedPermutationSubset;
         }
 
         public override int GetHashCode() {

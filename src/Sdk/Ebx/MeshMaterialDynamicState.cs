@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             MeshMaterialDynamicState d = (MeshMaterialDynamicState)obj;
-            return (object)DynamicMaterials == (object)d.DynamicMaterials && FieldFlagChanged0 == d.FieldFlagChanged0;
+            return object.Equals(DynamicMaterials, d.DynamicMaterials) && FieldFlagChanged0 == d.FieldFlagChanged0;
         }
 
         public override int GetHashCode() {

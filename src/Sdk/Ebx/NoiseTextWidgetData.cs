@@ -24,7 +24,7 @@ namespace Sdk.Ebx
             }
             // Equal only when both hold the very same CommonWidgetData instance; two equal-looking
             // copies do not match.
-            return ReferenceEquals(CommonWidgetData, other.CommonWidgetData);
+            return object.Equals(CommonWidgetData, other.CommonWidgetData);
         }
 
         public override int GetHashCode()

@@ -62,7 +62,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			ObjectPickingCursorDynamicState d = (ObjectPickingCursorDynamicState)obj;
-			return (HighlightState == d.HighlightState && CursorPosX == d.CursorPosX && CursorPosY == d.CursorPosY && FieldFlagChanged0 == d.FieldFlagChanged0);
+			return (object.Equals(HighlightState, d.HighlightState) && CursorPosX == d.CursorPosX && CursorPosY == d.CursorPosY && FieldFlagChanged0 == d.FieldFlagChanged0);
 		}
 
 		public override int GetHashCode()

@@ -142,7 +142,7 @@ public class OfficialDatabaseData
 		OfficialDatabaseData officialDatabaseData = (OfficialDatabaseData)obj;
 		// Struct-typed fields compare by value, but DbId is compared by reference, so two
 		// separately built records with equal ids are unequal here.
-		if (Gender == officialDatabaseData.Gender && Official == officialDatabaseData.Official && BodyTypeId == officialDatabaseData.BodyTypeId && CardStrictness == officialDatabaseData.CardStrictness && (object)DbId == (object)officialDatabaseData.DbId && Strictness == officialDatabaseData.Strictness)
+		if (Gender == officialDatabaseData.Gender && Official == officialDatabaseData.Official && BodyTypeId == officialDatabaseData.BodyTypeId && CardStrictness == officialDatabaseData.CardStrictness && object.Equals(DbId, officialDatabaseData.DbId) && Strictness == officialDatabaseData.Strictness)
 		{
 			return Height == officialDatabaseData.Height;
 		}

@@ -73,7 +73,7 @@ public class OffsetSpline
 		OffsetSpline offsetSpline = (OffsetSpline)obj;
 		// rotation is compared by reference, so two splines with equal but separate Vec3 objects
 		// are unequal.
-		if ((object)rotation == (object)offsetSpline.rotation && offset == offsetSpline.offset)
+		if (object.Equals(rotation, offsetSpline.rotation) && offset == offsetSpline.offset)
 		{
 			return reverse == offsetSpline.reverse;
 		}

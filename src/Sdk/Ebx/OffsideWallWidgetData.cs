@@ -91,7 +91,7 @@ public class OffsideWallWidgetData
 		OffsideWallWidgetData offsideWallWidgetData = (OffsideWallWidgetData)obj;
 		// CommonWidgetData is compared by reference, so copies with equal content make two widgets
 		// unequal.
-		if ((object)CommonWidgetData == (object)offsideWallWidgetData.CommonWidgetData && FarSidePosZ == offsideWallWidgetData.FarSidePosZ && OffsidePosX == offsideWallWidgetData.OffsidePosX)
+		if (object.Equals(CommonWidgetData, offsideWallWidgetData.CommonWidgetData) && FarSidePosZ == offsideWallWidgetData.FarSidePosZ && OffsidePosX == offsideWallWidgetData.OffsidePosX)
 		{
 			return PassPosX == offsideWallWidgetData.PassPosX;
 		}

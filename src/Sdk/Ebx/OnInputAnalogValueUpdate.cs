@@ -87,7 +87,7 @@ namespace Sdk.Ebx
                 return false;
             }
             OnInputAnalogValueUpdate d = (OnInputAnalogValueUpdate)obj;
-            return ((object)SourceEntity == (object)d.SourceEntity) && (Action == d.Action) && (Value == d.Value) && (PlayerId == d.PlayerId);
+            return (object.Equals(SourceEntity, d.SourceEntity)) && (Action == d.Action) && (Value == d.Value) && (PlayerId == d.PlayerId);
         }
 
         /// <summary>

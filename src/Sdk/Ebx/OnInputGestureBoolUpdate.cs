@@ -109,7 +109,7 @@ namespace Sdk.Ebx
                 return false;
             }
             OnInputGestureBoolUpdate d = (OnInputGestureBoolUpdate)obj;
-            return ((object)SourceEntity == (object)d.SourceEntity) && (Action == d.Action) && (MatchResult == d.MatchResult) && (PlayerId == d.PlayerId) && (OutputValue == d.OutputValue);
+            return (object.Equals(SourceEntity, d.SourceEntity)) && (Action == d.Action) && (MatchResult == d.MatchResult) && (PlayerId == d.PlayerId) && (OutputValue == d.OutputValue);
         }
 
         /// <summary>

@@ -107,7 +107,7 @@ namespace Sdk.Ebx
                 return false;
             }
             OnInputGestureComplete d = (OnInputGestureComplete)obj;
-            return ((object)SourceEntity == (object)d.SourceEntity) && (Action == d.Action) && (DownTime == d.DownTime) && (MatchResult == d.MatchResult) && (PlayerId == d.PlayerId);
+            return (object.Equals(SourceEntity, d.SourceEntity)) && (Action == d.Action) && (DownTime == d.DownTime) && (MatchResult == d.MatchResult) && (PlayerId == d.PlayerId);
         }
 
         /// <summary>

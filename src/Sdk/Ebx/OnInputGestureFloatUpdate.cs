@@ -106,7 +106,7 @@ namespace Sdk.Ebx
                 return false;
             }
             OnInputGestureFloatUpdate d = (OnInputGestureFloatUpdate)obj;
-            return ((object)SourceEntity == (object)d.SourceEntity) && (Action == d.Action) && (OutputValue == d.OutputValue) && (MatchResult == d.MatchResult) && (PlayerId == d.PlayerId);
+            return (object.Equals(SourceEntity, d.SourceEntity)) && (Action == d.Action) && (OutputValue == d.OutputValue) && (MatchResult == d.MatchResult) && (PlayerId == d.PlayerId);
         }
 
         /// <summary>

@@ -86,7 +86,7 @@ namespace Sdk.Ebx
                 return false;
             }
             OnInputGestureRepeat d = (OnInputGestureRepeat)obj;
-            return ((object)SourceEntity == (object)d.SourceEntity) && (Action == d.Action) && (MatchResult == d.MatchResult) && (PlayerId == d.PlayerId);
+            return (object.Equals(SourceEntity, d.SourceEntity)) && (Action == d.Action) && (MatchResult == d.MatchResult) && (PlayerId == d.PlayerId);
         }
 
         /// <summary>

@@ -106,7 +106,7 @@ namespace Sdk.Ebx
                 return false;
             }
             OnInputGestureVec2Update d = (OnInputGestureVec2Update)obj;
-            return ((object)SourceEntity == (object)d.SourceEntity) && (Action == d.Action) && ((object)OutputValue == (object)d.OutputValue) && (MatchResult == d.MatchResult) && (PlayerId == d.PlayerId);
+            return (object.Equals(SourceEntity, d.SourceEntity)) && (Action == d.Action) && (object.Equals(OutputValue, d.OutputValue)) && (MatchResult == d.MatchResult) && (PlayerId == d.PlayerId);
         }
 
         /// <summary>

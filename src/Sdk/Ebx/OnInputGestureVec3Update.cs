@@ -107,7 +107,7 @@ namespace Sdk.Ebx
                 return false;
             }
             OnInputGestureVec3Update d = (OnInputGestureVec3Update)obj;
-            return ((object)OutputValue == (object)d.OutputValue) && ((object)SourceEntity == (object)d.SourceEntity) && (Action == d.Action) && (MatchResult == d.MatchResult) && (PlayerId == d.PlayerId);
+            return (object.Equals(OutputValue, d.OutputValue)) && (object.Equals(SourceEntity, d.SourceEntity)) && (Action == d.Action) && (MatchResult == d.MatchResult) && (PlayerId == d.PlayerId);
         }
 
         /// <summary>

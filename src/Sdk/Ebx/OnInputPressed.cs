@@ -70,7 +70,7 @@ namespace Sdk.Ebx
                 return false;
             }
             OnInputPressed d = (OnInputPressed)obj;
-            return (Action == d.Action) && ((object)SourceEntity == (object)d.SourceEntity) && (PlayerId == d.PlayerId);
+            return (Action == d.Action) && (object.Equals(SourceEntity, d.SourceEntity)) && (PlayerId == d.PlayerId);
         }
 
         /// <summary>

@@ -88,7 +88,7 @@ namespace Sdk.Ebx
                 return false;
             }
             OnInputReleased d = (OnInputReleased)obj;
-            return ((object)SourceEntity == (object)d.SourceEntity) && (Action == d.Action) && (DownTime == d.DownTime) && (PlayerId == d.PlayerId);
+            return (object.Equals(SourceEntity, d.SourceEntity)) && (Action == d.Action) && (DownTime == d.DownTime) && (PlayerId == d.PlayerId);
         }
 
         /// <summary>

@@ -100,7 +100,7 @@ namespace Sdk.Ebx
             UiFocusChangedEvent r = (UiFocusChangedEvent)(obj);
             // Field-by-field equality; widgetHandle is compared with ==, which is reference
             // equality unless EcsEntityHandle defines its own operator.
-            return (((((widgetId == r.widgetId) && (widgetHandle == r.widgetHandle)) && (focusChangedEventType == r.focusChangedEventType)) && (playerId == r.playerId)));
+            return (((((widgetId == r.widgetId) && (object.Equals(widgetHandle, r.widgetHandle))) && (focusChangedEventType == r.focusChangedEventType)) && (playerId == r.playerId)));
         }
         
         public override int GetHashCode()
@@ -148,7 +148,7 @@ namespace Sdk.Ebx
             OnUiFocusChanged r = (OnUiFocusChanged)(obj);
             // Compares the nested event with ==, which for a class without an operator overload is
             // reference equality, so two separately built but equal events make this return false.
-            return ((FocusChangedEvent == r.FocusChangedEvent));
+            return ((object.Equals(FocusChangedEvent, r.FocusChangedEvent)));
         }
         
         public override int GetHashCode()

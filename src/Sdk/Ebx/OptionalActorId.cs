@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			OptionalActorId other = (OptionalActorId)obj;
-			return Value == other.Value
+			return object.Equals(Value, other.Value)
 				&& Engaged == other.Engaged;
 		}
 

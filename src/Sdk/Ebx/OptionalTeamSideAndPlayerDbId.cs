@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			OptionalTeamSideAndPlayerDbId other = (OptionalTeamSideAndPlayerDbId)obj;
-			return Value == other.Value
+			return object.Equals(Value, other.Value)
 				&& Engaged == other.Engaged;
 		}
 

@@ -93,7 +93,7 @@ namespace Sdk.Ebx
             // Filter is compared with ==, which is reference equality unless PTMFilterBase
             // overloads it. The lists are compared by reference too, so value-equal grids built
             // separately compare unequal.
-            return ((Filter == d.Filter && KDIndexToClipIndex == d.KDIndexToClipIndex && PerComponentBoundariesVector == d.PerComponentBoundariesVector && UsedPartitionSize == d.UsedPartitionSize));
+            return ((object.Equals(Filter, d.Filter) && KDIndexToClipIndex == d.KDIndexToClipIndex && PerComponentBoundariesVector == d.PerComponentBoundariesVector && UsedPartitionSize == d.UsedPartitionSize));
         }
 
         public override int GetHashCode()

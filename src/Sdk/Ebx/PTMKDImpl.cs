@@ -84,7 +84,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			PTMKDImpl d = (PTMKDImpl)obj;
-			return (object)Filter == (object)d.Filter
+			return object.Equals(Filter, d.Filter)
 				&& KDIndexToClipIndex == d.KDIndexToClipIndex
 				&& KDTreeData == d.KDTreeData
 				&& KDTreeDataNumBytes == d.KDTreeDataNumBytes;

@@ -65,7 +65,7 @@ namespace Sdk.Ebx
             ParameterNameAlias val = (ParameterNameAlias)obj;
             // Both parts are compared by reference, so a copy holding equal content, or another
             // list with the same items, does not count as equal.
-            return (object)ParameterAlias == val.ParameterAlias && (object)ExistingParamNames == val.ExistingParamNames;
+            return object.Equals(ParameterAlias, val.ParameterAlias) && (object)ExistingParamNames == val.ExistingParamNames;
         }
 
         public override int GetHashCode()

@@ -130,7 +130,7 @@ namespace Sdk.Ebx
             PhysicsQueryResult physicsQueryResult = (PhysicsQueryResult)obj;
             // == on the float fields means a NaN LineCoordinate or Overlap keeps a record from
             // equalling itself.
-            return this.HitPoint == physicsQueryResult.HitPoint && this.HitNormal == physicsQueryResult.HitNormal && this.HitEntity == physicsQueryResult.HitEntity && this.HitEcsEntity == physicsQueryResult.HitEcsEntity && this.HitEcsShapeEntity == physicsQueryResult.HitEcsShapeEntity && this.LineCoordinate == physicsQueryResult.LineCoordinate && this.HitSourcePart == physicsQueryResult.HitSourcePart && this.Overlap == physicsQueryResult.Overlap && this.HitMaterial == physicsQueryResult.HitMaterial;
+            return this.HitPoint == physicsQueryResult.HitPoint && this.HitNormal == physicsQueryResult.HitNormal && this.HitEntity == physicsQueryResult.HitEntity && object.Equals(this.HitEcsEntity, physicsQueryResult.HitEcsEntity) && object.Equals(this.HitEcsShapeEntity, physicsQueryResult.HitEcsShapeEntity) && this.LineCoordinate == physicsQueryResult.LineCoordinate && this.HitSourcePart == physicsQueryResult.HitSourcePart && this.Overlap == physicsQueryResult.Overlap && this.HitMaterial == physicsQueryResult.HitMaterial;
         }
 
         /// <summary>

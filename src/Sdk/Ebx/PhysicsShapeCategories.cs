@@ -44,7 +44,7 @@ namespace Sdk.Ebx
             PhysicsShapeCategories p = (PhysicsShapeCategories)obj;
             // The == operator here falls back to PhysicsCategorySet's own equality; if that type
             // does not overload it, this compares references.
-            return (this.CollidesWith == p.CollidesWith) && (this.IsIn == p.IsIn);
+            return (object.Equals(this.CollidesWith, p.CollidesWith)) && (object.Equals(this.IsIn, p.IsIn));
         }
 
         public override int GetHashCode()

@@ -92,7 +92,7 @@ namespace Sdk.Ebx {
             PinchAndRotateGesture other = (PinchAndRotateGesture)obj;
             // The class-typed members are compared by reference after the object casts, so two
             // copies holding equal values but separate instances are not equal.
-            return (object)CurrentTransform == (object)other.CurrentTransform && (object)StartTransform == (object)other.StartTransform && (object)SourceEntity == (object)other.SourceEntity && (object)Pivot == (object)other.Pivot && GestureState == other.GestureState && PlayerId == other.PlayerId;
+            return object.Equals(CurrentTransform, other.CurrentTransform) && object.Equals(StartTransform, other.StartTransform) && object.Equals(SourceEntity, other.SourceEntity) && object.Equals(Pivot, other.Pivot) && GestureState == other.GestureState && PlayerId == other.PlayerId;
         }
         public override int GetHashCode() {
             // FNV-style mixing: the seed 2166136261 is multiplied by 16777619 and then, for each

@@ -141,7 +141,7 @@ namespace Sdk.Ebx {
 			// check, not a comparison of their contents.
 			return (
 				((object)GridCells == (object)d.GridCells)
-				 && ((object)firstValidCellTopLeftPos == (object)d.firstValidCellTopLeftPos)
+				 && (object.Equals(firstValidCellTopLeftPos, d.firstValidCellTopLeftPos))
 				 && (MinExtentsX == d.MinExtentsX)
 				 && (ValidCellCount == d.ValidCellCount)
 				 && (MinExtentsZ == d.MinExtentsZ)

@@ -159,7 +159,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			PlanarShadowLightDynamicState planarShadowLightDynamicState = (PlanarShadowLightDynamicState)obj;
-			return (object)this.Transform == (object)planarShadowLightDynamicState.Transform && this.ShadowMask == planarShadowLightDynamicState.ShadowMask && this.AttenDistance == planarShadowLightDynamicState.AttenDistance && this.InnerAngle == planarShadowLightDynamicState.InnerAngle && this.OuterAngle == planarShadowLightDynamicState.OuterAngle && this.Enable == planarShadowLightDynamicState.Enable && this.FieldFlagChanged0 == planarShadowLightDynamicState.FieldFlagChanged0 && this.UseAsDirectionalShadow == planarShadowLightDynamicState.UseAsDirectionalShadow;
+			return object.Equals(this.Transform, planarShadowLightDynamicState.Transform) && this.ShadowMask == planarShadowLightDynamicState.ShadowMask && this.AttenDistance == planarShadowLightDynamicState.AttenDistance && this.InnerAngle == planarShadowLightDynamicState.InnerAngle && this.OuterAngle == planarShadowLightDynamicState.OuterAngle && this.Enable == planarShadowLightDynamicState.Enable && this.FieldFlagChanged0 == planarShadowLightDynamicState.FieldFlagChanged0 && this.UseAsDirectionalShadow == planarShadowLightDynamicState.UseAsDirectionalShadow;
 		}
 
 		/// <summary>

@@ -75,7 +75,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			PlanarShadowLocatorDynamicState planarShadowLocatorDynamicState = (PlanarShadowLocatorDynamicState)obj;
-			return (object)this.Transform == (object)planarShadowLocatorDynamicState.Transform && this.FieldFlagChanged0 == planarShadowLocatorDynamicState.FieldFlagChanged0 && this.Enable == planarShadowLocatorDynamicState.Enable;
+			return object.Equals(this.Transform, planarShadowLocatorDynamicState.Transform) && this.FieldFlagChanged0 == planarShadowLocatorDynamicState.FieldFlagChanged0 && this.Enable == planarShadowLocatorDynamicState.Enable;
 		}
 
 		public override int GetHashCode()

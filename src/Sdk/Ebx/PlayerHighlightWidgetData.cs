@@ -37,7 +37,7 @@ namespace Sdk.Ebx
                 return false;
             }
             PlayerHighlightWidgetData val = (PlayerHighlightWidgetData)obj;
-            return PlayerPosition == val.PlayerPosition && CommonWidgetData == val.CommonWidgetData;
+            return PlayerPosition == val.PlayerPosition && object.Equals(CommonWidgetData, val.CommonWidgetData);
         }
         /// <summary>
         /// FNV-style mix: each field hash is XORed in after multiplying by 16777619, starting from

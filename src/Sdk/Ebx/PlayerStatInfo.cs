@@ -95,7 +95,7 @@ namespace Sdk.Ebx
 			PlayerStatInfo playerStatInfo = (PlayerStatInfo)obj;
 			// Cards and PlayerId are compared with ==, which is reference equality unless those
 			// types overload it; two equal-looking lists still differ.
-			if (Cards == playerStatInfo.Cards && PlayerId == playerStatInfo.PlayerId && MatchRating == playerStatInfo.MatchRating)
+			if (Cards == playerStatInfo.Cards && object.Equals(PlayerId, playerStatInfo.PlayerId) && MatchRating == playerStatInfo.MatchRating)
 			{
 				return Fatigue == playerStatInfo.Fatigue;
 			}

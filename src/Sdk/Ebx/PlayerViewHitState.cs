@@ -110,8 +110,8 @@ namespace Sdk.Ebx
 			PlayerViewHitState other = (PlayerViewHitState)obj;
 			// Vec3 fields are compared by reference, so two states holding equal but separate
 			// vectors are never equal here.
-			return ReferenceEquals(this.Position, other.Position) 
-				&& ReferenceEquals(this.GiverOrigin, other.GiverOrigin) 
+			return object.Equals(this.Position, other.Position) 
+				&& object.Equals(this.GiverOrigin, other.GiverOrigin) 
 				&& this.Damage == other.Damage 
 				&& this.Health == other.Health 
 				&& this.Counter == other.Counter 

@@ -87,7 +87,7 @@ namespace Sdk.Ebx {
             PointData d = (PointData)obj;
             // Floats use ==, so NaN never equals itself and a point holding NaN in Curvature or
             // Alpha is never equal to any point.
-            return (object)ColorValue == (object)d.ColorValue && (object)Point == (object)d.Point && Curvature == d.Curvature && CornerType == d.CornerType && Alpha == d.Alpha;
+            return object.Equals(ColorValue, d.ColorValue) && object.Equals(Point, d.Point) && Curvature == d.Curvature && CornerType == d.CornerType && Alpha == d.Alpha;
         }
 
         /// <summary>

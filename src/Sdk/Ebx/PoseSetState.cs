@@ -66,7 +66,7 @@ namespace Sdk.Ebx
 			}
 			// Bind is compared with ==, which is a reference comparison unless PoseState overloads
 			// the operator, even though PoseState overrides Equals.
-			return Bind == dataContainer.Bind && Poses == dataContainer.Poses && RotationNormalization == dataContainer.RotationNormalization;
+			return object.Equals(Bind, dataContainer.Bind) && Poses == dataContainer.Poses && RotationNormalization == dataContainer.RotationNormalization;
 		}
 
 		public override int GetHashCode()

@@ -138,7 +138,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			RecolorTemplateTextureParameter d = (RecolorTemplateTextureParameter) obj;
-			return ReferenceEquals(DebugColorValueBlue, d.DebugColorValueBlue) && ReferenceEquals(DebugColorValueRed, d.DebugColorValueRed) && ReferenceEquals(DebugColorValueGreen, d.DebugColorValueGreen) && string.Equals(InputName, d.InputName) && DebugTextureInputOverride ==  d.DebugTextureInputOverride && InputColorSpace == d.InputColorSpace && UseDebugColorOverrides == d.UseDebugColorOverrides;
+			return object.Equals(DebugColorValueBlue, d.DebugColorValueBlue) && object.Equals(DebugColorValueRed, d.DebugColorValueRed) && object.Equals(DebugColorValueGreen, d.DebugColorValueGreen) && string.Equals(InputName, d.InputName) && DebugTextureInputOverride ==  d.DebugTextureInputOverride && InputColorSpace == d.InputColorSpace && UseDebugColorOverrides == d.UseDebugColorOverrides;
 		}
 
 		/// <summary>

@@ -729,11 +729,11 @@ namespace Sdk.Ebx {
             }
 
             KitInfoDT item = (KitInfoDT) obj;
-            return (object) TextColour2 == (object) item.TextColour2
-                && (object) PrimaryColour == (object) item.PrimaryColour
-                && (object) TextColour1 == (object) item.TextColour1
-                && (object) SecondaryColour == (object) item.SecondaryColour
-                && (object) TertiaryColour == (object) item.TertiaryColour
+            return object.Equals(TextColour2, item.TextColour2)
+                && object.Equals(PrimaryColour, item.PrimaryColour)
+                && object.Equals(TextColour1, item.TextColour1)
+                && object.Equals(SecondaryColour, item.SecondaryColour)
+                && object.Equals(TertiaryColour, item.TertiaryColour)
                 && KitType == item.KitType
                 && TeamTechId == item.TeamTechId
                 && KitPattern == item.KitPattern;

@@ -27,14 +27,14 @@ namespace Sdk.Ebx
 			}
 			var instance = (RimeBaseLayoutData)obj;
 			// The parentheses only group; every member must match for the result to be true.
-			return (((object)Transform == instance.Transform
-			  && (object)TransformPivot == instance.TransformPivot)
-			  && (object)ColorLinear == instance.ColorLinear
-			  && (object)HeightConstraint == instance.HeightConstraint
-			  && (object)Padding == instance.Padding
-			  && (object)WidthConstraint == instance.WidthConstraint
-			  && (object)SizingPivot == instance.SizingPivot
-			  && (object)SizingWeight == instance.SizingWeight
+			return ((object.Equals(Transform, instance.Transform)
+			  && object.Equals(TransformPivot, instance.TransformPivot))
+			  && object.Equals(ColorLinear, instance.ColorLinear)
+			  && object.Equals(HeightConstraint, instance.HeightConstraint)
+			  && object.Equals(Padding, instance.Padding)
+			  && object.Equals(WidthConstraint, instance.WidthConstraint)
+			  && object.Equals(SizingPivot, instance.SizingPivot)
+			  && object.Equals(SizingWeight, instance.SizingWeight)
 			  && AnchorRight == instance.AnchorRight
 			  && OffsetLeft == instance.OffsetLeft
 			  && OffsetRight == instance.OffsetRight

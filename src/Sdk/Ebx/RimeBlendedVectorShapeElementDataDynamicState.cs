@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
             var item = (RimeBlendedVectorShapeElementDataDynamicState)obj;
             // Float fields use ==, so a NaN value never equals itself and such a state is never
             // equal even to its own copy.
-            return ReferenceEquals(BaseLayoutData, item.BaseLayoutData) && ReferenceEquals(Frames, item.Frames) && BlendValue == item.BlendValue && ResizeMode == item.ResizeMode && ExtraGeometry == item.ExtraGeometry && GlowSize == item.GlowSize && ScaleLineWidths == item.ScaleLineWidths && FieldFlagChanged0 == item.FieldFlagChanged0;
+            return object.Equals(BaseLayoutData, item.BaseLayoutData) && ReferenceEquals(Frames, item.Frames) && BlendValue == item.BlendValue && ResizeMode == item.ResizeMode && ExtraGeometry == item.ExtraGeometry && GlowSize == item.GlowSize && ScaleLineWidths == item.ScaleLineWidths && FieldFlagChanged0 == item.FieldFlagChanged0;
         }
 
         public override int GetHashCode() {

@@ -490,15 +490,15 @@ namespace Sdk.Ebx {
 			// The type test above guarantees this cast succeeds, including for derived types.
 			global::Sdk.Ebx.RimeFreeformListElementDataDynamicState d = (global::Sdk.Ebx.RimeFreeformListElementDataDynamicState)obj;
 			return 
-				(object)this.BaseLayoutData == (object)d.BaseLayoutData && 
+				object.Equals(this.BaseLayoutData, d.BaseLayoutData) && 
 				(object)this.ChildToPosIndexMapping == (object)d.ChildToPosIndexMapping && 
 				this.ScrollAnimationStyle == d.ScrollAnimationStyle && 
 				(object)this.ChildPositions == (object)d.ChildPositions && 
 				(object)this.Children == (object)d.Children && 
 				(object)this.VirtualizationData == (object)d.VirtualizationData && 
 				this.FocusLockBehavior == d.FocusLockBehavior && 
-				(object)this.InputPadding == (object)d.InputPadding && 
-				(object)this.ItemSize == (object)d.ItemSize && 
+				object.Equals(this.InputPadding, d.InputPadding) && 
+				object.Equals(this.ItemSize, d.ItemSize) && 
 				this.PinLocation == d.PinLocation && 
 				(object)this.MaxOverscroll == (object)d.MaxOverscroll && 
 				(object)this.FixedPinLocation == (object)d.FixedPinLocation && 

@@ -100,7 +100,7 @@ namespace Sdk.Ebx
 
             RimeLayoutKeyframe val = (RimeLayoutKeyframe)obj;
 
-            return ((ReferenceEquals(Layout, val.Layout))
+            return ((object.Equals(Layout, val.Layout))
                 && (InterpolationMode == val.InterpolationMode)
                 && (Time == val.Time)
                 && (InterpolationType == val.InterpolationType));

@@ -102,7 +102,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             RimeMaskingContainerElementDataDynamicState d = (RimeMaskingContainerElementDataDynamicState)obj;
-            return BaseLayoutData == d.BaseLayoutData
+            return object.Equals(BaseLayoutData, d.BaseLayoutData)
                 && Children == d.Children
                 && Masks == d.Masks
                 && MaskThreshold == d.MaskThreshold

@@ -146,7 +146,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             RimeMovieElementDataDynamicState d = (RimeMovieElementDataDynamicState)obj;
-            return BaseLayoutData == d.BaseLayoutData
+            return object.Equals(BaseLayoutData, d.BaseLayoutData)
                 && UvRect == d.UvRect
                 && FieldFlagChanged0 == d.FieldFlagChanged0
                 && AddressU == d.AddressU

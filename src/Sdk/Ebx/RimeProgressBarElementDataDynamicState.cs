@@ -257,7 +257,7 @@ namespace Sdk.Ebx
             RimeProgressBarElementDataDynamicState d = (RimeProgressBarElementDataDynamicState)obj;
             // Float fields use ==, so NaN never equals NaN, and such a state is not equal even to
             // a copy of itself.
-            return (object)BaseLayoutData == (object)d.BaseLayoutData && (object)FillStyleLayers == (object)d.FillStyleLayers && FieldFlagChanged0 == d.FieldFlagChanged0 && Orientation == d.Orientation && SegmentGap == d.SegmentGap && SegmentCount == d.SegmentCount && FillDirection == d.FillDirection && SegmentBehavior == d.SegmentBehavior && MinimumFillSize == d.MinimumFillSize && Progress == d.Progress && MinimumSegmentSize == d.MinimumSegmentSize && FillBehavior == d.FillBehavior && Language == d.Language && FieldFlagTeleported0 == d.FieldFlagTeleported0 && SmoothEdges == d.SmoothEdges && HasFillFillStyle == d.HasFillFillStyle && WholeSegmentsOnly == d.WholeSegmentsOnly && (object)DisplayStateHandle == (object)d.DisplayStateHandle;
+            return object.Equals(BaseLayoutData, d.BaseLayoutData) && (object)FillStyleLayers == (object)d.FillStyleLayers && FieldFlagChanged0 == d.FieldFlagChanged0 && Orientation == d.Orientation && SegmentGap == d.SegmentGap && SegmentCount == d.SegmentCount && FillDirection == d.FillDirection && SegmentBehavior == d.SegmentBehavior && MinimumFillSize == d.MinimumFillSize && Progress == d.Progress && MinimumSegmentSize == d.MinimumSegmentSize && FillBehavior == d.FillBehavior && Language == d.Language && FieldFlagTeleported0 == d.FieldFlagTeleported0 && SmoothEdges == d.SmoothEdges && HasFillFillStyle == d.HasFillFillStyle && WholeSegmentsOnly == d.WholeSegmentsOnly && (object)DisplayStateHandle == (object)d.DisplayStateHandle;
         }
 
         /// <summary>

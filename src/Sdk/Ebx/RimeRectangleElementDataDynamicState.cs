@@ -169,7 +169,7 @@ namespace Sdk.Ebx
                 return false;
             }
             RimeRectangleElementDataDynamicState d = (RimeRectangleElementDataDynamicState)obj;
-            return (object)BaseLayoutData == (object)d.BaseLayoutData && (object)EndColor == (object)d.EndColor && (object)StartColor == (object)d.StartColor && (object)Offset == (object)d.Offset && Expand == d.Expand && StartAlpha == d.StartAlpha && EndAlpha == d.EndAlpha && GradientDirection == d.GradientDirection && FieldFlagChanged0 == d.FieldFlagChanged0 && FieldFlagTeleported0 == d.FieldFlagTeleported0 && IsRightToLeftLanguage == d.IsRightToLeftLanguage && SmoothEdges == d.SmoothEdges;
+            return object.Equals(BaseLayoutData, d.BaseLayoutData) && object.Equals(EndColor, d.EndColor) && object.Equals(StartColor, d.StartColor) && object.Equals(Offset, d.Offset) && Expand == d.Expand && StartAlpha == d.StartAlpha && EndAlpha == d.EndAlpha && GradientDirection == d.GradientDirection && FieldFlagChanged0 == d.FieldFlagChanged0 && FieldFlagTeleported0 == d.FieldFlagTeleported0 && IsRightToLeftLanguage == d.IsRightToLeftLanguage && SmoothEdges == d.SmoothEdges;
         }
 
         /// <summary>

@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			RimeResolutionPreviewOrientation d = (RimeResolutionPreviewOrientation)obj;
-			return (object)SafeAreaInsets == (object)d.SafeAreaInsets && Orientation == d.Orientation && DisplayWidth == d.DisplayWidth && DisplayHeight == d.DisplayHeight;
+			return object.Equals(SafeAreaInsets, d.SafeAreaInsets) && Orientation == d.Orientation && DisplayWidth == d.DisplayWidth && DisplayHeight == d.DisplayHeight;
 		}
 
 		/// <summary>

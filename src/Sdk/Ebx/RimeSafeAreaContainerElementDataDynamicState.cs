@@ -125,7 +125,7 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			RimeSafeAreaContainerElementDataDynamicState d = (RimeSafeAreaContainerElementDataDynamicState)obj;
-			return (object)BaseLayoutData == (object)d.BaseLayoutData && (object)Children == (object)d.Children && BottomEdgeBehavior == d.BottomEdgeBehavior && TopEdgeBehavior == d.TopEdgeBehavior && LeftEdgeBehavior == d.LeftEdgeBehavior && FlowDirection == d.FlowDirection && RightEdgeBehavior == d.RightEdgeBehavior && FieldFlagChanged0 == d.FieldFlagChanged0;
+			return object.Equals(BaseLayoutData, d.BaseLayoutData) && (object)Children == (object)d.Children && BottomEdgeBehavior == d.BottomEdgeBehavior && TopEdgeBehavior == d.TopEdgeBehavior && LeftEdgeBehavior == d.LeftEdgeBehavior && FlowDirection == d.FlowDirection && RightEdgeBehavior == d.RightEdgeBehavior && FieldFlagChanged0 == d.FieldFlagChanged0;
 		}
 
 		/// <summary>

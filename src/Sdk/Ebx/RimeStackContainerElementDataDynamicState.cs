@@ -118,7 +118,7 @@ namespace Sdk.Ebx
 
             RimeStackContainerElementDataDynamicState d = (RimeStackContainerElementDataDynamicState)obj;
             return
-                this.BaseLayoutData == d.BaseLayoutData &&
+                object.Equals(this.BaseLayoutData, d.BaseLayoutData) &&
                 this.Children == d.Children &&
                 this.OverflowMode == d.OverflowMode &&
                 this.SpaceDistribution == d.SpaceDistribution &&

@@ -190,7 +190,7 @@ namespace Sdk.Ebx {
             // states with identical visuals but different FieldFlagChanged0 or
             // FieldFlagTeleported0 values are unequal. Any field added to the class must be added
             // both here and in GetHashCode to keep equal objects hashing alike.
-            return (BaseLayoutData == d.BaseLayoutData) && (UvRect == d.UvRect) && (Texture == d.Texture) && (ResizeMode == d.ResizeMode) && (AddressV == d.AddressV) && (VerticalAlignment == d.VerticalAlignment) && (HorizontalAlignment == d.HorizontalAlignment) && (AddressU == d.AddressU) && (BorderColor == d.BorderColor) && (FieldFlagChanged0 == d.FieldFlagChanged0) && (SmoothEdges == d.SmoothEdges) && (FlipHorizontal == d.FlipHorizontal) && (FieldFlagTeleported0 == d.FieldFlagTeleported0) && (OptimizeTextureSwaps == d.OptimizeTextureSwaps) && (FlipVertical == d.FlipVertical) && (ClipToBounds == d.ClipToBounds) && (TextureReverseHandle == d.TextureReverseHandle);
+            return (object.Equals(BaseLayoutData, d.BaseLayoutData)) && (UvRect == d.UvRect) && (Texture == d.Texture) && (ResizeMode == d.ResizeMode) && (AddressV == d.AddressV) && (VerticalAlignment == d.VerticalAlignment) && (HorizontalAlignment == d.HorizontalAlignment) && (AddressU == d.AddressU) && (BorderColor == d.BorderColor) && (FieldFlagChanged0 == d.FieldFlagChanged0) && (SmoothEdges == d.SmoothEdges) && (FlipHorizontal == d.FlipHorizontal) && (FieldFlagTeleported0 == d.FieldFlagTeleported0) && (OptimizeTextureSwaps == d.OptimizeTextureSwaps) && (FlipVertical == d.FlipVertical) && (ClipToBounds == d.ClipToBounds) && (TextureReverseHandle == d.TextureReverseHandle);
         }
 
         public override int GetHashCode() {

@@ -69,7 +69,7 @@ namespace Sdk.Ebx {
 
             var c = (RuntimeComponentFieldInfo)obj;
             // HandleIndex is the only member compared by value.
-            return (object)ComponentType == (object)c.ComponentType && (object)Field == (object)c.Field && (object)ChildRef == (object)c.ChildRef && HandleIndex == c.HandleIndex;
+            return object.Equals(ComponentType, c.ComponentType) && (object)Field == (object)c.Field && object.Equals(ChildRef, c.ChildRef) && HandleIndex == c.HandleIndex;
         }
 
         public override int GetHashCode() {

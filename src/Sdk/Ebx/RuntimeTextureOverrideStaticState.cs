@@ -105,8 +105,8 @@ namespace Sdk.Ebx
 			return
 				this._TextureNameHash == d._TextureNameHash &&
 				this._FieldFlagChanged0 == d._FieldFlagChanged0 &&
-				this._ParamKeyES == d._ParamKeyES &&
-				this._ParamNameHash == d._ParamNameHash &&
+				object.Equals(this._ParamKeyES, d._ParamKeyES) &&
+				object.Equals(this._ParamNameHash, d._ParamNameHash) &&
 				this._ParameterBlock == d._ParameterBlock;
 		}
 

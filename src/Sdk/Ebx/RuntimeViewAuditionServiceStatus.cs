@@ -86,8 +86,8 @@ namespace Sdk.Ebx
 			// The nested records are compared with ==, which is reference equality for these
 			// classes, not their own Equals.
 			return
-				this._AuditionStatus == d._AuditionStatus &&
-				this._ReplayStatus == d._ReplayStatus &&
+				object.Equals(this._AuditionStatus, d._AuditionStatus) &&
+				object.Equals(this._ReplayStatus, d._ReplayStatus) &&
 				this._UpdateCount == d._UpdateCount &&
 				this._IsAuditionActive == d._IsAuditionActive;
 		}

@@ -169,7 +169,7 @@ namespace Sdk.Ebx
                 return false;
             }
             TweakerScaleParam _p_TweakerScaleParam = (TweakerScaleParam)obj;
-            return this.Tweak_e == _p_TweakerScaleParam.Tweak_e && this.Tweak_d == _p_TweakerScaleParam.Tweak_d && this.Tweak_b == _p_TweakerScaleParam.Tweak_b && this.Tweak_a == _p_TweakerScaleParam.Tweak_a && this.Tweak_c == _p_TweakerScaleParam.Tweak_c && this.Preset == _p_TweakerScaleParam.Preset;
+            return object.Equals(this.Tweak_e, _p_TweakerScaleParam.Tweak_e) && object.Equals(this.Tweak_d, _p_TweakerScaleParam.Tweak_d) && object.Equals(this.Tweak_b, _p_TweakerScaleParam.Tweak_b) && object.Equals(this.Tweak_a, _p_TweakerScaleParam.Tweak_a) && object.Equals(this.Tweak_c, _p_TweakerScaleParam.Tweak_c) && this.Preset == _p_TweakerScaleParam.Preset;
         }
 
         /// <summary>

@@ -81,7 +81,7 @@ namespace Sdk.Ebx
             SamplerPlugins samplerPlugins = (SamplerPlugins)(obj);
             // The object casts force reference comparison, so two plugin sets match only when they
             // share the same ref instances.
-            return (object)Gain == (object)samplerPlugins.Gain && (object)SndPlayer == (object)samplerPlugins.SndPlayer && (object)Resample == (object)samplerPlugins.Resample && (object)Pause == (object)samplerPlugins.Pause;
+            return object.Equals(Gain, samplerPlugins.Gain) && object.Equals(SndPlayer, samplerPlugins.SndPlayer) && object.Equals(Resample, samplerPlugins.Resample) && object.Equals(Pause, samplerPlugins.Pause);
         }
 
         public override int GetHashCode()

@@ -96,7 +96,7 @@ namespace Sdk.Ebx
             // VectorValue is compared through object references, so two records whose vectors have
             // the same components but are different instances are not equal. The double and float
             // use ==, so a NaN value makes a record unequal even to itself.
-            return ((((((object)this.VectorValue == (object)d.VectorValue) && (this.DoubleValue == d.DoubleValue)) 
+            return (((((object.Equals(this.VectorValue, d.VectorValue)) && (this.DoubleValue == d.DoubleValue)) 
                         && this.IntValue.Equals(d.IntValue)) 
                         && this.UintValue.Equals(d.UintValue)) 
                         && (this.FloatValue == d.FloatValue));

@@ -96,7 +96,7 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			ScreenEffectComponentState d = (ScreenEffectComponentState)obj;
-			return (object)ActivePosition == (object)d.ActivePosition && (object)ScreenEffectParams == (object)d.ScreenEffectParams && (object)ShaderExpressionState == (object)d.ShaderExpressionState && Shader == d.Shader && FrameType == d.FrameType && Visibilty == d.Visibilty && BlendLocation == d.BlendLocation && InnerFrameOpacity == d.InnerFrameOpacity && Angle == d.Angle && FrameWidth == d.FrameWidth && StateId == d.StateId && OuterFrameOpacity == d.OuterFrameOpacity && FieldFlagChanged0 == d.FieldFlagChanged0 && FieldFlagOverride0 == d.FieldFlagOverride0 && EnableFinalColorSampling == d.EnableFinalColorSampling;
+			return object.Equals(ActivePosition, d.ActivePosition) && object.Equals(ScreenEffectParams, d.ScreenEffectParams) && object.Equals(ShaderExpressionState, d.ShaderExpressionState) && Shader == d.Shader && FrameType == d.FrameType && Visibilty == d.Visibilty && BlendLocation == d.BlendLocation && InnerFrameOpacity == d.InnerFrameOpacity && Angle == d.Angle && FrameWidth == d.FrameWidth && StateId == d.StateId && OuterFrameOpacity == d.OuterFrameOpacity && FieldFlagChanged0 == d.FieldFlagChanged0 && FieldFlagOverride0 == d.FieldFlagOverride0 && EnableFinalColorSampling == d.EnableFinalColorSampling;
 		}
 		/// <summary>
 		/// FNV-style mix: seed 2166136261, multiplied by 16777619 before each XOR. unchecked lets

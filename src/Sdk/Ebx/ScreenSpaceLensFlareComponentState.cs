@@ -154,11 +154,11 @@ public class ScreenSpaceLensFlareComponentState
         // Element slots are compared by reference through the object casts, not by their contents.
         // Two states holding separate but identical element objects are therefore unequal. Two
         // states holding null in the same slot are equal.
-        return (object)Element5 == (object)other.Element5 &&
-            (object)Element3 == (object)other.Element3 &&
-            (object)Element1 == (object)other.Element1 &&
-            (object)Element2 == (object)other.Element2 &&
-            (object)Element4 == (object)other.Element4 &&
+        return object.Equals(Element5, other.Element5) &&
+            object.Equals(Element3, other.Element3) &&
+            object.Equals(Element1, other.Element1) &&
+            object.Equals(Element2, other.Element2) &&
+            object.Equals(Element4, other.Element4) &&
             FieldFlagOverride0 == other.FieldFlagOverride0 &&
             Enable == other.Enable &&
             FieldFlagChanged0 == other.FieldFlagChanged0;

@@ -258,7 +258,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             TrainerPassIndicatorDynamicState b = (TrainerPassIndicatorDynamicState)obj;
-            return (object)PassReceiverPlayerPosition1 == (object)b.PassReceiverPlayerPosition1 && (object)PassingAimPosition == (object)b.PassingAimPosition && (object)PassingPlayerPosition == (object)b.PassingPlayerPosition && (object)PassReceiverPlayerPosition0 == (object)b.PassReceiverPlayerPosition0 && AimAlpha == b.AimAlpha && PassReceiverAlpha1 == b.PassReceiverAlpha1 && PassReceiverAlpha0 == b.PassReceiverAlpha0 && FieldFlagChanged0 == b.FieldFlagChanged0 && IsValid == b.IsValid && Teleport == b.Teleport && TeleportReceiver0 == b.TeleportReceiver0 && IsThroughPass == b.IsThroughPass && TeleportReceiver1 == b.TeleportReceiver1;
+            return object.Equals(PassReceiverPlayerPosition1, b.PassReceiverPlayerPosition1) && object.Equals(PassingAimPosition, b.PassingAimPosition) && object.Equals(PassingPlayerPosition, b.PassingPlayerPosition) && object.Equals(PassReceiverPlayerPosition0, b.PassReceiverPlayerPosition0) && AimAlpha == b.AimAlpha && PassReceiverAlpha1 == b.PassReceiverAlpha1 && PassReceiverAlpha0 == b.PassReceiverAlpha0 && FieldFlagChanged0 == b.FieldFlagChanged0 && IsValid == b.IsValid && Teleport == b.Teleport && TeleportReceiver0 == b.TeleportReceiver0 && IsThroughPass == b.IsThroughPass && TeleportReceiver1 == b.TeleportReceiver1;
         }
         
         public override int GetHashCode()
@@ -627,7 +627,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             TrainerShotIndicatorDynamicState b = (TrainerShotIndicatorDynamicState)obj;
-            return (object)ArrowShadowTransform == (object)b.ArrowShadowTransform && (object)ArrowTransform == (object)b.ArrowTransform && ShotPower == b.ShotPower && FieldFlagChanged0 == b.FieldFlagChanged0 && IsValid == b.IsValid && Teleport == b.Teleport;
+            return object.Equals(ArrowShadowTransform, b.ArrowShadowTransform) && object.Equals(ArrowTransform, b.ArrowTransform) && ShotPower == b.ShotPower && FieldFlagChanged0 == b.FieldFlagChanged0 && IsValid == b.IsValid && Teleport == b.Teleport;
         }
         
         public override int GetHashCode()
@@ -822,7 +822,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             TrainerShotTimingIndicatorDynamicState b = (TrainerShotTimingIndicatorDynamicState)obj;
-            return (object)Position == (object)b.Position && SweetSpotMeter == b.SweetSpotMeter && Scale == b.Scale && ResultScoreBarAlpha == b.ResultScoreBarAlpha && ResultType == b.ResultType && IsValid == b.IsValid && FieldFlagChanged0 == b.FieldFlagChanged0 && Teleport == b.Teleport && IsVisible == b.IsVisible;
+            return object.Equals(Position, b.Position) && SweetSpotMeter == b.SweetSpotMeter && Scale == b.Scale && ResultScoreBarAlpha == b.ResultScoreBarAlpha && ResultType == b.ResultType && IsValid == b.IsValid && FieldFlagChanged0 == b.FieldFlagChanged0 && Teleport == b.Teleport && IsVisible == b.IsVisible;
         }
         
         public override int GetHashCode()

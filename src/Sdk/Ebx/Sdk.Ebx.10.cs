@@ -326,7 +326,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			LetterboxEntityDynamicState val = (LetterboxEntityDynamicState)obj;
-			return object.ReferenceEquals(BaseLayoutData, val.BaseLayoutData) && (AspectRatio == val.AspectRatio) && (LetterboxOpenPercent == val.LetterboxOpenPercent) && (FieldFlagChanged0 == val.FieldFlagChanged0);
+			return object.Equals(BaseLayoutData, val.BaseLayoutData) && (AspectRatio == val.AspectRatio) && (LetterboxOpenPercent == val.LetterboxOpenPercent) && (FieldFlagChanged0 == val.FieldFlagChanged0);
 		}
 		/// <summary>
 		/// This hash mixes the fields FNV-style in a fixed order; changing the order changes every

@@ -402,7 +402,7 @@ namespace Sdk.Ebx
 				return false;
 			var d = (AppearanceExpressionParamInfo)obj;
 			// Value is compared by reference, ParamKey by value through its own Equals.
-			return (object)Value == (object)d.Value
+			return object.Equals(Value, d.Value)
 				&& object.Equals(ParamKey, d.ParamKey);
 		}
 		

@@ -114,7 +114,7 @@ namespace Sdk.Ebx {
 			// The three Vec2 probabilities are compared by reference while the PointerRef fields
 			// use their own ==. Two states with equal probabilities in distinct Vec2 objects are
 			// unequal, yet GetHashCode still calls into the Vec2 values.
-			return DetailNormalMap == d.DetailNormalMap && WearMap == d.WearMap && FootprintMap == d.FootprintMap && MowPattern == d.MowPattern && (object)WearMowProbabilityGoalie == (object)d.WearMowProbabilityGoalie && (object)WearMowProbabilitySlide == (object)d.WearMowProbabilitySlide && (object)WearMowProbabilityPlayer == (object)d.WearMowProbabilityPlayer && ResetWearMapCount == d.ResetWearMapCount && WearDivotStrength == d.WearDivotStrength && MowSlideStrength == d.MowSlideStrength && MowStepStrength == d.MowStepStrength && FieldFlagChanged0 == d.FieldFlagChanged0 && DynamicWearEnabled == d.DynamicWearEnabled && IsSnowyConditions == d.IsSnowyConditions;
+			return DetailNormalMap == d.DetailNormalMap && WearMap == d.WearMap && FootprintMap == d.FootprintMap && MowPattern == d.MowPattern && object.Equals(WearMowProbabilityGoalie, d.WearMowProbabilityGoalie) && object.Equals(WearMowProbabilitySlide, d.WearMowProbabilitySlide) && object.Equals(WearMowProbabilityPlayer, d.WearMowProbabilityPlayer) && ResetWearMapCount == d.ResetWearMapCount && WearDivotStrength == d.WearDivotStrength && MowSlideStrength == d.MowSlideStrength && MowStepStrength == d.MowStepStrength && FieldFlagChanged0 == d.FieldFlagChanged0 && DynamicWearEnabled == d.DynamicWearEnabled && IsSnowyConditions == d.IsSnowyConditions;
 		}
 
 		public override int GetHashCode() {
@@ -328,7 +328,7 @@ namespace Sdk.Ebx {
 			PitchWearManagerStaticState d = (PitchWearManagerStaticState)obj;
 			// The handle and the parameter key are compared by reference. Only ObjectLayers and
 			// the flag byte compare by value.
-			return ObjectLayers == d.ObjectLayers && FieldFlagChanged0 == d.FieldFlagChanged0 && (object)SharedDynamicMapTextureHandle == (object)d.SharedDynamicMapTextureHandle && (object)FootprintOrWearMowMapParameter == (object)d.FootprintOrWearMowMapParameter;
+			return ObjectLayers == d.ObjectLayers && FieldFlagChanged0 == d.FieldFlagChanged0 && (object)SharedDynamicMapTextureHandle == (object)d.SharedDynamicMapTextureHandle && object.Equals(FootprintOrWearMowMapParameter, d.FootprintOrWearMowMapParameter);
 		}
 
 		public override int GetHashCode() {

@@ -474,9 +474,9 @@ namespace Sdk.Ebx
 			// The string fields are compared after a cast to string, so those two comparisons are
 			// made on string values.
 			return
-				(object)NextGenStatsBallPosition == (object)val.NextGenStatsBallPosition && 
-				(object)TeamSecondaryColor == (object)val.TeamSecondaryColor && 
-				(object)TeamPrimaryColor == (object)val.TeamPrimaryColor && 
+				object.Equals(NextGenStatsBallPosition, val.NextGenStatsBallPosition) && 
+				object.Equals(TeamSecondaryColor, val.TeamSecondaryColor) && 
+				object.Equals(TeamPrimaryColor, val.TeamPrimaryColor) && 
 				(string)StatPostfix == (string)val.StatPostfix && 
 				(string)StatName == (string)val.StatName && 
 				TeamLogoId == val.TeamLogoId && 
@@ -550,7 +550,7 @@ namespace Sdk.Ebx
 			}
 			ReplayFocusRingData val = (ReplayFocusRingData)obj;
 			return
-				(object)RingPosition == (object)val.RingPosition && 
+				object.Equals(RingPosition, val.RingPosition) && 
 				RingIsVisible == val.RingIsVisible;
 		}
 		

@@ -558,7 +558,7 @@ namespace Sdk.Ebx {
       // Value and Key are compared with ==. The result follows those types' operators and may be
       // reference identity.
       return ((Value == d.Value) 
-                  && (Key == d.Key));
+                  && (object.Equals(Key, d.Key)));
     }
 
     public override int GetHashCode() {

@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			SeracSamplerComparisonState seracSamplerComparisonState = (SeracSamplerComparisonState)obj;
-			return SamplerParams == seracSamplerComparisonState.SamplerParams;
+			return object.Equals(SamplerParams, seracSamplerComparisonState.SamplerParams);
 		}
 
 		/// <summary>

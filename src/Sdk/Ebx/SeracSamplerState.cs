@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			SeracSamplerState seracSamplerState = (SeracSamplerState)obj;
-			return SamplerParams == seracSamplerState.SamplerParams;
+			return object.Equals(SamplerParams, seracSamplerState.SamplerParams);
 		}
 
 		public override int GetHashCode()

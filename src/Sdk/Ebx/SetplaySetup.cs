@@ -80,7 +80,7 @@ namespace Sdk.Ebx
             // List and nested record are compared by reference, so two setups with equal but
             // separate rule lists are unequal.
             return ReferenceEquals(SetplayRules, other.SetplayRules)
-                && ReferenceEquals(DefaultHalfStartSetplayRules, other.DefaultHalfStartSetplayRules)
+                && object.Equals(DefaultHalfStartSetplayRules, other.DefaultHalfStartSetplayRules)
                 && ChoreoEnabledSetplayHandlersData == other.ChoreoEnabledSetplayHandlersData
                 && FieldFlagChanged0 == other.FieldFlagChanged0
                 && ResetOnOutOfPlay == other.ResetOnOutOfPlay;

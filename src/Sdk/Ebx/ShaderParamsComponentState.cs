@@ -128,7 +128,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             ShaderParamsComponentState d = (ShaderParamsComponentState)obj;
-            return object.ReferenceEquals(Vec4Value, d.Vec4Value) && ParameterName == d.ParameterName && ConditionalName == d.ConditionalName && TextureValue.Equals(d.TextureValue) && ValueType == d.ValueType && ConditionalValue == d.ConditionalValue && FieldFlagChanged0 == d.FieldFlagChanged0 && FieldFlagOverride0 == d.FieldFlagOverride0 && BoolValue == d.BoolValue && object.ReferenceEquals(ParameterKey, d.ParameterKey);
+            return object.Equals(Vec4Value, d.Vec4Value) && ParameterName == d.ParameterName && ConditionalName == d.ConditionalName && TextureValue.Equals(d.TextureValue) && ValueType == d.ValueType && ConditionalValue == d.ConditionalValue && FieldFlagChanged0 == d.FieldFlagChanged0 && FieldFlagOverride0 == d.FieldFlagOverride0 && BoolValue == d.BoolValue && object.Equals(ParameterKey, d.ParameterKey);
         }
         /// <summary>
         /// Ten fields are folded in the same order as Equals, with the whole expression unchecked

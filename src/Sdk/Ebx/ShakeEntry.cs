@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			ShakeEntry d = (ShakeEntry)obj;
-			return ((object)Rotation == (object)d.Rotation && (object)Translation == (object)d.Translation && Time == d.Time);
+			return (object.Equals(Rotation, d.Rotation) && object.Equals(Translation, d.Translation) && Time == d.Time);
 		}
 		
 		/// <summary>

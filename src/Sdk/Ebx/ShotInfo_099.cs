@@ -67,7 +67,7 @@ namespace Sdk.Ebx {
             ShotInfo_099 d = (ShotInfo_099)obj;
             // Position is compared by reference after casting to object, so two distinct Vec2
             // instances with equal values make this return false.
-            return ((object)Position == (object)d.Position && DistM == d.DistM && ShotType == d.ShotType && DistFt == d.DistFt);
+            return (object.Equals(Position, d.Position) && DistM == d.DistM && ShotType == d.ShotType && DistFt == d.DistFt);
         }
         /// <summary>
         /// FNV-style mixing: start from the offset basis times the prime, then for each field XOR

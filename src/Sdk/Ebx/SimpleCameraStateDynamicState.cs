@@ -279,7 +279,7 @@ namespace Sdk.Ebx
 			// holding NaN will not equal even a copy of itself.
 			return
 				CameraTransform == d.CameraTransform &&
-				PhysicalCameraDesc == d.PhysicalCameraDesc &&
+				object.Equals(PhysicalCameraDesc, d.PhysicalCameraDesc) &&
 				ViewportOffset == d.ViewportOffset &&
 				FarPlane == d.FarPlane &&
 				Aspect == d.Aspect &&

@@ -188,15 +188,15 @@ namespace Sdk.Ebx {
             // constructed objects with matching contents compare unequal. Assigning a new instance
             // to any of these properties makes a previously equal object unequal. The enum and the
             // two bools compare by value.
-            return ReferenceEquals(VolumetricAvailability, other.VolumetricAvailability)
-                && ReferenceEquals(BlendingAvailability, other.BlendingAvailability)
-                && ReferenceEquals(HeightFogAvailability, other.HeightFogAvailability)
+            return object.Equals(VolumetricAvailability, other.VolumetricAvailability)
+                && object.Equals(BlendingAvailability, other.BlendingAvailability)
+                && object.Equals(HeightFogAvailability, other.HeightFogAvailability)
                 && ProceduralSkyPanoramicGradientBlendMethod == other.ProceduralSkyPanoramicGradientBlendMethod
-                && ReferenceEquals(PhysicalSkyCloudLayersEnable, other.PhysicalSkyCloudLayersEnable)
-                && ReferenceEquals(ATanApproxEnable, other.ATanApproxEnable)
-                && ReferenceEquals(PhysicalSkyForwardScatterEnable, other.PhysicalSkyForwardScatterEnable)
-                && ReferenceEquals(UseFogMethodsAsPermutations, other.UseFogMethodsAsPermutations)
-                && ReferenceEquals(ProceduralSkyCloudLayersEnable, other.ProceduralSkyCloudLayersEnable)
+                && object.Equals(PhysicalSkyCloudLayersEnable, other.PhysicalSkyCloudLayersEnable)
+                && object.Equals(ATanApproxEnable, other.ATanApproxEnable)
+                && object.Equals(PhysicalSkyForwardScatterEnable, other.PhysicalSkyForwardScatterEnable)
+                && object.Equals(UseFogMethodsAsPermutations, other.UseFogMethodsAsPermutations)
+                && object.Equals(ProceduralSkyCloudLayersEnable, other.ProceduralSkyCloudLayersEnable)
                 && ProceduralSkyReceiveHeightFog == other.ProceduralSkyReceiveHeightFog
                 && VolumetricBicubicFilteringEnabled == other.VolumetricBicubicFilteringEnabled;
         }

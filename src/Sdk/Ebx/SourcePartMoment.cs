@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 
 			SourcePartMoment casted = (SourcePartMoment)obj;
 			return 
-				object.ReferenceEquals(SourcePartMoments, casted.SourcePartMoments) &&
+				object.Equals(SourcePartMoments, casted.SourcePartMoments) &&
 				BodyIndex == casted.BodyIndex;
 		}
 

@@ -99,7 +99,7 @@ namespace Sdk.Ebx
 			return 
 				object.ReferenceEquals(DeclickValues, casted.DeclickValues) &&
 				UpdateCount == casted.UpdateCount &&
-				object.ReferenceEquals(Endpoint, casted.Endpoint) &&
+				object.Equals(Endpoint, casted.Endpoint) &&
 				OutputFormat == casted.OutputFormat;
 		}
 

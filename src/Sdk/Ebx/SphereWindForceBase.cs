@@ -144,7 +144,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             SphereWindForceBase d = (SphereWindForceBase)obj;
-            return (object)Position == (object)d.Position && Strength == d.Strength && Hardness == d.Hardness && MicroVariation == d.MicroVariation && Id == d.Id && VariationRate == d.VariationRate && Radius == d.Radius && Groups == d.Groups && Variation == d.Variation && FieldFlagChanged0 == d.FieldFlagChanged0;
+            return object.Equals(Position, d.Position) && Strength == d.Strength && Hardness == d.Hardness && MicroVariation == d.MicroVariation && Id == d.Id && VariationRate == d.VariationRate && Radius == d.Radius && Groups == d.Groups && Variation == d.Variation && FieldFlagChanged0 == d.FieldFlagChanged0;
         }
         /// <summary>
         /// The hash uses the same FNV multiply and XOR chain with wraparound, and takes the fields

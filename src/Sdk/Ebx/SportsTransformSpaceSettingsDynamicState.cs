@@ -57,7 +57,7 @@ namespace Sdk.Ebx
 			}
 
 			var t = (SportsTransformSpaceSettingsDynamicState)obj;
-			return CurrentSettings == t.CurrentSettings
+			return object.Equals(CurrentSettings, t.CurrentSettings)
 				&& FieldFlagChanged0 == t.FieldFlagChanged0;
 		}
 

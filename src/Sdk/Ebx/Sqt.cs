@@ -39,7 +39,7 @@ namespace Sdk.Ebx
 
 			var member = (Sqt)obj;
 
-			return (object)this.scale == (object)member.scale && (object)this.quaternion == (object)member.quaternion && (object)this.translation == (object)member.translation;
+			return object.Equals(this.scale, member.scale) && object.Equals(this.quaternion, member.quaternion) && object.Equals(this.translation, member.translation);
 		}
 
 		public override int GetHashCode()

@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 
 			// Equality is by object reference, so only records sharing all three part instances
 			// compare equal.
-			return (object)this.Translation == (object)member.Translation && (object)this.Scale == (object)member.Scale && (object)this.QuatValue == (object)member.QuatValue;
+			return object.Equals(this.Translation, member.Translation) && object.Equals(this.Scale, member.Scale) && object.Equals(this.QuatValue, member.QuatValue);
 		}
 
 		public override int GetHashCode()

@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
 			StaminaWidgetData b = (StaminaWidgetData)obj;
 			// All three members are compared by reference. Copies holding equal contents still
 			// compare unequal unless they share the same instances.
-			return (object)StaminaInfoPanelData == (object)b.StaminaInfoPanelData && (object)StaminaPlayerInfoData == (object)b.StaminaPlayerInfoData && (object)CommonWidgetData == (object)b.CommonWidgetData;
+			return object.Equals(StaminaInfoPanelData, b.StaminaInfoPanelData) && (object)StaminaPlayerInfoData == (object)b.StaminaPlayerInfoData && object.Equals(CommonWidgetData, b.CommonWidgetData);
 		}
 
 		public override int GetHashCode()

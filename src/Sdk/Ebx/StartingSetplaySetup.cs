@@ -74,7 +74,7 @@ namespace Sdk.Ebx
                 return false;
             }
             // A separately built ActorId with the same contents makes the setups unequal.
-            return ReferenceEquals(SetplayTakerId, other.SetplayTakerId)
+            return object.Equals(SetplayTakerId, other.SetplayTakerId)
                 && StartingSetplayOverride == other.StartingSetplayOverride
                 && FieldFlagChanged0 == other.FieldFlagChanged0
                 && SetplayPositionOverride == other.SetplayPositionOverride

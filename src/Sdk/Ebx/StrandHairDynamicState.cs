@@ -781,10 +781,10 @@ namespace Sdk.Ebx
 			// The (object) casts turn these into reference comparisons. Two records whose lists
 			// hold the same items but are separate List instances compare unequal. Only sharing
 			// the same instance counts as equal.
-			return (object)BindAssetOverriddenParams == (object)d.BindAssetOverriddenParams
-				&& (object)TriColor == (object)d.TriColor
-				&& (object)SecColor == (object)d.SecColor
-				&& (object)PriColor == (object)d.PriColor
+			return object.Equals(BindAssetOverriddenParams, d.BindAssetOverriddenParams)
+				&& object.Equals(TriColor, d.TriColor)
+				&& object.Equals(SecColor, d.SecColor)
+				&& object.Equals(PriColor, d.PriColor)
 				&& (object)AttachmentTransforms == (object)d.AttachmentTransforms
 				&& (object)ExternalPlaneColliders == (object)d.ExternalPlaneColliders
 				&& (object)AttachmentTransformOverride == (object)d.AttachmentTransformOverride

@@ -315,7 +315,7 @@ namespace Sdk.Ebx {
             // The casts to object compare references, so FullScreenDefaultColor, AudioPrivateData
             // and ParameterBlock match only when both sides share the same instance, not equal
             // contents.
-            return (object)FullScreenDefaultColor == (object)other.FullScreenDefaultColor
+            return object.Equals(FullScreenDefaultColor, other.FullScreenDefaultColor)
                 && (string)Url == (string)other.Url
                 && SegmentSize == other.SegmentSize
                 && Duration == other.Duration

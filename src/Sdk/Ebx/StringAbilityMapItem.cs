@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 			StringAbilityMapItem stringAbilityMapItem = (StringAbilityMapItem)obj;
 			// EntityAbilityData is compared by reference, so two items holding equal but separate
 			// ability objects are unequal; Name is compared as text after conversion to string.
-			if ((object)EntityAbilityData != (object)stringAbilityMapItem.EntityAbilityData || (string)Name != (string)stringAbilityMapItem.Name)
+			if (!object.Equals(EntityAbilityData, stringAbilityMapItem.EntityAbilityData) || (string)Name != (string)stringAbilityMapItem.Name)
 			{
 				return false;
 			}

@@ -1393,31 +1393,31 @@ namespace Sdk.Ebx
 			SunFlareComponentState d = (SunFlareComponentState)obj;
 			// The Vec4 and Vec2 properties are cast to object before ==, so these comparisons use
 			// object identity rather than any equality defined on Vec4 or Vec2.
-			return (object)Element3SizeScreenPosCurve == (object)d.Element3SizeScreenPosCurve &&
-				(object)Element3SizeOccluderCurve == (object)d.Element3SizeOccluderCurve &&
-				(object)Element2AlphaOccluderCurve == (object)d.Element2AlphaOccluderCurve &&
-				(object)Element5AlphaScreenPosCurve == (object)d.Element5AlphaScreenPosCurve &&
-				(object)Element1SizeOccluderCurve == (object)d.Element1SizeOccluderCurve &&
-				(object)Element5SizeOccluderCurve == (object)d.Element5SizeOccluderCurve &&
-				(object)Element4RotationDistCurve == (object)d.Element4RotationDistCurve &&
-				(object)Element3RotationDistCurve == (object)d.Element3RotationDistCurve &&
-				(object)Element2RotationDistCurve == (object)d.Element2RotationDistCurve &&
-				(object)Element2SizeOccluderCurve == (object)d.Element2SizeOccluderCurve &&
-				(object)Element5AlphaOccluderCurve == (object)d.Element5AlphaOccluderCurve &&
-				(object)Element4AlphaScreenPosCurve == (object)d.Element4AlphaScreenPosCurve &&
-				(object)Element1AlphaScreenPosCurve == (object)d.Element1AlphaScreenPosCurve &&
-				(object)Element4AlphaOccluderCurve == (object)d.Element4AlphaOccluderCurve &&
-				(object)Element4SizeOccluderCurve == (object)d.Element4SizeOccluderCurve &&
-				(object)Element5RotationDistCurve == (object)d.Element5RotationDistCurve &&
-				(object)Element1SizeScreenPosCurve == (object)d.Element1SizeScreenPosCurve &&
-				(object)Element1AlphaOccluderCurve == (object)d.Element1AlphaOccluderCurve &&
-				(object)Element4SizeScreenPosCurve == (object)d.Element4SizeScreenPosCurve &&
-				(object)Element3AlphaScreenPosCurve == (object)d.Element3AlphaScreenPosCurve &&
-				(object)Element2SizeScreenPosCurve == (object)d.Element2SizeScreenPosCurve &&
-				(object)Element3AlphaOccluderCurve == (object)d.Element3AlphaOccluderCurve &&
-				(object)Element5SizeScreenPosCurve == (object)d.Element5SizeScreenPosCurve &&
-				(object)Element1RotationDistCurve == (object)d.Element1RotationDistCurve &&
-				(object)Element2AlphaScreenPosCurve == (object)d.Element2AlphaScreenPosCurve &&
+			return object.Equals(Element3SizeScreenPosCurve, d.Element3SizeScreenPosCurve) &&
+				object.Equals(Element3SizeOccluderCurve, d.Element3SizeOccluderCurve) &&
+				object.Equals(Element2AlphaOccluderCurve, d.Element2AlphaOccluderCurve) &&
+				object.Equals(Element5AlphaScreenPosCurve, d.Element5AlphaScreenPosCurve) &&
+				object.Equals(Element1SizeOccluderCurve, d.Element1SizeOccluderCurve) &&
+				object.Equals(Element5SizeOccluderCurve, d.Element5SizeOccluderCurve) &&
+				object.Equals(Element4RotationDistCurve, d.Element4RotationDistCurve) &&
+				object.Equals(Element3RotationDistCurve, d.Element3RotationDistCurve) &&
+				object.Equals(Element2RotationDistCurve, d.Element2RotationDistCurve) &&
+				object.Equals(Element2SizeOccluderCurve, d.Element2SizeOccluderCurve) &&
+				object.Equals(Element5AlphaOccluderCurve, d.Element5AlphaOccluderCurve) &&
+				object.Equals(Element4AlphaScreenPosCurve, d.Element4AlphaScreenPosCurve) &&
+				object.Equals(Element1AlphaScreenPosCurve, d.Element1AlphaScreenPosCurve) &&
+				object.Equals(Element4AlphaOccluderCurve, d.Element4AlphaOccluderCurve) &&
+				object.Equals(Element4SizeOccluderCurve, d.Element4SizeOccluderCurve) &&
+				object.Equals(Element5RotationDistCurve, d.Element5RotationDistCurve) &&
+				object.Equals(Element1SizeScreenPosCurve, d.Element1SizeScreenPosCurve) &&
+				object.Equals(Element1AlphaOccluderCurve, d.Element1AlphaOccluderCurve) &&
+				object.Equals(Element4SizeScreenPosCurve, d.Element4SizeScreenPosCurve) &&
+				object.Equals(Element3AlphaScreenPosCurve, d.Element3AlphaScreenPosCurve) &&
+				object.Equals(Element2SizeScreenPosCurve, d.Element2SizeScreenPosCurve) &&
+				object.Equals(Element3AlphaOccluderCurve, d.Element3AlphaOccluderCurve) &&
+				object.Equals(Element5SizeScreenPosCurve, d.Element5SizeScreenPosCurve) &&
+				object.Equals(Element1RotationDistCurve, d.Element1RotationDistCurve) &&
+				object.Equals(Element2AlphaScreenPosCurve, d.Element2AlphaScreenPosCurve) &&
 				Element4Shader == d.Element4Shader &&
 				Element1ESInstanceKey == d.Element1ESInstanceKey &&
 				Element2ESInstanceKey == d.Element2ESInstanceKey &&
@@ -1433,11 +1433,11 @@ namespace Sdk.Ebx
 				Element1ShaderExpression == d.Element1ShaderExpression &&
 				Element2ShaderExpression == d.Element2ShaderExpression &&
 				Element5ShaderExpression == d.Element5ShaderExpression &&
-				(object)Element3Size == (object)d.Element3Size &&
-				(object)Element2Size == (object)d.Element2Size &&
-				(object)Element1Size == (object)d.Element1Size &&
-				(object)Element4Size == (object)d.Element4Size &&
-				(object)Element5Size == (object)d.Element5Size &&
+				object.Equals(Element3Size, d.Element3Size) &&
+				object.Equals(Element2Size, d.Element2Size) &&
+				object.Equals(Element1Size, d.Element1Size) &&
+				object.Equals(Element4Size, d.Element4Size) &&
+				object.Equals(Element5Size, d.Element5Size) &&
 				Element4RotationDistMultiplier == d.Element4RotationDistMultiplier &&
 				Element1RotationLocal == d.Element1RotationLocal &&
 				Element2RotationLocal == d.Element2RotationLocal &&

@@ -112,7 +112,7 @@ public class SurfaceShaderTextureCompositeDynamicState
 		{
 			return false;
 		}
-		return _ShaderInstanceData == surfaceShaderTextureCompositeDynamicState._ShaderInstanceData && _DilationTexture == surfaceShaderTextureCompositeDynamicState._DilationTexture && _DilationTextureHandle == surfaceShaderTextureCompositeDynamicState._DilationTextureHandle && _FieldFlagChanged0 == surfaceShaderTextureCompositeDynamicState._FieldFlagChanged0 && _MeshHandle == surfaceShaderTextureCompositeDynamicState._MeshHandle;
+		return object.Equals(_ShaderInstanceData, surfaceShaderTextureCompositeDynamicState._ShaderInstanceData) && _DilationTexture == surfaceShaderTextureCompositeDynamicState._DilationTexture && _DilationTextureHandle == surfaceShaderTextureCompositeDynamicState._DilationTextureHandle && _FieldFlagChanged0 == surfaceShaderTextureCompositeDynamicState._FieldFlagChanged0 && _MeshHandle == surfaceShaderTextureCompositeDynamicState._MeshHandle;
 	}
 
 	/// <summary>

@@ -65,7 +65,7 @@ public class SwarmDynamicVec4Info
 		SwarmDynamicVec4Info d = (SwarmDynamicVec4Info)obj;
 		// Names compare as strings. The key compares through object ==, so keep this cast form if
 		// the key type changes.
-		return (string)DynamicVec4Name == (string)d.DynamicVec4Name && (string)ShaderParameterName == (string)d.ShaderParameterName && (object)ShaderExpressionDynamicVec4Key == (object)d.ShaderExpressionDynamicVec4Key;
+		return (string)DynamicVec4Name == (string)d.DynamicVec4Name && (string)ShaderParameterName == (string)d.ShaderParameterName && object.Equals(ShaderExpressionDynamicVec4Key, d.ShaderExpressionDynamicVec4Key);
 	}
 	
 	public override int GetHashCode()

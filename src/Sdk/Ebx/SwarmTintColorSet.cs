@@ -62,7 +62,7 @@ public class SwarmTintColorSet
 		
 		SwarmTintColorSet d = (SwarmTintColorSet)obj;
 		// Each colour compares through object ==, so keep this form when changing the Vec3 type.
-		return (object)TintColor3 == (object)d.TintColor3 && (object)TintColor1 == (object)d.TintColor1 && (object)TintColor2 == (object)d.TintColor2;
+		return object.Equals(TintColor3, d.TintColor3) && object.Equals(TintColor1, d.TintColor1) && object.Equals(TintColor2, d.TintColor2);
 	}
 	
 	public override int GetHashCode()

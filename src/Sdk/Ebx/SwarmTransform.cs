@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
             SwarmTransform d = (SwarmTransform)obj;
             // Float3 comparison uses the == operator of that type; float fields compare exactly,
             // and NaN values never match.
-            return translate == d.translate && scale == d.scale && rotation == d.rotation;
+            return object.Equals(translate, d.translate) && scale == d.scale && rotation == d.rotation;
         }
     
         public override int GetHashCode() {

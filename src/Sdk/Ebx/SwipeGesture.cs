@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
             SwipeGesture d = (SwipeGesture)obj;
             // Entity handle and direction compare through their own == operators, which may be by
             // reference if those types define none.
-            return SourceEntity == d.SourceEntity && SwipeDirection == d.SwipeDirection && PlayerId == d.PlayerId && GestureState == d.GestureState;
+            return object.Equals(SourceEntity, d.SourceEntity) && SwipeDirection == d.SwipeDirection && PlayerId == d.PlayerId && GestureState == d.GestureState;
         }
     
         public override int GetHashCode() {

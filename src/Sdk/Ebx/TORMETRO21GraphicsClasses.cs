@@ -208,7 +208,7 @@ namespace Sdk.Ebx {
             // overloaded, two separate blocks with equal thresholds count as different, while a
             // shared instance counts as the same.
             return (((this.ValronoGroupOverride != o.ValronoGroupOverride) 
-                        || ((this.RigamateValronoGroup != o.RigamateValronoGroup) 
+                        || ((!object.Equals(this.RigamateValronoGroup, o.RigamateValronoGroup)) 
                         || (this.UseCustomValronoDetermination != o.UseCustomValronoDetermination))) == false);
         }
 

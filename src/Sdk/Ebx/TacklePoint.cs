@@ -132,9 +132,9 @@ namespace Sdk.Ebx
 			var t = (TacklePoint)obj;
 			// The IKCage and the two Vec3 members are compared by object reference. The two floats
 			// are compared with ==, so a NaN angle never equals itself.
-			return (object)this.IKCage == (object)t.IKCage
-				&& (object)this.TouchPlaneNormal == (object)t.TouchPlaneNormal
-				&& (object)this.FootVelocity == (object)t.FootVelocity
+			return object.Equals(this.IKCage, t.IKCage)
+				&& object.Equals(this.TouchPlaneNormal, t.TouchPlaneNormal)
+				&& object.Equals(this.FootVelocity, t.FootVelocity)
 				&& this.TouchPlaneYaw == t.TouchPlaneYaw
 				&& this.TouchPlanePitch == t.TouchPlanePitch;
 		}

@@ -84,7 +84,7 @@ namespace Sdk.Ebx
 
             TapGesture inst = (TapGesture)obj;
             // Fields are checked in declaration order and the first mismatch returns false.
-            return (this.SourceEntity != inst.SourceEntity)
+            return (!object.Equals(this.SourceEntity, inst.SourceEntity))
                 ? false
                 : (this.Position != inst.Position)
                 ? false

@@ -178,9 +178,9 @@ namespace Sdk.Ebx
             Team inst = (Team)obj;
             return (this.Players != inst.Players)
                 ? false
-                : (this.GkKit != inst.GkKit)
+                : (!object.Equals(this.GkKit, inst.GkKit))
                 ? false
-                : (this.Kit != inst.Kit)
+                : (!object.Equals(this.Kit, inst.Kit))
                 ? false
                 : (this.TeamId != inst.TeamId)
                 ? false

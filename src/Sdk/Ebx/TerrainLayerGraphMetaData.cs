@@ -89,10 +89,10 @@ namespace Sdk.Ebx {
             }
             TerrainLayerGraphMetaData other = (TerrainLayerGraphMetaData)obj;
             return this.TextureSetId == other.TextureSetId
-                && this.Writes == other.Writes
-                && this.Reads == other.Reads
-                && this.OpaqueReads == other.OpaqueReads
-                && this.TransparentWrites == other.TransparentWrites
+                && object.Equals(this.Writes, other.Writes)
+                && object.Equals(this.Reads, other.Reads)
+                && object.Equals(this.OpaqueReads, other.OpaqueReads)
+                && object.Equals(this.TransparentWrites, other.TransparentWrites)
                 && this.CullingMode == other.CullingMode;
         }
         /// <summary>

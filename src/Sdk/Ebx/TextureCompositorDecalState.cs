@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 			TextureCompositorDecalState textureCompositorDecalState = (TextureCompositorDecalState)obj;
 			// Data, Decals and Parameters are compared by reference after the object cast, so two
 			// separately built states with equal content are not equal.
-			if ((object)Data == textureCompositorDecalState.Data && (object)Decals == textureCompositorDecalState.Decals && (object)Parameters == textureCompositorDecalState.Parameters)
+			if (object.Equals(Data, textureCompositorDecalState.Data) && (object)Decals == textureCompositorDecalState.Decals && (object)Parameters == textureCompositorDecalState.Parameters)
 			{
 				return true;
 			}

@@ -70,7 +70,7 @@ namespace Sdk.Ebx
 			TextureCompositorParameterEntry textureCompositorParameterEntry = (TextureCompositorParameterEntry)obj;
 			// ParameterKey is compared by reference after the object cast; InputType and
 			// InputHash are compared by value.
-			if (InputType == textureCompositorParameterEntry.InputType && (object)ParameterKey == textureCompositorParameterEntry.ParameterKey && InputHash == textureCompositorParameterEntry.InputHash)
+			if (InputType == textureCompositorParameterEntry.InputType && object.Equals(ParameterKey, textureCompositorParameterEntry.ParameterKey) && InputHash == textureCompositorParameterEntry.InputHash)
 			{
 				return true;
 			}

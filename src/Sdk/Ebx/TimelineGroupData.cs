@@ -42,7 +42,7 @@ namespace Sdk.Ebx
             var val = (TimelineGroupData)obj;
             // GroupColour equality is by reference, so two equal-valued but separate Vec3
             // instances make the objects unequal.
-            return ReferenceEquals(GroupColour, val.GroupColour) && (string)GroupName == (string)val.GroupName && TrackType == val.TrackType && InUse == val.InUse;
+            return object.Equals(GroupColour, val.GroupColour) && (string)GroupName == (string)val.GroupName && TrackType == val.TrackType && InUse == val.InUse;
         }
         public override int GetHashCode()
         {

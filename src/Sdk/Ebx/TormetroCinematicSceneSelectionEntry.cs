@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
             }
 
             TormetroCinematicSceneSelectionEntry other = obj as TormetroCinematicSceneSelectionEntry;
-            return ReferenceEquals(this.CinematicSequence, other.CinematicSequence) && this.Weight == other.Weight;
+            return object.Equals(this.CinematicSequence, other.CinematicSequence) && this.Weight == other.Weight;
         }
 
         public override int GetHashCode() {

@@ -83,7 +83,7 @@ namespace Sdk.Ebx
 			// Each colour is cast to object before ==, so this is reference equality: two
 			// gradients with equal but separate UIElementColor instances compare unequal, while
 			// GetHashCode uses the colours' own hashes.
-			return (object)BottomRightColor == (object)uIElementGradient.BottomRightColor && (object)TopLeftColor == (object)uIElementGradient.TopLeftColor && (object)TopRightColor == (object)uIElementGradient.TopRightColor && (object)BottomLeftColor == (object)uIElementGradient.BottomLeftColor;
+			return object.Equals(BottomRightColor, uIElementGradient.BottomRightColor) && object.Equals(TopLeftColor, uIElementGradient.TopLeftColor) && object.Equals(TopRightColor, uIElementGradient.TopRightColor) && object.Equals(BottomLeftColor, uIElementGradient.BottomLeftColor);
 		}
 
 		public override int GetHashCode()

@@ -264,7 +264,7 @@ namespace Sdk.Ebx
             // but identical nested objects are unequal. GetHashCode below hashes those same
             // members through their own GetHashCode, and the two must agree for equal objects.
             return (
-                 ReferenceEquals(this.Config, val.Config) && 
+                 object.Equals(this.Config, val.Config) && 
                 (this.FieldFlagChanged0 == val.FieldFlagChanged0) && 
                 (this.MeasureOnlyVisibleGlyphs == val.MeasureOnlyVisibleGlyphs) && 
                  ReferenceEquals(this.MeasureHandle, val.MeasureHandle));
@@ -420,9 +420,9 @@ namespace Sdk.Ebx
             // both states share those instances, while Tag, mask and flag byte are matched by
             // value.
             return (
-                 ReferenceEquals(this.ScreenLocalTransform, val.ScreenLocalTransform) && 
-                 ReferenceEquals(this.Plane, val.Plane) && 
-                 ReferenceEquals(this.ListenRect, val.ListenRect) && 
+                 object.Equals(this.ScreenLocalTransform, val.ScreenLocalTransform) && 
+                 object.Equals(this.Plane, val.Plane) && 
+                 object.Equals(this.ListenRect, val.ListenRect) && 
                 (this.Tag == val.Tag) && 
                 (this.MouseInputTypeMask == val.MouseInputTypeMask) && 
                 (this.FieldFlagChanged0 == val.FieldFlagChanged0));
@@ -533,7 +533,7 @@ namespace Sdk.Ebx
             // Rect is matched by reference, so a copied Vec4 with the same components is not
             // equal.
             return (
-                 ReferenceEquals(this.Rect, val.Rect) && 
+                 object.Equals(this.Rect, val.Rect) && 
                 (this.FieldFlagChanged0 == val.FieldFlagChanged0));
         }
 

@@ -82,7 +82,7 @@ namespace Sdk.Ebx
 			VFXLocationControl other = (VFXLocationControl)obj;
 			// The transform is compared by reference, so equal values in separate objects make the
 			// controls unequal.
-			return ReferenceEquals(this.Offset, other.Offset) 
+			return object.Equals(this.Offset, other.Offset) 
 				&& this.Attachment == other.Attachment 
 				&& this.OffsetFromCharacterForward == other.OffsetFromCharacterForward 
 				&& this.StayAttached == other.StayAttached 

@@ -44,7 +44,7 @@ public class WallExclusionZone
         }
         // Casting the right side to object makes these == checks compare references, not Vec3
         // values.
-        return Min == (object)d.Min && Max == (object)d.Max && FieldFlagChanged0 == d.FieldFlagChanged0;
+        return object.Equals(Min, d.Min) && object.Equals(Max, d.Max) && FieldFlagChanged0 == d.FieldFlagChanged0;
     }
 
     /// <summary>

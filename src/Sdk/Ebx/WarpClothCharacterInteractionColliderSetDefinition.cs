@@ -33,7 +33,7 @@ public class WarpClothCharacterInteractionColliderSetDefinition
         if (obj is null || !(obj is WarpClothCharacterInteractionColliderSetDefinition d)) {
             return false;
         }
-        return Colliders == (object)d.Colliders && ModelHandle == (object)d.ModelHandle;
+        return object.Equals(Colliders, d.Colliders) && ModelHandle == (object)d.ModelHandle;
     }
 
     /// <summary>

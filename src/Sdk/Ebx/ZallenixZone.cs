@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
 			// The centre is compared through object casts, so this is a reference comparison, not
 			// a component-wise one.
 			if (!(((string)this.ZoneName == (string)c.ZoneName)
-				&& ((object)this.ZoneCenterUV == (object)c.ZoneCenterUV)
+				&& (object.Equals(this.ZoneCenterUV, c.ZoneCenterUV))
 				&& (this.ZoneIndexOverall == c.ZoneIndexOverall)
 				&& (this.TextureIndex == c.TextureIndex)
 				&& (this.ZoneIndexWithinTexture == c.ZoneIndexWithinTexture)

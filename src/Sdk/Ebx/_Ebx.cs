@@ -257,7 +257,7 @@ namespace Sdk.Ebx
             StreamingMovieError type = (StreamingMovieError)obj;
             // Comparison relies on EcsEntityHandle's == together with the error code. The hash
             // below must use the same two members.
-            return (this.EntityHandle == type.EntityHandle) && ErrorCode == type.ErrorCode;
+            return (object.Equals(this.EntityHandle, type.EntityHandle)) && ErrorCode == type.ErrorCode;
         }
         public override int GetHashCode() {
             unchecked {
@@ -286,7 +286,7 @@ namespace Sdk.Ebx
             StreamingMovieParsedComplete type = (StreamingMovieParsedComplete)obj;
             // Only the entity handle defines identity for this type, so two completions for the
             // same entity are equal.
-            return (this.EntityHandle == type.EntityHandle);
+            return (object.Equals(this.EntityHandle, type.EntityHandle));
         }
         public override int GetHashCode() {
             unchecked {

@@ -400,7 +400,7 @@ namespace Sdk.Ebx {
 			// CommonWidgetData is compared with != , which for a class without an operator
 			// overload is reference comparison; two separately built but identical widgets may
 			// then compare unequal.
-			if ((this.CommonWidgetData != tObj.CommonWidgetData)) {
+			if ((!object.Equals(this.CommonWidgetData, tObj.CommonWidgetData))) {
 				return false;
 			}
 			if ((this.RoleFamiliarityLevel != tObj.RoleFamiliarityLevel)) {

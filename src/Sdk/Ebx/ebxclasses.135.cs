@@ -330,12 +330,12 @@ namespace Sdk.Ebx {
       // For position, size, properties and widgetHandle, == is the operator of those types. For
       // the list and for classes that do not overload it, that means reference identity rather
       // than the overridden Equals. name is compared through its string conversion.
-      return this.position == v.position &&
-        this.size == v.size &&
+      return object.Equals(this.position, v.position) &&
+        object.Equals(this.size, v.size) &&
         this.id == v.id &&
         (string)this.name == (string)v.name &&
         this.properties == v.properties &&
-        this.widgetHandle == v.widgetHandle &&
+        object.Equals(this.widgetHandle, v.widgetHandle) &&
         this.type == v.type &&
         this.visible == v.visible &&
         this.focused == v.focused &&

@@ -144,7 +144,7 @@ namespace Sdk.Ebx {
 			}
 			TeamTacticsData d = ((TeamTacticsData)(obj));
 
-			return ((((((((((((TeamCoachMasteries == d.TeamCoachMasteries) && (TeamPlaystyles == d.TeamPlaystyles)) && (OffensiveDepth == d.OffensiveDepth)) && (BuildUpStyle == d.BuildUpStyle)) && (PlayerInBox_Offense == d.PlayerInBox_Offense)) && (LineHeight == d.LineHeight)) && (PlayerInBox_FreeKicks == d.PlayerInBox_FreeKicks)) && (OffensiveWidth == d.OffensiveWidth)) && (DefensiveWidth == d.DefensiveWidth)) && (PlayerInBox_Corner == d.PlayerInBox_Corner)) && (FieldFlagChange0 == d.FieldFlagChange0)));
+			return ((((((((((((object.Equals(TeamCoachMasteries, d.TeamCoachMasteries)) && (object.Equals(TeamPlaystyles, d.TeamPlaystyles))) && (OffensiveDepth == d.OffensiveDepth)) && (BuildUpStyle == d.BuildUpStyle)) && (PlayerInBox_Offense == d.PlayerInBox_Offense)) && (LineHeight == d.LineHeight)) && (PlayerInBox_FreeKicks == d.PlayerInBox_FreeKicks)) && (OffensiveWidth == d.OffensiveWidth)) && (DefensiveWidth == d.DefensiveWidth)) && (PlayerInBox_Corner == d.PlayerInBox_Corner)) && (FieldFlagChange0 == d.FieldFlagChange0)));
 		}
 
 		/// <summary>
