@@ -168,8 +168,7 @@ namespace FrostySdk
 				LeaderboardSortNames leaderboardSortNames = (LeaderboardSortNames)obj;
 				if (SortType == leaderboardSortNames.SortType)
 				{
-					// This uses the == operator of LocalizedStringReference, so the comparison
-					// depends on how that type defines equality.
+					// SortName is compared by value through LocalizedStringReference's own Equals.
 					return object.Equals(SortName, leaderboardSortNames.SortName);
 				}
 				return false;

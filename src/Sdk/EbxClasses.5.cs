@@ -312,12 +312,9 @@ namespace Sdk {
 					return false;
 				}
 				LightProbeVolumeDynamicState other = (LightProbeVolumeDynamicState)(obj);
-				// Transform and the other fields are compared differently. Transform is cast to
-				// object, so this checks that both sides hold the same LinearTransform instance,
-				// not an equal one. Because every instance starts with its own new
-				// LinearTransform, two freshly built states are unequal until one is given the
-				// other's Transform. The float fields use ==, so a NaN in any of them makes Equals
-				// false even against the same object, while 0.0 and -0.0 compare equal.
+				// Transform is compared by value through its own Equals. The float fields use ==,
+				// so a NaN in any of them makes Equals false even against the same object, while
+				// 0.0 and -0.0 compare equal.
 				return object.Equals(Transform, other.Transform) && FieldFlagChanged0 == other.FieldFlagChanged0 && BlendDistanceOverrideMinX == other.BlendDistanceOverrideMinX && Xres == other.Xres && BlendDistance == other.BlendDistance && BlendDistanceOverrideMaxX == other.BlendDistanceOverrideMaxX && Weight == other.Weight && BlendDistanceOverrideMaxY == other.BlendDistanceOverrideMaxY && DistanceOffsetAlongNormal == other.DistanceOffsetAlongNormal && Priority == other.Priority && MetersPerProbe == other.MetersPerProbe && BlendDistanceOverrideMinZ == other.BlendDistanceOverrideMinZ && Zres == other.Zres && Yres == other.Yres && BlendDistanceOverrideMinY == other.BlendDistanceOverrideMinY && BlendDistanceOverrideMaxZ == other.BlendDistanceOverrideMaxZ && AutoComputeResolution == other.AutoComputeResolution && Enable == other.Enable;
 			}
 			public override int GetHashCode() {

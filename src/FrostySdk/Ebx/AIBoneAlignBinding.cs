@@ -31,8 +31,7 @@ namespace FrostySdk.Ebx
 			}
 
 			AIBoneAlignBinding aIBoneAlignBinding = (AIBoneAlignBinding)obj;
-			// Equality compares BoneAlignTarget with ==, so it depends on how AntRef defines that
-			// operator.
+			// Equality compares BoneAlignTarget by value through AntRef's own Equals.
 			return object.Equals(BoneAlignTarget, aIBoneAlignBinding.BoneAlignTarget);
 		}
 

@@ -164,8 +164,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Equality compares all ten slots with ==, so the result depends on how AntRef defines
-		/// that operator.
+		/// Equality compares all ten slots by value through AntRef's own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

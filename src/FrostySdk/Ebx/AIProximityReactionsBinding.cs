@@ -317,9 +317,8 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Equality compares each AntRef with ==, which uses AntRef's own operator if it defines
-		/// one, otherwise reference identity. Every field is compared in declaration order; a new
-		/// field must be added here and in GetHashCode together.
+		/// Equality compares each AntRef by value through its own Equals. Every field is compared in
+		/// declaration order; a new field must be added here and in GetHashCode together.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

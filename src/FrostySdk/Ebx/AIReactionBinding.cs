@@ -89,7 +89,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Equality is field by field over all eight references via ==. The field list must stay in
+		/// Equality is field by field over all eight references by value. The field list must stay in
 		/// step with GetHashCode, or equal bindings could hash differently in dictionaries and
 		/// sets.
 		/// </summary>

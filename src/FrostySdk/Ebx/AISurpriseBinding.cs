@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Compares all four references with ==. Any field added to the class must be added here
+		/// Compares all four references by value. Any field added to the class must be added here
 		/// and in GetHashCode to keep equal objects hashing equally.
 		/// </summary>
 		public override bool Equals(object obj)

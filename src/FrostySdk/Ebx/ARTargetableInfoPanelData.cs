@@ -31,8 +31,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			ARTargetableInfoPanelData ebx = obj as ARTargetableInfoPanelData;
-			// Uses ==, which compares references because LocalizedStringReference does not
-			// overload it, so two separately built but equal names compare unequal here.
+			// Compared by value through LocalizedStringReference's own Equals.
 			return object.Equals(TargetName, ebx.TargetName);
 		}
 

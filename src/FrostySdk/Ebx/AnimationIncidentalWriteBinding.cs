@@ -138,8 +138,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			AnimationIncidentalWriteBinding animationIncidentalWriteBinding = (AnimationIncidentalWriteBinding)obj;
-			// The == here is AntRef's own operator, so the result is only as value-based as that
-			// operator.
+			// Each AntRef is compared by value through its own Equals.
 			return object.Equals(RunTowardsObjectBraceLeft, animationIncidentalWriteBinding.RunTowardsObjectBraceLeft) && object.Equals(RunTowardsObjectBraceRight, animationIncidentalWriteBinding.RunTowardsObjectBraceRight) && object.Equals(RunTowardsObjectImpactLeft, animationIncidentalWriteBinding.RunTowardsObjectImpactLeft) && object.Equals(RunTowardsObjectImpactRight, animationIncidentalWriteBinding.RunTowardsObjectImpactRight) && object.Equals(IsAimingIntoCloseObject, animationIncidentalWriteBinding.IsAimingIntoCloseObject) && object.Equals(OnGroundIncidental, animationIncidentalWriteBinding.OnGroundIncidental) && object.Equals(GroundMaterialIndex, animationIncidentalWriteBinding.GroundMaterialIndex);
 		}
 

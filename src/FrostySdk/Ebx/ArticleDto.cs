@@ -257,8 +257,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			ArticleDto articleDto = (ArticleDto)obj;
-			// CString fields are compared by their string value and customAttributes by value, but
-			// the lists and durations are compared by reference, so two records with equal contents
+			// CString fields are compared by their string value, customAttributes and durations by value,
+			// but the lists are compared by reference, so two records with equal contents
 			// in separate lists are not equal.
 			return (string)catalogName == (string)articleDto.catalogName && (string)i18nName == (string)articleDto.i18nName && (string)i18nDescription == (string)articleDto.i18nDescription && (string)locName == (string)articleDto.locName && (string)locDescription == (string)articleDto.locDescription && categories == articleDto.categories && prices == articleDto.prices && limits == articleDto.limits && (string)itemName == (string)articleDto.itemName && (string)name == (string)articleDto.name && object.Equals(availableDuration, articleDto.availableDuration) && object.Equals(visibleDuration, articleDto.visibleDuration) && customAttributes == articleDto.customAttributes && seen == articleDto.seen;
 		}

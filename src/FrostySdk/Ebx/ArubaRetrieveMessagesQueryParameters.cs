@@ -69,8 +69,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			ArubaRetrieveMessagesQueryParameters arubaRetrieveMessagesQueryParameters = (ArubaRetrieveMessagesQueryParameters)obj;
-			// messagesRequest and destinations are compared by reference, so copies with equal
-			// contents are not equal.
+			// messagesRequest is compared by value, destinations by reference, so copies with equal
+			// destination lists are not equal.
 			return requestId == arubaRetrieveMessagesQueryParameters.requestId && object.Equals(messagesRequest, arubaRetrieveMessagesQueryParameters.messagesRequest) && destinations == arubaRetrieveMessagesQueryParameters.destinations;
 		}
 

@@ -321,7 +321,7 @@ namespace FrostySdk.Ebx
 			num = (num * 16777619) ^ MinimumDistanceToTargetVehicle.GetHashCode();
 			num = (num * 16777619) ^ TimeRequiredAfterShotAtToRequestGoalCover.GetHashCode();
 			// The hashes of the two curves and the advance settings come from those types' own
-			// GetHashCode, so equal references always hash alike as Equals requires.
+			// GetHashCode, so values equal under their own Equals hash alike, as Equals requires.
 			num = (num * 16777619) ^ MinimumInitialDelay.GetHashCode();
 			num = (num * 16777619) ^ MaximumInitialDelay.GetHashCode();
 			num = (num * 16777619) ^ AdvanceOnTargetSettings.GetHashCode();

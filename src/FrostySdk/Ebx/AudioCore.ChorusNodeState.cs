@@ -222,8 +222,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// KernelState is compared by reference, so two states holding separate but equal kernel
-		/// states are not equal.
+		/// KernelState is compared by value through its own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

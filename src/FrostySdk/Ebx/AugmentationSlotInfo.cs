@@ -43,8 +43,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Two slots are equal only when both properties refer to the same object instances.
-		/// References whose contents match but are separate instances compare unequal.
+		/// Two slots are equal only when both properties are equal by value, through their own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

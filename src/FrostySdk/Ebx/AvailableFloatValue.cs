@@ -62,9 +62,7 @@ namespace FrostySdk.Ebx
 		}
 		
 		/// <summary>
-		/// AvailableFloatValues has its own Equals but is compared here with ==, which for a class
-		/// without an operator overload compares references. Two separately built but identical
-		/// value sets therefore make this return false.
+		/// AvailableFloatValues is compared by value through its own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -143,8 +141,7 @@ namespace FrostySdk.Ebx
 		}
 		
 		/// <summary>
-		/// Range and SparseValues are compared with ==, so equality holds only when both objects
-		/// share the same instances.
+		/// Range and SparseValues are compared by value through their own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

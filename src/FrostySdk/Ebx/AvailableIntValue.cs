@@ -61,8 +61,7 @@ namespace FrostySdk.Ebx
 		}
 		
 		/// <summary>
-		/// AvailableIntValues is compared by reference via ==, so structurally equal value sets
-		/// built separately make this false.
+		/// AvailableIntValues is compared by value through its own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -72,8 +72,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			BFDrivenRagdollComponentBinding ebxStruct = (BFDrivenRagdollComponentBinding)obj;
-			// Uses the reference type's own inequality operator, so equality depends on how that
-			// type compares.
+			// Each reference is compared by value through its own Equals.
 			if (!object.Equals(RagdollBlendValue, ebxStruct.RagdollBlendValue))
 			{
 				return false;

@@ -78,8 +78,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// StreamingGroupSubscription is compared with ==, which is a reference comparison for this
-		/// class, so the overridden Equals on the info type is not used here.
+		/// StreamingGroupSubscription is compared by value through its own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -49,8 +49,7 @@ namespace FrostySdk.Ebx
             {
                 return false;
             }
-            // SnapSettings is compared with ==, which here is reference equality unless an
-            // operator is declared elsewhere, so equal-valued copies may compare unequal.
+            // SnapSettings is compared by value through its own Equals.
             return object.Equals(this.SnapSettings, val.SnapSettings) && this.OverrideDefaultLayout == val.OverrideDefaultLayout;
         }
 

@@ -44,9 +44,7 @@ namespace FrostySdk.Ebx
 		}
 
         /// <summary>
-        /// Nested settings are compared with ==, which for these classes is reference equality
-        /// unless they define the operator, so two separate copies with matching values may compare
-        /// unequal.
+        /// Nested settings are compared by value through their own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

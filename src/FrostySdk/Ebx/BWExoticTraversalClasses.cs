@@ -174,7 +174,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Two bindings are equal only when all ten AntRef members compare equal under ==. The `is`
+		/// Two bindings are equal only when all ten AntRef members are equal by value. The `is`
 		/// check also admits derived instances.
 		/// </summary>
 		public override bool Equals(object obj)

@@ -43,8 +43,7 @@ namespace FrostySdk.Ebx
 
 
 		/// <summary>
-		/// Instances is compared with ==, and InstanceDensityData defines no == operator, so this
-		/// is reference equality. Two separately read copies with equal values compare unequal.
+		/// Instances is compared by value through InstanceDensityData's own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

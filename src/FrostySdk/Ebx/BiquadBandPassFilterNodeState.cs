@@ -107,8 +107,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			BiquadBandPassFilterNodeState biquadBandPassFilterNodeState = (BiquadBandPassFilterNodeState)obj;
-			// FilterState is compared by reference, so deep-equal copies of a node state are not
-			// equal.
+			// FilterState is compared by value through its own Equals.
 			return object.Equals(this.FilterState, biquadBandPassFilterNodeState.FilterState) && this.RemainingDecaySampleCount == biquadBandPassFilterNodeState.RemainingDecaySampleCount && this.NormalizedBandwidth == biquadBandPassFilterNodeState.NormalizedBandwidth && this.SignalFormat == biquadBandPassFilterNodeState.SignalFormat && this.NormalizedCenterFrequency == biquadBandPassFilterNodeState.NormalizedCenterFrequency;
 		}
 

@@ -103,7 +103,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			BiquadHighPassFilterNodeState biquadHighPassFilterNodeState = (BiquadHighPassFilterNodeState)obj;
-			// Equality relies on a reference comparison of FilterState, plus float == on Q and the
+			// Equality compares FilterState by value, plus float == on Q and the
 			// cutoff. A NaN in either float makes the state unequal to itself.
 			return object.Equals(this.FilterState, biquadHighPassFilterNodeState.FilterState) && this.RemainingDecaySampleCount == biquadHighPassFilterNodeState.RemainingDecaySampleCount && this.Q == biquadHighPassFilterNodeState.Q && this.SignalFormat == biquadHighPassFilterNodeState.SignalFormat && this.NormalizedCutoffFrequency == biquadHighPassFilterNodeState.NormalizedCutoffFrequency;
 		}

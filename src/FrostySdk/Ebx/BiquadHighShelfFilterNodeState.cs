@@ -120,7 +120,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			BiquadHighShelfFilterNodeState biquadHighShelfFilterNodeState = (BiquadHighShelfFilterNodeState)obj;
-			// FilterState is checked by reference. The floats are compared with ==, so NaN gain, Q
+			// FilterState is checked by value. The floats are compared with ==, so NaN gain, Q
 			// or cutoff values never compare equal.
 			return object.Equals(this.FilterState, biquadHighShelfFilterNodeState.FilterState) && this.RemainingDecaySampleCount == biquadHighShelfFilterNodeState.RemainingDecaySampleCount && this.Q == biquadHighShelfFilterNodeState.Q && this.NormalizedCutoffFrequency == biquadHighShelfFilterNodeState.NormalizedCutoffFrequency && this.SignalFormat == biquadHighShelfFilterNodeState.SignalFormat && this.LinearGain == biquadHighShelfFilterNodeState.LinearGain;
 		}

@@ -103,7 +103,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			BiquadLowPassFilterNodeState biquadLowPassFilterNodeState = (BiquadLowPassFilterNodeState)obj;
-			// FilterState uses reference equality, and the floats use ==, so NaN values compare
+			// FilterState uses value equality, and the floats use ==, so NaN values compare
 			// unequal.
 			return object.Equals(this.FilterState, biquadLowPassFilterNodeState.FilterState) && this.RemainingDecaySampleCount == biquadLowPassFilterNodeState.RemainingDecaySampleCount && this.Q == biquadLowPassFilterNodeState.Q && this.SignalFormat == biquadLowPassFilterNodeState.SignalFormat && this.NormalizedCutoffFrequency == biquadLowPassFilterNodeState.NormalizedCutoffFrequency;
 		}

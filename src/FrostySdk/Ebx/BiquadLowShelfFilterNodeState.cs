@@ -116,7 +116,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			BiquadLowShelfFilterNodeState biquadLowShelfFilterNodeState = (BiquadLowShelfFilterNodeState)obj;
-			// FilterState is compared by reference, and NaN floats never compare equal.
+			// FilterState is compared by value, and NaN floats never compare equal.
 			return object.Equals(this.FilterState, biquadLowShelfFilterNodeState.FilterState) && this.RemainingDecaySampleCount == biquadLowShelfFilterNodeState.RemainingDecaySampleCount && this.Q == biquadLowShelfFilterNodeState.Q && this.NormalizedCutoffFrequency == biquadLowShelfFilterNodeState.NormalizedCutoffFrequency && this.SignalFormat == biquadLowShelfFilterNodeState.SignalFormat && this.LinearGain == biquadLowShelfFilterNodeState.LinearGain;
 		}
 

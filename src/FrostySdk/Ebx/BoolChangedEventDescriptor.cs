@@ -64,8 +64,7 @@ namespace FrostySdk.Ebx {
 			// Names are compared as strings, so two distinct CString values with the same text
 			// match.
 			if ((string)EventName == (string)boolChangedEventDescriptor.EventName && EventHash == boolChangedEventDescriptor.EventHash) {
-				// Uses == on the criteria, which this type does not overload, so this checks
-				// reference identity, not the value Equals defined on the criteria.
+				// Compares the criteria by value through their own Equals.
 				return object.Equals(Criteria, boolChangedEventDescriptor.Criteria);
 			}
 			return false;

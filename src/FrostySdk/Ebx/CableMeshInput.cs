@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
 		#region -- Methods --
 
 		/// <summary>
-		/// Data compares by value through its own Equals; References compares by reference.
+		/// Data and References compare by value through their own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -40,8 +40,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Value is compared with ==, which on the StatValue class is reference equality, not the
-		/// field-wise StatValue.Equals.
+		/// Value is compared by value through StatValue's own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -58,7 +57,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Value.GetHashCode uses StatValue's field-wise hash, unlike the reference comparison in
+		/// Value.GetHashCode uses StatValue's field-wise hash, matching the value comparison in
 		/// Equals.
 		/// </summary>
 		public override int GetHashCode()

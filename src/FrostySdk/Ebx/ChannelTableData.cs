@@ -183,8 +183,8 @@ namespace FrostySdk.Ebx
         }
     
         /// <summary>
-        /// Lists are compared by reference. The embedded records are cast to object, so their own
-        /// Equals is not called and two separate but equal records still differ.
+        /// Lists are compared by reference. The embedded records are compared by value through their
+        /// own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -89,7 +89,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		/// <summary>
-		/// All five fields use reference equality on the AntRef objects. Equality fails as soon as
+		/// All five fields are compared by value through AntRef's own Equals. Equality fails as soon as
 		/// any pair differs, checking from TriggerMelee to MeleeActive.
 		/// </summary>
 		public override bool Equals(object obj)

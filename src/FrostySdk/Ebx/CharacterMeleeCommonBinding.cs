@@ -214,7 +214,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 		/// <summary>
-		/// Every one of the thirteen fields is compared by reference. The final field is compared
+		/// Every one of the thirteen fields is compared by value. The final field is compared
 		/// separately only because the conjunction was split; the result is the same as one long
 		/// AND.
 		/// </summary>

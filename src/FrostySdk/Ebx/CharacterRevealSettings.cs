@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx
 			}
 			CharacterRevealSettings characterRevealSettings = (CharacterRevealSettings)obj;
 			// Floats use ==, so NaN never equals itself and makes the record unequal even to its
-			// own copy. AnimationDuration is compared by reference only.
+			// own copy. AnimationDuration is compared by value.
 			if (object.Equals(AnimationDuration, characterRevealSettings.AnimationDuration) && DistributionMedian == characterRevealSettings.DistributionMedian)
 			{
 				return DistributionDeviation == characterRevealSettings.DistributionDeviation;

@@ -25,8 +25,7 @@ namespace FrostySdk.Ebx
         }
 
         /// <summary>
-        /// Compares the parameters by reference, so two requests holding equal but separate
-        /// parameter objects are not equal.
+        /// Compares the parameters by value through their own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -40,8 +39,7 @@ namespace FrostySdk.Ebx
         }
 
         /// <summary>
-        /// Hashes through the parameters' value hash. Two objects that are not Equals can therefore
-        /// still share a hash.
+        /// Hashes through the parameters' value hash, matching Equals.
         /// </summary>
         public override int GetHashCode()
         {

@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
         }
 
         /// <summary>
-        /// Uses reference equality on parameters, not the value Equals defined on that type.
+        /// Uses the value Equals defined on the parameters' type.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
         }
 
         /// <summary>
-        /// Combines only the parameters' hash, which is value-based even though Equals is not.
+        /// Combines only the parameters' hash, which is value-based like Equals.
         /// </summary>
         public override int GetHashCode()
         {

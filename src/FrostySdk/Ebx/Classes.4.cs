@@ -191,10 +191,9 @@ namespace FrostySdk.Ebx
             }
 
             BannerDecalCommonStateData inst = (BannerDecalCommonStateData)obj;
-			// Animation and the vector fields are reference types here, so == compares whatever
-			// their operator defines; if they do not overload it, two separately read copies of
-			// equal data would compare unequal. PivotDuration uses float ==, so NaN never equals
-			// itself.
+			// Animation compares by value through its own Equals; the vector fields use their types' ==,
+			// so without an overload separately read copies of equal data would compare unequal.
+			// PivotDuration uses float ==, so NaN never equals itself.
 			return (
 				object.Equals(Animation, inst.Animation) && 
 				ScreenSafeZone == inst.ScreenSafeZone && 
@@ -525,8 +524,7 @@ namespace FrostySdk.Ebx
             }
 
             BannerDecalSpecificStateData inst = (BannerDecalSpecificStateData)obj;
-			// Compares the quads with ==, so equal contents in distinct quad objects depend on
-			// whether BannerDecalQuadStateData overloads that operator; it only overrides Equals.
+			// Compares the quads by value through BannerDecalQuadStateData's own Equals.
 			return (
 				object.Equals(Quad3, inst.Quad3) && 
 				object.Equals(Quad0, inst.Quad0) && 

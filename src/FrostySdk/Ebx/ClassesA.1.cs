@@ -72,9 +72,8 @@ namespace FrostySdk.Ebx
 			// prime 16777619. The multiply wraps silently on overflow, because the project
 			// compiles without checked arithmetic.
 			int num = -2128831035;
-			// Value is a reference type compared with == in Equals, so two overrides with equal
-			// but separate transforms are unequal unless DynamicCameraLinearTransform overloads
-			// ==. The hash and Equals must agree on that.
+			// Equals compares Value through DynamicCameraLinearTransform's own Equals; the hash and
+			// Equals must agree on that.
 			num = (num * 16777619) ^ Value.GetHashCode();
 			num = (num * 16777619) ^ PropertyId.GetHashCode();
 			return num;

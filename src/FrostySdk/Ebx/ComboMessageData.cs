@@ -42,8 +42,7 @@ namespace FrostySdk.Ebx
 
 
 		/// <summary>
-		/// Equality compares DamageInfo with ==, so it relies on how MEDamageInfo defines that
-		/// operator.
+		/// Equality compares DamageInfo by value through MEDamageInfo's own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

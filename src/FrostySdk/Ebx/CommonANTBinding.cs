@@ -254,8 +254,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			CommonANTBinding commonANTBinding = (CommonANTBinding)obj;
-			// The (object) casts make each test a reference comparison. Two bindings are equal
-			// only when every slot is the very same AntRef instance, not merely an equal value.
+			// Each slot is compared by value through AntRef's own Equals.
 			if (object.Equals(TriggerEnter, commonANTBinding.TriggerEnter) && object.Equals(TriggerExit, commonANTBinding.TriggerExit) && object.Equals(InVehicle, commonANTBinding.InVehicle) && object.Equals(InOpenEntry, commonANTBinding.InOpenEntry) && object.Equals(VehicleEntryIndex, commonANTBinding.VehicleEntryIndex) && object.Equals(VehiclePreviousEntryIndex, commonANTBinding.VehiclePreviousEntryIndex) && object.Equals(VehicleEntryIndexUpdated, commonANTBinding.VehicleEntryIndexUpdated) && object.Equals(SpawnedInVehicle, commonANTBinding.SpawnedInVehicle) && object.Equals(VehicleFire, commonANTBinding.VehicleFire) && object.Equals(VehicleEnterDirection, commonANTBinding.VehicleEnterDirection) && object.Equals(VehicleEnterDirectionRelativeVehicle, commonANTBinding.VehicleEnterDirectionRelativeVehicle) && object.Equals(VehicleEntryForceX, commonANTBinding.VehicleEntryForceX) && object.Equals(VehicleEntryForceY, commonANTBinding.VehicleEntryForceY))
 			{
 				return object.Equals(VehicleEntryForceZ, commonANTBinding.VehicleEntryForceZ);
@@ -266,7 +265,7 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int num = -2128831035;
-			// The hash uses each AntRef's own GetHashCode, whereas Equals compares references.
+			// The hash uses each AntRef's own GetHashCode, as Equals uses each AntRef's own Equals.
 			// Changes to either method need to keep equal objects hashing alike.
 			num = (num * 16777619) ^ TriggerEnter.GetHashCode();
 			num = (num * 16777619) ^ TriggerExit.GetHashCode();

@@ -223,8 +223,7 @@ namespace FrostySdk.Ebx
                 return false;
             }
             UpdateMissionTeamRequestData other = (UpdateMissionTeamRequestData)obj;
-            // The parameters are compared with ==, not Equals, so the result depends on how that
-            // type's == behaves.
+            // The parameters are compared by value through their own Equals.
             return object.Equals(parameters, other.parameters) && payload == other.payload;
         }
 

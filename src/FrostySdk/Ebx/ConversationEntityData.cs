@@ -470,9 +470,8 @@ namespace FrostySdk.Ebx
 			}
 
 			ConversationStringReference temp = (ConversationStringReference)obj;
-			// Equality uses == on each member, so the result depends on whatever operator those
-			// types define. If LocalizedStringReference or PointerRef have no overload, this
-			// compares references and two equal-looking values read separately can differ.
+			// String is compared by value through its own Equals; Speaker and Listener use PointerRef's
+			// ==, which also compares by value.
 			return object.Equals(String, temp.String)
 				&& Speaker == temp.Speaker
 				&& Listener == temp.Listener
@@ -481,7 +480,7 @@ namespace FrostySdk.Ebx
 
 		/// <summary>
 		/// Kept in step with Equals: the same four members in the same order, so equal instances
-		/// hash alike as long as each member's own hash agrees with its ==.
+		/// hash alike as long as each member's own hash agrees with how Equals compares it.
 		/// </summary>
 		public override int GetHashCode()
 		{
@@ -491,8 +490,8 @@ namespace FrostySdk.Ebx
 			// negative int; the multiplications wrap silently in the default unchecked context.
 			int hashCode = unchecked((int)2166136261);
 			// String is a reference-type field that starts non-null, but a caller can set it to
-			// null through the property, and then this line throws. Equals compares it with ==,
-			// which would accept two nulls, so the two methods disagree on that case.
+			// null through the property, and then this line throws. Equals compares it by value and
+			// would accept two nulls, so the two methods disagree on that case.
 			hashCode = (hashCode * p) ^ String.GetHashCode();
 			hashCode = (hashCode * p) ^ Speaker.GetHashCode();
 			hashCode = (hashCode * p) ^ Listener.GetHashCode();

@@ -400,9 +400,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			HeightMapGenMeshInstanceRef heightMapGenMeshInstanceRef = (HeightMapGenMeshInstanceRef)obj;
-			// Transform is compared by reference after the object casts, so two instances with
-			// equal but separate transforms are not equal; only a shared LinearTransform instance
-			// passes.
+			// Transform is compared by value through LinearTransform's own Equals.
 			if (object.Equals(Transform, heightMapGenMeshInstanceRef.Transform))
 			{
 				return Mesh == heightMapGenMeshInstanceRef.Mesh;
@@ -414,8 +412,7 @@ namespace FrostySdk.Ebx
 		{
 			int num = -2128831035;
 			// Transform.GetHashCode is whatever LinearTransform supplies; Equals here uses
-			// reference identity, so the hash must not separate instances that Equals treats as
-			// the same reference, which holds for any hash.
+			// LinearTransform's own Equals, so that hash must agree with it.
 			num = ((num * 16777619) ^ Transform.GetHashCode()) * 16777619;
 			return num ^ Mesh.GetHashCode();
 		}

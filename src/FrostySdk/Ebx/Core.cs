@@ -545,9 +545,7 @@ namespace FrostySdk.Ebx
 			else
 			{
 				GenericPlayerNodeState genericPlayerNodeState = (GenericPlayerNodeState)obj;
-				// PlayerKernelState is a class with no == overload shown. The nested state
-				// therefore compares by reference here, even though its own Equals compares field
-				// by field.
+				// PlayerKernelState compares by value through its own Equals, field by field.
 				result = (object.Equals(this.PlayerKernelState, genericPlayerNodeState.PlayerKernelState) && this.LastUpdateCount == genericPlayerNodeState.LastUpdateCount && this.OutputFormat == genericPlayerNodeState.OutputFormat && this.MaxPolyphony == genericPlayerNodeState.MaxPolyphony && this.ResampleMode == genericPlayerNodeState.ResampleMode);
 			}
 			return result;
@@ -555,8 +553,7 @@ namespace FrostySdk.Ebx
 		public override int GetHashCode()
 		{
 			int num = -2128831035;
-			// This hash goes through PlayerKernelState.GetHashCode, which is field-based. Two
-			// objects can share a hash yet be unequal under the reference comparison in Equals.
+			// This hash goes through PlayerKernelState.GetHashCode, which is field-based like its Equals.
 			num = (num * 16777619 ^ this.PlayerKernelState.GetHashCode());
 			num = (num * 16777619 ^ this.LastUpdateCount.GetHashCode());
 			num = (num * 16777619 ^ this.OutputFormat.GetHashCode());

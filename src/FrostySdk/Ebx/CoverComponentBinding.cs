@@ -118,7 +118,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Two bindings are equal only when all seven slots compare equal with AntRef's ==.
+		/// Two bindings are equal only when all seven slots compare equal with AntRef's Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

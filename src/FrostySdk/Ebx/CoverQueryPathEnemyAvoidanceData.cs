@@ -71,9 +71,8 @@ namespace FrostySdk.Ebx
                 return false;
             }
             CoverQueryPathEnemyAvoidanceData localInstance = (CoverQueryPathEnemyAvoidanceData)(obj);
-            // The nested records are compared with ==, and CoverQueryPathEnemyAvoidanceByTypeData
-            // overrides Equals but not ==. Nested records with equal contents but separate
-            // instances therefore make this return false.
+            // The nested records are compared by value through
+            // CoverQueryPathEnemyAvoidanceByTypeData's own Equals.
             return (object.Equals(AvoidHumans, localInstance.AvoidHumans) && object.Equals(AvoidAI, localInstance.AvoidAI) && InnerZoneScore == localInstance.InnerZoneScore && OuterZoneScore == localInstance.OuterZoneScore && NotPassingAvoidanceAreaScore == localInstance.NotPassingAvoidanceAreaScore);
         }
         

@@ -120,7 +120,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			CoverageData coverageData = (CoverageData)obj;
-			// Vec3 and Vec4 are compared by reference, the floats and bool by value; a float NaN
+			// All members are compared by value, Vec3 and Vec4 through their own Equals; a float NaN
 			// never equals itself, so any NaN makes Equals false.
 			if (object.Equals(DefenderPosition, coverageData.DefenderPosition) && object.Equals(Color, coverageData.Color) && LineThickness == coverageData.LineThickness && Height == coverageData.Height && Scale == coverageData.Scale)
 			{

@@ -173,7 +173,7 @@ namespace FrostySdk.Ebx
 		protected AntRef _AwarenessYTarget = new AntRef();
 
 		/// <summary>
-		/// Two values are equal only when every AntRef compares equal under ==. Changing the field
+		/// Two values are equal only when every AntRef compares equal by value. Changing the field
 		/// list means updating Equals and GetHashCode together.
 		/// </summary>
 		public override bool Equals(object obj)

@@ -72,8 +72,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			CreaturePlayAnimationBinding creaturePlayAnimationBinding = (CreaturePlayAnimationBinding)obj;
-			// Uses == on AntRef, so the result depends on how AntRef defines that operator. A
-			// reference-only comparison would make copied bindings unequal.
+			// Each AntRef is compared by value through its own Equals.
 			return (object.Equals(BranchInPhase, creaturePlayAnimationBinding.BranchInPhase) && object.Equals(AlignTranslation, creaturePlayAnimationBinding.AlignTranslation) && object.Equals(AlignFacingRotation, creaturePlayAnimationBinding.AlignFacingRotation) && object.Equals(AntInPlayAnimation, creaturePlayAnimationBinding.AntInPlayAnimation));
 		}
 		/// <summary>

@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			CreatureReactionBinding creatureReactionBinding = (CreatureReactionBinding)obj;
-			// Relies on the AntRef == operator, so equality follows AntRef's definition of it.
+			// Each AntRef is compared by value through its own Equals.
 			return (object.Equals(ReactionTrigger, creatureReactionBinding.ReactionTrigger) && object.Equals(ReactionFromStop, creatureReactionBinding.ReactionFromStop) && object.Equals(ReactionEventType, creatureReactionBinding.ReactionEventType));
 		}
 		/// <summary>

@@ -41,8 +41,8 @@ namespace FrostySdk.Ebx
         }
 
         /// <summary>
-        /// Equality uses the == operators of LocalizedStringReference and PointerRef, so it is only
-        /// as strict as those operators are.
+        /// Equality uses LocalizedStringReference's Equals and PointerRef's ==, so it is only
+        /// as strict as those are.
         /// </summary>
         public override bool Equals(object obj)
         {

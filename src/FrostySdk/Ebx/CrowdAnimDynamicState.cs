@@ -193,7 +193,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			CrowdAnimDynamicState instance = (CrowdAnimDynamicState)obj;
-			// The three lists and OffsetManagement are compared by reference; the seven scalar
+			// The three lists are compared by reference; OffsetManagement and the seven scalar
 			// fields are compared by value.
 			return (object)TargetTrackingFocalPoint == (object)instance.TargetTrackingFocalPoint && (object)SwarmToGlobalMap == (object)instance.SwarmToGlobalMap && (object)AnimationStreams == (object)instance.AnimationStreams && object.Equals(OffsetManagement, instance.OffsetManagement) && GlobalAnimationTime == instance.GlobalAnimationTime && ResetAnimationOffsetTimeCount == instance.ResetAnimationOffsetTimeCount && FieldFlagChanged0 == instance.FieldFlagChanged0 && TransitionAnimationStreamCount == instance.TransitionAnimationStreamCount && PooledAnimationStreamCount == instance.PooledAnimationStreamCount && StaticAnimationStreamCount == instance.StaticAnimationStreamCount;
 		}
@@ -208,8 +208,7 @@ namespace FrostySdk.Ebx
 			num = ((num * 16777619) ^ TargetTrackingFocalPoint.GetHashCode());
 			num = ((num * 16777619) ^ SwarmToGlobalMap.GetHashCode());
 			num = ((num * 16777619) ^ AnimationStreams.GetHashCode());
-			// The nested OffsetManagementData contributes its own field-based hash, but Equals
-			// still compares it by reference.
+			// The nested OffsetManagementData contributes its own field-based hash, matching Equals.
 			num = ((num * 16777619) ^ OffsetManagement.GetHashCode());
 			num = ((num * 16777619) ^ GlobalAnimationTime.GetHashCode());
 			num = ((num * 16777619) ^ ResetAnimationOffsetTimeCount.GetHashCode());

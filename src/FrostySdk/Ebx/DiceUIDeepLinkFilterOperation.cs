@@ -52,8 +52,7 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			// Reference comparison unless DiceUIDeepLinkTargetComparison overloads the operator,
-			// which the shown code does not.
+			// Comparison is compared by value through its own Equals.
 			if (!object.Equals(Comparison, diceUIDeepLinkFilterOperation.Comparison))
 			{
 				return false;

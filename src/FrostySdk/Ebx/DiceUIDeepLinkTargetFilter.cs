@@ -52,8 +52,7 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			// This operator compares references unless the class overloads it, so two separately
-			// built equal comparisons may differ here.
+			// Comparison is compared by value through its own Equals.
 			if (!object.Equals(Comparison, diceUIDeepLinkTargetFilter.Comparison))
 			{
 				return false;

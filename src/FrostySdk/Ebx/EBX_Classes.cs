@@ -114,10 +114,8 @@ namespace FrostySdk.Ebx
 			else
 			{
 				GetItemDefinitionsRequestData getItemDefinitionsRequestDatum = (GetItemDefinitionsRequestData)obj;
-				// This uses == on a class that does not overload the operator, so it is a
-				// reference comparison. Two request objects holding distinct but field-equal
-				// parameter instances compare unequal, while GetHashCode hashes parameters by
-				// value. The same applies to every other RequestData type here.
+				// parameters is compared by value through its own Equals, matching GetHashCode. The same
+				// applies to every other RequestData type here.
 				result = object.Equals(this.parameters, getItemDefinitionsRequestDatum.parameters);
 			}
 			return result;

@@ -181,8 +181,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			AntRefBoolAssignment antRefBoolAssignment = (AntRefBoolAssignment)obj;
-			// This uses the == operator of AntRef, so equality follows that type's operator and
-			// not Equals.
+			// AntBool is compared by value through AntRef's own Equals.
 			if (object.Equals(AntBool, antRefBoolAssignment.AntBool))
 			{
 				return Value == antRefBoolAssignment.Value;

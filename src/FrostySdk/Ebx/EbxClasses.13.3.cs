@@ -25,8 +25,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			UIDrawRadarCombatAreaCommandDynamicState obj2 = (UIDrawRadarCombatAreaCommandDynamicState)obj;
-			// The reference-typed fields are cast to object, so `!=` here is the object operator,
-			// not any overload the field type may declare.
+			// The reference-typed fields are compared by value through their own Equals.
 			if (!object.Equals(PlayerTransform, obj2.PlayerTransform) || !object.Equals(Rect, obj2.Rect) || !object.Equals(Color, obj2.Color) || LineWidth != obj2.LineWidth)
 			{
 				return false;
@@ -415,8 +414,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			UIDrawRadarGridCommandDynamicState obj2 = (UIDrawRadarGridCommandDynamicState)obj;
-			// RadarGridDynamicParams is compared as an object, like the transform and vectors, so
-			// its own Equals override is not what this line calls.
+			// RadarGridDynamicParams, like the transform and vectors, is compared through its own
+			// Equals.
 			if (!object.Equals(PlayerTransform, obj2.PlayerTransform) || !object.Equals(Rect, obj2.Rect) || !object.Equals(Color, obj2.Color) || !object.Equals(RadarGridDynamicParams, obj2.RadarGridDynamicParams))
 			{
 				return false;
@@ -808,7 +807,7 @@ namespace FrostySdk.Ebx
 			}
 			UIDrawRectangleCommandDynamicState obj2 = (UIDrawRectangleCommandDynamicState)obj;
 			// Ten fields take part in equality: all five per-corner roundness values, the overall
-			// CornerRoundness and GlowWidth, plus the nested params compared as an object.
+			// CornerRoundness and GlowWidth, plus the nested params compared by value.
 			if (!object.Equals(Rect, obj2.Rect) || !object.Equals(Color, obj2.Color) || !object.Equals(VectorPolygonDynamicParams, obj2.VectorPolygonDynamicParams) || CornerRoundness != obj2.CornerRoundness || TopLeftCornerRoundness != obj2.TopLeftCornerRoundness || TopRightCornerRoundness != obj2.TopRightCornerRoundness || BottomLeftCornerRoundness != obj2.BottomLeftCornerRoundness || BottomRightCornerRoundness != obj2.BottomRightCornerRoundness || GlowWidth != obj2.GlowWidth)
 			{
 				return false;

@@ -759,8 +759,7 @@ namespace FrostySdk.Ebx
 		    else
 			{
 				ConsumeInventoryItemRequestData instance = (ConsumeInventoryItemRequestData)obj;
-				// ConsumeDto does not overload ==, so this tests whether both requests hold the
-				// same payload instance. The overridden ConsumeDto.Equals is not consulted here.
+				// payload is compared by value through ConsumeDto's own Equals.
 				return object.Equals(payload, instance.payload);
 			}
 		}

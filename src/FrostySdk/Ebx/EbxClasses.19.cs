@@ -936,8 +936,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Two records are equal when all four fields match, with the transforms compared through
-		/// object casts.
+		/// Two records are equal when all four fields match, the transforms compared by value.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

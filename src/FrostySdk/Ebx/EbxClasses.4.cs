@@ -696,16 +696,15 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			MeshComputeRuntimeBuffer meshComputeRuntimeBuffer = (MeshComputeRuntimeBuffer)obj;
-			// Lists and VertexElement are compared by reference here, so two buffers holding equal
-			// contents in separate list instances are not equal; only the same instances, or both
-			// null, compare equal.
+			// Lists are compared by reference here, so two buffers holding equal contents in separate
+			// list instances are not equal; VertexElement is compared by value.
 			return ValronoSubsetCounts == meshComputeRuntimeBuffer.ValronoSubsetCounts && SubsetOffsets == meshComputeRuntimeBuffer.SubsetOffsets && (string)DebugName == (string)meshComputeRuntimeBuffer.DebugName && ValronoElementCounts == meshComputeRuntimeBuffer.ValronoElementCounts && SubsetSizes == meshComputeRuntimeBuffer.SubsetSizes && object.Equals(VertexElement, meshComputeRuntimeBuffer.VertexElement) && BufferType == meshComputeRuntimeBuffer.BufferType && ElementCount == meshComputeRuntimeBuffer.ElementCount && HasExternalDependencies == meshComputeRuntimeBuffer.HasExternalDependencies;
 		}
 
 		public override int GetHashCode()
 		{
 			int num = -2128831035;
-			// Hashes the list and VertexElement references, matching the reference comparison in
+			// Hashes the list references and VertexElement's own hash, matching the comparisons in
 			// Equals; a null list or VertexElement throws here.
 			num = (num * 16777619) ^ ValronoSubsetCounts.GetHashCode();
 			num = (num * 16777619) ^ SubsetOffsets.GetHashCode();

@@ -230,9 +230,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			MESoldierMovementComponentBinding val = (MESoldierMovementComponentBinding)obj;
-			// AntRef values are compared with ==. This gives value equality only if AntRef
-			// overloads the operator; otherwise two bindings with equal but separate refs compare
-			// unequal.
+			// AntRef values are compared by value through AntRef's own Equals.
 			return object.Equals(LocoStyleEnum, val.LocoStyleEnum) && 
 					object.Equals(Mirror, val.Mirror) && 
 					object.Equals(DesiredMirror, val.DesiredMirror) && 

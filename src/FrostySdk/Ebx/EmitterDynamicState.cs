@@ -67,9 +67,9 @@ namespace FrostySdk.Ebx
 		[Hash(-1695101902)][EbxFieldMeta(34, 784, null, false, 0)][FieldIndex(12)] public CullIdHandle IncludedCullId { get => _IncludedCullId; set { _IncludedCullId = value; } }
 		[Hash(1324182147)][EbxFieldMeta(34, 792, null, false, 0)][FieldIndex(13)] public CullIdHandle ExcludedCullId { get => _ExcludedCullId; set { _ExcludedCullId = value; } }
 		/// <summary>
-		/// Equal only to another EmitterDynamicState, or a subclass, whose properties all match
-		/// with ==. The List properties are compared by reference, so separate lists with equal
-		/// contents do not match.
+		/// Equal only to another EmitterDynamicState, or a subclass, whose properties all match;
+		/// nested records compare by value. The List properties are compared by reference, so
+		/// separate lists with equal contents do not match.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -78,8 +78,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			EmitterDynamicState copy = (obj as EmitterDynamicState);
-			// Setting any property to null makes the later GetHashCode call throw, even though ==
-			// here still works.
+			// Setting any property to null makes the later GetHashCode call throw, even though the
+			// comparison here still works.
 			return (object.Equals(EmitterGraphOverrides, copy.EmitterGraphOverrides) && OtherPt == copy.OtherPt && SourcePt == copy.SourcePt && EffectPosition == copy.EffectPosition && TargetPt == copy.TargetPt && LightProbeSampleOffset == copy.LightProbeSampleOffset && object.Equals(EmitterExposedSurfaceShader, copy.EmitterExposedSurfaceShader) && object.Equals(EmitterExposedMeshInput, copy.EmitterExposedMeshInput) && EmitterExposedComputeTextureInputs == copy.EmitterExposedComputeTextureInputs && EffectTransformSpaceParams == copy.EffectTransformSpaceParams && CtrlPoints == copy.CtrlPoints && EmitterExposedVertexTextureInputs == copy.EmitterExposedVertexTextureInputs && EmitterExposedParameterInputs == copy.EmitterExposedParameterInputs && State == copy.State && FieldFlagChanged0 == copy.FieldFlagChanged0 && ActiveCtrlPointCount == copy.ActiveCtrlPointCount && Params == copy.Params && IncludedCullId == copy.IncludedCullId && ExcludedCullId == copy.ExcludedCullId);
 		}
 

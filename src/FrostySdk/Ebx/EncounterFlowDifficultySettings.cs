@@ -63,8 +63,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			EncounterFlowDifficultySettings val = (EncounterFlowDifficultySettings)obj;
-			// PrimaryEncounters is compared with a reference cast, so an equal-valued but separate
-			// selection makes the settings unequal.
+			// PrimaryEncounters is compared by value through its own Equals.
 			return Difficulty == val.Difficulty && object.Equals(PrimaryEncounters, val.PrimaryEncounters) && PlayerSpawn == val.PlayerSpawn;
 		}
 

@@ -47,8 +47,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			EventSubscriberEntry eventSubscriberEntry = (EventSubscriberEntry)obj;
-			// Function is compared as an object reference, so two distinct but equal instances
-			// count as different.
+			// Function is compared by value through its own Equals.
 			if (object.Equals(Function, eventSubscriberEntry.Function))
 			{
 				return UpdatePass == eventSubscriberEntry.UpdatePass;

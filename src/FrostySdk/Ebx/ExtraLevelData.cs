@@ -58,8 +58,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			ExtraLevelData extraLevelData = (ExtraLevelData)obj;
-			// The two reference fields are compared with == after a cast to object, which checks
-			// for the same instance, while the CString is compared by value.
+			// The two reference fields are compared by value through their own Equals, and the CString
+			// by value too.
 			return object.Equals(AreaName, extraLevelData.AreaName) && AreaThumbnailTextureId == extraLevelData.AreaThumbnailTextureId && object.Equals(ShouldUse, extraLevelData.ShouldUse);
 		}
 

@@ -34,8 +34,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Language is compared by value; Bundle is compared through object ==, so two equal
-		/// bundles held in different instances are not treated as equal.
+		/// Language is compared by value; Bundle by value through its own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -298,8 +298,8 @@ namespace FrostySdk.Ebx
 			{
 				return false;
 			}
-			// Nested records and lists are compared with ==. For these class-typed members that is
-			// reference comparison unless an operator is defined on them.
+			// Nested records are compared by value through their own Equals; lists with ==, which is
+			// reference comparison for a List.
 			var o = (FireLogicData)obj;
 			return object.Equals(HoldAndRelease, o.HoldAndRelease) && object.Equals(BoltAction, o.BoltAction) && object.Equals(Recoil, o.Recoil) && FireInputAction == o.FireInputAction && ReloadInputAction == o.ReloadInputAction && CycleFireModeInputAction == o.CycleFireModeInputAction && TriggerPullWeight == o.TriggerPullWeight && RateOfFire == o.RateOfFire && RateOfFireForBurst == o.RateOfFireForBurst && RateOfFireForSingleFire == o.RateOfFireForSingleFire && BurstsPerMinute == o.BurstsPerMinute && ClientFireRateMultiplier == o.ClientFireRateMultiplier && PreFireDelay == o.PreFireDelay && PendingFireWindow == o.PendingFireWindow && AutomaticDelay == o.AutomaticDelay && FireLogicType == o.FireLogicType && FireLogicTypeArray == o.FireLogicTypeArray && ReloadInfoArray == o.ReloadInfoArray && ReloadLogic == o.ReloadLogic && FireLogicSwitchOnZoom == o.FireLogicSwitchOnZoom && ReloadInfoIgnoreAmmoToFillMagCheck == o.ReloadInfoIgnoreAmmoToFillMagCheck && OnlyReloadStripperClipSize == o.OnlyReloadStripperClipSize && HoldOffReloadUntilFireRelease == o.HoldOffReloadUntilFireRelease && HoldOffReloadUntilZoomRelease == o.HoldOffReloadUntilZoomRelease && ForceReloadActionOnFireTrigger == o.ForceReloadActionOnFireTrigger && AlwaysAutoReload == o.AlwaysAutoReload && AutoReloadIgnoreFireTriggerPressed == o.AutoReloadIgnoreFireTriggerPressed && ClosedBolt == o.ClosedBolt;
 		}

@@ -121,9 +121,8 @@ namespace FrostySdk.Ebx
 		protected AIFollowObjectSlotScoringData _SlotScoringData = new AIFollowObjectSlotScoringData();
 
 		/// <summary>
-		/// Scalars are compared by value. The list and the two embedded objects are compared by
-		/// reference through the object casts. Two configs with equal-looking arcs in separate
-		/// lists are therefore unequal.
+		/// Scalars and the two embedded objects are compared by value; the list by reference through
+		/// the object cast, so two configs with equal-looking arcs in separate lists are unequal.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

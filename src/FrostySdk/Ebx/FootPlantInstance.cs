@@ -46,8 +46,7 @@ public class FootPlantInstance
 	}
 
 	/// <summary>
-	/// Equal only when both members are the very same instances. Copies with equal values compare
-	/// unequal.
+	/// Equal only when both members are equal by value, through their own Equals.
 	/// </summary>
 	public override bool Equals(object obj)
 	{

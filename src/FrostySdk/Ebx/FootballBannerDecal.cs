@@ -120,8 +120,7 @@ namespace FrostySdk.Ebx
                 return false;
             }
             FootballBannerDecalModelDynamicState v = (FootballBannerDecalModelDynamicState)obj;
-            // The nested state objects compare with ==. This is reference equality unless those
-            // types overload the operator.
+            // The nested state objects compare by value through their own Equals.
             return ((object.Equals(CommonState, v.CommonState)) 
 					&& (object.Equals(BannerState, v.BannerState))
 					&& (FieldFlagChanged0 == v.FieldFlagChanged0)

@@ -184,8 +184,7 @@ namespace FrostySdk.Ebx
             }
 
             FootballPlayerIndicatorsDynamicState val = (FootballPlayerIndicatorsDynamicState)obj;
-            // All nested blocks are compared by reference, so this Equals holds only when the two
-            // states share the same sub-objects, or for the same instance.
+            // All nested blocks are compared by value through their own Equals.
             return (object.Equals(this.CommonRing, val.CommonRing) && object.Equals(this.CommonData, val.CommonData) && object.Equals(this.Coverage, val.Coverage) && object.Equals(this.Replay, val.Replay) && object.Equals(this.PredictedPath, val.PredictedPath) && object.Equals(this.SolidRing, val.SolidRing) && this.IsIndicatorEnabled == val.IsIndicatorEnabled && this.FieldFlagChanged0 == val.FieldFlagChanged0 && this.IsAccessibilityEnabled == val.IsAccessibilityEnabled);
         }
 

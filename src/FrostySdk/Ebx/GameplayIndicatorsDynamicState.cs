@@ -55,8 +55,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			GameplayIndicatorsDynamicState gameplayIndicatorsDynamicState = (GameplayIndicatorsDynamicState)obj;
-			// FrameData is a class without an operator overload, so this is a reference
-			// comparison. A copy with equal contents does not match.
+			// FrameData is compared by value through its own Equals.
 			if (object.Equals(FrameData, gameplayIndicatorsDynamicState.FrameData))
 			{
 				return FieldFlagChanged0 == gameplayIndicatorsDynamicState.FieldFlagChanged0;

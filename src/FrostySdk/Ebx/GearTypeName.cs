@@ -71,8 +71,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			GearTypeName gearTypeName = (GearTypeName)obj;
-			// The two localized string references compare by reference identity, not by content,
-			// so equal-looking copies are unequal here.
+			// The two localized string references compare by value through their own Equals.
 			if (GearType == gearTypeName.GearType && object.Equals(TypeName, gearTypeName.TypeName) && object.Equals(NotificationTypeName, gearTypeName.NotificationTypeName))
 			{
 				// ShelfDataID compares as string content after the cast.

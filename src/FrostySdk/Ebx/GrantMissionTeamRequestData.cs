@@ -27,8 +27,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// The object casts make this a reference comparison, so equal-valued parameters in two
-		/// instances do not match.
+		/// parameters is compared by value through its own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

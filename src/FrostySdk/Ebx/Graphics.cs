@@ -44,8 +44,8 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Two overrides are equal only when they hold the very same ShaderInterface instance, not
-		/// an equal copy, and the same Value.
+		/// Two overrides are equal only when ShaderInterface is equal by value, through its own
+		/// Equals, and Value matches.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -130,8 +130,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Value and ShaderInterface are compared by reference, so two overrides built separately
-		/// with the same numbers are not equal. Only ParameterId is compared by value.
+		/// Value, ShaderInterface and ParameterId are all compared by value.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			GunSwayStanceChangePenalties gunSwayStanceChangePenalties = (GunSwayStanceChangePenalties)obj;
-			// Both sets must compare equal under ==, and the zoomed set is only checked when the
+			// Both sets must compare equal by value, and the zoomed set is only checked when the
 			// unzoomed sets match.
 			if (object.Equals(Unzoomed, gunSwayStanceChangePenalties.Unzoomed))
 			{

@@ -122,7 +122,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			GunSwayStanceChangePenaltySet gunSwayStanceChangePenaltySet = (GunSwayStanceChangePenaltySet)obj;
-			// Equality needs all six transitions to match under ==. The chain short-circuits on
+			// Equality needs all six transitions to match by value. The chain short-circuits on
 			// the first mismatch, and ProneToCrouch is checked last.
 			if (object.Equals(StandToCrouch, gunSwayStanceChangePenaltySet.StandToCrouch) && object.Equals(StandToProne, gunSwayStanceChangePenaltySet.StandToProne) && object.Equals(CrouchToStand, gunSwayStanceChangePenaltySet.CrouchToStand) && object.Equals(CrouchToProne, gunSwayStanceChangePenaltySet.CrouchToProne) && object.Equals(ProneToStand, gunSwayStanceChangePenaltySet.ProneToStand))
 			{

@@ -102,7 +102,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			GunSwaySuppressionSettingsZoomTypes gunSwaySuppressionSettingsZoomTypes = (GunSwaySuppressionSettingsZoomTypes)obj;
-			// Uses the == operator on each penalty member, then compares the float last. Every one
+			// Compares each penalty member through its own Equals, then the float last. Every one
 			// of the five fields must match.
 			if (object.Equals(Unzoomed, gunSwaySuppressionSettingsZoomTypes.Unzoomed) && object.Equals(Zoomed, gunSwaySuppressionSettingsZoomTypes.Zoomed) && object.Equals(UnzoomedWithThreshold, gunSwaySuppressionSettingsZoomTypes.UnzoomedWithThreshold) && object.Equals(ZoomedWithThreshold, gunSwaySuppressionSettingsZoomTypes.ZoomedWithThreshold))
 			{

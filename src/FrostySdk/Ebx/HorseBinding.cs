@@ -58,7 +58,7 @@ namespace FrostySdk.Ebx
 			}
 
 			HorseBinding castObj = (HorseBinding)obj;
-			// Uses == on AntRef, so equality depends on how AntRef defines that operator.
+			// Each AntRef is compared by value through its own Equals.
 			return object.Equals(Position, castObj.Position) && object.Equals(Rotation, castObj.Rotation);
 
 

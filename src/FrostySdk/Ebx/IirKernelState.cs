@@ -85,8 +85,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			IirKernelState iirKernelState = (IirKernelState)obj;
-			// ChannelHistory and Coefficients are compared with ==, which is reference equality
-			// for these types. Two states built separately with identical values are therefore
+			// ChannelHistory is a List compared with ==, which is reference equality; Coefficients is
+			// compared by value. Two states built separately with identical histories are therefore
 			// unequal.
 			return this.ChannelHistory == iirKernelState.ChannelHistory && object.Equals(this.Coefficients, iirKernelState.Coefficients) && this.IsProcessing == iirKernelState.IsProcessing && this.IsOn == iirKernelState.IsOn;
 		}

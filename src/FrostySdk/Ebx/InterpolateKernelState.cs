@@ -66,8 +66,8 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// ChannelHistory and BaseState are compared by reference, so separately built copies with
-		/// equal contents are unequal.
+		/// ChannelHistory is compared by reference, BaseState by value, so separately built copies
+		/// with equal histories are unequal.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -27,9 +27,7 @@ namespace FrostySdk.Ebx
                 return false;
             }
             InterpolatingDelayLineNodeState state = (InterpolatingDelayLineNodeState) obj;
-            // KernelState is compared with ==, which is a reference comparison unless that type
-            // overloads the operator. Two states holding distinct but identical kernel objects may
-            // therefore compare unequal.
+            // KernelState is compared by value through its own Equals.
             return ((((object.Equals(this.KernelState, state.KernelState)) && (this.RemainingDecaySampleCount == state.RemainingDecaySampleCount)) && ((this.LargestDelayCurrentFeedback == state.LargestDelayCurrentFeedback) && (this.DelayMax == state.DelayMax))) && ((this.SignalFormat == state.SignalFormat) && (this.LargestDelayCurrent == state.LargestDelayCurrent)));
         }
 

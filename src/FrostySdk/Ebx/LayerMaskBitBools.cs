@@ -537,7 +537,7 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is MissionTypeDto))
 				return false;
 			MissionTypeDto cast = (MissionTypeDto)obj;
-			// The embedded descriptor is compared with == here. The hash, by contrast, uses the
+			// The embedded descriptor is compared through its own Equals here, and the hash uses the
 			// descriptor's own GetHashCode, which combines its six fields.
 			return name == cast.name && object.Equals(descriptor, cast.descriptor);
 		}

@@ -354,8 +354,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			MECSMReaction other = (MECSMReaction)obj;
-			// Equality is by content across all six fields, compared with the == operator of each
-			// field type. The reference-type members rely on those operators for value comparison.
+			// Equality is by content across all six fields. ReactionType, TimelineRef and
+			// AlternativeReaction compare by value through their own Equals; the rest use ==.
 			if (object.Equals(ReactionType, other.ReactionType) && Condition == other.Condition && ReactionAmplitude == other.ReactionAmplitude && StateRef == other.StateRef && object.Equals(TimelineRef, other.TimelineRef))
 			{
 				return object.Equals(AlternativeReaction, other.AlternativeReaction);

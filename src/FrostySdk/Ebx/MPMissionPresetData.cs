@@ -69,8 +69,7 @@ namespace FrostySdk.Ebx
 				return false;
 
 			var rhs = (MPMissionPresetData)obj;
-			// MissionDisplayName and EnemyTypeData use their own Equals; the other records and the
-			// list compare by reference.
+			// The records use their own Equals; only the list compares by reference.
 			return object.Equals(MissionDisplayName, rhs.MissionDisplayName) && object.Equals(LevelData, rhs.LevelData) && object.Equals(DifficultyData, rhs.DifficultyData) && object.Equals(EnemyTypeData, rhs.EnemyTypeData) && ModiferDataList == rhs.ModiferDataList;
 		}
 

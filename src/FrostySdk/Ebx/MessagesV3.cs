@@ -101,8 +101,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			MessagesV3 messagesV = (MessagesV3)obj;
-			// The nested parts are compared with ==, which tests reference identity for these
-			// classes, not their overridden Equals.
+			// The nested parts compare by value through their own Equals.
 			return messageId == messagesV.messageId && (string)type == (string)messagesV.type && object.Equals(render, messagesV.render) && object.Equals(action, messagesV.action) && object.Equals(track, messagesV.track);
 		}
 

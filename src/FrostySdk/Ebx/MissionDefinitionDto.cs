@@ -89,9 +89,8 @@ namespace FrostySdk.Ebx
                 return false;
 
             MissionDefinitionDto data = (MissionDefinitionDto)obj;
-            // CString fields compare by their string text; descriptor, wavesNames and the two
-            // references use ==, which for the class and list types compares the instances, not
-            // their contents.
+            // CString fields compare by their string text and descriptor by value through its own
+            // Equals; wavesNames and the two references use ==, so the list compares by instance.
             return difficulty == data.difficulty && name.ToString() == data.name.ToString() && typeName.ToString() == data.typeName.ToString() && access == data.access && object.Equals(descriptor, data.descriptor) && wavesNames == data.wavesNames && modifiers == data.modifiers && rewardsName.ToString() == data.rewardsName.ToString() && definitionId.ToString() == data.definitionId.ToString() && startDate.ToString() == data.startDate.ToString() && endDate.ToString() == data.endDate.ToString() && customAttributes == data.customAttributes;
         }
         public override int GetHashCode()

@@ -79,8 +79,8 @@ namespace FrostySdk.Ebx
 			if (obj == null || !(obj is MissionWaveDto))
 				return false;
 			MissionWaveDto w = (MissionWaveDto)obj;
-			// Strings compare by text; descriptor and customAttributes rely on their own equality
-			// operators.
+			// Strings compare by text; descriptor uses its own Equals, customAttributes its ==
+			// operator.
 			return (string)name == (string)w.name && object.Equals(descriptor, w.descriptor) && (string)objectiveName == (string)w.objectiveName && customAttributes == w.customAttributes;
 		}
 

@@ -122,8 +122,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			MorphSliderItem morphSliderItem = (MorphSliderItem)obj;
-			// The casts to object make this a reference comparison for the name. RangeData uses
-			// the == operator of its own type.
+			// The name and RangeData compare by value through their own Equals.
 			return object.Equals(SliderLocalizedName, morphSliderItem.SliderLocalizedName) && NumSliderPositions == morphSliderItem.NumSliderPositions && object.Equals(RangeData, morphSliderItem.RangeData) && UISliderId == morphSliderItem.UISliderId && OutputValueId == morphSliderItem.OutputValueId && SliderGuid == morphSliderItem.SliderGuid;
 		}
 

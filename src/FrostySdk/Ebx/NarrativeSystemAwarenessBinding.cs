@@ -132,8 +132,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			NarrativeSystemAwarenessBinding narrativeSystemAwarenessBinding = (NarrativeSystemAwarenessBinding)obj;
-			// Every AntRef is compared by reference. Two bindings holding equal but separate
-			// AntRef instances are therefore unequal.
+			// Every AntRef compares by value through its own Equals.
 			if (object.Equals(PA2Enable, narrativeSystemAwarenessBinding.PA2Enable) && object.Equals(PA2PrimaryTargetEnable, narrativeSystemAwarenessBinding.PA2PrimaryTargetEnable) && object.Equals(PA2PrimaryTargetPosition, narrativeSystemAwarenessBinding.PA2PrimaryTargetPosition) && object.Equals(PA2GlanceTargetEnable, narrativeSystemAwarenessBinding.PA2GlanceTargetEnable) && object.Equals(PA2GlanceTargetPosition, narrativeSystemAwarenessBinding.PA2GlanceTargetPosition) && object.Equals(FacingEnable, narrativeSystemAwarenessBinding.FacingEnable))
 			{
 				return object.Equals(FacingAngle, narrativeSystemAwarenessBinding.FacingAngle);

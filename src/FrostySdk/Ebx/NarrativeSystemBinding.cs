@@ -79,8 +79,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			NarrativeSystemBinding narrativeSystemBinding = (NarrativeSystemBinding)obj;
-			// Reference comparison on all four fields. Equal contents in distinct instances do not
-			// match.
+			// All four fields compare by value through their own Equals.
 			if (object.Equals(CharacterNarrativeState, narrativeSystemBinding.CharacterNarrativeState) && object.Equals(CharacterNarrativePrevState, narrativeSystemBinding.CharacterNarrativePrevState) && object.Equals(CharacterInNonCombatMode, narrativeSystemBinding.CharacterInNonCombatMode))
 			{
 				return object.Equals(CharacterInTransition, narrativeSystemBinding.CharacterInTransition);

@@ -55,8 +55,7 @@ namespace FrostySdk.Ebx
             }
 
             NetGraphInfoTypeProperties t = (NetGraphInfoTypeProperties)obj;
-            // InfoTypeData is a class without an overloaded ==, so this compares references. Two
-            // copies with identical contents count as unequal.
+            // InfoTypeData compares by value through its own Equals.
             return (((object.Equals(InfoTypeData, t.InfoTypeData)) && (InfoType == t.InfoType)));
         }
 

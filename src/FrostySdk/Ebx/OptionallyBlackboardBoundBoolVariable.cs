@@ -54,8 +54,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			OptionallyBlackboardBoundBoolVariable optionallyBlackboardBoundBoolVariable = (OptionallyBlackboardBoundBoolVariable)obj;
-			// Variable compares with ==, which on a class type is reference equality unless that
-			// type defines the operator.
+			// Variable compares by value through its own Equals.
 			return object.Equals(Variable, optionallyBlackboardBoundBoolVariable.Variable) && Value == optionallyBlackboardBoundBoolVariable.Value;
 		}
 

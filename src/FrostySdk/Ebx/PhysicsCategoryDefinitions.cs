@@ -511,10 +511,8 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Every entry is compared with (object) casts, which tests reference identity rather than
-		/// Name or Description content. Two tables are equal only when each of the 32 slots points
-		/// at the same PhysicsCategoryDefinition instance, or both are null. Two tables with
-		/// separately created entries of equal text compare unequal.
+		/// Every entry is compared by value through its own Equals, so two tables are equal when
+		/// each of the 32 slots holds an equal PhysicsCategoryDefinition, or both are null.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -581,8 +579,7 @@ namespace FrostySdk.Ebx
 
 		/// <summary>
 		/// Each slot starts as its own new PhysicsCategoryDefinition. A fresh table therefore has
-		/// no null entries, and GetHashCode works before anything is assigned. Because every slot
-		/// is a distinct instance, two fresh tables compare unequal under Equals.
+		/// no null entries, and GetHashCode works before anything is assigned.
 		/// </summary>
 		protected PhysicsCategoryDefinition _User3 = new PhysicsCategoryDefinition();
 		protected PhysicsCategoryDefinition _Reserved15 = new PhysicsCategoryDefinition();

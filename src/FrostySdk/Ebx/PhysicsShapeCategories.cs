@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			PhysicsShapeCategories other = (PhysicsShapeCategories)obj;
-			// Uses == on PhysicsCategorySet, so the result depends on that type's operator.
+			// Compares each PhysicsCategorySet by value through its own Equals.
 			return object.Equals(CollidesWith, other.CollidesWith) && object.Equals(IsIn, other.IsIn);
 		}
 

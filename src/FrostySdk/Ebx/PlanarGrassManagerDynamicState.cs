@@ -232,8 +232,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			PlanarGrassManagerDynamicState p = (PlanarGrassManagerDynamicState)obj;
-			// Every field takes part. The Vec3 and the texture handle are compared through object
-			// casts, while the scalars are compared by value.
+			// Every field takes part. The Vec3 uses its own Equals, the texture handle object
+			// casts, and the scalars are compared by value.
 			if (!object.Equals(TranslucencyColorModulator, p.TranslucencyColorModulator) || PlanarShadowParallaxScale != p.PlanarShadowParallaxScale || FieldColorRuntimeTextureHandle != p.FieldColorRuntimeTextureHandle || FieldInteractionInstanceID != p.FieldInteractionInstanceID || TranslucencyIndirectInfluence != p.TranslucencyIndirectInfluence || TranslucencyStrength != p.TranslucencyStrength || FieldFlagChanged0 != p.FieldFlagChanged0 || DrawEnable != p.DrawEnable || GridColorMapOverlayEnable != p.GridColorMapOverlayEnable || DrawInfiniteGrassEnable != p.DrawInfiniteGrassEnable || UseVisualEnvironmentShaderParams != p.UseVisualEnvironmentShaderParams || (object)DecalTextureHandle != (object)p.DecalTextureHandle)
 			{
 				return false;

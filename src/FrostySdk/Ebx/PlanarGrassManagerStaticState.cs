@@ -149,8 +149,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			PlanarGrassManagerStaticState p = (PlanarGrassManagerStaticState)obj;
-			// The lists and pass states are compared through object casts, while the enum and
-			// scalars are compared by value.
+			// The lists are compared through object casts, the pass states through their own
+			// Equals, and the enum and scalars by value.
 			if (!object.Equals(this.FieldBakedLightMapsPassState, p.FieldBakedLightMapsPassState) || !object.Equals(this.InfiniteGrassPassState, p.InfiniteGrassPassState) || (object)Pitches != (object)p.Pitches || (object)ProcessingPasses != (object)p.ProcessingPasses || this.EnlightenType != p.EnlightenType || ObjectLayers != p.ObjectLayers || FieldFlagChanged0 != p.FieldFlagChanged0)
 			{
 				return false;

@@ -86,8 +86,7 @@ namespace FrostySdk.Ebx {
             if (UpdateCount != val.UpdateCount) {
                 return false;
             }
-            // The handle is compared by reference, so an equal handle held as a separate instance
-            // is unequal.
+            // The handle is compared by value through its own Equals.
             if (!object.Equals(Endpoint, val.Endpoint)) {
                 return false;
             }

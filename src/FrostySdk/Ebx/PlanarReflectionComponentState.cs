@@ -113,15 +113,14 @@ namespace FrostySdk.Ebx {
         }
 
         /// <summary>
-        /// Vec3 members are compared by reference, so two states holding equal but separate Vec3
-        /// instances are not equal.
+        /// Vec3 members are compared by value through their own Equals.
         /// </summary>
         public override bool Equals(object obj) {
             if (obj == null || !(obj is PlanarReflectionComponentState)) {
                 return false;
             }
             PlanarReflectionComponentState val = obj as PlanarReflectionComponentState;
-            // A null Vec3 on both sides passes this check, because ReferenceEquals(null, null) is
+            // A null Vec3 on both sides passes this check, because object.Equals(null, null) is
             // true.
             if (!object.Equals(GroundColorReflection, val.GroundColorReflection)) {
                 return false;

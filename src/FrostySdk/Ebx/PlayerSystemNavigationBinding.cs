@@ -19,9 +19,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			PlayerSystemNavigationBinding playerSystemNavigationBinding = (PlayerSystemNavigationBinding)obj;
-			// Equality boxes each AntRef and compares with object ==, so two bindings are equal
-			// only when every one of the 22 fields holds the very same AntRef instance; separately
-			// built AntRefs with equal contents do not match.
+			// Each of the 22 AntRef fields compares by value through its own Equals.
 			return object.Equals(OnOrbit, playerSystemNavigationBinding.OnOrbit) && object.Equals(OrbitLateralRotationSpeedRatio, playerSystemNavigationBinding.OrbitLateralRotationSpeedRatio) && object.Equals(OrbitLateralInput, playerSystemNavigationBinding.OrbitLateralInput) && object.Equals(OrbitVerticalRotationSpeedRatio, playerSystemNavigationBinding.OrbitVerticalRotationSpeedRatio) && object.Equals(OrbitVerticalInput, playerSystemNavigationBinding.OrbitVerticalInput) && object.Equals(MaxForwardSpeedRatio, playerSystemNavigationBinding.MaxForwardSpeedRatio) && object.Equals(ForwardInput, playerSystemNavigationBinding.ForwardInput) && object.Equals(MaxLateralSpeedRatio, playerSystemNavigationBinding.MaxLateralSpeedRatio) && object.Equals(LateralInput, playerSystemNavigationBinding.LateralInput) && object.Equals(MaxVerticalSpeedRatio, playerSystemNavigationBinding.MaxVerticalSpeedRatio) && object.Equals(VerticalInput, playerSystemNavigationBinding.VerticalInput) && object.Equals(LateralAimingInput, playerSystemNavigationBinding.LateralAimingInput) && object.Equals(VerticalAimingInput, playerSystemNavigationBinding.VerticalAimingInput) && object.Equals(ClusterLateralInput, playerSystemNavigationBinding.ClusterLateralInput) && object.Equals(ClusterVerticalInput, playerSystemNavigationBinding.ClusterVerticalInput) && object.Equals(HasTarget, playerSystemNavigationBinding.HasTarget) && object.Equals(TabTargetting, playerSystemNavigationBinding.TabTargetting) && object.Equals(Enabled, playerSystemNavigationBinding.Enabled) && object.Equals(SelectInCluster, playerSystemNavigationBinding.SelectInCluster) && object.Equals(SelectInSystem, playerSystemNavigationBinding.SelectInSystem) && object.Equals(BackToCluster, playerSystemNavigationBinding.BackToCluster) && object.Equals(ToAerialViewpoint, playerSystemNavigationBinding.ToAerialViewpoint);
 		}
 
@@ -373,7 +371,7 @@ namespace FrostySdk.Ebx
 
 		/// <summary>
 		/// Every backing field starts as a fresh AntRef, so a new binding never holds null
-		/// references, but two new bindings are not equal under Equals.
+		/// references.
 		/// </summary>
 		protected AntRef _OnOrbit = new AntRef();
 

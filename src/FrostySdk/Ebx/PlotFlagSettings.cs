@@ -50,8 +50,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Both reference fields are compared with ==, so this equality depends on how those types
-		/// define that operator.
+		/// Both reference fields are compared by value through their own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -47,8 +47,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			PowerCondition powerCondition = (PowerCondition)obj;
-			// FailString is compared by reference, so two separate equal-looking string references
-			// count as different.
+			// FailString is compared by value through its own Equals.
 			return Condition == powerCondition.Condition && object.Equals(FailString, powerCondition.FailString);
 		}
 

@@ -40,8 +40,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			Preset preset = (Preset)obj;
-			// Name is compared by reference, so two equal names held in separate objects make
-			// presets unequal even with the same PowerCount.
+			// Name is compared by value through its own Equals.
 			return object.Equals(Name, preset.Name) && PowerCount == preset.PowerCount;
 		}
 

@@ -26,8 +26,7 @@ namespace FrostySdk.Ebx
         }
 
 		/// <summary>
-		/// Value equality covers both fields; it uses == on DofParameters, so the result depends on
-		/// how that type defines ==.
+		/// Value equality covers both fields; DofParameters is compared through its own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

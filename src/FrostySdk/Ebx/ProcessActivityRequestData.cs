@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
         }
 
 		/// <summary>
-		/// Any other type or null compares unequal; payloads are compared with ==.
+		/// Any other type or null compares unequal; payloads use their own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -56,8 +56,8 @@ public class ProfileLine
 		{
 			return false;
 		}
-		// Reference-typed members (the two string references and both lists) compare by reference
-		// here, so two separately loaded lines with identical contents are not equal.
+		// The two string references compare through their own Equals; both lists compare by
+		// reference, so lines with equal but separate lists are not equal.
 		if (object.Equals(Name, profileLine.Name) && object.Equals(Description, profileLine.Description) && (string)LineIconStr == (string)profileLine.LineIconStr && MoodImage == profileLine.MoodImage && MoodImageFemale == profileLine.MoodImageFemale && (object)ProfileRankList == profileLine.ProfileRankList && UIIconMeshLoadout == profileLine.UIIconMeshLoadout && (object)TimelinesApplied == profileLine.TimelinesApplied)
 		{
 			return TypeId == profileLine.TypeId;
@@ -107,8 +107,8 @@ public class ProfileRequirement
 		{
 			return false;
 		}
-		// The skill group list and the requirement text match only when they are the same
-		// instances, not when their contents are equal.
+		// The skill group list matches only as the same instance; the requirement text uses
+		// its own Equals.
 		if ((object)SkillGroupIds == profileRequirement.SkillGroupIds && UnlockCondition == profileRequirement.UnlockCondition)
 		{
 			return object.Equals(RequirementText, profileRequirement.RequirementText);
@@ -146,8 +146,7 @@ public class ProfileRank
 		}
 		if (Skill == profileRank.Skill)
 		{
-			// Requirement is compared by reference, so ranks with equal but separate requirements
-			// differ.
+			// Requirement is compared by value through its own Equals.
 			return object.Equals(Requirement, profileRank.Requirement);
 		}
 		return false;

@@ -53,8 +53,8 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Equality needs all three fields to match; the two string references are compared with
-		/// ==.
+		/// Equality needs all three fields to match; the two string references use their own
+		/// Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

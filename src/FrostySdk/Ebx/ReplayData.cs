@@ -83,8 +83,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			ReplayData replayData = (ReplayData)obj;
-			// Color is matched by reference, so an equal copy of the colour still makes Equals
-			// false.
+			// Color is compared by value through its own Equals.
 			if (object.Equals(Color, replayData.Color) && HeightOffset == replayData.HeightOffset && Scale == replayData.Scale)
 			{
 				return IsVisible == replayData.IsVisible;

@@ -49,8 +49,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			FrostySdk.Ebx.ResearchMaterialRequirements obj2 = (FrostySdk.Ebx.ResearchMaterialRequirements)obj;
-			// Both wrappers are compared by reference; the second is only checked when the first
-			// matches.
+			// Both wrappers are compared through their own Equals; the second is only checked when
+			// the first matches.
 			if (object.Equals(PositiveRequirementsWrapper, obj2.PositiveRequirementsWrapper))
 			{
 				return object.Equals(NegativeRequirementsWrapper, obj2.NegativeRequirementsWrapper);

@@ -64,8 +64,8 @@ namespace FrostySdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// FNV-style hash over both fields. Because Equals compares BaseLayoutData with
-			// (object)==, two instances are equal only when they hold the same layout object.
+			// FNV-style hash over both fields. Equals compares BaseLayoutData by value through its
+			// own Equals.
 			int num = -2128831035;
 			num = num * 16777619 ^ BaseLayoutData.GetHashCode();
 			return num * 16777619 ^ FieldFlagChanged0.GetHashCode();

@@ -193,8 +193,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			RimeListElementDataDynamicState rimeListElementDataDynamicState = (RimeListElementDataDynamicState)obj;
-			// BaseLayoutData and Children are compared by reference. Two states with equal-looking
-			// but separate layout objects or lists are therefore unequal.
+			// BaseLayoutData uses its own Equals; Children is compared by reference, so separate
+			// but equal lists are unequal.
 			return object.Equals(BaseLayoutData, rimeListElementDataDynamicState.BaseLayoutData) && Children == rimeListElementDataDynamicState.Children && ItemSpacing == rimeListElementDataDynamicState.ItemSpacing && ItemRenderOrder == rimeListElementDataDynamicState.ItemRenderOrder && FocusedIndex == rimeListElementDataDynamicState.FocusedIndex && ItemSize == rimeListElementDataDynamicState.ItemSize && Orientation == rimeListElementDataDynamicState.Orientation && FieldFlagChanged0 == rimeListElementDataDynamicState.FieldFlagChanged0 && FieldFlagTeleported0 == rimeListElementDataDynamicState.FieldFlagTeleported0 && ItemFitContent == rimeListElementDataDynamicState.ItemFitContent && RenderFocusedOnTop == rimeListElementDataDynamicState.RenderFocusedOnTop;
 		}
 

@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			RimeLoadScreenOverride rimeLoadScreenOverride = (RimeLoadScreenOverride)obj;
-			// Conditions is compared by reference. LevelName is compared as a string, and
+			// Conditions uses its own Equals. LevelName is compared as a string, and
 			// LoadScreen uses PointerRef equality.
 			return object.Equals(Conditions, rimeLoadScreenOverride.Conditions) && (string)LevelName == (string)rimeLoadScreenOverride.LevelName && LoadScreen == rimeLoadScreenOverride.LoadScreen;
 		}

@@ -198,9 +198,8 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Reference-type members are compared with ==, so two instances with separately created
-		/// but equal BaseLayoutData or FillStyleLayers compare unequal unless those types overload
-		/// the operator.
+		/// BaseLayoutData uses its own Equals; FillStyleLayers is a list compared with ==, so
+		/// separately created but equal lists compare unequal.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -126,8 +126,8 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// BaseLayoutData and the Vec fields are compared with ==, which is reference equality
-		/// unless those types overload it.
+		/// BaseLayoutData uses its own Equals; the Vec fields are records, so == compares them by
+		/// value.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

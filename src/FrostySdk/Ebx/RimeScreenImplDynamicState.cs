@@ -218,9 +218,8 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Transform, ColorFilterLinear and RootWidgetSize are compared through object casts, which
-		/// is reference equality, so two states with equal but separate vector instances compare
-		/// unequal.
+		/// Transform, ColorFilterLinear and RootWidgetSize are compared by value through their own
+		/// Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -284,8 +284,8 @@ namespace FrostySdk.Ebx
 			}
 
 			var b = (RimeScreenImplStaticState)obj;
-			// RenderTarget and ScreenData go through PointerRef's own == and compare by value,
-			// while the embedded structures are compared by reference only.
+			// RenderTarget and ScreenData use PointerRef's == and compare by value,
+			// ScreenSamplerSettings its own Equals; the two handles compare by reference only.
 			return (RenderTarget == b.RenderTarget) && (ScreenData == b.ScreenData) && (object.Equals(ScreenSamplerSettings, b.ScreenSamplerSettings)) && (FieldFlagChanged0 == b.FieldFlagChanged0) && (ProjectionMode == b.ProjectionMode) && FieldOfView == b.FieldOfView && UpdateOrder == b.UpdateOrder && (RenderPass == b.RenderPass) && (ViewId == b.ViewId) && (LocalPlayerId == b.LocalPlayerId) && ZPlane == b.ZPlane && Compartment == b.Compartment && UseGameViewProjection == b.UseGameViewProjection && CreateRenderTargetStencil == b.CreateRenderTargetStencil && ValidateAllowEarlyStart == b.ValidateAllowEarlyStart && CenterScreen == b.CenterScreen && ((object)RenderViewHandle == (object)b.RenderViewHandle) && ((object)RootWidget == (object)b.RootWidget);
 		}
 

@@ -91,8 +91,8 @@ namespace FrostySdk.Ebx
 			}
 
 			var b = (RimeShaderElementDataDynamicState)obj;
-			// All three embedded structures use reference equality; only the flag byte is compared
-			// by value.
+			// BaseLayoutData and Shader use their own Equals; ShaderParameterBlock is compared by
+			// reference.
 			return (object.Equals(BaseLayoutData, b.BaseLayoutData)) && (object.Equals(Shader, b.Shader)) && (FieldFlagChanged0 == b.FieldFlagChanged0) && ((object)ShaderParameterBlock == (object)b.ShaderParameterBlock);
 		}
 

@@ -327,9 +327,9 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			RimeUniformGridListElementDataDynamicState rimeUniformGridListElementDataDynamicState = (RimeUniformGridListElementDataDynamicState)obj;
-			// BaseLayoutData, Children and MaxSegmentItemCountHandle are compared by reference
-			// through the object casts. Two states holding equal but separate instances are
-			// therefore unequal. The floats use ==, so NaN never equals itself here.
+			// BaseLayoutData uses its own Equals; Children and MaxSegmentItemCountHandle are
+			// compared by reference, so equal but separate instances are unequal. The floats use
+			// ==, so NaN never equals itself here.
 			return object.Equals(BaseLayoutData, rimeUniformGridListElementDataDynamicState.BaseLayoutData) && (object)Children == rimeUniformGridListElementDataDynamicState.Children && ColumnFlowDirection == rimeUniformGridListElementDataDynamicState.ColumnFlowDirection && FieldFlagChanged0 == rimeUniformGridListElementDataDynamicState.FieldFlagChanged0 && FocusedIndex == rimeUniformGridListElementDataDynamicState.FocusedIndex && ColumnSpacing == rimeUniformGridListElementDataDynamicState.ColumnSpacing && StaticSegmentItemCount == rimeUniformGridListElementDataDynamicState.StaticSegmentItemCount && SegmentDistribution == rimeUniformGridListElementDataDynamicState.SegmentDistribution && ColumnSize == rimeUniformGridListElementDataDynamicState.ColumnSize && RowFlowDirection == rimeUniformGridListElementDataDynamicState.RowFlowDirection && Orientation == rimeUniformGridListElementDataDynamicState.Orientation && RowSize == rimeUniformGridListElementDataDynamicState.RowSize && ItemRenderOrder == rimeUniformGridListElementDataDynamicState.ItemRenderOrder && RowSpacing == rimeUniformGridListElementDataDynamicState.RowSpacing && SegmentCountMode == rimeUniformGridListElementDataDynamicState.SegmentCountMode && FieldFlagTeleported0 == rimeUniformGridListElementDataDynamicState.FieldFlagTeleported0 && RenderFocusedOnTop == rimeUniformGridListElementDataDynamicState.RenderFocusedOnTop && ItemFitContent == rimeUniformGridListElementDataDynamicState.ItemFitContent && (object)MaxSegmentItemCountHandle == rimeUniformGridListElementDataDynamicState.MaxSegmentItemCountHandle;
 		}
 

@@ -133,7 +133,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			RimeVectorShapeElementDataDynamicState rimeVectorShapeElementDataDynamicState = (RimeVectorShapeElementDataDynamicState)obj;
-			// BaseLayoutData is compared by reference. Shape is compared by value with
+			// BaseLayoutData uses its own Equals. Shape is compared by value with
 			// PointerRef's ==.
 			return object.Equals(BaseLayoutData, rimeVectorShapeElementDataDynamicState.BaseLayoutData) && Shape == rimeVectorShapeElementDataDynamicState.Shape && ResizeMode == rimeVectorShapeElementDataDynamicState.ResizeMode && ExtraGeometry == rimeVectorShapeElementDataDynamicState.ExtraGeometry && GlowSize == rimeVectorShapeElementDataDynamicState.GlowSize && FieldFlagChanged0 == rimeVectorShapeElementDataDynamicState.FieldFlagChanged0 && ScaleLineWidths == rimeVectorShapeElementDataDynamicState.ScaleLineWidths;
 		}

@@ -81,9 +81,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			RuntimeStreamingContextData runtimeStreamingContextData = (RuntimeStreamingContextData)obj;
-			// Each field is compared with !=, so the result depends on how PointerRef and
-			// PlatformScalableInt define that operator, and it may be a reference comparison for a
-			// class type.
+			// Context is compared with PointerRef's !=; the two PlatformScalableInt settings
+			// compare by value through their own Equals.
 			if (Context != runtimeStreamingContextData.Context)
 			{
 				return false;
@@ -100,9 +99,8 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// GetHashCode must match Equals: if the two settings are compared by reference in Equals,
-		/// hashing them by value would break hash-based lookups for records that Equals calls
-		/// different.
+		/// GetHashCode must match Equals, which compares the two settings by value through their
+		/// own Equals.
 		/// </summary>
 		public override int GetHashCode()
 		{

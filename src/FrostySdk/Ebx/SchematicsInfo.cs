@@ -108,8 +108,8 @@ namespace FrostySdk.Ebx
 
 
         /// <summary>
-        /// ExpectedType is compared by reference, ExpectedName by its string value, so two names
-        /// with equal text match.
+        /// ExpectedType is compared through its own Equals, ExpectedName by its string value, so
+        /// two names with equal text match.
         /// </summary>
         public override bool Equals(object obj)
         {

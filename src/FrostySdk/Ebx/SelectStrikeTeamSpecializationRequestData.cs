@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Uses == on the wrapped parameters, which compares references, not the overridden Equals.
+		/// Compares the wrapped parameters by value through their own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -40,8 +40,8 @@ namespace FrostySdk.Ebx
 			}
 		}
 		/// <summary>
-		/// The == here is whatever the field types define. Changing either field type can change
-		/// what counts as equal.
+		/// parameters uses its own Equals and payload PointerRef's ==, so changing either field
+		/// type can change what counts as equal.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -40,7 +40,8 @@ namespace FrostySdk.Ebx
 			}
 		}
 		/// <summary>
-		/// The field types decide what == means, so changing a type can change equality.
+		/// parameters uses its own Equals and payload PointerRef's ==; changing a type can change
+		/// equality.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

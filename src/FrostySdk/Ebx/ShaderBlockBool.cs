@@ -3,7 +3,7 @@ using FrostySdk.Attributes;
 namespace FrostySdk.Ebx;
 
 /// <summary>
-/// Named shader boolean; its equality and hash depend on the Name instance.
+/// Named shader boolean; its equality and hash depend on the Name value.
 /// </summary>
 [GuidAttribute("a8585d11-4c59-8dba-bcd9-3ff290094cd2")]
 [EbxClassMetaAttribute(16418u, 16u, 32u, "RenderBase")]
@@ -47,8 +47,7 @@ public class ShaderBlockBool
 	}
 
 	/// <summary>
-	/// Name is compared by reference, so two blocks with equal-looking but distinct keys are
-	/// unequal.
+	/// Name is compared by value through its own Equals.
 	/// </summary>
 	public override bool Equals(object obj)
 	{

@@ -45,8 +45,8 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Two instances are equal only if they hold the same Name instance and the same Value.
-		/// Equal key contents in separate objects do not match.
+		/// Two instances are equal only if their Names are equal through the key's own Equals and
+		/// the Values match.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

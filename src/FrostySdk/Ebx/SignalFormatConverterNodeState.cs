@@ -46,8 +46,7 @@ namespace FrostySdk.Ebx
             }
             SignalFormatConverterNodeState cls = (SignalFormatConverterNodeState)obj;
 
-            // State is compared with ==, and since the kernel state class does not overload ==,
-            // this is reference equality.
+            // State is compared by value through its own Equals.
             return object.Equals(State, cls.State) && SignalFormat == cls.SignalFormat;
         }
 

@@ -104,8 +104,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			SkinInfo skinInfo = (SkinInfo)obj;
-			// Bundles are compared with ==, so the result follows whatever equality
-			// BlueprintBundleReference defines.
+			// Bundles are compared through BlueprintBundleReference's own Equals.
 			if (object.Equals(ThirdPersonBundle, skinInfo.ThirdPersonBundle) && object.Equals(FirstPersonBundle, skinInfo.FirstPersonBundle) && SkinGuid == skinInfo.SkinGuid && Identifier == skinInfo.Identifier)
 			{
 				return VisibleInUI == skinInfo.VisibleInUI;

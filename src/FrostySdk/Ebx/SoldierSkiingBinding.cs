@@ -105,8 +105,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Compares fields by reference, so two bindings holding distinct but equal AntRef objects
-		/// are not equal.
+		/// Compares each AntRef by value through its own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -120,9 +119,7 @@ namespace FrostySdk.Ebx
 
 		/// <summary>
 		/// Mixes each field hash in the style of FNV-1a, multiplying by 16777619 after an offset
-		/// basis of -2128831035; overflow wraps silently unless checked arithmetic is on. Hashes
-		/// use the AntRef values while Equals uses references, so equal hashes do not imply
-		/// equality.
+		/// basis of -2128831035; overflow wraps silently unless checked arithmetic is on.
 		/// </summary>
 		public override int GetHashCode()
 		{

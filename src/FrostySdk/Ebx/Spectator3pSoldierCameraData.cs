@@ -148,9 +148,7 @@ namespace FrostySdk.Ebx
 
 
         /// <summary>
-        /// The states are compared with ==, which on this class has no operator shown. The result
-        /// therefore depends on how == resolves for Spectator3pCameraStateData, not on the
-        /// field-by-field Equals above.
+        /// The states are compared by value through Spectator3pCameraStateData's own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -65,8 +65,7 @@ namespace FrostySdk.Ebx
 			}
 			SportsTSSettings sportsTSSettings = (SportsTSSettings)obj;
 			// ValronoGroupOverride goes through the == overload on PointerRef, so it is compared by
-			// value. RigamateValronoGroup uses == on a class with no overload shown, so it is
-			// compared by reference, not by value.
+			// value. RigamateValronoGroup is compared by value through its own Equals.
 			if (ValronoGroupOverride == sportsTSSettings.ValronoGroupOverride && object.Equals(RigamateValronoGroup, sportsTSSettings.RigamateValronoGroup))
 			{
 				return UseCustomValronoDetermination == sportsTSSettings.UseCustomValronoDetermination;

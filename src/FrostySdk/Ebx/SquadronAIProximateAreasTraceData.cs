@@ -69,8 +69,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			SquadronAIProximateAreasTraceData squadronAIProximateAreasTraceData = (SquadronAIProximateAreasTraceData)obj;
-			// Each vector is cast to object before ==, so equality holds only when both sides hold
-			// the same instance, not equal values.
+			// Each vector is compared by value through its own Equals.
 			return object.Equals(Position, squadronAIProximateAreasTraceData.Position) && object.Equals(TargetPosition, squadronAIProximateAreasTraceData.TargetPosition) && object.Equals(TargetPlaneNormal, squadronAIProximateAreasTraceData.TargetPlaneNormal);
 		}
 

@@ -49,8 +49,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			SquadronAIProximateWaypointsTraceData squadronAIProximateWaypointsTraceData = (SquadronAIProximateWaypointsTraceData)obj;
-			// Object casts make this a reference comparison of the vectors, not a component-wise
-			// one.
+			// The vectors are compared by value through their own Equals.
 			return object.Equals(Position, squadronAIProximateWaypointsTraceData.Position) && object.Equals(TargetPosition, squadronAIProximateWaypointsTraceData.TargetPosition);
 		}
 

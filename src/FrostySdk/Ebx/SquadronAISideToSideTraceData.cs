@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			SquadronAISideToSideTraceData squadronAISideToSideTraceData = (SquadronAISideToSideTraceData)obj;
-			// Equal vector values held in different instances compare unequal here.
+			// Equal vector values held in different instances compare equal here.
 			return object.Equals(CurrentForward, squadronAISideToSideTraceData.CurrentForward) && object.Equals(CurrentWorldPos, squadronAISideToSideTraceData.CurrentWorldPos);
 		}
 

@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			SquadronAIVehicleStateTraceData squadronAIVehicleStateTraceData = (SquadronAIVehicleStateTraceData)obj;
-			// The transform and velocity are compared by object reference.
+			// The transform and velocity compare through their own Equals.
 			return object.Equals(WorldTransform, squadronAIVehicleStateTraceData.WorldTransform) && object.Equals(Velocity, squadronAIVehicleStateTraceData.Velocity);
 		}
 

@@ -155,8 +155,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			SquadronAIWeaponControlTraceData squadronAIWeaponControlTraceData = (SquadronAIWeaponControlTraceData)obj;
-			// The vectors are compared by reference, and the scalars by value; float == makes NaN
-			// never equal itself.
+			// The vectors use their own Equals, and the scalars compare by value; float == makes
+			// NaN never equal itself.
 			return object.Equals(Position, squadronAIWeaponControlTraceData.Position) && object.Equals(Forward, squadronAIWeaponControlTraceData.Forward) && object.Equals(TargetPositionIn, squadronAIWeaponControlTraceData.TargetPositionIn) && object.Equals(TargetPositionOut, squadronAIWeaponControlTraceData.TargetPositionOut) && WeaponType == squadronAIWeaponControlTraceData.WeaponType && AccuracyRadius == squadronAIWeaponControlTraceData.AccuracyRadius && FireIn == squadronAIWeaponControlTraceData.FireIn && FireOut == squadronAIWeaponControlTraceData.FireOut;
 		}
 

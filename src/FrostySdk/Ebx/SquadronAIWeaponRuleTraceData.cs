@@ -117,7 +117,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			SquadronAIWeaponRuleTraceData squadronAIWeaponRuleTraceData = (SquadronAIWeaponRuleTraceData)obj;
-			// Vectors by reference, int and bools by value.
+			// Vectors, int and bools all compare by value.
 			return object.Equals(Position, squadronAIWeaponRuleTraceData.Position) && object.Equals(TargetPosition, squadronAIWeaponRuleTraceData.TargetPosition) && WeaponType == squadronAIWeaponRuleTraceData.WeaponType && HaveTarget == squadronAIWeaponRuleTraceData.HaveTarget && AllowFire == squadronAIWeaponRuleTraceData.AllowFire && ShouldFire == squadronAIWeaponRuleTraceData.ShouldFire;
 		}
 

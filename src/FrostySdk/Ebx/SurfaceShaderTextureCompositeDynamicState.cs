@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			SurfaceShaderTextureCompositeDynamicState other = (SurfaceShaderTextureCompositeDynamicState)obj;
-			// The nested instance data is compared by reference, so a deep copy is never equal to
+			// The nested instance data is compared through its own Equals, so a deep copy equals
 			// the original.
 			return object.Equals(ShaderInstanceData, other.ShaderInstanceData) && FieldFlagChanged0 == other.FieldFlagChanged0;
 		}

@@ -54,15 +54,14 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			SwarmMeshStreamingDynamicState other = (SwarmMeshStreamingDynamicState)obj;
-			// Both sides are boxed before comparison, so this is reference equality on separate
-			// boxes. For a value-type Vec4 it is never true, even when the two values are equal.
+			// SphereBounds is compared by value through its own Equals.
 			return object.Equals(SphereBounds, other.SphereBounds) && FieldFlagChanged0 == other.FieldFlagChanged0;
 		}
 
 		public override int GetHashCode()
 		{
 			int hash = -2128831035;
-			// The Vec4 value hash does not agree with the boxed comparison in Equals.
+			// The Vec4 value hash agrees with the value comparison in Equals.
 			hash = unchecked(hash * 16777619) ^ SphereBounds.GetHashCode();
 			return unchecked(hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
 		}

@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
 		protected Vec3 _MaxTrackedPos = new Vec3();
 		/// <summary>
 		/// Two instances count as equal only if every one of the five fields matches. The Vec3
-		/// fields are compared as object references, not by component.
+		/// fields are compared by value through their own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		 {

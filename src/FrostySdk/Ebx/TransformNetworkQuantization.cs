@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
         public Vec3NetworkQuantization TranslationQuantization { get => _TranslationQuantization; set => _TranslationQuantization = value; }
 
         /// <summary>
-        /// The float is compared by value and the translation block by reference. A NaN QuatScale
+        /// The float and the translation block are compared by value. A NaN QuatScale
         /// never equals itself, so such a record is never equal to anything.
         /// </summary>
         public override bool Equals(object obj)

@@ -61,8 +61,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			UIAutoMapped9SliceTexture ioAutoMapped9SliceTexture = (UIAutoMapped9SliceTexture)obj;
-			// SliceData is compared with ==, which for this class is reference equality. Two equal
-			// slice values held in separate instances make the whole comparison false.
+			// SliceData is compared by value through its own Equals.
 			return TextureRef == ioAutoMapped9SliceTexture.TextureRef && Id == ioAutoMapped9SliceTexture.Id && object.Equals(SliceData, ioAutoMapped9SliceTexture.SliceData);
 		}
 

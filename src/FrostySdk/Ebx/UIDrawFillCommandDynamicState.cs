@@ -72,8 +72,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			UIDrawFillCommandDynamicState other = (UIDrawFillCommandDynamicState)obj;
-			// Rect and the other field are cast to object and compared with ==, so this is a
-			// reference comparison, not a value comparison.
+			// Rect is compared by value through its own Equals; the flag bytes use ==.
 			if (object.Equals(Rect, other.Rect) && FieldFlagTeleported0 == other.FieldFlagTeleported0)
 			{
 				return FieldFlagChanged0 == other.FieldFlagChanged0;

@@ -233,7 +233,7 @@ namespace FrostySdk.Ebx
 			}
 			UIDrawInputTextfieldCommandDynamicState other = (UIDrawInputTextfieldCommandDynamicState)obj;
 			// Text is compared after casting to string, so two CString values with the same
-			// characters match here. The vector fields are compared as object references.
+			// characters match here. The vector fields compare through their own Equals.
 			if (object.Equals(Rect, other.Rect) && object.Equals(BackgroundColor, other.BackgroundColor) && object.Equals(SelectionColor, other.SelectionColor) && object.Equals(TextColor, other.TextColor) && object.Equals(CursorColor, other.CursorColor) && (string)Text == (string)other.Text && SelectionStart == other.SelectionStart && SelectionEnd == other.SelectionEnd && CursorThickness == other.CursorThickness && FieldFlagChanged0 == other.FieldFlagChanged0 && CursorVisible == other.CursorVisible)
 			{
 				return FieldFlagTeleported0 == other.FieldFlagTeleported0;

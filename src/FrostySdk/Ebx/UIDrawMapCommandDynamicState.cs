@@ -89,8 +89,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			UIDrawMapCommandDynamicState other = (UIDrawMapCommandDynamicState)obj;
-			// The nested objects are compared by reference, not through their own Equals
-			// overrides.
+			// The nested objects are compared through their own Equals overrides.
 			if (object.Equals(MapDrawInfo, other.MapDrawInfo) && object.Equals(ShaderParameters, other.ShaderParameters) && object.Equals(MapUpdateInfo, other.MapUpdateInfo))
 			{
 				return FieldFlagChanged0 == other.FieldFlagChanged0;

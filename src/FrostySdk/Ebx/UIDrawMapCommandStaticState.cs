@@ -181,8 +181,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			UIDrawMapCommandStaticState other = (UIDrawMapCommandStaticState)obj;
-			// MapInfo is compared by reference, so two separately read copies with identical
-			// contents are unequal. The PointerRef and value fields are compared with ==.
+			// MapInfo is compared by value through its own Equals. The PointerRef and value fields
+			// are compared with ==.
 			return object.Equals(MapInfo, other.MapInfo) && TiledTextureAsset == other.TiledTextureAsset && MapLineTexture == other.MapLineTexture && ZoomStreamSettings == other.ZoomStreamSettings && MipBias == other.MipBias && ForcedMipLevel == other.ForcedMipLevel && CornerTooSharpAngle == other.CornerTooSharpAngle && BlendMode == other.BlendMode && Shader == other.Shader && FieldFlagChanged0 == other.FieldFlagChanged0;
 		}
 

@@ -256,9 +256,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			UIDrawMapPoiCommandDynamicState other = (UIDrawMapPoiCommandDynamicState)obj;
-			// Every reference-typed member is compared by reference. As a result, two separately
-			// constructed instances, each with fresh default sub-objects, are never equal, while
-			// their value-typed flags still compare by value.
+			// The info blocks and Offset compare through their own Equals; the texture handles are
+			// compared by reference, and the value-typed flags by value.
 			return object.Equals(BackgroundInfo, other.BackgroundInfo) && object.Equals(ShadowInfo, other.ShadowInfo) && object.Equals(IconInfo, other.IconInfo) && object.Equals(TickBackgroundInfo, other.TickBackgroundInfo) && object.Equals(TickInfo, other.TickInfo) && object.Equals(Offset, other.Offset) && FieldFlagChanged0 == other.FieldFlagChanged0 && ShowTick == other.ShowTick && FieldFlagTeleported0 == other.FieldFlagTeleported0 && object.ReferenceEquals(BackgroundTexture, other.BackgroundTexture) && object.ReferenceEquals(ShadowTexture, other.ShadowTexture) && object.ReferenceEquals(IconTexture, other.IconTexture) && object.ReferenceEquals(TickBackgroundTexture, other.TickBackgroundTexture) && object.ReferenceEquals(TickTexture, other.TickTexture);
 		}
 

@@ -187,9 +187,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			UIDrawMapPoiCommandStaticState other = (UIDrawMapPoiCommandStaticState)obj;
-			// The Vec4 and Vec2 members are compared by reference, so equal coordinates held in
-			// distinct objects are reported as unequal. ShadowZRotation and the flags are compared
-			// by value.
+			// The Vec4 and Vec2 members use their own Equals; ShadowZRotation and the flags are
+			// compared by value.
 			return object.Equals(BackgroundOffset, other.BackgroundOffset) && object.Equals(ShadowOffset, other.ShadowOffset) && object.Equals(IconOffset, other.IconOffset) && object.Equals(TickBackgroundOffset, other.TickBackgroundOffset) && object.Equals(TickOffset, other.TickOffset) && object.Equals(ShadowRotationPivot, other.ShadowRotationPivot) && ShadowZRotation == other.ShadowZRotation && BlendMode == other.BlendMode && FieldFlagChanged0 == other.FieldFlagChanged0 && UseShadowTexture == other.UseShadowTexture;
 		}
 

@@ -51,8 +51,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			UIDrawMapPoiTextureInfo other = (UIDrawMapPoiTextureInfo)obj;
-			// Color and UvRect are compared by reference, not by component. Equals is true only
-			// when both instances share the same Vec4 objects.
+			// Color and UvRect are compared by value through their own Equals.
 			return object.Equals(Color, other.Color) && object.Equals(UvRect, other.UvRect);
 		}
 

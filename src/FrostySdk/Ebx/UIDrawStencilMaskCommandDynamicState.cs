@@ -125,8 +125,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			UIDrawStencilMaskCommandDynamicState other = (UIDrawStencilMaskCommandDynamicState)obj;
-			// The (object) casts make these comparisons by reference. Two records that each hold
-			// their own equal Vec4 or handle copies therefore do not compare equal.
+			// Rect and UvRect use their own Equals; the (object) casts make Texture a reference
+			// comparison, so equal handle copies do not compare equal.
 			if (object.Equals(Rect, other.Rect) && object.Equals(UvRect, other.UvRect) && AlphaThreshold == other.AlphaThreshold && FieldFlagChanged0 == other.FieldFlagChanged0 && InvertTest == other.InvertTest)
 			{
 				return (object)Texture == (object)other.Texture;

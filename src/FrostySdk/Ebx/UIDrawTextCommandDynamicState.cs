@@ -147,7 +147,7 @@ namespace FrostySdk.Ebx
 			}
 			UIDrawTextCommandDynamicState other = (UIDrawTextCommandDynamicState)obj;
 			// Text is compared through its string conversion, which is ordinal string equality.
-			// The Vec4 fields and Config are compared only by reference.
+			// The Vec4 fields and Config are compared through their own Equals.
 			if (object.Equals(NonPremultipliedColor, other.NonPremultipliedColor) && object.Equals(Rect, other.Rect) && object.Equals(Config, other.Config) && (string)Text == (string)other.Text && CustomTextLayoutCallback == other.CustomTextLayoutCallback && FieldFlagChanged0 == other.FieldFlagChanged0)
 			{
 				return FieldFlagTeleported0 == other.FieldFlagTeleported0;

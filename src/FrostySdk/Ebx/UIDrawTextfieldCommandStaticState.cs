@@ -64,7 +64,7 @@ namespace FrostySdk.Ebx
 		protected byte _FieldFlagChanged0;
 
 		/// <summary>
-		/// Comparison of Config goes through ==, alongside BlendMode and the flag.
+		/// Config uses its own Equals; BlendMode and the flag use ==.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

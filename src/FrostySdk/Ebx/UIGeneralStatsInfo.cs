@@ -118,8 +118,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			FrostySdk.Ebx.UIGeneralStatsInfo obj2 = (FrostySdk.Ebx.UIGeneralStatsInfo)obj;
-			// The explicit object casts force reference comparison of each string reference, so a
-			// record equals another only when both hold the very same instances.
+			// Each string reference is compared by value through its own Equals.
 			if (object.Equals(StatFormat, obj2.StatFormat) && object.Equals(PositiveSignFormat, obj2.PositiveSignFormat) && object.Equals(NegativeSignFormat, obj2.NegativeSignFormat) && object.Equals(PercentageFormat, obj2.PercentageFormat) && object.Equals(PositiveWrapperFormat, obj2.PositiveWrapperFormat))
 			{
 				return object.Equals(NegativeWrapperFormat, obj2.NegativeWrapperFormat);

@@ -94,8 +94,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			FrostySdk.Ebx.UIIndividualStatInfo obj2 = (FrostySdk.Ebx.UIIndividualStatInfo)obj;
-			// StatName is compared by reference after the object casts, so two separately created
-			// but equal string references do not count as equal; StatIcon goes through PointerRef
+			// StatName is compared through its own Equals; StatIcon goes through PointerRef
 			// equality.
 			if (object.Equals(StatName, obj2.StatName) && StatIcon == obj2.StatIcon && MaxValue == obj2.MaxValue && MultiplicationFactor == obj2.MultiplicationFactor)
 			{

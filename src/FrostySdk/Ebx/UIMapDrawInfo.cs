@@ -124,7 +124,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			UIMapDrawInfo other = (UIMapDrawInfo)obj;
-			// Rect, Color, Rotation and RotationPivot are compared as object references.
+			// Rect, Color, Rotation and RotationPivot use their own Equals.
 			// PixelsPerMeter is compared as an exact float.
 			if (object.Equals(Rect, other.Rect) && object.Equals(Color, other.Color) && object.Equals(Rotation, other.Rotation) && object.Equals(RotationPivot, other.RotationPivot) && PixelsPerMeter == other.PixelsPerMeter)
 			{

@@ -106,7 +106,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			UIMapInfo other = (UIMapInfo)obj;
-			// Vector fields are compared by reference and the bools by value. All five must match.
+			// Vector fields use their own Equals and the bools compare by value. All five must
+			// match.
 			if (object.Equals(ClampIndentations, other.ClampIndentations) && object.Equals(WorldCenter, other.WorldCenter) && object.Equals(WorldHalfExtents, other.WorldHalfExtents) && UseRadius == other.UseRadius)
 			{
 				return UseCameraTransform == other.UseCameraTransform;

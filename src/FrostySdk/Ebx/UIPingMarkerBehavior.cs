@@ -339,8 +339,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			UIPingMarkerBehavior uIPingMarkerBehavior = (UIPingMarkerBehavior)obj;
-			// The nested blocks are compared with ==, so their equality depends on how
-			// UIVisibilityConfiguration defines that operator.
+			// The nested blocks are compared through UIVisibilityConfiguration's own Equals.
 			if (CloseDistance == uIPingMarkerBehavior.CloseDistance && IconScalingStartDistance == uIPingMarkerBehavior.IconScalingStartDistance && IconScalingStopDistance == uIPingMarkerBehavior.IconScalingStopDistance && IconMinScale == uIPingMarkerBehavior.IconMinScale && LookAtHalfAngle == uIPingMarkerBehavior.LookAtHalfAngle && MinLookAtOpacityScale == uIPingMarkerBehavior.MinLookAtOpacityScale && MaxLookAtOpacityScale == uIPingMarkerBehavior.MaxLookAtOpacityScale && MinLookAtOpacityScaleADS == uIPingMarkerBehavior.MinLookAtOpacityScaleADS && MaxLookAtOpacityScaleADS == uIPingMarkerBehavior.MaxLookAtOpacityScaleADS && IconFadeAwayBeginOpacity == uIPingMarkerBehavior.IconFadeAwayBeginOpacity && IconFadeAwayEndOpacity == uIPingMarkerBehavior.IconFadeAwayEndOpacity && MagneticToScreen == uIPingMarkerBehavior.MagneticToScreen && object.Equals(ContextIconVisibility, uIPingMarkerBehavior.ContextIconVisibility) && object.Equals(MarkerIconVisibility, uIPingMarkerBehavior.MarkerIconVisibility) && object.Equals(PlacementDotVisibility, uIPingMarkerBehavior.PlacementDotVisibility) && object.Equals(PlacementAnimVisibility, uIPingMarkerBehavior.PlacementAnimVisibility) && object.Equals(LocationNameVisibility, uIPingMarkerBehavior.LocationNameVisibility) && object.Equals(PickupNameVisibility, uIPingMarkerBehavior.PickupNameVisibility))
 			{
 				return object.Equals(DistanceVisibility, uIPingMarkerBehavior.DistanceVisibility);

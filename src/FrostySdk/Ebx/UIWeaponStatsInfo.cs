@@ -134,8 +134,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			FrostySdk.Ebx.UIWeaponStatsInfo obj2 = (FrostySdk.Ebx.UIWeaponStatsInfo)obj;
-			// The == here is reference comparison on the nested stat objects, not a field-by-field
-			// check through their Equals.
+			// The nested stat objects are compared field by field through their own Equals.
 			if (object.Equals(DamageStat, obj2.DamageStat) && object.Equals(RateOfFireStat, obj2.RateOfFireStat) && object.Equals(ClipSizeStat, obj2.ClipSizeStat) && object.Equals(MaxAmmoStat, obj2.MaxAmmoStat) && object.Equals(AccuracyStat, obj2.AccuracyStat) && object.Equals(WeightStat, obj2.WeightStat))
 			{
 				return object.Equals(ForceStat, obj2.ForceStat);
@@ -147,7 +146,7 @@ namespace FrostySdk.Ebx
 		{
 			int num = -2128831035;
 			// Nested hashes come from each stat's overridden GetHashCode, so two records built
-			// from the same stat values hash alike even though Equals compares references.
+			// from the same stat values hash alike, matching Equals.
 			num = (int)((long)num * 16777619) ^ ((object)DamageStat).GetHashCode();
 			num = (int)((long)num * 16777619) ^ ((object)RateOfFireStat).GetHashCode();
 			num = (int)((long)num * 16777619) ^ ((object)ClipSizeStat).GetHashCode();

@@ -104,7 +104,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			UIWidgetsVectorDisplayParams other = (UIWidgetsVectorDisplayParams)obj;
-			// Color and Gradient are compared as object references, while the scalar fields are
+			// Color and Gradient use their own Equals, while the scalar fields are
 			// compared by value.
 			if (object.Equals(Color, other.Color) && object.Equals(Gradient, other.Gradient) && AntiAliasingWidth == other.AntiAliasingWidth && BlendMode == other.BlendMode && UseGradient == other.UseGradient)
 			{

@@ -101,7 +101,7 @@ namespace FrostySdk.Ebx
 
 		/// <summary>
 		/// Two instances are equal only when all five curves and the duration match. The curves are
-		/// compared with !=, so their comparison depends on EnvelopeData's operators.
+		/// compared through EnvelopeData's own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -47,8 +47,8 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Equality relies on the == of PointerRef and ParamDbKeySerialized; both fields must
-		/// match.
+		/// Equality relies on PointerRef's == and ParamDbKeySerialized's own Equals; both fields
+		/// must match.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

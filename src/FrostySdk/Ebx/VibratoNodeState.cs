@@ -154,8 +154,7 @@ namespace FrostySdk.Ebx
 
 			VibratoNodeState temp = (VibratoNodeState)obj;
 #pragma warning disable 0252, 0253
-			// KernelState is compared with == as a reference, so two states holding equal but
-			// separate kernel objects are unequal.
+			// KernelState is compared by value through its own Equals.
 			return object.Equals(KernelState, temp.KernelState)
 				&& LargestDelayCurrentFeedback == temp.LargestDelayCurrentFeedback
 				&& PreviousDelay == temp.PreviousDelay

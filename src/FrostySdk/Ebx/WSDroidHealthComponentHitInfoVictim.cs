@@ -236,8 +236,7 @@ public class WSDroidHealthComponentHitInfoVictim
 			return false;
 		}
 		WSDroidHealthComponentHitInfoVictim obj2 = (WSDroidHealthComponentHitInfoVictim)obj;
-		// Origin is compared by reference, so two separately built but equal Vec3 values make this
-		// false.
+		// Origin is compared by value through its own Equals.
 		return object.Equals(Origin, obj2.Origin) && DamageAmount == obj2.DamageAmount && HitAngle == obj2.HitAngle && Effectiveness == obj2.Effectiveness && DamageUnlockId == obj2.DamageUnlockId && IsCriticalHit == obj2.IsCriticalHit && IsBulletDamage == obj2.IsBulletDamage && IsExplosionDamage == obj2.IsExplosionDamage && IsHeadShot == obj2.IsHeadShot && IsHeal == obj2.IsHeal && IsSuicide == obj2.IsSuicide && IsVehicleDamage == obj2.IsVehicleDamage && WasKill == obj2.WasKill;
 	}
 

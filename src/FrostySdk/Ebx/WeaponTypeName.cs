@@ -38,8 +38,8 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			WeaponTypeName o = (WeaponTypeName)obj;
-			// Equality relies on each field type's == operator, so all four fields must match for
-			// two names to be equal.
+			// The localized names use their own Equals and the other fields ==; all four must
+			// match.
 			return RangedWeaponType == o.RangedWeaponType && object.Equals(TypeName, o.TypeName) && object.Equals(NotificationTypeName, o.NotificationTypeName) && ShelfDataID == o.ShelfDataID;
 		}
 		

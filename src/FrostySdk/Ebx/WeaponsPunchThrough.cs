@@ -402,9 +402,9 @@ namespace FrostySdk.Ebx
                 return false;
             }
 			var other = (CharacterNarrativeStateData)obj;
-            // CameraModifier is compared with ==, so whether two instances match depends on how
-            // CameraModifierData defines that operator. MoveSpeedMultiplier is compared as an
-            // exact float, so values that differ only by rounding are unequal.
+            // CameraModifier is compared through CameraModifierData's own Equals.
+            // MoveSpeedMultiplier is compared as an exact float, so values that differ only by
+            // rounding are unequal.
             return object.Equals(CameraModifier, other.CameraModifier) && MoveSpeedMultiplier == other.MoveSpeedMultiplier && UseCameraModifier == other.UseCameraModifier;
 		}
 

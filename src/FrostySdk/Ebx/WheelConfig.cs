@@ -46,9 +46,8 @@ namespace FrostySdk.Ebx
 		protected float _Resistance;
 
 		/// <summary>
-		/// Nested members are compared with ==, which is a reference comparison unless their types
-		/// overload the operator, so two distinct but identical WheelFrictionConfig instances may
-		/// compare unequal here.
+		/// FrictionConfig is compared through its own Equals; InitialPosition and
+		/// CollisionMaterialPair are records, so == compares them by value.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -96,8 +96,7 @@ namespace FrostySdk.Ebx
                 return false;
             }
 
-            // FilterState is compared with ==, which for a class tests reference identity unless
-            // FirKernelState overloads it.
+            // FilterState is compared by value through its own Equals.
             return object.Equals(FilterState, clss.FilterState)
                 && RemainingDecaySampleCount == clss.RemainingDecaySampleCount
                 && SignalFormat == clss.SignalFormat

@@ -762,16 +762,13 @@ namespace FrostySdk.Ebx {
             }
 
             BWAudioEnvelopePoint other = (BWAudioEnvelopePoint)obj;
-            // Point is compared after boxing both values to object, which compares references. If
-            // Vec2 is a value type, each box is a new object and this term is always false, so two
-            // points are never equal.
+            // Point is compared by value through Vec2's own Equals.
             return object.Equals(Point, other.Point) && LineType == other.LineType && CurveScale == other.CurveScale && IsRegionBoundary == other.IsRegionBoundary;
         }
 
         public override int GetHashCode() {
             int hash = -2128831035;
-            // Point is hashed by value while Equals compares it by reference, so the two methods
-            // can disagree for the Point field.
+            // Point is hashed by value, as Equals compares it by value.
             hash = hash * 16777619 ^ Point.GetHashCode();
             hash = hash * 16777619 ^ ((object)LineType).GetHashCode();
             // Equality uses float ==, so NaN curve scales never match, while 0.0 and -0.0 compare

@@ -109,9 +109,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			IconDataSet iconDataSet = (IconDataSet)obj;
-			// Equals compares IconPath as strings and Position by value, but ScreenOffset is cast
-			// to object, so that term is true only when both sets share the same Vec2 instance;
-			// two sets with equal offsets held in separate instances compare unequal.
+			// Equals compares IconPath as strings, and Position and ScreenOffset by value.
 			if ((string)IconPath == (string)iconDataSet.IconPath && Position == iconDataSet.Position)
 			{
 				return object.Equals(ScreenOffset, iconDataSet.ScreenOffset);

@@ -161,8 +161,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			PhysicsQueryData physicsQueryData = (PhysicsQueryData)obj;
-			// The casts to object make these reference comparisons, not value comparisons, so two
-			// separately created but equal Vec3 values do not match.
+			// The Vec3 values are compared by value through their own Equals.
 			return object.Equals(_Position, physicsQueryData.Position) && object.Equals(_Normal, physicsQueryData.Normal);
 		}
 

@@ -36,15 +36,14 @@ namespace Sdk.Ebx {
                 return false;
             }
             AiDifficultyData d = (AiDifficultyData)obj;
-            // Compares with ==, which for these classes is reference identity, not the field-wise
-            // Equals of the settings type.
+            // Compares both settings by value through their own Equals.
             return ((object.Equals(this.Offense, d.Offense) && object.Equals(this.Defense, d.Defense)));
         }
         public override int GetHashCode() {
             unchecked {
                 const int p = 16777619;
                 int hash = (int)2166136261;
-                // Uses the settings' field-based hash while Equals compares references; a null
+                // Uses the settings' field-based hash, matching Equals; a null
                 // Offense or Defense throws here.
                 hash = (hash * p) ^ this.Offense.GetHashCode();
                 hash = (hash * p) ^ this.Defense.GetHashCode();

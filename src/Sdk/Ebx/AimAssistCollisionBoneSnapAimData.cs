@@ -69,8 +69,8 @@ namespace Sdk.Ebx {
             }
         }
         /// <summary>
-        /// No reference shortcut as in sibling types; the nested records are compared with ==,
-        /// which is by reference, so copies with equal values are unequal.
+        /// No reference shortcut as in sibling types; the nested records are compared by value
+        /// through their own Equals.
         /// </summary>
         public override bool Equals(object obj) {
             if (obj == null || !(obj is AimAssistCollisionBoneSnapAimData)) {
@@ -84,8 +84,8 @@ namespace Sdk.Ebx {
             unchecked {
                 const int p = 16777619;
                 int hash = (int)2166136261;
-                // The nested records hash by their field values, so equal hashes do not imply
-                // Equals here; a null nested record throws.
+                // The nested records hash by their field values, matching Equals; a null nested
+                // record throws.
                 hash = (hash * p) ^ this.Point_Priorities_BoneUnderReticle.GetHashCode();
                 hash = (hash * p) ^ this.Point_Priorities.GetHashCode();
                 hash = (hash * p) ^ this.Bounding_LengthScale.GetHashCode();

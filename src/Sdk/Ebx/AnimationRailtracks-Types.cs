@@ -337,7 +337,7 @@ namespace Sdk.Ebx
         {
             if (obj == null || !(obj is PrecalculatedTurnDist)) return false;
             PrecalculatedTurnDist t = (PrecalculatedTurnDist)obj;
-            // Lists and DrasticTurnDef use ==, the other nested records their own Equals. For the
+            // Lists use ==, the nested records their own Equals. For the
             // lists this is reference identity, so separate lists with equal elements are unequal.
             return
                 (object.Equals(TableDef, t.TableDef)) &&

@@ -158,8 +158,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			MBWarpFootStep d = (MBWarpFootStep)obj;
-			// The position members are compared with the == operator. MBWarpPositionXZ defines
-			// Equals but declares no == operator, so this line compares references.
+			// The position members are compared by value through MBWarpPositionXZ's own Equals.
 			return StartTicks == d.StartTicks && EndTicks == d.EndTicks && object.Equals(StepPos, d.StepPos) && object.Equals(AverageCOMPos, d.AverageCOMPos);
 		}
 

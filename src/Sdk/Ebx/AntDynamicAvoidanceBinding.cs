@@ -70,8 +70,8 @@ namespace Sdk.Ebx {
         }
         
         /// <summary>
-        /// Equality compares all four references with !=, so the result depends on how AntRef
-        /// defines that operator; a null argument or another type gives false.
+        /// Equality compares all four AntRef fields through their own Equals; a null argument or
+        /// another type gives false.
         /// </summary>
         public override bool Equals(object obj) {
             if ((obj == null)) {

@@ -649,8 +649,7 @@ namespace Sdk.Ebx
 		protected ModelHandle _Model = new ModelHandle();
 
 		/// <summary>
-		/// Every member is compared with ==. For a class-typed member like ObjectData, that is a
-		/// reference comparison unless the type defines its own == operator.
+		/// ObjectData is compared by value through its own Equals, every other member with ==.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -226,9 +226,9 @@ namespace Sdk.Ebx
         protected bool _Compress;
 
         /// <summary>
-        /// Lists and PlatformScalableInt values are compared by reference after an object cast. Two
-        /// separately loaded textures with identical contents therefore compare unequal unless they
-        /// share those instances.
+        /// The list is compared by reference after an object cast, the PlatformScalableInt values
+        /// and key through their own Equals. Two textures with identical but separate layer lists
+        /// therefore compare unequal.
         /// </summary>
         public override bool Equals(object obj)
         {

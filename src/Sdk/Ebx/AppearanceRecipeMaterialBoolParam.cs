@@ -48,8 +48,7 @@ namespace Sdk.Ebx
         protected bool _Value;
 
         /// <summary>
-        /// The key is compared by reference after an object cast, so two params with equal but
-        /// separately created keys are unequal.
+        /// The key is compared by value through its own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         protected CString _Value;
 
         /// <summary>
-        /// The string value is compared by text, but the key is compared by reference.
+        /// The string value is compared by text, and the key through its own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

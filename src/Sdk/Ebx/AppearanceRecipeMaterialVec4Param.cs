@@ -48,8 +48,7 @@ namespace Sdk.Ebx
         protected ParamDbKeySerialized _Key = new ParamDbKeySerialized();
 
         /// <summary>
-        /// Both fields are compared by reference after an object cast, so two params with equal
-        /// vectors and keys built separately are unequal.
+        /// Both fields are compared by value through their own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

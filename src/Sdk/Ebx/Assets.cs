@@ -169,9 +169,7 @@ public class BlueprintBundleSettings
 			return false;
 		}
 		BlueprintBundleSettings rhs = (BlueprintBundleSettings)obj;
-		// Both operands are classes, and no == operator is declared on them here. This compares
-		// references, so it can disagree with the member-wise Equals overrides of
-		// BundleSettingsInfo and BundleHeapInfo.
+		// BundleSettingsInfo is compared by value through its own Equals, Heap with ==.
 		return object.Equals(BundleSettingsInfo, rhs.BundleSettingsInfo) && Heap == rhs.Heap;
 	}
 	public override int GetHashCode()

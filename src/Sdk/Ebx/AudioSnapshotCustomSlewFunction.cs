@@ -59,8 +59,7 @@ namespace Sdk.Ebx
             }
 
             AudioSnapshotCustomSlewFunction other = (AudioSnapshotCustomSlewFunction)obj;
-            // Two instances are equal only if they share the same SlewFunction object. Separate
-            // objects with identical contents compare unequal.
+            // SlewFunction is compared by value through its own Equals.
             return object.Equals(SlewFunction, other.SlewFunction) && ParameterIndex == other.ParameterIndex;
         }
 

@@ -14,8 +14,8 @@ namespace Sdk.Ebx
 	public class BackgroundWidgetUIDynamicState
 	{
 		/// <summary>
-		/// BaseLayoutData and resolution are compared by object identity. The int and byte members
-		/// are compared by value.
+		/// BaseLayoutData and resolution are compared through their own Equals. The int and byte
+		/// members are compared by value.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

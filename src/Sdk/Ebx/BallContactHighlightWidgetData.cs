@@ -33,8 +33,7 @@ namespace Sdk.Ebx {
         return false;
       }
       BallContactHighlightWidgetData v = (BallContactHighlightWidgetData)obj;
-      // Uses == on Vec3 and CommonWidgetData, so the result depends on whether those types
-      // overload it.
+      // BallPosition uses Vec3's ==; CommonWidgetData is compared through its own Equals.
       return this.BallPosition == v.BallPosition &&
         object.Equals(this.CommonWidgetData, v.CommonWidgetData);
     }

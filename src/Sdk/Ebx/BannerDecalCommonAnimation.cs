@@ -115,9 +115,7 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// Compares nested points with ==, which for these classes is reference equality unless an
-        /// operator is defined; equal-valued copies may not compare equal while their hashes still
-        /// match.
+        /// Compares nested points by value through their own Equals.
         /// </summary>
         public override bool Equals(object obj) {
             if(obj == null || !(obj is BannerDecalCommonAnimation)) {

@@ -62,8 +62,7 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// Quads are compared with ==, so equal-valued but separate quad objects may not count as
-        /// equal.
+        /// Quads are compared by value through their own Equals.
         /// </summary>
         public override bool Equals(object obj) {
             if(obj == null || !(obj is BannerDecalSpecificStateData)) {

@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             ButtonComboQTEData that = (ButtonComboQTEData)obj;
-            // The positions are compared by object reference through the cast, and the buttons are
+            // The positions are compared through their own Equals, and the buttons are
             // compared by enum value.
             return object.Equals(this.ButtonPosition2, that.ButtonPosition2) && object.Equals(this.ButtonPosition1, that.ButtonPosition1) && this.Button1 == that.Button1 && this.Button2 == that.Button2;
         }

@@ -148,17 +148,14 @@ namespace Sdk.Ebx {
             }
         }
         /// <summary>
-        /// The transforms are compared by reference, so two states with equal but separate transform
-        /// objects are not equal. BehaviourData and the scalars are compared by value, and a float
-        /// NaN blend factor never equals itself.
+        /// The transforms are compared by value through their own Equals. BehaviourData and the
+        /// scalars are compared by value, and a float NaN blend factor never equals itself.
         /// </summary>
         public override bool Equals(object obj) {
             if (obj == null || !(obj is CameraBehaviourDynamicState)) {
                 return false;
             }
             CameraBehaviourDynamicState d = (CameraBehaviourDynamicState)obj;
-            // Casting to object forces a reference comparison even if the transform type overloads
-            // ==.
             return object.Equals(ResultTransform, d.ResultTransform) && object.Equals(Transform3, d.Transform3) && object.Equals(Transform2, d.Transform2) && object.Equals(Transform1, d.Transform1) && SimStatesBufferPtr == d.SimStatesBufferPtr && BehaviourData == d.BehaviourData && SimpleBlendFactor == d.SimpleBlendFactor && FieldFlagChanged0 == d.FieldFlagChanged0 && IsFrozen == d.IsFrozen && IsBlendFull == d.IsBlendFull && IsReady == d.IsReady;
         }
         /// <summary>
@@ -168,9 +165,7 @@ namespace Sdk.Ebx {
         /// transform would throw here.
         /// </summary>
         public override int GetHashCode() {
-            // Hashing by each field's own GetHashCode does not match the reference equality in
-            // Equals for the transforms. Equal states still hash the same only because the same
-            // objects give the same hash.
+            // Each field is hashed by its own GetHashCode, matching Equals.
             return ((((((((((unchecked(-2128831035 * 16777619) ^ ResultTransform.GetHashCode()) * 16777619 ^ Transform3.GetHashCode()) * 16777619 ^ Transform2.GetHashCode()) * 16777619 ^ Transform1.GetHashCode()) * 16777619 ^ SimStatesBufferPtr.GetHashCode()) * 16777619 ^ BehaviourData.GetHashCode()) * 16777619 ^ SimpleBlendFactor.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ IsFrozen.GetHashCode()) * 16777619 ^ IsBlendFull.GetHashCode()) * 16777619 ^ IsReady.GetHashCode();
         }
         public CameraBehaviourDynamicState() {

@@ -82,13 +82,12 @@ namespace Sdk.Ebx {
                 return false;
             }
             CameraStreamData d = (CameraStreamData)obj;
-            // Transform is compared by reference, so two instances holding equal but separate
-            // transforms are unequal. The float fields use exact comparison.
+            // Transform is compared by value through its own Equals. The float fields use exact
+            // comparison.
             return object.Equals(Transform, d.Transform) && Aperture == d.Aperture && FocusDistance == d.FocusDistance && FieldOfView == d.FieldOfView && FocalLength == d.FocalLength;
         }
         public override int GetHashCode() {
-            // The hash folds in Transform's own hash. Because equality is by reference, equal
-            // objects still share the same Transform and therefore the same hash.
+            // The hash folds in Transform's own hash, matching its value comparison in Equals.
             return ((((unchecked(-2128831035 * 16777619) ^ Transform.GetHashCode()) * 16777619 ^ Aperture.GetHashCode()) * 16777619 ^ FocusDistance.GetHashCode()) * 16777619 ^ FieldOfView.GetHashCode()) * 16777619 ^ FocalLength.GetHashCode();
         }
     }

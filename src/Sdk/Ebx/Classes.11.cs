@@ -1084,9 +1084,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			JuegoPlayerDatabaseData juegoPlayerDatabaseData = (JuegoPlayerDatabaseData)obj;
-			// ActorId and DbId are compared as object references, not by content. Two separately
-			// built instances with identical ids therefore compare unequal unless they share the
-			// same objects.
+			// ActorId and DbId are compared by value through their own Equals.
 			if (!object.Equals(ActorId, juegoPlayerDatabaseData.ActorId) || !object.Equals(DbId, juegoPlayerDatabaseData.DbId) || FieldFlagChanged0 != juegoPlayerDatabaseData.FieldFlagChanged0)
 			{
 				return false;

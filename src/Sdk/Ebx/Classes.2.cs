@@ -787,9 +787,8 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			CrowdPropDataRaw d = (CrowdPropDataRaw)obj;
-			// The Vec3 fields are compared after a cast to object, so equality here depends on the
-			// references, not on the vector components. The CString fields are compared through
-			// their string conversion.
+			// The Vec3 fields are compared by value through their own Equals. The CString fields
+			// are compared through their string conversion.
 			return object.Equals(this.PropOffsetRotation, d.PropOffsetRotation) && object.Equals(this.PropOffsetTranslation, d.PropOffsetTranslation) && (string)this.PositionName == (string)d.PositionName && (string)this.PropTargetBoneName == (string)d.PropTargetBoneName && this.PropOffsetScale == d.PropOffsetScale && this.PropTargetBoneIndex == d.PropTargetBoneIndex;
 		}
 

@@ -120,8 +120,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			ClipOverrideEntry v = (ClipOverrideEntry)obj;
-			// The transform is compared by reference through the object casts, so two entries with
-			// equal but separate transforms are unequal.
+			// The transform is compared by value through its own Equals.
 			return object.Equals(this.LocatorOverrideTransform, v.LocatorOverrideTransform) && this.StadiumBallId == v.StadiumBallId && this.StadiumIdKey == v.StadiumIdKey && this.UseClipsVEDay == v.UseClipsVEDay && this.IsDeferredRenderModeOverride == v.IsDeferredRenderModeOverride && this.UseClipsVENight == v.UseClipsVENight;
 		}
 

@@ -171,8 +171,8 @@ namespace Sdk.Ebx
         }
         
         /// <summary>
-        /// Lists and Transform are compared by reference; only the enum and float fields compare by
-        /// value.
+        /// Lists are compared by reference and Transform through its own Equals; the enum and float
+        /// fields compare by value.
         /// </summary>
         public override bool Equals(object obj)
         {

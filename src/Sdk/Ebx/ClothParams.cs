@@ -139,9 +139,7 @@ namespace Sdk.Ebx
                 return false;
             }
             ClothParams val = (ClothParams)obj;
-            // The two QualityScalableFloat members are compared by reference, so two instances
-            // holding equal values still make the whole comparison false unless they are the same
-            // object.
+            // The two QualityScalableFloat members are compared by value through their own Equals.
             return object.Equals(ActivationRadius, val.ActivationRadius) && object.Equals(SmoothBlendOutDistance, val.SmoothBlendOutDistance) && AerodynamicEffectScale == val.AerodynamicEffectScale && ExternalWindScale == val.ExternalWindScale && UseForBoundingBoxCalculations == val.UseForBoundingBoxCalculations && SupportsPenetrationResolution == val.SupportsPenetrationResolution && SolveOnRenderSide == val.SolveOnRenderSide;
         }
 

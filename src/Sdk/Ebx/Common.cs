@@ -81,8 +81,8 @@ namespace Sdk.Ebx {
         public override bool Equals(object obj) {
             if (obj == null || !(obj is FcRimLightDynamicState)) return false;
             FcRimLightDynamicState d = (FcRimLightDynamicState)obj;
-            // SpotLightDynamicState is compared by reference and CameraTransform through its own
-            // Equals. The other fields are compared by value.
+            // SpotLightDynamicState and CameraTransform are compared through their own Equals. The
+            // other fields are compared by value.
             return object.Equals(SpotLightDynamicState, d.SpotLightDynamicState) && object.Equals(CameraTransform, d.CameraTransform) && Height == d.Height && FadeOutAngleEnd == d.FadeOutAngleEnd && TargetHeight == d.TargetHeight && FadeOutAngleStart == d.FadeOutAngleStart && DistanceToCharacter == d.DistanceToCharacter && LeftRightAngleBias == d.LeftRightAngleBias && FieldFlagChanged0 == d.FieldFlagChanged0 && Enabled == d.Enabled && FadeOutEnabled == d.FadeOutEnabled;
         }
 

@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         protected BusHandle _Second = new BusHandle();
         
         /// <summary>
-        /// Whether two pairs are equal depends on how BusHandle defines ==.
+        /// Both handles are compared by value through BusHandle's own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -46,8 +46,7 @@ namespace Sdk.Ebx
             }
             
             ComponentFieldInfo b = (ComponentFieldInfo)obj;
-            // ChildPath is compared with ==, which is reference equality unless EcsEntityRef
-            // defines the operator.
+            // ChildPath is compared by value through EcsEntityRef's own Equals.
             return this.ComponentType == b.ComponentType && object.Equals(this.ChildPath, b.ChildPath) && this.FieldHash == b.FieldHash;
         }
         

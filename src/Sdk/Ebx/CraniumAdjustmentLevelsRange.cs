@@ -70,8 +70,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			var o = (CraniumAdjustmentLevelsRange)obj;
-			// Sub-ranges are compared by reference, not by value. Two objects holding separate but
-			// identical ranges compare unequal.
+			// Sub-ranges are compared by value through their own Equals.
 			return object.Equals(OutWhitePoint, o.OutWhitePoint)&&object.Equals(OutBlackPoint, o.OutBlackPoint)&&object.Equals(InBlackPoint, o.InBlackPoint)&&object.Equals(InWhitePoint, o.InWhitePoint)&&object.Equals(InMidTone, o.InMidTone);
 		}
 		public override int GetHashCode()
@@ -79,8 +78,7 @@ namespace Sdk.Ebx
 			unchecked 
 			{
 				int hashCode = (int)2166136261;
-				// Hashes the sub-ranges by value. Because Equals compares references, equal hashes
-				// here do not mean Equals returns true.
+				// Hashes the sub-ranges by value, matching Equals.
 				hashCode = (hashCode * 16777619) ^ OutWhitePoint.GetHashCode();
 				hashCode = (hashCode * 16777619) ^ OutBlackPoint.GetHashCode();
 				hashCode = (hashCode * 16777619) ^ InBlackPoint.GetHashCode();

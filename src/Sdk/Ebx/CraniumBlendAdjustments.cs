@@ -149,8 +149,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			var o = (CraniumBlendAdjustments)obj;
-			// The custom blend desc is compared by reference, while all other fields are compared
-			// by value. Copies holding separate but identical blend descs compare unequal.
+			// The custom blend desc is compared through its own Equals, all other fields by value.
 			return object.Equals(ColorMapCustomBlendDesc, o.ColorMapCustomBlendDesc)&&ColorMapRecolorMode == o.ColorMapRecolorMode && ColorMapBlendMode == o.ColorMapBlendMode && ColorOpacity == o.ColorOpacity && NormalOpacity == o.NormalOpacity && HeightUvOffset == o.HeightUvOffset && HeightExtrusion == o.HeightExtrusion && NormalMapBlendMode == o.NormalMapBlendMode && Opacity == o.Opacity && CoeffOpacity == o.CoeffOpacity && CoeffMapBlendMode == o.CoeffMapBlendMode && HeightMapBlendMode == o.HeightMapBlendMode && HeightOpacity == o.HeightOpacity;
 		}
 		public override int GetHashCode()
@@ -158,8 +157,7 @@ namespace Sdk.Ebx
 			unchecked 
 			{
 				int hashCode = (int)2166136261;
-				// The blend desc is hashed by value. This is looser than the reference check in
-				// Equals, but equal objects still get equal hashes.
+				// The blend desc is hashed by value, matching its Equals.
 				hashCode = (hashCode * 16777619) ^ ColorMapCustomBlendDesc.GetHashCode();
 				hashCode = (hashCode * 16777619) ^ ColorMapRecolorMode.GetHashCode();
 				hashCode = (hashCode * 16777619) ^ ColorMapBlendMode.GetHashCode();

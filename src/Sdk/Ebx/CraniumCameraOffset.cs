@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// Offset is compared by reference identity, while Name is compared by its string value.
+        /// Offset is compared through its own Equals, while Name is compared by its string value.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -57,7 +57,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// The vectors match only when they are the same objects, while Name is compared as text
+        /// The vectors are compared through their own Equals, while Name is compared as text
         /// and the preset by value.
         /// </summary>
         public override bool Equals(object obj)

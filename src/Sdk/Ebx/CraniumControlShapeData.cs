@@ -192,8 +192,8 @@ namespace Sdk.Ebx {
     protected bool _ForceSymmetry;
 
     /// <summary>
-    /// Strings are cast to string so that names are compared by text. Sliders, lists and enums go
-    /// through their own == operators.
+    /// Strings are cast to string so that names are compared by text. Sliders go through their own
+    /// Equals, lists and enums through ==.
     /// </summary>
     public override bool Equals(object obj) {
       if (obj == null || !(obj is CraniumControlShapeData)) {

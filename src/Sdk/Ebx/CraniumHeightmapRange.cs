@@ -37,8 +37,7 @@ namespace Sdk.Ebx {
     
         /// <summary>
         /// Both members start as fresh instances, so a new object never holds null here. A setter
-        /// can still assign null, and Equals and GetHashCode would then fail or compare by
-        /// reference.
+        /// can still assign null, and GetHashCode would then fail.
         /// </summary>
         protected  CraniumExtrusionRange _Extrusion = new CraniumExtrusionRange();
         protected  CraniumTexelOffsetRange _TexelOffset = new CraniumTexelOffsetRange();
@@ -49,8 +48,7 @@ namespace Sdk.Ebx {
             }
     
             CraniumHeightmapRange _o = (CraniumHeightmapRange)obj;
-            // Uses == on class references, which compares identity unless the member type
-            // overloads it. Two equal-valued copies in separate instances may compare unequal.
+            // Compares both ranges by value through their own Equals.
             return object.Equals(Extrusion, _o.Extrusion) && object.Equals(TexelOffset, _o.TexelOffset);
         }
     

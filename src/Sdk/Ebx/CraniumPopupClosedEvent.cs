@@ -39,8 +39,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			CraniumPopupClosedEvent craniumPopupClosedEvent = (CraniumPopupClosedEvent)obj;
-			// Uses == on a class with no operator overload shown, so this compares references, not
-			// the values inside.
+			// Compares the wrapped data by value through its own Equals.
 			return object.Equals(this.PopupData, craniumPopupClosedEvent.PopupData);
 		}
 

@@ -38,8 +38,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			CraniumPopupRequestEvent craniumPopupRequestEvent = (CraniumPopupRequestEvent)obj;
-			// Reference comparison of the wrapped data, since no equality operator is shown for
-			// that class.
+			// Compares the wrapped data by value through its own Equals.
 			return object.Equals(this.PopupData, craniumPopupRequestEvent.PopupData);
 		}
 

@@ -77,8 +77,7 @@ namespace Sdk.Ebx
             }
         }
         /// <summary>
-        /// Vectors are compared as object references, so two points with equal but separate vector
-        /// instances are not equal here.
+        /// Vectors are compared by value through their own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -87,15 +86,13 @@ namespace Sdk.Ebx
             {
                 return false;
             }
-            // The object casts force reference equality even if Vec2Simd defines its own operator.
             return object.Equals(this.Position, other.Position)
                 && object.Equals(this.InTangent, other.InTangent)
                 && object.Equals(this.OutTangent, other.OutTangent)
                 && this.InterpolationType == other.InterpolationType;
         }
         /// <summary>
-        /// Hashes each vector by its own GetHashCode, which may not agree with the reference
-        /// comparison in Equals.
+        /// Hashes each vector by its own GetHashCode, matching Equals.
         /// </summary>
         public override int GetHashCode()
         {

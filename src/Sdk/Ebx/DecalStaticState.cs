@@ -117,9 +117,9 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// Transform, IgnoredModels and ExclusiveModel are compared with object casts, so those
-		/// three match only when both states hold the very same instances; the other fields compare
-		/// by value.
+		/// IgnoredModels and ExclusiveModel are compared with object casts, so those two match only
+		/// when both states hold the very same instances; Transform uses its own Equals and the
+		/// other fields compare by value.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -111,8 +111,7 @@ namespace Sdk.Ebx
             }
 
             DefendingTrainerFrame d = (DefendingTrainerFrame)obj;
-            // DefendingTrainerPos is compared after a cast to object, which is a reference
-            // comparison, not a comparison of its components.
+            // DefendingTrainerPos is compared by value through its own Equals.
             return object.Equals(DefendingTrainerPos, d.DefendingTrainerPos) && DefendingTrainerArcLength_Degree == d.DefendingTrainerArcLength_Degree && DefendingTrainerAngle_Degree == d.DefendingTrainerAngle_Degree && DrawDefendingTrainer == d.DrawDefendingTrainer && DefendingTrainerInGoodPosition == d.DefendingTrainerInGoodPosition;
         }
         

@@ -36,7 +36,7 @@ namespace Sdk.Ebx
                 return false;
             }
             DestroyCoreEntityEvent d = (DestroyCoreEntityEvent)(obj);
-            // Compares the two handles as object references, not by value.
+            // Compares the two handles by value through their own Equals.
             return object.Equals(this.Entity, d.Entity);
         }
         public override int GetHashCode()

@@ -617,8 +617,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             DistanceToGoalWidgetData d=(DistanceToGoalWidgetData)obj;
-            // CommonWidgetData is compared with ==. For a class without an operator overload, that
-            // compares references rather than contents.
+            // CommonWidgetData is compared by value through its own Equals.
             return (object.Equals(this.CommonWidgetData, d.CommonWidgetData))&&(this.DistanceToGoal==d.DistanceToGoal);
         }
         public override int GetHashCode() {

@@ -187,9 +187,8 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// Axis components are compared with ==. No operator overload is shown for
-        /// DirectorCameraRotationComponent, so this is a reference comparison: two rotations
-        /// holding equal but distinct component objects compare unequal.
+        /// Axis components are compared by value through DirectorCameraRotationComponent's own
+        /// Equals.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -204,7 +203,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Hashes the axis components first, then the floats and flags, in the same order as
         /// Equals. The component hashes come from DirectorCameraRotationComponent.GetHashCode, so
-        /// they are value-based even though Equals compares references.
+        /// they are value-based, like Equals.
         /// </summary>
         public override int GetHashCode()
         {

@@ -54,8 +54,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             DynamicCameraSineCurveData d = (DynamicCameraSineCurveData)obj;
-            // The members are compared with ==, so the result depends on how DynamicCameraFloat
-            // defines that operator.
+            // The members are compared by value through DynamicCameraFloat's own Equals.
             return object.Equals(PhaseShift, d.PhaseShift) && object.Equals(Frequency, d.Frequency) && object.Equals(Amplitude, d.Amplitude);
         }
         public override int GetHashCode() {

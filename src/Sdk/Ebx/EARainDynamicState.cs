@@ -74,8 +74,7 @@ namespace Sdk.Ebx
             }
 
             EARainDynamicState t = (EARainDynamicState)obj;
-            // Params0 and Params1 are compared with the == operator on RainStaticParams, not with
-            // its Equals override.
+            // Params0 and Params1 are compared through the Equals override of RainStaticParams.
             return Enabled == t.Enabled
                    && HeightMapUsage == t.HeightMapUsage
                    && HeightMapHandle == t.HeightMapHandle

@@ -184,9 +184,7 @@ namespace Sdk.Ebx
             }
 
             TouchingPartPair c = ((TouchingPartPair)(obj));
-            // Interface is compared by reference through the object casts, not by value, so two
-            // pairs with equal but separate interface objects are unequal, while GetHashCode still
-            // hashes Interface by its own GetHashCode.
+            // Interface is compared by value through its own Equals, matching GetHashCode.
             return ((((object.Equals(this.Interface, c.Interface)) 
                     && (this.Guid0 == c.Guid0)) 
                     && (this.Guid1 == c.Guid1)));

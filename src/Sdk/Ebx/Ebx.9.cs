@@ -149,8 +149,8 @@ namespace Sdk.Ebx {
 
 			RimeSvgElementDataDynamicState d = (RimeSvgElementDataDynamicState)obj;
 
-			// Reference-type members are compared with ==, so how they match depends on that
-			// type's own operator.
+			// BaseLayoutData uses its own Equals; other reference-type members follow their type's
+			// == operator.
 			return object.Equals(BaseLayoutData, d.BaseLayoutData) && Image == d.Image && CustomRasterSize == d.CustomRasterSize && HorizontalAlignment == d.HorizontalAlignment && RasterizeEventCounter == d.RasterizeEventCounter && RasterSizeMode == d.RasterSizeMode && ResizeMode == d.ResizeMode && VerticalAlignment == d.VerticalAlignment && FieldFlagChanged0 == d.FieldFlagChanged0 && RasterizeOnSizeChanged == d.RasterizeOnSizeChanged && ClipToBounds == d.ClipToBounds && FlipVertical == d.FlipVertical && FlipHorizontal == d.FlipHorizontal ;
 		}
 

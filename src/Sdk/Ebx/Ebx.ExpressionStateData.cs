@@ -21,7 +21,7 @@ public class ExpressionStateData
     [HashAttribute(-682437072)]
     public ExpressionRegister GraphPortRegister { get => _GraphPortRegister; set { _GraphPortRegister = value; } }
     /// <summary>
-    /// PortType is compared by value and GraphPortRegister by reference, so two equal but
+    /// PortType is compared by value and GraphPortRegister through its own Equals, so two equal but
     /// distinct PortType instances leave the objects equal.
     /// </summary>
     public override bool Equals(object obj)
@@ -38,8 +38,8 @@ public class ExpressionStateData
     }
     public override int GetHashCode()
     {
-      // FNV-style mixing of both fields. The result depends on the fields' own GetHashCode, so it
-      // can disagree with the partly reference-based Equals.
+      // FNV-style mixing of both fields. The result depends on the fields' own GetHashCode,
+      // matching Equals.
       return (unchecked((int)2166136261u * 16777619) ^ PortType.GetHashCode()) * 16777619 ^ GraphPortRegister.GetHashCode();
     }
   }

@@ -126,8 +126,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			BindingObjectDescription p = (BindingObjectDescription)obj;
-			// The casts to object make ComponentType and EntityHandle compare by reference: two
-			// descriptions holding distinct but identical instances are unequal. FindObjectMethod
+			// ComponentType and EntityHandle compare through their own Equals; FindObjectMethod
 			// and ExcludeSelf compare by value.
 			return object.Equals(ComponentType, p.ComponentType) && SourceAsset == p.SourceAsset && (string)DataContextName == (string)p.DataContextName && object.Equals(EntityHandle, p.EntityHandle) && FindObjectMethod == p.FindObjectMethod && ExcludeSelf == p.ExcludeSelf;
 		}
@@ -194,8 +193,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			BindingObjectAndPathDescription p = (BindingObjectAndPathDescription)obj;
-			// Object is compared by reference, so equal Expression text is not enough to make two
-			// paths equal.
+			// Object is compared by value through its own Equals, Expression as text.
 			return object.Equals(Object, p.Object) && (string)Expression == (string)p.Expression;
 		}
 		
@@ -494,8 +492,8 @@ namespace Sdk.Ebx
 				return false;
 			}
 			BindingDescriptionRuntime p = (BindingDescriptionRuntime)obj;
-			// Both members are compared by reference, matching the hash below, which mixes their
-			// GetHashCode results.
+			// Sources is compared by reference and Target through its own Equals, matching the hash
+			// below, which mixes their GetHashCode results.
 			return (object)Sources == (object)p.Sources && object.Equals(Target, p.Target);
 		}
 		

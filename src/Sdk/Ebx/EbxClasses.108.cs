@@ -625,9 +625,9 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// Equality mixes identity and value. The two references must point to the same objects,
-        /// while PositionId is compared by value. Two instances whose lists hold the same ints are
-        /// still unequal unless they share one list instance.
+        /// Equality mixes identity and value. Instructions must be the same list object, while
+        /// FormNormPos and PositionId are compared by value. Two instances whose lists hold the
+        /// same ints are still unequal unless they share one list instance.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -638,7 +638,7 @@ namespace Sdk.Ebx
                 return false;
             }
             PlayerPositionData playerPositionData = (PlayerPositionData)obj;
-            // Both reference checks must hold before PositionId is even looked at.
+            // Both checks must hold before PositionId is even looked at.
             if ((object)Instructions == (object)playerPositionData.Instructions && object.Equals(FormNormPos, playerPositionData.FormNormPos))
             {
                 return PositionId == playerPositionData.PositionId;

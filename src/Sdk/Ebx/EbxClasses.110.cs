@@ -474,8 +474,7 @@ namespace Sdk.Ebx
 			{
 				return false;
 			}
-			// Casting both sides to object compares the vectors by reference, so a copy with the
-			// same components does not count as equal.
+			// The vectors are compared by value through their own Equals.
 			return object.Equals(this.Position, other.Position)
 				&& object.Equals(this.Scale, other.Scale)
 				&& object.Equals(this.Rotation, other.Rotation)

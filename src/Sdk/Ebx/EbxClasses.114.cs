@@ -82,9 +82,9 @@ namespace Sdk.Ebx
 				return false;
 			}
 			RimeFillElementDataDynamicState c = (RimeFillElementDataDynamicState)obj;
-			// Class-typed fields (BaseLayoutData, Layers) count as equal only when both objects
-			// hold the very same instance, so two separately built states with matching contents
-			// compare unequal. Only FieldFlagChanged0 is compared by value.
+			// Layers counts as equal only when both objects hold the very same instance, so two
+			// separately built states with matching layers compare unequal. BaseLayoutData uses its
+			// own Equals and FieldFlagChanged0 is compared by value.
 			return object.Equals(this._BaseLayoutData, c._BaseLayoutData) && object.ReferenceEquals(this._Layers, c._Layers) && this._FieldFlagChanged0 == c._FieldFlagChanged0;
 		}
 
@@ -323,10 +323,9 @@ namespace Sdk.Ebx
 				return false;
 			}
 			RimeFillLayerInfo c = (RimeFillLayerInfo)obj;
-			// The two Vec4 fields and Offset are compared by reference, so only layers sharing
-			// those instances are equal. The PointerRef fields, enums, floats and bool are
-			// compared by value. Float fields use ==, so NaN never equals itself and 0.0 equals
-			// -0.0.
+			// The two Vec4 fields and Offset are compared through their own Equals. The
+			// PointerRef fields, enums, floats and bool are compared by value. Float fields use
+			// ==, so NaN never equals itself and 0.0 equals -0.0.
 			return object.Equals(this._StartColor, c._StartColor) && object.Equals(this._EndColor, c._EndColor) && this._Texture == c._Texture && this._Image == c._Image && object.Equals(this._Offset, c._Offset) && this._LayerType == c._LayerType && this._Expand == c._Expand && this._BlendMode == c._BlendMode && this._Alignment == c._Alignment && this._Direction == c._Direction && this._Thickness == c._Thickness && this._Smooth == c._Smooth;
 		}
 
@@ -703,9 +702,8 @@ namespace Sdk.Ebx
 				return false;
 			}
 			RimeFlipbookTextureElementDataDynamicState c = (RimeFlipbookTextureElementDataDynamicState)obj;
-			// BaseLayoutData and SimEventQueueItem are compared by reference, even though
-			// RimeSimEventQueueItem defines value equality of its own. All other fields are
-			// compared by value.
+			// BaseLayoutData and SimEventQueueItem are compared through their own Equals. All other
+			// fields are compared by value.
 			return object.Equals(this._BaseLayoutData, c._BaseLayoutData) && this._Texture == c._Texture && object.Equals(this._SimEventQueueItem, c._SimEventQueueItem) && this._ResizeMode == c._ResizeMode && this._VerticalAlignment == c._VerticalAlignment && this._Progress == c._Progress && this._State == c._State && this._PlaybackRate == c._PlaybackRate && this._HorizontalAlignment == c._HorizontalAlignment && this._FieldFlagChanged0 == c._FieldFlagChanged0 && this._SmoothEdges == c._SmoothEdges && this._FlipHorizontal == c._FlipHorizontal && this._Loop == c._Loop && this._RandomFrames == c._RandomFrames && this._FlipVertical == c._FlipVertical && this._ClipToBounds == c._ClipToBounds;
 		}
 

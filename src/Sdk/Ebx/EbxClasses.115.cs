@@ -420,10 +420,10 @@ namespace Sdk.Ebx
 				return false;
 			}
 			RimeLabelElementDataDynamicState rimeLabelElementDataDynamicState = (RimeLabelElementDataDynamicState)obj;
-			// Fields are compared with ==, so the result depends on each field type's operator.
-			// Children is a List, and List has no == overload, so two states with equal but
-			// separate child lists compare unequal. Text is cast to string first, so two CString
-			// values with the same characters compare equal.
+			// BaseLayoutData uses its own Equals, the rest ==, so results follow each field
+			// type's operator. Children is a List, and List has no == overload, so two states
+			// with equal but separate child lists compare unequal. Text is cast to string first,
+			// so two CString values with the same characters compare equal.
 			return object.Equals(BaseLayoutData, rimeLabelElementDataDynamicState.BaseLayoutData) && TextColor == rimeLabelElementDataDynamicState.TextColor && TextOverflowSettingsAsset == rimeLabelElementDataDynamicState.TextOverflowSettingsAsset && FontStyle == rimeLabelElementDataDynamicState.FontStyle && FontEffect == rimeLabelElementDataDynamicState.FontEffect && Children == rimeLabelElementDataDynamicState.Children && (string)Text == (string)rimeLabelElementDataDynamicState.Text && VerticalAlignment == rimeLabelElementDataDynamicState.VerticalAlignment && TextOverflowMode == rimeLabelElementDataDynamicState.TextOverflowMode && TextOverflowFallbackMode == rimeLabelElementDataDynamicState.TextOverflowFallbackMode && ProcessingMode == rimeLabelElementDataDynamicState.ProcessingMode && FieldFlagChanged0 == rimeLabelElementDataDynamicState.FieldFlagChanged0 && LetterSpacing == rimeLabelElementDataDynamicState.LetterSpacing && PointSize == rimeLabelElementDataDynamicState.PointSize && VerticalTrim == rimeLabelElementDataDynamicState.VerticalTrim && HorizontalAlignment == rimeLabelElementDataDynamicState.HorizontalAlignment && MaxCharactersCount == rimeLabelElementDataDynamicState.MaxCharactersCount && ForceRefreshTextCounter == rimeLabelElementDataDynamicState.ForceRefreshTextCounter && HasRawTextConnection == rimeLabelElementDataDynamicState.HasRawTextConnection && UseLocaleDirection == rimeLabelElementDataDynamicState.UseLocaleDirection && SnapToPixel == rimeLabelElementDataDynamicState.SnapToPixel && ParseMarkup == rimeLabelElementDataDynamicState.ParseMarkup && WordWrap == rimeLabelElementDataDynamicState.WordWrap && RenderCounterHandle == rimeLabelElementDataDynamicState.RenderCounterHandle && TextSizeHandle == rimeLabelElementDataDynamicState.TextSizeHandle;
 		}
 

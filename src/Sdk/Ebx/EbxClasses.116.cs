@@ -390,10 +390,8 @@ namespace Sdk.Ebx
 				return false;
 			}
 			RimeScreenImplDynamicState rimeScreenImplDynamicState = (RimeScreenImplDynamicState)obj;
-			// Reference-typed members in this group are compared by reference through the object
-			// casts. Two states hold equal members only when they share the same instances, or
-			// both hold null. For a value type, each side is boxed separately before the
-			// comparison.
+			// The FullScreenSafeArea list is compared by reference through the object casts; the
+			// other members in this group through their own Equals.
 			if (!object.Equals(Transform, rimeScreenImplDynamicState.Transform) || !object.Equals(ColorFilterLinear, rimeScreenImplDynamicState.ColorFilterLinear) || (object)FullScreenSafeArea != (object)rimeScreenImplDynamicState.FullScreenSafeArea || !object.Equals(SplitScreenMargin, rimeScreenImplDynamicState.SplitScreenMargin) || !object.Equals(RootWidgetSize, rimeScreenImplDynamicState.RootWidgetSize) || !object.Equals(ViewTypeOffsets, rimeScreenImplDynamicState.ViewTypeOffsets))
 			{
 				return false;
@@ -1028,8 +1026,9 @@ namespace Sdk.Ebx
 				return false;
 			}
 			RimeScreenViewportDynamicState rimeScreenViewportDynamicState = (RimeScreenViewportDynamicState)obj;
-			// Lists, vectors and rectangles are compared by reference. A copied state with newly
-			// built members is not equal to its source.
+			// The list and rectangles are compared by reference, the vectors through their own
+			// Equals. A copied state with a newly built list or rectangle is not equal to its
+			// source.
 			if ((object)FullScreenSafeArea != (object)rimeScreenViewportDynamicState.FullScreenSafeArea || !object.Equals(SplitScreenMargin, rimeScreenViewportDynamicState.SplitScreenMargin) || !object.Equals(ViewTypeOffsets, rimeScreenViewportDynamicState.ViewTypeOffsets) || ViewType != rimeScreenViewportDynamicState.ViewType || ScreenIndex != rimeScreenViewportDynamicState.ScreenIndex || (object)ViewportRect != (object)rimeScreenViewportDynamicState.ViewportRect || (object)PlayerViewportRect != (object)rimeScreenViewportDynamicState.PlayerViewportRect)
 			{
 				return false;

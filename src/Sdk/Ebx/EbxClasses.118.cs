@@ -905,7 +905,7 @@ namespace Sdk.Ebx {
 			}
 			var d = (RimeWidgetReferenceElementDataDynamicState)obj;
 			// WidgetDebugName is compared by its string text. The other fields use their own
-			// equality operators.
+			// Equals or equality operators.
 			return object.Equals(BaseLayoutData, d.BaseLayoutData) && (string)WidgetDebugName == (string)d.WidgetDebugName && FlowDirection == d.FlowDirection && FieldFlagChanged0 == d.FieldFlagChanged0 && Widget == d.Widget;
 		}
 		public override int GetHashCode()

@@ -215,8 +215,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             StartRoundTrip d = (StartRoundTrip)obj;
-            // The object casts make the handle comparison reference equality. It matches only when
-            // both properties hold the same instance.
+            // The handle is compared by value through its own Equals.
             return object.Equals(TargetForCompleteEvent, d.TargetForCompleteEvent) && Id == d.Id && RoundTrips == d.RoundTrips;
         }
         

@@ -48,9 +48,7 @@ namespace Sdk.Ebx
             {
                 return false;
             }
-            // Parameter is compared with an object cast, so two records are equal only when
-            // they hold equal Values and the same Parameter instance; field-wise equal
-            // copies compare unequal.
+            // Parameter is compared by value through its own Equals.
             return this.Value == d.Value && object.Equals(this.Parameter, d.Parameter);
         }
 

@@ -118,8 +118,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			TimelineGoToBookmark d = (TimelineGoToBookmark)obj;
-			// EntityHandle is compared by reference because of the object casts, so two distinct
-			// handles with the same contents are unequal.
+			// EntityHandle is compared by value through its own Equals.
 			return object.Equals(this.EntityHandle, d.EntityHandle) && (string)this.Bookmarklabel == (string)d.Bookmarklabel && this.BookmarkType == d.BookmarkType && this.Time == d.Time;
 		}
 

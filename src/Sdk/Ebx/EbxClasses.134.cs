@@ -201,9 +201,8 @@ namespace Sdk.Ebx
 			}
 
 			WeakTextureRefWithFallbackParameter value = (WeakTextureRefWithFallbackParameter)obj;
-			// Reference equality, not value equality: two instances with equal contents but
-			// separate Asset or Key objects compare unequal. ParameterName is compared as string,
-			// so it goes by text.
+			// Asset and Key compare by value through their own Equals. ParameterName is compared
+			// as string, so it goes by text.
 			return object.Equals(this.Asset, value.Asset) && (string)ParameterName == (string)value.ParameterName && object.Equals(Key, value.Key);
 		}
 
@@ -305,7 +304,7 @@ namespace Sdk.Ebx
 			}
 
 			WeatherDynamicState value = (WeatherDynamicState)obj;
-			// Data is compared by reference, while the float, byte and bool fields are compared by
+			// Data is compared through its own Equals, and the float, byte and bool fields by
 			// value. Because this is float ==, a NaN CurrentTime makes an instance unequal to
 			// itself.
 			return object.Equals(Data, value.Data) && CurrentTime == value.CurrentTime && FieldFlagChanged0 == value.FieldFlagChanged0 && Active == value.Active;
@@ -655,9 +654,8 @@ namespace Sdk.Ebx
 			}
 
 			WeightedPoint value = (WeightedPoint)obj;
-			// Position and both tangents are compared by reference, so a copy with freshly built
-			// WeightedTangent objects is unequal even though WeightedTangent has value Equals.
-			// Only InterpolationType and IsAutoWeighted are compared by value.
+			// Position and both tangents are compared through their own Equals, and
+			// InterpolationType and IsAutoWeighted by value.
 			return object.Equals(Position, value.Position) && object.Equals(InTangent, value.InTangent) && object.Equals(OutTangent, value.OutTangent) && InterpolationType == value.InterpolationType && IsAutoWeighted == value.IsAutoWeighted;
 		}
 

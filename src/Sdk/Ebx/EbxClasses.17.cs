@@ -120,8 +120,7 @@ public partial class IKCage
    public ScaledPoint Point { get { return _Point; } set { _Point = value; } }
 
    /// <summary>
-   /// Each record gets its own sub-objects; as Point compares by reference, two new cages are
-   /// therefore never equal to each other.
+   /// Each record gets its own sub-objects.
    /// </summary>
    protected IKCageDimensions _Dimensions = new IKCageDimensions();
    protected ScaledPoint _Point = new ScaledPoint();
@@ -131,8 +130,7 @@ public partial class IKCage
         if(obj == null || !(obj is IKCage))
             return false;
         IKCage d = (IKCage)obj;
-        // Dimensions compares through its own Equals, Point by reference, so cages are equal only
-        // when sharing one Point.
+        // Dimensions and Point compare through their own Equals.
         return object.Equals(Dimensions, d.Dimensions) && object.Equals(Point, d.Point);
     }
 

@@ -643,10 +643,8 @@ namespace Sdk.Ebx
 				return false;
 			}
 			ReactionData other = (ReactionData)obj;
-			// SyncData is compared with ==, and since ReactionSyncData is a class without an
-			// operator overload, that is a reference comparison. Two ReactionData whose SyncData
-			// instances hold equal values compare unequal, while GetHashCode still hashes SyncData
-			// by value.
+			// SyncData is compared by value through ReactionSyncData's own Equals, matching
+			// GetHashCode.
 			return (
 				object.Equals(this.SyncData, other.SyncData) && 
 				this.TransitionTime == other.TransitionTime && 
@@ -655,9 +653,8 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// SyncData's hash comes from ReactionSyncData.GetHashCode, which is value-based, so
-			// equal-valued copies hash alike even where Equals does not match them. If SyncData is
-			// set to null, this line throws NullReferenceException.
+			// SyncData's hash comes from ReactionSyncData.GetHashCode, which is value-based like
+			// Equals. If SyncData is set to null, this line throws NullReferenceException.
 			return ((((unchecked((int)+2166136261 * 16777619) ^ this.SyncData.GetHashCode()) * 16777619 ^ this.TransitionTime.GetHashCode()) * 16777619 ^ this.Reaction.GetHashCode()));
 		}
 
@@ -718,9 +715,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			ReactionTimeWidgetData other = (ReactionTimeWidgetData)obj;
-			// CommonWidgetData is compared with ==, which is a reference comparison unless that
-			// type overloads the operator. A widget that holds its own copy of equal common data
-			// therefore compares unequal.
+			// CommonWidgetData is compared by value through its own Equals.
 			return (
 				object.Equals(this.CommonWidgetData, other.CommonWidgetData) && 
 				this.ReactionTime == other.ReactionTime);

@@ -247,8 +247,8 @@ public class RimeLayerInclusionSettings
             return false;
         }
         RimeLayerInclusionSettings p = (RimeLayerInclusionSettings)obj;
-        // Lists and the platform object are compared by reference, so two settings with equal
-        // contents but separate list or platform instances are unequal. Keep this matched with
+        // The list is compared by reference and the platform object through its own Equals, so
+        // two settings with equal but separate lists are unequal. Keep this matched with
         // GetHashCode if either changes.
         return (object.ReferenceEquals(CustomInclusionCritera, p.CustomInclusionCritera)) && (object.Equals(IncludeOnPlatform, p.IncludeOnPlatform)) && (IsCoopLayer == p.IsCoopLayer) && (IsSingleplayerLayer == p.IsSingleplayerLayer) && (IsMultiplayerLayer == p.IsMultiplayerLayer) && (IsNotCoopLayer == p.IsNotCoopLayer);
     }

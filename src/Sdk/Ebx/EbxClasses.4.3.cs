@@ -543,9 +543,9 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// This follows the same rules as EntityAbilityData.Equals. BaseMappingData and EnumItems
-        /// are matched by reference, and the two floats by value, so NaN in either float makes a
-        /// record unequal to itself.
+        /// This follows the same rules as EntityAbilityData.Equals. BaseMappingData is matched
+        /// through its own Equals, EnumItems by reference, and the two floats by value, so NaN in
+        /// either float makes a record unequal to itself.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -554,8 +554,7 @@ namespace Sdk.Ebx
                 return false;
             }
             EnumBlendMapping enumBlendMapping = (EnumBlendMapping) obj;
-            // Comparing by reference means a deep copy of BaseMappingData makes the records
-            // unequal even when its contents match.
+            // BaseMappingData is compared by value through its own Equals.
             if (!object.Equals(this.BaseMappingData, enumBlendMapping.BaseMappingData))
             {
                 return false;
@@ -634,8 +633,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// AntAsset is checked by object identity and Value by number. Two locator types that point
-        /// at equal but separate AntRef instances are therefore not equal.
+        /// AntAsset is checked through its own Equals and Value by number.
         /// </summary>
         public override bool Equals(object obj)
         {

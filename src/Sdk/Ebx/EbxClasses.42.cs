@@ -747,9 +747,9 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// Two colliders are equal only when they hold the very same Transform and list instances
-        /// and equal half lengths. Lists with equal contents but separate instances compare
-        /// unequal.
+        /// Two colliders are equal only when they hold the very same list instances, equal
+        /// Transforms and equal half lengths. Lists with equal contents but separate instances
+        /// compare unequal.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -760,8 +760,8 @@ namespace Sdk.Ebx
                 return false;
             }
             var other = (StrandHairBoxCollider)obj;
-            // The casts to object force reference comparison, so no user-defined equality operator
-            // on LinearTransform or List is used here.
+            // Transform uses its own Equals; the casts to object force reference comparison of the
+            // lists.
             return (object.Equals(Transform, other.Transform)) &&
                    ((object)SkinningJointIdsSecondEnd == (object)other.SkinningJointIdsSecondEnd) &&
                    ((object)SkinningJointWeights == (object)other.SkinningJointWeights) &&

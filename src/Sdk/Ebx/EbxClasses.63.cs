@@ -287,10 +287,8 @@ namespace Sdk.Ebx
       }
 
       var d = (EcsKeyedValidationError)obj;
-      // Error is compared by reference, not through EcsValidationError.Equals. Two keyed errors
-      // whose Error objects hold identical values but are distinct instances are unequal. The hash
-      // below still calls Error.GetHashCode, which is value-based, so equal objects still share a
-      // hash.
+      // Error is compared through EcsValidationError.Equals. The hash below calls
+      // Error.GetHashCode, which is value-based, so equal objects share a hash.
       return ((object.Equals(Error, d.Error)) && ((string)Key == (string)d.Key));
     }
 

@@ -844,8 +844,7 @@ namespace Sdk.Ebx
 			}
 			EcsRimeBaseLayoutGroupDynamicData d = (EcsRimeBaseLayoutGroupDynamicData)obj;
 
-			// Relies on RimeEdgeSizes' == operator. If that type does not overload it, this
-			// compares references, and two paddings with equal edges are then unequal.
+			// Compares Padding by value through RimeEdgeSizes' own Equals.
 			return object.Equals(Padding, d.Padding)
 			;
 		}

@@ -18,9 +18,7 @@ namespace Sdk.Ebx
                 return false;
             }
             FilmGrainComponentState d = (FilmGrainComponentState)obj;
-            // ColorScale and TextureScale are cast to object before ==, so they compare by
-            // reference, not by value; two states holding equal but distinct Vec3 or Vec2
-            // instances count as unequal here.
+            // ColorScale and TextureScale are compared by value through their own Equals.
             return (object.Equals(ColorScale, d.ColorScale) && Texture == d.Texture && object.Equals(TextureScale, d.TextureScale) && GrainShadowThreshold == d.GrainShadowThreshold && GrainHighlightIntensity == d.GrainHighlightIntensity && GrainSaturation == d.GrainSaturation && GrainShadowIntensity == d.GrainShadowIntensity && GrainHighlightThreshold == d.GrainHighlightThreshold && FieldFlagChanged0 == d.FieldFlagChanged0 && FieldFlagOverride0 == d.FieldFlagOverride0 && Enable == d.Enable && RandomEnable == d.RandomEnable && LinearFilteringEnable == d.LinearFilteringEnable && GrainSaturationEnable == d.GrainSaturationEnable && GrainLuminanceControlEnable == d.GrainLuminanceControlEnable);
         }
 

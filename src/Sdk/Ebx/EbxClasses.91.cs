@@ -74,8 +74,7 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is InputContainer))
 				return false;
 			var b = (InputContainer)obj;
-			// Uses == on GamePad_State, so equality depends on that type's operator; if it is not
-			// overloaded, this compares references, not contents.
+			// Compares both states by value through GamePad_State's own Equals.
 			return object.Equals(StateA, b.StateA) && object.Equals(StateB, b.StateB);
 		}
 
@@ -84,7 +83,7 @@ namespace Sdk.Ebx
 			// FNV-1a style combine: the offset basis times the prime, XORed with StateA's hash,
 			// times the prime again, then XORed with StateB's hash. Since Equals compares both
 			// states, equal containers yield equal hashes only if GamePad_State hashes match
-			// whenever its == holds.
+			// whenever its Equals holds.
 			return (unchecked((int)0x811C9DC5 * (int)0x1000193) ^ StateA.GetHashCode()) * (int)0x1000193 ^ StateB.GetHashCode();
 		}
 	}

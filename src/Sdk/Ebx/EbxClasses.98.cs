@@ -313,8 +313,8 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is MatchSettings))
 				return false;
 			MatchSettings o = (MatchSettings)obj;
-			// These comparisons use the == operator of each field's type. For the class-typed
-			// fields, that is whatever operator those types define.
+			// TeamSetupFlags is compared through its own Equals; the other fields use the ==
+			// operator of their types.
 			return
 				PitchSetup == o.PitchSetup &&
 				object.Equals(TeamSetupFlags, o.TeamSetupFlags) &&

@@ -238,9 +238,8 @@ namespace Sdk.Ebx {
                 return false;
             }
             NetObjectSystemDebugSettings d = (NetObjectSystemDebugSettings)obj;
-            // FragmentationDebug uses reference identity. Two records holding separate but equal
-            // FragmentationDebug objects are unequal, while the hash still reads that object's own
-            // GetHashCode. Float fields use ==, so NaN never matches.
+            // FragmentationDebug is compared through its own Equals, matching its hash. Float
+            // fields use ==, so NaN never matches.
             return object.Equals(FragmentationDebug, d.FragmentationDebug) && NetStateLogInterval == d.NetStateLogInterval && (string)IncomingReplicationStatusReportFilter == (string)d.IncomingReplicationStatusReportFilter && ReportReplicationWarningsAfterFrames == d.ReportReplicationWarningsAfterFrames && IncomingReplicationStatusReportMaxDelta == d.IncomingReplicationStatusReportMaxDelta && IncomingReplicationStatusReportViewDistance == d.IncomingReplicationStatusReportViewDistance && InitialGraceTimeInFrames == d.InitialGraceTimeInFrames && EnableIncomingReplicationStatusReport == d.EnableIncomingReplicationStatusReport && WarnOnMissingInitDependency == d.WarnOnMissingInitDependency && EnableReplicationWarnings == d.EnableReplicationWarnings && OutputObjectProtocols == d.OutputObjectProtocols && IncomingReplicationStatusReportDrawName == d.IncomingReplicationStatusReportDrawName && IncomingReplicationStatusReportIncludeNonSpatial == d.IncomingReplicationStatusReportIncludeNonSpatial && WarnOnWaitingForCreationAck == d.WarnOnWaitingForCreationAck && IncomingReplicationStatusReportIncludeSpatial == d.IncomingReplicationStatusReportIncludeSpatial && WarnOnNoStateCanBeSent == d.WarnOnNoStateCanBeSent && WarnOnTooLargeNetObject == d.WarnOnTooLargeNetObject && IncomingReplicationStatusReportIncludeStatic == d.IncomingReplicationStatusReportIncludeStatic;
         }
         /// <summary>

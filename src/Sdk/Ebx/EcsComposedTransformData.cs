@@ -65,7 +65,7 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// Uses == on the member types, so equality follows whatever those types define for ==.
+		/// RootScreenHandle uses its own Equals; the other members use == as their types define it.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -77,8 +77,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             EcsEmitterParamGlobalComponentState d = (EcsEmitterParamGlobalComponentState)obj;
-            // The casts to object make Value compare by reference, so two equal but separate Vec4
-            // instances count as different.
+            // Value is compared by value through Vec4's own Equals.
             return object.Equals(Value, d.Value) && Parameter == d.Parameter && FieldFlagChanged0 == d.FieldFlagChanged0 && FieldFlagOverride0 == d.FieldFlagOverride0;
         }
 

@@ -33,8 +33,8 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// Both members compare by reference. Two edits holding equal but distinct ChildPath or
-        /// list objects are not equal.
+        /// ChildPath compares through its own Equals, the list by reference. Two edits holding
+        /// equal but distinct list objects are not equal.
         /// </summary>
         public override bool Equals(object obj) {
             if (obj == null || !(obj is EcsEntityEdit)) {

@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             EcsEntityEnabledEdit d = (EcsEntityEnabledEdit)obj;
-            // ChildPath compares by reference, while EnabledState compares by value.
+            // ChildPath compares through its own Equals, while EnabledState compares by value.
             return object.Equals(ChildPath, d.ChildPath) && EnabledState == d.EnabledState;
         }
 

@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// ChildPath compares by reference and Name compares by string content.
+        /// ChildPath compares through its own Equals and Name compares by string content.
         /// </summary>
         public override bool Equals(object obj) {
             if (obj == null || !(obj is EcsEntityNameEdit)) {

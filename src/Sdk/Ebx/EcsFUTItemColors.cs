@@ -80,8 +80,8 @@ namespace Sdk.Ebx
             }
             EcsFUTItemColors d = (EcsFUTItemColors)obj;
             // Equals and GetHashCode must cover the same members; adding a field to one without
-            // the other breaks dictionary and set lookups. ColorRgb comparisons use its ==
-            // operator, so they are value comparisons only if ColorRgb defines one.
+            // the other breaks dictionary and set lookups. ColorRgb members are compared by value
+            // through ColorRgb's own Equals.
             return (object.Equals(this.HeaderTextColor, d.HeaderTextColor)) && 
                    (object.Equals(this.PlayStyleIconColor, d.PlayStyleIconColor)) && 
                    (object.Equals(this.DividersColor, d.DividersColor)) && 

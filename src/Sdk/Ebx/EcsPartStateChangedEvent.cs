@@ -79,7 +79,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// Value equality over all four members using their == operators. A null argument or a
+        /// Value equality over all four members using their own Equals or ==. A null argument or a
         /// different type gives false.
         /// </summary>
         public override bool Equals(object obj)

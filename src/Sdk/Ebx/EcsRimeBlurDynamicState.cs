@@ -136,8 +136,8 @@ namespace Sdk.Ebx
 			}
 
 			EcsRimeBlurDynamicState d = (EcsRimeBlurDynamicState)obj;
-			// Vector and handle members match only when both states hold the same instance, while
-			// the pointer and flag bytes compare by value.
+			// The vector uses its own Equals, handle members match only when both states hold the
+			// same instance, and the pointer and flag bytes compare by value.
 			return 
 				object.Equals(BlurSettings, d.BlurSettings)
 				 && BlurTexture == d.BlurTexture

@@ -97,7 +97,8 @@ namespace Sdk.Ebx
 			}
 
 			EcsRimeBlurScreenDynamicState d = (EcsRimeBlurScreenDynamicState)obj;
-			// The mapping and the handle match only by instance; the flag bytes compare by value.
+			// The mapping uses its own Equals, the handle matches only by instance, and the flag
+			// bytes compare by value.
 			return 
 				object.Equals(TextureViewportMapping, d.TextureViewportMapping)
 				 && FieldFlagChanged0 == d.FieldFlagChanged0

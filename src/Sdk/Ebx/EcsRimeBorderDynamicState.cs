@@ -234,8 +234,8 @@ namespace Sdk.Ebx
 			}
 
 			EcsRimeBorderDynamicState d = (EcsRimeBorderDynamicState)obj;
-			// Vectors match only when both hold the same instance; the floats use exact ==, so NaN
-			// never equals itself.
+			// Vectors compare through their own Equals; the floats use exact ==, so NaN never
+			// equals itself.
 			return 
 				object.Equals(EndColor, d.EndColor)
 				 && object.Equals(StartColor, d.StartColor)

@@ -59,8 +59,7 @@ namespace Sdk.Ebx
 			}
 
 			EcsRimeCanvasLayoutGroupDynamicData d = (EcsRimeCanvasLayoutGroupDynamicData)obj;
-			// Padding matches only when both hold the same instance; FlowDirection compares by
-			// value.
+			// Padding compares through its own Equals; FlowDirection compares by value.
 			return 
 				object.Equals(Padding, d.Padding)
 				 && FlowDirection == d.FlowDirection

@@ -112,9 +112,9 @@ namespace Sdk.Ebx
         [FieldIndex(15)]
         public EcsRimeScreenHandle RootRenderBranchHandle { get { return _RootRenderBranchHandle; } set { _RootRenderBranchHandle = value; } }
         /// <summary>
-        /// Matrix, vector, rect and handle members are compared by reference. Two states built
-        /// separately with identical contents are therefore unequal unless they share those
-        /// instances. Floats use ==, so a NaN fade or scale makes a state unequal even to itself.
+        /// Matrix and vector members use their own Equals; rect and handle members are compared by
+        /// reference, so separately built states are unequal unless they share those instances.
+        /// Floats use ==, so a NaN fade or scale makes a state unequal even to itself.
         /// </summary>
         public override bool Equals(object obj)
         {

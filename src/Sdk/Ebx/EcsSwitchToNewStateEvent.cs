@@ -42,8 +42,7 @@ namespace Sdk.Ebx
     }
 
     /// <summary>
-    /// Compares NewPartState by reference, so two events with equal but distinct handles are
-    /// unequal.
+    /// Compares NewPartState by value through its own Equals.
     /// </summary>
     public override bool Equals(object obj) {
       if (obj == null || !(obj is EcsSwitchToNewStateEvent)) {

@@ -93,7 +93,7 @@ namespace Sdk.Ebx
 
         /// <summary>
         /// The pointer fields rely on the == operator that PointerRef defines, while
-        /// InstantiatedSourcePrefab is cast to object and so compared by reference only.
+        /// InstantiatedSourcePrefab is compared through its own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -102,8 +102,6 @@ namespace Sdk.Ebx
                 return false;
             }
             EcsVariantTableEntry d = (EcsVariantTableEntry)obj;
-            // A copied entry with an equal but separate InstanceReference therefore compares
-            // unequal even when every other field matches.
             return (InstantiatedPrefab == d.InstantiatedPrefab && VariantEdit == d.VariantEdit && object.Equals(InstantiatedSourcePrefab, d.InstantiatedSourcePrefab) && (uint)EntityIndex == (uint)d.EntityIndex && (System.Boolean)InstantiatedSourcePrefabIsVariant == (System.Boolean)d.InstantiatedSourcePrefabIsVariant);
         }
 
@@ -115,8 +113,7 @@ namespace Sdk.Ebx
                 const int HashingMultiplier = 16777619;
 
                 int hash = HashingBase;
-                // Hashing uses each field's own GetHashCode, which for the reference-compared
-                // InstanceReference need not agree with Equals.
+                // Hashing uses each field's own GetHashCode, matching Equals.
                 hash = (hash * HashingMultiplier) ^ (InstantiatedPrefab.GetHashCode() );
                 hash = (hash * HashingMultiplier) ^ (VariantEdit.GetHashCode() );
                 hash = (hash * HashingMultiplier) ^ (InstantiatedSourcePrefab.GetHashCode() );

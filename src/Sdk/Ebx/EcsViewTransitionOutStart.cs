@@ -39,8 +39,7 @@ namespace Sdk.Ebx
                 return false;
             }
             EcsViewTransitionOutStart val = (EcsViewTransitionOutStart)obj;
-            // Uses == on EcsEntityHandle, which compares by reference unless that type overloads
-            // the operator.
+            // Compares ViewHandle by value through EcsEntityHandle's own Equals.
             return object.Equals(ViewHandle, val.ViewHandle) && TransitionDirection == val.TransitionDirection;
         }
 

@@ -28,8 +28,7 @@ namespace Sdk.Ebx
                 return false;
             }
             EcsViewUnloadSlotByNameEvent val = (EcsViewUnloadSlotByNameEvent)obj;
-            // Uses == on Params, which compares references unless an operator is defined, so it
-            // does not call UnloadSlotByNameParams.Equals.
+            // Compares Params by value through UnloadSlotByNameParams.Equals.
             return object.Equals(Params, val.Params);
         }
 

@@ -96,8 +96,8 @@ namespace Sdk.Ebx
         protected EmitterSortingParameters _ChildSortingParams = new EmitterSortingParameters();
 
         /// <summary>
-        /// Shader, mesh and sorting members use their own Equals; others use ==, reference equality
-        /// unless overloaded.
+        /// Overrides, shader, mesh and sorting members use their own Equals; the lists use ==,
+        /// reference equality.
         /// </summary>
         public override bool Equals(object obj)
         {

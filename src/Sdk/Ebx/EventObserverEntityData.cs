@@ -230,8 +230,8 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			EventObserverEntry d = (EventObserverEntry)obj;
-			// Lists and Function, a plain class, are compared by reference identity with ==, so
-			// two entries holding equal but separate lists are not equal; the EventType record,
+			// Lists are compared by reference identity with ==, so two entries holding equal but
+			// separate lists are not equal; Function uses its own Equals, and the EventType record,
 			// pointer refs, Guid and ObserverType compare by value.
 			return (object.Equals(Function, d.Function)) && (EventType == d.EventType) && (RequiredCapabilities == d.RequiredCapabilities) && (ExecutionDescriptor == d.ExecutionDescriptor) && (UpdatePass == d.UpdatePass) && (Realms == d.Realms) && ((Guid == d.Guid)) && (this.ObserverType == d.ObserverType);
 		}

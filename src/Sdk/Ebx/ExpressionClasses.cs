@@ -233,9 +233,8 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// PortType is compared by value and GraphPortRegister by reference through the object
-        /// casts, so two instances holding separate but equal-content registers are not equal; the
-        /// two scalar fields are compared by value.
+        /// PortType is compared by value and GraphPortRegister through its own Equals; the two
+        /// scalar fields are compared by value.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -27,8 +27,7 @@ namespace Sdk.Ebx
                 return false;
             }
             FailedShotInfo info = (FailedShotInfo) obj;
-            // ShooterId and ClockTime are compared with ==. For a class that does not define ==,
-            // that compares references, not contents.
+            // ShooterId and ClockTime are compared by value through their own Equals.
             return ((object.Equals(this.ShooterId, info.ShooterId)) && (object.Equals(this.ClockTime, info.ClockTime))) && (this.Flags == info.Flags);
         }
 

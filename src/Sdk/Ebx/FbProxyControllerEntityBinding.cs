@@ -96,8 +96,7 @@ namespace Sdk.Ebx
         protected AntRef _BlendInTime = new AntRef();
 
         /// <summary>
-        /// Fields are compared with object casts, so two bindings are equal only when they share
-        /// the same AntRef instances. Equal-valued copies compare unequal.
+        /// The AntRef fields are compared by value through their own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -46,8 +46,7 @@ namespace Sdk.Ebx
                 return false;
             }
             FloatCameraBehaviourOverride other = (FloatCameraBehaviourOverride)obj;
-            // The cast to object makes this a reference comparison: two overrides holding separate
-            // but equal DynamicCameraFloat values are not equal.
+            // Value is compared by value through DynamicCameraFloat's own Equals.
             return object.Equals(Value, other.Value) && PropertyId == other.PropertyId;
         }
 

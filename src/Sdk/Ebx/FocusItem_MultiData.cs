@@ -116,8 +116,7 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			FocusItem_MultiData focusItem_MultiData = (FocusItem_MultiData)obj;
-			// Equality compares the eight slots by reference, not by content, so two instances
-			// holding equal but distinct slot objects are unequal.
+			// Equality compares the eight slots by value through their own Equals.
 			if (object.Equals(Player6, focusItem_MultiData.Player6) && object.Equals(Player0, focusItem_MultiData.Player0) && object.Equals(Player5, focusItem_MultiData.Player5) && object.Equals(Player3, focusItem_MultiData.Player3) && object.Equals(Player7, focusItem_MultiData.Player7) && object.Equals(Player1, focusItem_MultiData.Player1) && object.Equals(Player2, focusItem_MultiData.Player2)) {
 				return object.Equals(Player4, focusItem_MultiData.Player4);
 			}

@@ -35,8 +35,7 @@ namespace Sdk.Ebx
                 return false;
             }
 
-            // CommonWidgetData is compared by reference, so two equal-content copies count as
-            // unequal.
+            // CommonWidgetData is compared by value through its own Equals.
             return 
                 (object.Equals(CommonWidgetData, val2.CommonWidgetData)) &&
                 (CountNumber == val2.CountNumber) &&

@@ -113,9 +113,8 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// The sticks are compared with ==, which for this class checks reference identity, not the
-        /// stick's overridden Equals. Two separate stick objects with the same axes therefore make
-        /// this return false.
+        /// The sticks are compared through the stick's overridden Equals, so two separate stick
+        /// objects with the same axes compare equal.
         /// </summary>
         public override bool Equals(object obj) {
 

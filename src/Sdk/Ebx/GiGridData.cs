@@ -177,8 +177,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			GiGridCellContent o = (GiGridCellContent)obj;
-			// Data and Coord are compared with ==, which for these classes is reference equality,
-			// so copies of a cell compare unequal.
+			// Data and Coord are compared by value through their own Equals.
 			return
 				object.Equals(this.Data, o.Data) &&
 				object.Equals(this.Coord, o.Coord) &&

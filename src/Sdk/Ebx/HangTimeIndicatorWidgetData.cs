@@ -34,8 +34,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// CommonWidgetData is compared through object casts, so this line tests reference
-        /// identity.
+        /// CommonWidgetData is compared by value through its own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -214,9 +214,7 @@ namespace Sdk.Ebx
             }
 
             HighResCrowdFanDesc o = (HighResCrowdFanDesc)obj;
-            // VisualConfig is compared with ==, which for a class without an operator overload is
-            // reference equality. Two descriptions with equal but separately created configs
-            // compare unequal while their hash may still match.
+            // VisualConfig is compared by value through its own Equals.
             return (object.Equals(this.VisualConfig, o.VisualConfig)) &&
                 (this.AvatarHeadVariation == o.AvatarHeadVariation) &&
                 (this.UniqueAssetId == o.UniqueAssetId) &&

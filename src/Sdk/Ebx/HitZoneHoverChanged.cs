@@ -38,7 +38,7 @@ namespace Sdk.Ebx
 
         /// <summary>
         /// Because of the is test, an instance of a derived class can equal this one, and null
-        /// gives false. SourceEntity is tested with ReferenceEquals, the rest with ==.
+        /// gives false. SourceEntity is tested with its own Equals, the rest with ==.
         /// </summary>
         public override bool Equals(object obj)
         {

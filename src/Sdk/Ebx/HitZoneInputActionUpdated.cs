@@ -87,7 +87,7 @@ namespace Sdk.Ebx
                 return false;
             }
             HitZoneInputActionUpdated other = (HitZoneInputActionUpdated)obj;
-            // SourceEntity uses ReferenceEquals and the other six use ==. MatchTime is a float, so a
+            // SourceEntity uses its own Equals and the other six use ==. MatchTime is a float, so a
             // NaN time makes a record unequal even to itself.
             return OutputValue == other.OutputValue && object.Equals(SourceEntity, other.SourceEntity) && Action == other.Action && MatchTime == other.MatchTime && MatchResult == other.MatchResult && PlayerId == other.PlayerId && Hovered == other.Hovered;
         }

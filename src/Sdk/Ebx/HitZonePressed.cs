@@ -39,7 +39,7 @@ namespace Sdk.Ebx
             }
             HitZonePressed other = (HitZonePressed)obj;
             // Null or a non-HitZonePressed gives false. SourceEntity is tested with
-            // ReferenceEquals, PlayerId with ==.
+            // its own Equals, PlayerId with ==.
             return object.Equals(SourceEntity, other.SourceEntity) && PlayerId == other.PlayerId;
         }
 

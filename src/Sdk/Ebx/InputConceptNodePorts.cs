@@ -48,8 +48,8 @@ namespace Sdk.Ebx
 		public InputConceptIdentifier Identifier { get => _Identifier; set => _Identifier = value; }
 
 		/// <summary>
-		/// Equality is by value over every port and the identifier, using ==, so two records with
-		/// the same contents compare equal even as separate instances.
+		/// Equality is by value: ports through their own Equals, the identifier with ==, so two
+		/// records with the same contents compare equal even as separate instances.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -23,8 +23,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             JointTransformProxy d = ((JointTransformProxy)(obj));
-            // T and Q are compared by reference after boxing, not by their contents, so two
-            // proxies built apart can differ even with equal components.
+            // T and Q are compared by value through their own Equals.
             return (((object.Equals(this.T, d.T)) 
                         && (object.Equals(this.Q, d.Q)))
                         && (this.ScaleRegion == d.ScaleRegion));

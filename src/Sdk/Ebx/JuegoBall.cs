@@ -55,7 +55,8 @@ namespace Sdk.Ebx {
     }
 
     /// <summary>
-    /// LaunchData and Steps must be the same instances; BallId is compared by value.
+    /// LaunchData uses its own Equals and Steps must be the same instance; BallId is compared
+    /// by value.
     /// </summary>
     public override bool Equals(object obj)
     {

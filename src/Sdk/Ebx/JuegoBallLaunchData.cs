@@ -84,7 +84,7 @@ namespace Sdk.Ebx {
     }
 
     /// <summary>
-    /// Each nested record is compared by reference, so equality never looks inside them.
+    /// Each nested record is compared by value through its own Equals.
     /// </summary>
     public override bool Equals(object obj)
     {

@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
     }
 
     /// <summary>
-    /// Range matches only when both sides hold the same instance.
+    /// Range is compared by value through its own Equals.
     /// </summary>
     public override bool Equals(object obj)
     {
@@ -61,7 +61,7 @@ namespace Sdk.Ebx {
     }
 
     /// <summary>
-    /// A fresh Range is built per instance, so two new objects are not equal under Equals.
+    /// A fresh Range is built per instance.
     /// </summary>
     protected JuegoBallLauncherVelocityData _Range = new JuegoBallLauncherVelocityData();
   }

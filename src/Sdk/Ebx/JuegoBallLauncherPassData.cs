@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
     }
 
     /// <summary>
-    /// Vector and actor id are compared by reference; the enum and the flag byte by value.
+    /// Vector and actor id use their own Equals; the enum and the flag byte are compared by value.
     /// </summary>
     public override bool Equals(object obj)
     {

@@ -106,7 +106,7 @@ namespace Sdk.Ebx {
     }
 
     /// <summary>
-    /// SourceActorId must be the same instance; the enums and the flag byte are compared by value.
+    /// SourceActorId uses its own Equals; the enums and the flag byte are compared by value.
     /// </summary>
     public override bool Equals(object obj)
     {

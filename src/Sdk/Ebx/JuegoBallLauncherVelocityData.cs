@@ -70,8 +70,8 @@ namespace Sdk.Ebx {
     }
 
     /// <summary>
-    /// The Vec3 fields are compared by reference, so only shared instances match, while GetHashCode
-    /// uses each Vec3's own hash.
+    /// The Vec3 fields are compared through their own Equals, and GetHashCode uses each Vec3's own
+    /// hash.
     /// </summary>
     public override bool Equals(object obj)
     {

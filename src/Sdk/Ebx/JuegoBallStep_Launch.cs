@@ -84,7 +84,7 @@ namespace Sdk.Ebx {
     }
 
     /// <summary>
-    /// Nested records must be the very same instances for two steps to compare equal.
+    /// Nested records are compared by value through their own Equals.
     /// </summary>
     public override bool Equals(object obj)
     {

@@ -72,8 +72,8 @@ namespace Sdk.Ebx
         [Hash(1344171062), EbxFieldMeta(0x40A3, 0x42, null, false, 0), FieldIndex(4)]
         public bool AccessibleControlsCompatible { get { return _AccessibleControlsCompatible; } set { _AccessibleControlsCompatible = value; } }
         /// <summary>
-        /// Compares every field. Mode, PlayAsManagerPlayers and LoopControl use their own ==
-        /// semantics.
+        /// Compares every field. Mode and LoopControl use their own Equals, PlayAsManagerPlayers
+        /// its own == semantics.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -123,8 +123,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// ActorId and GamePad_State are compared with ==, so their equality follows whatever that
-        /// operator means for those types.
+        /// ActorId and GamePad_State are compared by value through their own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -139,8 +139,8 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// Equality covers position, three floats, the pad state and both flags. Vec3 and
-        /// GamePad_State use their own == here.
+        /// Equality covers position, three floats, the pad state and both flags. Vec3 uses its own
+        /// == here, GamePad_State its own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

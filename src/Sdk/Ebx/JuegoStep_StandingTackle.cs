@@ -70,7 +70,7 @@ namespace Sdk.Ebx
                         return false;
 
                     JuegoStep_StandingTackle o = (JuegoStep_StandingTackle)obj;
-                    // GamePadState is compared with its own == operator, while the floats use
+                    // GamePadState is compared through its own Equals, while the floats use
                     // plain float equality.
                     return KickAngle == o.KickAngle && KickPower == o.KickPower && ShotAssistantType == o.ShotAssistantType && Urgency == o.Urgency && object.Equals(GamePadState, o.GamePadState) && ShouldOverrideUrgency == o.ShouldOverrideUrgency && RequestProfessionalFoul == o.RequestProfessionalFoul && IsNormalHintPriority == o.IsNormalHintPriority;  
                }

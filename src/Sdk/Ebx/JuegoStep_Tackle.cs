@@ -45,8 +45,7 @@ public class JuegoStep_Tackle
         {
             return false;
         }
-        // GamePadState is compared with ==, so equality follows whatever that operator means for
-        // GamePad_State.
+        // GamePadState is compared by value through GamePad_State's own Equals.
         return Urgency == other.Urgency
             && object.Equals(GamePadState, other.GamePadState)
             && IsNormalHintPriority == other.IsNormalHintPriority

@@ -66,7 +66,7 @@ public class JuegoStep_Trap
         unchecked
         {
             // Field order in the hash matches the Equals order; equal objects give equal hashes as
-            // long as each field's own hash is consistent with its ==.
+            // long as each field's own hash is consistent with its equality check.
             int hash = -2128831035;
             hash = (hash * 16777619) ^ Urgency.GetHashCode();
             hash = (hash * 16777619) ^ SkillMoveType.GetHashCode();

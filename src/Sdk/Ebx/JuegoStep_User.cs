@@ -120,8 +120,7 @@ public class JuegoStep_User
         {
             return false;
         }
-        // UserId is compared with ==, which for a class without an operator overload is reference
-        // identity, so two steps holding separate but equal UserId objects compare unequal here.
+        // UserId is compared by value through its own Equals.
         return object.Equals(UserId, other.UserId)
             && PlayerSwitchAssistantType == other.PlayerSwitchAssistantType
             && RightStickSwitchingType == other.RightStickSwitchingType

@@ -117,8 +117,7 @@ public class JuegoStep_UserPad
         {
             return false;
         }
-        // InputContainer is compared with ==, so equality follows that type's == semantics rather
-        // than its Equals.
+        // InputContainer is compared by value through its own Equals.
         return PlayerSwitchType == other.PlayerSwitchType
             && PlayerSwitchAssistantType == other.PlayerSwitchAssistantType
             && DefendingSwitchingType == other.DefendingSwitchingType

@@ -24,8 +24,8 @@ namespace Sdk.Ebx
         public float JumpHeight { get { return _JumpHeight; } set { _JumpHeight = value; } }
 
         /// <summary>
-        /// Two instances are equal when both fields match. The CommonWidgetData comparison uses ==,
-        /// which compares references unless that type overloads the operator.
+        /// Two instances are equal when both fields match. CommonWidgetData is compared through its
+        /// own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

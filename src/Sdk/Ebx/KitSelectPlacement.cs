@@ -75,8 +75,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// Equality compares the nested positions with ==, which on these class types compares
-        /// references, not the value Equals of KitSelectPosAngle.
+        /// Equality compares the nested positions through the value Equals of KitSelectPosAngle.
         /// </summary>
         public override bool Equals(object obj)
         {

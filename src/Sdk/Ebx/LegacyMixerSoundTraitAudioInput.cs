@@ -40,8 +40,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             LegacyMixerSoundTraitAudioInput d = (LegacyMixerSoundTraitAudioInput)obj;
-            // MixerInstance is compared with (object) casts. That is a reference comparison, so
-            // two separate handles with the same value do not count as equal here.
+            // MixerInstance is compared by value through its own Equals.
             return Mixer == d.Mixer && object.Equals(MixerInstance, d.MixerInstance);
         }
         public override int GetHashCode() {

@@ -130,8 +130,8 @@ namespace Sdk.Ebx {
                 return false;
             }
             LegacyPannerHelper5_1NodeState d = (LegacyPannerHelper5_1NodeState)obj;
-            // The five Vec3 fields are compared by reference through the (object) casts. The
-            // floats and the bool are compared by value. For floats, == treats NaN as unequal to
+            // The five Vec3 fields are compared through their own Equals. The floats and the
+            // bool are compared by value. For floats, == treats NaN as unequal to
             // itself, so a state holding NaN is never equal to itself.
             return object.Equals(SourceLeftPosition, d.SourceLeftPosition) && object.Equals(SourceCenterPosition, d.SourceCenterPosition) && object.Equals(SourceRightPosition, d.SourceRightPosition) && object.Equals(SourceBackLeftPosition, d.SourceBackLeftPosition) && object.Equals(SourceBackRightPosition, d.SourceBackRightPosition) && BleedMinDistance == d.BleedMinDistance && BleedMaxDistance == d.BleedMaxDistance && Is2D == d.Is2D;
         }

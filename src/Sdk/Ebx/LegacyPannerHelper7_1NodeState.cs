@@ -149,9 +149,7 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// Vec3 members are compared as boxed object references. Two distinct Vec3 instances with
-        /// equal coordinates therefore compare unequal, unless Vec3 is a reference type and both
-        /// sides share one instance.
+        /// Vec3 members are compared by value through their own Equals.
         /// </summary>
         public override bool Equals(object obj) {
             if (obj == null || !(obj is LegacyPannerHelper7_1NodeState)) {
@@ -164,7 +162,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// FNV-style mix: the seed is multiplied by the prime 16777619, then each member's hash is
         /// XOR-ed in and multiplied again. The unchecked block lets the multiplication wrap on
-        /// overflow. Equality still rests on reference comparison of the Vec3 members.
+        /// overflow.
         /// </summary>
         public override int GetHashCode() {
 #pragma warning disable 0675
@@ -173,8 +171,7 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// Each Vec3 starts as its own new instance. Two freshly built objects therefore compare
-        /// unequal by the reference test in Equals.
+        /// Each Vec3 starts as its own new instance.
         /// </summary>
         protected Vec3 _SourceCenterPosition = new Vec3();
 

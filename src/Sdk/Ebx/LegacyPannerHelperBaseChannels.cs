@@ -34,8 +34,7 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// Positions are compared as object references, not by coordinates, so equal values held in
-        /// separate Vec3 instances do not match.
+        /// Positions are compared by coordinates through Vec3's own Equals.
         /// </summary>
         public override bool Equals(object obj) {
             if (obj == null || !(obj is LegacyPannerHelperBaseChannels)) {

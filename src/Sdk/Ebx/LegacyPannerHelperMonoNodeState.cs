@@ -60,7 +60,7 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// The center position is compared by reference through the object cast. The floats use ==,
+        /// The center position is compared through its own Equals. The floats use ==,
         /// so a NaN never equals itself and an object holding NaN is unequal to itself.
         /// </summary>
         public override bool Equals(object obj) {

@@ -108,8 +108,7 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// Each of the four Vec3 positions is compared by object reference, so value-equal copies
-        /// held in new instances fail this check.
+        /// Each of the four Vec3 positions is compared by value through its own Equals.
         /// </summary>
         public override bool Equals(object obj) {
             if (obj == null || !(obj is LegacyPannerHelperQuadNodeState)) {
@@ -120,8 +119,7 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// The hash folds the members in declaration order. Because Equals relies on reference
-        /// identity, the hash only has to agree for members that are the same shared instances.
+        /// The hash folds the members in declaration order, each by its own GetHashCode.
         /// </summary>
         public override int GetHashCode() {
 #pragma warning disable 0675

@@ -73,8 +73,8 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// Positions are matched by reference and the floats by ==. Copies with equal coordinates
-        /// or NaN distances do not compare equal.
+        /// Positions are matched through their own Equals and the floats by ==. Copies with NaN
+        /// distances do not compare equal.
         /// </summary>
         public override bool Equals(object obj) {
             if (obj == null || !(obj is LegacyPannerHelperStereoNodeState)) {

@@ -152,8 +152,7 @@ public class LegacySoundGraphNodeWrapperNodeState
     protected global::System.Collections.Generic.List<ushort> _OutputGraphValueIndices = new global::System.Collections.Generic.List<ushort>();
     protected global::System.Collections.Generic.List<ushort> _InputGraphValueIndices = new global::System.Collections.Generic.List<ushort>();
     /// <summary>
-    /// GraphInfo is compared by reference, so two states built separately with equal contents still
-    /// differ unless they share one GraphInfo instance.
+    /// GraphInfo is compared by value through its own Equals.
     /// </summary>
     public override bool Equals(object obj) {
         if ((obj == null) || !(obj is global::Sdk.Ebx.LegacySoundGraphNodeWrapperNodeState)) {

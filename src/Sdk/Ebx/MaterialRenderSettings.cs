@@ -44,7 +44,7 @@ public class MaterialRenderSettings {
 
 
     /// <summary>
-    /// This compares the colours by reference through the object casts, and compares the other
+    /// This compares the colours through their own Equals, and compares the other
     /// three fields by value.
     /// </summary>
     public override bool Equals(object obj) {

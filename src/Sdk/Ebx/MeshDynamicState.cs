@@ -358,8 +358,8 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// Nested objects, lists and handles are compared by reference. Two states are equal only
-        /// when they hold the same instances of these, not merely equal contents.
+        /// The Vec4 override compares through its own Equals; lists and handles by reference, so
+        /// two states are equal only when they hold the same instances of those.
         /// </summary>
         public override bool Equals(object obj) {
             if (obj == null || !(obj is MeshDynamicState)) {

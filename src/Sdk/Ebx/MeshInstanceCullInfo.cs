@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// The vector and HlslBool members are compared by reference, and pad is compared by value.
+        /// The vector and HlslBool members are compared through their own Equals, and pad by value.
         /// </summary>
         public override bool Equals(object obj) {
             if (obj == null || !(obj is MeshInstanceCullInfo)) {

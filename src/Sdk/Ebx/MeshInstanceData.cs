@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// visibleViews is compared by reference, even though Uint2 itself defines value equality.
+        /// visibleViews is compared by value through Uint2's own Equals.
         /// </summary>
         public override bool Equals(object obj) {
             if (obj == null || !(obj is MeshInstanceData)) {

@@ -34,7 +34,7 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// DynamicMaterials is compared by reference, and the flag is compared by value.
+        /// DynamicMaterials is compared through its own Equals, and the flag by value.
         /// </summary>
         public override bool Equals(object obj) {
             if (obj == null || !(obj is MeshMaterialDynamicState)) {

@@ -295,8 +295,8 @@ namespace Sdk.Ebx
             set => _FootStepRight = value;
         }
         /// <summary>
-        /// Reference equality on all the reference fields. Two storages are equal only when they
-        /// share the same delta object and the same list instances, not equal contents.
+        /// The delta compares through its own Equals, the lists by reference, so two storages
+        /// are equal only when they share the same list instances, not equal contents.
         /// </summary>
         public override bool Equals(object obj)
         {

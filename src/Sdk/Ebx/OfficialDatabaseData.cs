@@ -140,8 +140,7 @@ public class OfficialDatabaseData
 			return false;
 		}
 		OfficialDatabaseData officialDatabaseData = (OfficialDatabaseData)obj;
-		// Struct-typed fields compare by value, but DbId is compared by reference, so two
-		// separately built records with equal ids are unequal here.
+		// Struct-typed fields compare by value, and DbId through its own Equals.
 		if (Gender == officialDatabaseData.Gender && Official == officialDatabaseData.Official && BodyTypeId == officialDatabaseData.BodyTypeId && CardStrictness == officialDatabaseData.CardStrictness && object.Equals(DbId, officialDatabaseData.DbId) && Strictness == officialDatabaseData.Strictness)
 		{
 			return Height == officialDatabaseData.Height;

@@ -71,8 +71,7 @@ public class OffsetSpline
 			return false;
 		}
 		OffsetSpline offsetSpline = (OffsetSpline)obj;
-		// rotation is compared by reference, so two splines with equal but separate Vec3 objects
-		// are unequal.
+		// rotation is compared by value through its own Equals.
 		if (object.Equals(rotation, offsetSpline.rotation) && offset == offsetSpline.offset)
 		{
 			return reverse == offsetSpline.reverse;

@@ -89,8 +89,7 @@ public class OffsideWallWidgetData
 			return false;
 		}
 		OffsideWallWidgetData offsideWallWidgetData = (OffsideWallWidgetData)obj;
-		// CommonWidgetData is compared by reference, so copies with equal content make two widgets
-		// unequal.
+		// CommonWidgetData is compared by value through its own Equals.
 		if (object.Equals(CommonWidgetData, offsideWallWidgetData.CommonWidgetData) && FarSidePosZ == offsideWallWidgetData.FarSidePosZ && OffsidePosX == offsideWallWidgetData.OffsidePosX)
 		{
 			return PassPosX == offsideWallWidgetData.PassPosX;

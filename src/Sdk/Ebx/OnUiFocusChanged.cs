@@ -86,8 +86,8 @@ namespace Sdk.Ebx
             }
         }
         /// <summary>
-        /// Initialised here rather than left null because Equals and GetHashCode dereference
-        /// widgetHandle; a null handle would make GetHashCode throw.
+        /// Initialised here rather than left null because GetHashCode dereferences widgetHandle;
+        /// a null handle would make it throw.
         /// </summary>
         protected EcsEntityHandle _widgetHandle = new EcsEntityHandle();
         
@@ -98,8 +98,7 @@ namespace Sdk.Ebx
                 return false;
             }
             UiFocusChangedEvent r = (UiFocusChangedEvent)(obj);
-            // Field-by-field equality; widgetHandle is compared with ==, which is reference
-            // equality unless EcsEntityHandle defines its own operator.
+            // Field-by-field equality; widgetHandle is compared through its own Equals.
             return (((((widgetId == r.widgetId) && (object.Equals(widgetHandle, r.widgetHandle))) && (focusChangedEventType == r.focusChangedEventType)) && (playerId == r.playerId)));
         }
         
@@ -146,15 +145,13 @@ namespace Sdk.Ebx
                 return false;
             }
             OnUiFocusChanged r = (OnUiFocusChanged)(obj);
-            // Compares the nested event with ==, which for a class without an operator overload is
-            // reference equality, so two separately built but equal events make this return false.
+            // Compares the nested event by value through its own Equals.
             return ((object.Equals(FocusChangedEvent, r.FocusChangedEvent)));
         }
         
         public override int GetHashCode()
         {
-            // The hash uses the nested event's value hash while Equals compares by reference, so
-            // equal hashes do not imply Equals is true here.
+            // The hash uses the nested event's value hash, matching Equals.
             return unchecked((int)2166136261 * 16777619) ^ FocusChangedEvent.GetHashCode();
         }
     }

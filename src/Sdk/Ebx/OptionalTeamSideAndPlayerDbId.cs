@@ -38,8 +38,7 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// Value is compared with ==, which on a class means reference equality unless that type
-		/// overloads the operator.
+		/// Value is compared by value through its own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

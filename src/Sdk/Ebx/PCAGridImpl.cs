@@ -90,9 +90,8 @@ namespace Sdk.Ebx
                 return false;
             }
             PCAGridImpl d = (PCAGridImpl)obj;
-            // Filter is compared with ==, which is reference equality unless PTMFilterBase
-            // overloads it. The lists are compared by reference too, so value-equal grids built
-            // separately compare unequal.
+            // Filter is compared through its own Equals. The lists are compared by reference, so
+            // value-equal grids built separately compare unequal.
             return ((object.Equals(Filter, d.Filter) && KDIndexToClipIndex == d.KDIndexToClipIndex && PerComponentBoundariesVector == d.PerComponentBoundariesVector && UsedPartitionSize == d.UsedPartitionSize));
         }
 

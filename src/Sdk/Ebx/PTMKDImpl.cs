@@ -74,8 +74,8 @@ namespace Sdk.Ebx
 		}
 		protected uint _KDTreeDataNumBytes;
 		/// <summary>
-		/// Lists and the filter are compared by reference, so two instances holding equal but
-		/// separate lists are not equal.
+		/// Lists are compared by reference, the filter through its own Equals, so two instances
+		/// holding equal but separate lists are not equal.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -63,8 +63,8 @@ namespace Sdk.Ebx
                 return false;
             }
             ParameterNameAlias val = (ParameterNameAlias)obj;
-            // Both parts are compared by reference, so a copy holding equal content, or another
-            // list with the same items, does not count as equal.
+            // ParameterAlias is compared through its own Equals and the list by reference, so
+            // another list with the same items does not count as equal.
             return object.Equals(ParameterAlias, val.ParameterAlias) && (object)ExistingParamNames == val.ExistingParamNames;
         }
 

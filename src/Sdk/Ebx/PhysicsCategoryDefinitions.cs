@@ -553,11 +553,8 @@ namespace Sdk.Ebx
 		protected PhysicsCategoryDefinition _User13 = new PhysicsCategoryDefinition();
 
 		/// <summary>
-		/// Equality here is shallow. Each slot is cast to object, so the == operator compares
-		/// references, and the result is true only when both instances point at the very same
-		/// thirty-two PhysicsCategoryDefinition objects. Two instances built separately with
-		/// identical contents compare unequal, even though each starts with fresh default slot
-		/// objects.
+		/// Each slot is compared by value through PhysicsCategoryDefinition's own Equals, so two
+		/// instances built separately with identical contents compare equal.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

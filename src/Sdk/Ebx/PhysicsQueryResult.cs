@@ -117,8 +117,8 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// All nine fields must match. HitEntity and the handles compare with their own ==
-        /// operators.
+        /// All nine fields must match. HitEntity compares with its own ==, the handles through
+        /// their own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

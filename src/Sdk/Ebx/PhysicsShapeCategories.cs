@@ -42,8 +42,7 @@ namespace Sdk.Ebx
             }
 
             PhysicsShapeCategories p = (PhysicsShapeCategories)obj;
-            // The == operator here falls back to PhysicsCategorySet's own equality; if that type
-            // does not overload it, this compares references.
+            // Each category set is compared by value through its own Equals.
             return (object.Equals(this.CollidesWith, p.CollidesWith)) && (object.Equals(this.IsIn, p.IsIn));
         }
 

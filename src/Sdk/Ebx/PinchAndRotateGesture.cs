@@ -90,8 +90,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             PinchAndRotateGesture other = (PinchAndRotateGesture)obj;
-            // The class-typed members are compared by reference after the object casts, so two
-            // copies holding equal values but separate instances are not equal.
+            // The class-typed members are compared by value through their own Equals.
             return object.Equals(CurrentTransform, other.CurrentTransform) && object.Equals(StartTransform, other.StartTransform) && object.Equals(SourceEntity, other.SourceEntity) && object.Equals(Pivot, other.Pivot) && GestureState == other.GestureState && PlayerId == other.PlayerId;
         }
         public override int GetHashCode() {

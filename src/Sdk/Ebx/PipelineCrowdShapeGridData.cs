@@ -129,7 +129,7 @@ namespace Sdk.Ebx {
 
 
 		/// <summary>
-		/// Reference fields compare by identity: two grids with equal cell lists in separate list
+		/// The cell list compares by identity: two grids with equal cell lists in separate list
 		/// objects are unequal.
 		/// </summary>
 		public override bool Equals(object obj) {
@@ -137,8 +137,8 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			PipelineCrowdShapeGridData d = (PipelineCrowdShapeGridData)obj;
-			// GridCells and firstValidCellTopLeftPos are cast to object, so == is a reference
-			// check, not a comparison of their contents.
+			// GridCells is cast to object, so == is a reference check; firstValidCellTopLeftPos
+			// compares through its own Equals.
 			return (
 				((object)GridCells == (object)d.GridCells)
 				 && (object.Equals(firstValidCellTopLeftPos, d.firstValidCellTopLeftPos))
@@ -163,8 +163,7 @@ namespace Sdk.Ebx {
 				// The list is hashed through object, which matches the reference equality used in
 				// Equals.
 				hash = (hash * 16777619) ^ ((object)GridCells).GetHashCode();
-				// This hashes the Vec2 through its own GetHashCode while Equals compares
-				// references, so two grids can be unequal yet share a hash.
+				// This hashes the Vec2 through its own GetHashCode, matching Equals.
 				hash = (hash * 16777619) ^ firstValidCellTopLeftPos.GetHashCode();
 				hash = (hash * 16777619) ^ MinExtentsX.GetHashCode();
 				hash = (hash * 16777619) ^ ValidCellCount.GetHashCode();

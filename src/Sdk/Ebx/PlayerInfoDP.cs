@@ -273,9 +273,9 @@ namespace Sdk.Ebx
             set => _Gender = value;
         }
         /// <summary>
-        /// Compares every field; CString and int use ==, nested names use PlayerNameDT's operator,
-        /// and the list compares by reference, so two copies with equal abilities but different
-        /// list objects are unequal.
+        /// Compares every field; CString and int use ==, nested names their own Equals, and the
+        /// list compares by reference, so two copies with equal abilities but different list
+        /// objects are unequal.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -93,8 +93,8 @@ namespace Sdk.Ebx
 				return false;
 			}
 			PlayerStatInfo playerStatInfo = (PlayerStatInfo)obj;
-			// Cards and PlayerId are compared with ==, which is reference equality unless those
-			// types overload it; two equal-looking lists still differ.
+			// Cards is compared with ==, a reference check, so two equal-looking lists still
+			// differ; PlayerId compares through its own Equals.
 			if (Cards == playerStatInfo.Cards && object.Equals(PlayerId, playerStatInfo.PlayerId) && MatchRating == playerStatInfo.MatchRating)
 			{
 				return Fatigue == playerStatInfo.Fatigue;

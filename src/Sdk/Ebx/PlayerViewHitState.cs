@@ -108,8 +108,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			PlayerViewHitState other = (PlayerViewHitState)obj;
-			// Vec3 fields are compared by reference, so two states holding equal but separate
-			// vectors are never equal here.
+			// Vec3 fields are compared by value through their own Equals.
 			return object.Equals(this.Position, other.Position) 
 				&& object.Equals(this.GiverOrigin, other.GiverOrigin) 
 				&& this.Damage == other.Damage 

@@ -75,8 +75,7 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// ColorValue and Point are compared by reference through the object casts, so two points
-        /// with equal but separate value objects are unequal.
+        /// ColorValue and Point are compared by value through their own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

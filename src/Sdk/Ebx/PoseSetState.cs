@@ -64,8 +64,7 @@ namespace Sdk.Ebx
 			{
 				return false;
 			}
-			// Bind is compared with ==, which is a reference comparison unless PoseState overloads
-			// the operator, even though PoseState overrides Equals.
+			// Bind is compared by value through PoseState's own Equals.
 			return object.Equals(Bind, dataContainer.Bind) && Poses == dataContainer.Poses && RotationNormalization == dataContainer.RotationNormalization;
 		}
 

@@ -304,9 +304,8 @@ namespace Sdk.Ebx
       }
 
       RaytraceAoSettingsDDF val = (RaytraceAoSettingsDDF)obj;
-      // Temporal and Blur are compared by reference because of the object casts. Two records that
-      // hold separate but identical nested settings therefore compare unequal. The float fields
-      // use ==, so a NaN in any float field makes a record unequal even to itself.
+      // Temporal and Blur are compared through their own Equals. The float fields use ==, so a
+      // NaN in any float field makes a record unequal even to itself.
       return object.Equals(Temporal, val.Temporal) && object.Equals(Blur, val.Blur) && BlendLighten == val.BlendLighten && ResampleDepthWeightFactor == val.ResampleDepthWeightFactor && HardwareRayTerminationThreshold == val.HardwareRayTerminationThreshold && SortingMethod == val.SortingMethod && Quality == val.Quality && SamplingMethod == val.SamplingMethod && HybridMethod == val.HybridMethod && ImportanceBalance == val.ImportanceBalance && RayBias == val.RayBias && ResampleCount == val.ResampleCount && BlendMultiply == val.BlendMultiply && ResampleNormalWeightFactor == val.ResampleNormalWeightFactor && ObscuranceMethod == val.ObscuranceMethod && HardwareRayMaxAllocationRate == val.HardwareRayMaxAllocationRate && SSGeoThickness == val.SSGeoThickness && MaxDistance == val.MaxDistance && RayLength == val.RayLength && BlendContrast == val.BlendContrast && OverrideVEEnable == val.OverrideVEEnable && InlineTracingEnable == val.InlineTracingEnable && AlphaTestedGeometryEnable == val.AlphaTestedGeometryEnable && DebugEnable == val.DebugEnable && ScreenSpaceCombine == val.ScreenSpaceCombine && AsyncEnable == val.AsyncEnable;
     }
 
@@ -317,10 +316,8 @@ namespace Sdk.Ebx
     /// </summary>
     public override int GetHashCode()
     {
-      // Temporal and Blur contribute their own GetHashCode here, but Equals compares them by
-      // reference. Whether equal records get equal hashes therefore depends on those types'
-      // hashing. Because each step is multiplied before the XOR, swapping two fields' values
-      // changes the result.
+      // Temporal and Blur contribute their own GetHashCode here, matching Equals. Because each
+      // step is multiplied before the XOR, swapping two fields' values changes the result.
       return (((((((((((((((((((((((((unchecked(-2128831035 * 16777619) ^ Temporal.GetHashCode()) * 16777619 ^ Blur.GetHashCode()) * 16777619 ^ BlendLighten.GetHashCode()) * 16777619 ^ ResampleDepthWeightFactor.GetHashCode()) * 16777619 ^ HardwareRayTerminationThreshold.GetHashCode()) * 16777619 ^ SortingMethod.GetHashCode()) * 16777619 ^ Quality.GetHashCode()) * 16777619 ^ SamplingMethod.GetHashCode()) * 16777619 ^ HybridMethod.GetHashCode()) * 16777619 ^ ImportanceBalance.GetHashCode()) * 16777619 ^ RayBias.GetHashCode()) * 16777619 ^ ResampleCount.GetHashCode()) * 16777619 ^ BlendMultiply.GetHashCode()) * 16777619 ^ ResampleNormalWeightFactor.GetHashCode()) * 16777619 ^ ObscuranceMethod.GetHashCode()) * 16777619 ^ HardwareRayMaxAllocationRate.GetHashCode()) * 16777619 ^ SSGeoThickness.GetHashCode()) * 16777619 ^ MaxDistance.GetHashCode()) * 16777619 ^ RayLength.GetHashCode()) * 16777619 ^ BlendContrast.GetHashCode()) * 16777619 ^ OverrideVEEnable.GetHashCode()) * 16777619 ^ InlineTracingEnable.GetHashCode()) * 16777619 ^ AlphaTestedGeometryEnable.GetHashCode()) * 16777619 ^ DebugEnable.GetHashCode()) * 16777619 ^ ScreenSpaceCombine.GetHashCode()) * 16777619 ^ AsyncEnable.GetHashCode();
     }
   }

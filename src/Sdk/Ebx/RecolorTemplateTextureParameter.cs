@@ -128,8 +128,7 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// The Vec3 fields are compared with ReferenceEquals. Two separately built instances with
-		/// equal colours therefore compare unequal.
+		/// The Vec3 fields are compared by value through their own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -14,8 +14,8 @@ namespace Sdk.Ebx
 	public class RimeBaseLayoutData
 	{
 		/// <summary>
-		/// Members cast to object are compared by object identity, not by their own Equals. Floats,
-		/// the uint, the bool and the enum members are compared by value.
+		/// The handles are compared by object identity, other nested members through their own
+		/// Equals. Floats, the uint, the bool and the enum members are compared by value.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -54,8 +54,8 @@ namespace Sdk.Ebx {
         #region -- Methods --
 
         /// <summary>
-        /// Equality compares the layout data and frames by reference, not contents, so two states
-        /// holding equal but separate copies compare unequal; the scalars compare by value.
+        /// Equality compares the layout data through its own Equals and the frames by reference, so
+        /// states holding equal but separate frame lists are unequal; the scalars compare by value.
         /// </summary>
         public override bool Equals(object obj) {
             if (obj == null || obj is not RimeBlendedVectorShapeElementDataDynamicState)

@@ -479,9 +479,9 @@ namespace Sdk.Ebx {
 		}
 		
 		/// <summary>
-		/// Nested objects and lists are compared by reference, not by content, so two states loaded
-		/// separately with identical data compare unequal; only enums, numbers, flags and the
-		/// ScrollAnimationStyle pointer are compared by value.
+		/// BaseLayoutData, InputPadding and ItemSize use their own Equals; other nested objects and
+		/// lists compare by reference, so states loaded separately with identical data are unequal;
+		/// enums, numbers, flags and the ScrollAnimationStyle pointer compare by value.
 		/// </summary>
 		public override bool Equals(object obj) {
 			if (obj == null || !(obj is global::Sdk.Ebx.RimeFreeformListElementDataDynamicState)) {

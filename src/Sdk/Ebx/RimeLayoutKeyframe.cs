@@ -88,8 +88,7 @@ namespace Sdk.Ebx
 
 
         /// <summary>
-        /// Layout is compared by reference, so two keyframes holding equal but separate layout
-        /// objects are unequal.
+        /// Layout is compared by value through its own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -114,8 +113,7 @@ namespace Sdk.Ebx
         {
             int hash = unchecked((int)2166136261);
 
-            // Throws if Layout was set to null; hashing also uses Layout's own hash while Equals
-            // uses its reference.
+            // Throws if Layout was set to null; hashing uses Layout's own hash, matching Equals.
             hash = (hash * (int)16777619) ^ Layout.GetHashCode();
             hash = (hash * (int)16777619) ^ InterpolationMode.GetHashCode();
             // Float equality uses ==, so NaN times never compare equal even though their hash

@@ -74,8 +74,8 @@ namespace Sdk.Ebx
             }
         }
         /// <summary>
-        /// Conditions and LoadScreen compare with ==. Only LevelName is converted to string before
-        /// comparing.
+        /// Conditions compares through its own Equals, LoadScreen with ==. Only LevelName is
+        /// converted to string before comparing.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -93,9 +93,9 @@ namespace Sdk.Ebx {
         public RimeMaskingContainerElementDataDynamicState() { }
 
         /// <summary>
-        /// Lists and other class-typed fields are compared with ==, which for List&lt;T&gt; is a
-        /// reference check. Two states whose lists hold the same handles still differ unless they
-        /// share the list objects.
+        /// Lists are compared with ==, a reference check, and BaseLayoutData through its own
+        /// Equals. Two states whose lists hold the same handles still differ unless they share the
+        /// list objects.
         /// </summary>
         public override bool Equals(object obj) {
             if (obj == null || !(obj is RimeMaskingContainerElementDataDynamicState)) {

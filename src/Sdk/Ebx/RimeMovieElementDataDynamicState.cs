@@ -138,8 +138,8 @@ namespace Sdk.Ebx {
         public RimeMovieElementDataDynamicState() { }
 
         /// <summary>
-        /// BaseLayoutData, UvRect and the handles are compared with ==. For class types this is a
-        /// reference check unless they define their own operator.
+        /// BaseLayoutData compares through its own Equals; UvRect and the handles with ==, a
+        /// reference check for class types without their own operator.
         /// </summary>
         public override bool Equals(object obj) {
             if (obj == null || !(obj is RimeMovieElementDataDynamicState)) {

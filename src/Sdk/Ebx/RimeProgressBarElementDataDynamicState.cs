@@ -246,9 +246,9 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// Two states are equal only if they share the same BaseLayoutData, FillStyleLayers list
-        /// and DisplayStateHandle instances, and every value field matches. Two separately built
-        /// lists with identical entries make Equals return false.
+        /// BaseLayoutData compares through its own Equals; the FillStyleLayers list and
+        /// DisplayStateHandle must be the same instances, and every value field must match.
+        /// Separately built lists with identical entries make Equals return false.
         /// </summary>
         public override bool Equals(object obj) {
             if (obj == null || !(obj is RimeProgressBarElementDataDynamicState)) {

@@ -161,8 +161,8 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// Equality needs the same BaseLayoutData instance. The colour and offset fields are
-        /// compared through object casts, and the scalar fields by value.
+        /// BaseLayoutData, the colour and the offset fields are compared through their own Equals,
+        /// and the scalar fields by value.
         /// </summary>
         public override bool Equals(object obj) {
             if (obj == null || !(obj is RimeRectangleElementDataDynamicState)) {

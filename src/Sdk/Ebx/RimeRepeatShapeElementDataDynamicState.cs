@@ -368,17 +368,15 @@ namespace Sdk.Ebx {
 		protected float _RadialStepAngle;
 
 		/// <summary>
-		/// Equality mixes two rules: the nested layout, pivot, scale and translation are compared
-		/// by object reference, while Shape, enums, floats and uints are compared by value.
+		/// The nested layout, pivot, scale and translation are compared through their own Equals,
+		/// while Shape, enums, floats and uints are compared by value.
 		/// </summary>
 		public override bool Equals(object obj) {
 			if (obj == null || !(obj is RimeRepeatShapeElementDataDynamicState)) {
 				return false;
 			}
 			RimeRepeatShapeElementDataDynamicState d = (RimeRepeatShapeElementDataDynamicState)obj;
-			// The (object) casts force reference comparison, so two states with equal but separate
-			// Vec2 or Vec3 instances are unequal. Float fields use ==, so a NaN in any of them
-			// makes a state unequal even to itself.
+			// Float fields use ==, so a NaN in any of them makes a state unequal even to itself.
 			return object.Equals(BaseLayoutData, d.BaseLayoutData) && object.Equals(InstancePivot, d.InstancePivot) && Shape == d.Shape && object.Equals(StepScale, d.StepScale) && object.Equals(StepTranslation, d.StepTranslation) && ResizeMode == d.ResizeMode && StepRotation == d.StepRotation && ExtraGeometry == d.ExtraGeometry && GridFillMode == d.GridFillMode && GlowSize == d.GlowSize && StartRotation == d.StartRotation && ShapeHeight == d.ShapeHeight && FieldFlagChanged0 == d.FieldFlagChanged0 && DistributionType == d.DistributionType && VerticalSpacing == d.VerticalSpacing && HorizontalSpacing == d.HorizontalSpacing && VerticalAlignment == d.VerticalAlignment && Columns == d.Columns && HorizontalAlignment == d.HorizontalAlignment && RadialStartAngle == d.RadialStartAngle && Radius == d.Radius && Rows == d.Rows && Flags == d.Flags && Instances == d.Instances && ShapeWidth == d.ShapeWidth && ShapeResizeMode == d.ShapeResizeMode && RadialStepAngle == d.RadialStepAngle;
 		}
 
@@ -388,9 +386,8 @@ namespace Sdk.Ebx {
 		/// throwing.
 		/// </summary>
 		public override int GetHashCode() {
-			// Reordering terms changes every hash, and the hashes of the nested objects come from
-			// their own GetHashCode, which may not agree with the reference equality used in
-			// Equals.
+			// Reordering terms changes every hash. The nested objects hash through their own
+			// GetHashCode, matching Equals.
 			return ((((((((((((((((((((((((((unchecked(-2128831035 * 16777619) ^ BaseLayoutData.GetHashCode()) * 16777619 ^ InstancePivot.GetHashCode()) * 16777619 ^ Shape.GetHashCode()) * 16777619 ^ StepScale.GetHashCode()) * 16777619 ^ StepTranslation.GetHashCode()) * 16777619 ^ ResizeMode.GetHashCode()) * 16777619 ^ StepRotation.GetHashCode()) * 16777619 ^ ExtraGeometry.GetHashCode()) * 16777619 ^ GridFillMode.GetHashCode()) * 16777619 ^ GlowSize.GetHashCode()) * 16777619 ^ StartRotation.GetHashCode()) * 16777619 ^ ShapeHeight.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ DistributionType.GetHashCode()) * 16777619 ^ VerticalSpacing.GetHashCode()) * 16777619 ^ HorizontalSpacing.GetHashCode()) * 16777619 ^ VerticalAlignment.GetHashCode()) * 16777619 ^ Columns.GetHashCode()) * 16777619 ^ HorizontalAlignment.GetHashCode()) * 16777619 ^ RadialStartAngle.GetHashCode()) * 16777619 ^ Radius.GetHashCode()) * 16777619 ^ Rows.GetHashCode()) * 16777619 ^ Flags.GetHashCode()) * 16777619 ^ Instances.GetHashCode()) * 16777619 ^ ShapeWidth.GetHashCode()) * 16777619 ^ ShapeResizeMode.GetHashCode()) * 16777619 ^ RadialStepAngle.GetHashCode();
 		}
 	}

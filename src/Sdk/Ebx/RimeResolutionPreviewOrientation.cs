@@ -60,8 +60,7 @@ namespace Sdk.Ebx {
 		protected int _DisplayHeight;
 
 		/// <summary>
-		/// Insets are compared by reference, the rest by value, so copies holding equal insets are
-		/// still unequal.
+		/// Insets are compared through their own Equals, the rest by value.
 		/// </summary>
 		public override bool Equals(object obj) {
 			if (obj == null || !(obj is RimeResolutionPreviewOrientation)) {

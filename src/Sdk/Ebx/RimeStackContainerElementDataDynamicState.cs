@@ -105,8 +105,8 @@ namespace Sdk.Ebx
         protected bool _PreserveFitContent;
 
         /// <summary>
-        /// Equality covers every serialised field. Children and BaseLayoutData are compared with
-        /// ==, so two lists holding equal handles still differ unless they are the same instance.
+        /// Equality covers every serialised field. BaseLayoutData uses its own Equals, Children ==,
+        /// so lists holding equal handles still differ unless they are the same instance.
         /// </summary>
         public override bool Equals(object obj)
         {

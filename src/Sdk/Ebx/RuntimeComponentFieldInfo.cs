@@ -58,9 +58,9 @@ namespace Sdk.Ebx {
 
         #region Methods
         /// <summary>
-        /// Object-typed members are compared with a cast to object, which is reference equality:
-        /// two instances holding equal but distinct component, field or child objects are not
-        /// equal.
+        /// ComponentType and ChildRef compare through their own Equals. Field is cast to object,
+        /// which is reference equality: two instances holding equal but distinct field objects are
+        /// not equal.
         /// </summary>
         public override bool Equals(object obj) {
             if(obj == null || !(obj is RuntimeComponentFieldInfo)) {
@@ -68,15 +68,14 @@ namespace Sdk.Ebx {
             }
 
             var c = (RuntimeComponentFieldInfo)obj;
-            // HandleIndex is the only member compared by value.
             return object.Equals(ComponentType, c.ComponentType) && (object)Field == (object)c.Field && object.Equals(ChildRef, c.ChildRef) && HandleIndex == c.HandleIndex;
         }
 
         public override int GetHashCode() {
             // FNV-style mix: start from the offset basis 2166136261 times the prime 16777619, then
             // for each member XOR in its hash and multiply again. Hashes come from the members'
-            // own GetHashCode, which can disagree with the reference comparison in Equals if those
-            // override it.
+            // own GetHashCode, which for Field can disagree with the reference comparison in Equals
+            // if its type overrides it.
             return (((unchecked((int)2166136261 * 16777619) ^ ComponentType.GetHashCode()) * 16777619 ^ Field.GetHashCode()) * 16777619 ^ ChildRef.GetHashCode()) * 16777619 ^ HandleIndex.GetHashCode();
         }
         #endregion

@@ -83,8 +83,7 @@ namespace Sdk.Ebx
 			}
 
 			RuntimeViewAuditionServiceStatus d = (RuntimeViewAuditionServiceStatus)obj;
-			// The nested records are compared with ==, which is reference equality for these
-			// classes, not their own Equals.
+			// The nested records are compared by value through their own Equals.
 			return
 				object.Equals(this._AuditionStatus, d._AuditionStatus) &&
 				object.Equals(this._ReplayStatus, d._ReplayStatus) &&
@@ -94,8 +93,7 @@ namespace Sdk.Ebx
 
 		public override int GetHashCode()
 		{
-			// Hashes the nested records by their own GetHashCode, which can differ from Equals:
-			// two statuses can share a hash yet compare unequal.
+			// Hashes the nested records by their own GetHashCode, matching Equals.
 			int hash = unchecked(((int)2166136261 * 16777619) ^ this._AuditionStatus.GetHashCode());
 			hash = hash * 16777619 ^ this._ReplayStatus.GetHashCode();
 			hash = hash * 16777619 ^ this._UpdateCount.GetHashCode();

@@ -79,8 +79,7 @@ namespace Sdk.Ebx
                 return false;
             }
             SamplerPlugins samplerPlugins = (SamplerPlugins)(obj);
-            // The object casts force reference comparison, so two plugin sets match only when they
-            // share the same ref instances.
+            // Each plugin ref is compared by value through its own Equals.
             return object.Equals(Gain, samplerPlugins.Gain) && object.Equals(SndPlayer, samplerPlugins.SndPlayer) && object.Equals(Resample, samplerPlugins.Resample) && object.Equals(Pause, samplerPlugins.Pause);
         }
 

@@ -93,9 +93,8 @@ namespace Sdk.Ebx
                 return false;
             }
             ScalerTestSoundTraitInputClientOutput d = ((ScalerTestSoundTraitInputClientOutput)(obj));
-            // VectorValue is compared through object references, so two records whose vectors have
-            // the same components but are different instances are not equal. The double and float
-            // use ==, so a NaN value makes a record unequal even to itself.
+            // VectorValue is compared through its own Equals. The double and float use ==, so a
+            // NaN value makes a record unequal even to itself.
             return (((((object.Equals(this.VectorValue, d.VectorValue)) && (this.DoubleValue == d.DoubleValue)) 
                         && this.IntValue.Equals(d.IntValue)) 
                         && this.UintValue.Equals(d.UintValue)) 
@@ -107,8 +106,7 @@ namespace Sdk.Ebx
             int hash = -2128831035;
             unchecked
             {
-                // Hashing calls Vec3.GetHashCode while Equals compares references, so equal
-                // records always share the same vector instance and hash alike.
+                // Hashing calls Vec3.GetHashCode, which agrees with the Vec3 Equals used above.
                 hash = ((hash * 16777619) ^ this.VectorValue.GetHashCode());
                 hash = ((hash * 16777619) ^ this.DoubleValue.GetHashCode());
                 hash = ((hash * 16777619) ^ this.IntValue.GetHashCode());

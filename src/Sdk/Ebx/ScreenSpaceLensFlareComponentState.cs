@@ -151,9 +151,8 @@ public class ScreenSpaceLensFlareComponentState
             return false;
         }
         ScreenSpaceLensFlareComponentState other = (ScreenSpaceLensFlareComponentState)obj;
-        // Element slots are compared by reference through the object casts, not by their contents.
-        // Two states holding separate but identical element objects are therefore unequal. Two
-        // states holding null in the same slot are equal.
+        // Element slots are compared through their own Equals. Two states holding null in the
+        // same slot are equal.
         return object.Equals(Element5, other.Element5) &&
             object.Equals(Element3, other.Element3) &&
             object.Equals(Element1, other.Element1) &&
@@ -173,7 +172,7 @@ public class ScreenSpaceLensFlareComponentState
     {
         // Overflow wraps because the whole expression is unchecked. A null element slot throws
         // NullReferenceException here, even though Equals tolerates null. Elements are hashed
-        // through their own GetHashCode, while Equals compares them by reference.
+        // through their own GetHashCode, matching Equals.
         return ((((((((unchecked((int)2166136261 * (int)16777619)) ^
                 Element5.GetHashCode()) * (int)16777619 ^ Element3.GetHashCode()) *
                 (int)16777619 ^ Element1.GetHashCode()) *
@@ -185,8 +184,7 @@ public class ScreenSpaceLensFlareComponentState
     }
 
     /// <summary>
-    /// Initialisers give each slot a distinct instance. Two freshly built states are therefore
-    /// unequal under Equals, because their elements are different objects.
+    /// Initialisers give each slot a distinct instance, so a fresh state has no null slot.
     /// </summary>
     protected ScreenSpaceLensFlareElement _Element5 = new ScreenSpaceLensFlareElement();
     protected ScreenSpaceLensFlareElement _Element3 = new ScreenSpaceLensFlareElement();

@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
 		[FieldIndexAttribute(4)]
 		public bool EnableDebugRendering { get { return _EnableDebugRendering; } set { _EnableDebugRendering = value; } }
 		/// <summary>
-		/// EntityHandle is compared through an object cast, and the name through its string
+		/// EntityHandle is compared through its own Equals, and the name through its string
 		/// conversion. The three scalar fields are compared by value.
 		/// </summary>
 		public override bool Equals(object obj) {

@@ -315,9 +315,8 @@ namespace Sdk.Ebx
 			}
 		}
 		/// <summary>
-		/// BaseLayoutData is compared by reference, so two states whose layouts hold the same
-		/// values but are separate objects are not equal. The floats use ==, so NaN never equals
-		/// NaN.
+		/// BaseLayoutData is compared by value through its own Equals. The floats use ==, so NaN
+		/// never equals NaN.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -401,7 +401,7 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is AppearanceExpressionParamInfo))
 				return false;
 			var d = (AppearanceExpressionParamInfo)obj;
-			// Value is compared by reference, ParamKey by value through its own Equals.
+			// Value and ParamKey are compared by value through their own Equals.
 			return object.Equals(Value, d.Value)
 				&& object.Equals(ParamKey, d.ParamKey);
 		}

@@ -111,9 +111,8 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			PitchWearManagerDynamicState d = (PitchWearManagerDynamicState)obj;
-			// The three Vec2 probabilities are compared by reference while the PointerRef fields
-			// use their own ==. Two states with equal probabilities in distinct Vec2 objects are
-			// unequal, yet GetHashCode still calls into the Vec2 values.
+			// The three Vec2 probabilities are compared through their own Equals, while the
+			// PointerRef fields use their own ==.
 			return DetailNormalMap == d.DetailNormalMap && WearMap == d.WearMap && FootprintMap == d.FootprintMap && MowPattern == d.MowPattern && object.Equals(WearMowProbabilityGoalie, d.WearMowProbabilityGoalie) && object.Equals(WearMowProbabilitySlide, d.WearMowProbabilitySlide) && object.Equals(WearMowProbabilityPlayer, d.WearMowProbabilityPlayer) && ResetWearMapCount == d.ResetWearMapCount && WearDivotStrength == d.WearDivotStrength && MowSlideStrength == d.MowSlideStrength && MowStepStrength == d.MowStepStrength && FieldFlagChanged0 == d.FieldFlagChanged0 && DynamicWearEnabled == d.DynamicWearEnabled && IsSnowyConditions == d.IsSnowyConditions;
 		}
 
@@ -326,8 +325,8 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			PitchWearManagerStaticState d = (PitchWearManagerStaticState)obj;
-			// The handle and the parameter key are compared by reference. Only ObjectLayers and
-			// the flag byte compare by value.
+			// The handle is compared by reference, the parameter key through its own Equals, and
+			// ObjectLayers and the flag byte by value.
 			return ObjectLayers == d.ObjectLayers && FieldFlagChanged0 == d.FieldFlagChanged0 && (object)SharedDynamicMapTextureHandle == (object)d.SharedDynamicMapTextureHandle && object.Equals(FootprintOrWearMowMapParameter, d.FootprintOrWearMowMapParameter);
 		}
 

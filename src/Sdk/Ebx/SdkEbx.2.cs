@@ -555,8 +555,8 @@ namespace Sdk.Ebx {
       }
       
       TerrainDecalShaderParameterRuntimeData d = ((TerrainDecalShaderParameterRuntimeData)(obj));
-      // Value and Key are compared with ==. The result follows those types' operators and may be
-      // reference identity.
+      // Value is compared with ==, which follows its type's operator and may be reference
+      // identity; Key through its own Equals.
       return ((Value == d.Value) 
                   && (object.Equals(Key, d.Key)));
     }

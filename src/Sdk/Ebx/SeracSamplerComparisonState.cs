@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// Uses the == operator of SamplerParams, so equality depends on how that type defines it.
+		/// Compares SamplerParams by value through its own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -77,8 +77,8 @@ namespace Sdk.Ebx
             {
                 return false;
             }
-            // List and nested record are compared by reference, so two setups with equal but
-            // separate rule lists are unequal.
+            // The list is compared by reference and the nested record through its own Equals, so
+            // two setups with equal but separate rule lists are unequal.
             return ReferenceEquals(SetplayRules, other.SetplayRules)
                 && object.Equals(DefaultHalfStartSetplayRules, other.DefaultHalfStartSetplayRules)
                 && ChoreoEnabledSetplayHandlersData == other.ChoreoEnabledSetplayHandlersData

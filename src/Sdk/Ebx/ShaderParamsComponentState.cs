@@ -107,7 +107,7 @@ namespace Sdk.Ebx {
         }
         /// <summary>
         /// ParameterKey sits at offset 64 yet has FieldIndex 0. It is created on construction and
-        /// compared by reference in Equals.
+        /// compared through its own Equals.
         /// </summary>
         protected ParamDbKeyData _ParameterKey = new ParamDbKeyData();
         [HashAttribute(1684187369), EbxFieldMetaAttribute(16418, 64u, null, false, (ushort)(0)), FieldIndexAttribute(0)]
@@ -120,7 +120,7 @@ namespace Sdk.Ebx {
             }
         }
         /// <summary>
-        /// Mixes reference checks (Vec4Value, ParameterKey), CString ==, PointerRef.Equals and
+        /// Mixes own-Equals checks (Vec4Value, ParameterKey), CString ==, PointerRef.Equals and
         /// plain value comparisons. Hash and equality must cover the same ten fields.
         /// </summary>
         public override bool Equals(object obj) {

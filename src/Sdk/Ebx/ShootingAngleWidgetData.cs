@@ -30,8 +30,7 @@ namespace Sdk.Ebx
         public float ShotDistance { get { return _ShotDistance; } set { _ShotDistance = value; } }
 
         /// <summary>
-        /// Compares the nested CommonWidgetData with ==, which checks references unless that type
-        /// overloads the operator, so two equal-looking copies may compare as different.
+        /// Compares the nested CommonWidgetData by value through its own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

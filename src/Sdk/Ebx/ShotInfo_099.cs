@@ -65,8 +65,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             ShotInfo_099 d = (ShotInfo_099)obj;
-            // Position is compared by reference after casting to object, so two distinct Vec2
-            // instances with equal values make this return false.
+            // Position is compared by value through its own Equals.
             return (object.Equals(Position, d.Position) && DistM == d.DistM && ShotType == d.ShotType && DistFt == d.DistFt);
         }
         /// <summary>

@@ -20,8 +20,7 @@ namespace Sdk.Ebx
         public float ShotSpeed { get { return _ShotSpeed; } set { _ShotSpeed = value; } }
 
         /// <summary>
-        /// Exact float and nested == comparison, with the same reference caveat as the other widget
-        /// data types.
+        /// Exact float comparison, and the nested CommonWidgetData through its own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

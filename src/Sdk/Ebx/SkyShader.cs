@@ -183,11 +183,8 @@ namespace Sdk.Ebx {
                 return false;
             }
 
-            // Class-typed members are compared with ReferenceEquals, so two SkyShader objects are
-            // equal only when they share the very same member instances. Two separately
-            // constructed objects with matching contents compare unequal. Assigning a new instance
-            // to any of these properties makes a previously equal object unequal. The enum and the
-            // two bools compare by value.
+            // Class-typed members are compared through their own Equals. The enum and the two
+            // bools compare by value.
             return object.Equals(VolumetricAvailability, other.VolumetricAvailability)
                 && object.Equals(BlendingAvailability, other.BlendingAvailability)
                 && object.Equals(HeightFogAvailability, other.HeightFogAvailability)
@@ -202,8 +199,8 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// Combines member hashes with the FNV-1a offset basis and prime. If Equals holds, every
-        /// class-typed member is the same instance, so equal objects always give equal hashes.
+        /// Combines member hashes with the FNV-1a offset basis and prime. Class-typed members hash
+        /// through their own GetHashCode, matching their own Equals.
         /// </summary>
         public override int GetHashCode() {
             // Multiplication overflows int on almost every step. The unchecked block lets it wrap

@@ -324,9 +324,9 @@ namespace Sdk.Ebx {
             }
         }
         /// <summary>
-        /// Equals compares LocalOffset and TransformSpace with (object) casts, which are reference
-        /// comparisons, so two copies holding equal values still compare unequal. The float fields
-        /// use ==, so a NaN value makes an object unequal to itself.
+        /// Equals compares LocalOffset through its own Equals and TransformSpace with an (object)
+        /// cast, which is a reference comparison. The float fields use ==, so a NaN value makes an
+        /// object unequal to itself.
         /// </summary>
         public override bool Equals(object obj) {
             if (obj == null || !(obj is SphereIBLStaticState)) {

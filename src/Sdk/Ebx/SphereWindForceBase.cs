@@ -136,8 +136,8 @@ namespace Sdk.Ebx {
             }
         }
         /// <summary>
-        /// Position is compared by reference through object casts, while the scalar fields are
-        /// compared by value. A NaN float makes an instance unequal to itself.
+        /// Position is compared through its own Equals, while the scalar fields are compared by
+        /// value. A NaN float makes an instance unequal to itself.
         /// </summary>
         public override bool Equals(object obj) {
             if (obj == null || !(obj is SphereWindForceBase)) {

@@ -35,8 +35,8 @@ namespace Sdk.Ebx
         public CString Name { get => _Name; set => _Name = value; }
 
         /// <summary>
-        /// The curve is compared by reference, while Name is compared as string text through its
-        /// string conversion.
+        /// The curve is compared through its own Equals, while Name is compared as string text
+        /// through its string conversion.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -45,8 +45,7 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// CurrentSettings is compared with ==, so equality follows whatever SportsTSSettings
-		/// defines for that operator.
+		/// CurrentSettings is compared by value through SportsTSSettings' own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

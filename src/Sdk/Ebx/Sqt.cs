@@ -27,8 +27,7 @@ namespace Sdk.Ebx
 		public Vec3 translation { set { _translation = value; } get { return _translation; } }
 
 		/// <summary>
-		/// The parts are compared as object references, so two records are equal only when they
-		/// hold the same scale, quaternion and translation instances.
+		/// The parts are compared by value through their own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -39,8 +39,7 @@ namespace Sdk.Ebx
 
 			var member = (SqtData)obj;
 
-			// Equality is by object reference, so only records sharing all three part instances
-			// compare equal.
+			// Each part is compared by value through its own Equals.
 			return object.Equals(this.Translation, member.Translation) && object.Equals(this.Scale, member.Scale) && object.Equals(this.QuatValue, member.QuatValue);
 		}
 

@@ -54,8 +54,8 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			StaminaWidgetData b = (StaminaWidgetData)obj;
-			// All three members are compared by reference. Copies holding equal contents still
-			// compare unequal unless they share the same instances.
+			// The list is compared by reference, so copies holding equal lists still compare
+			// unequal; the other two members compare through their own Equals.
 			return object.Equals(StaminaInfoPanelData, b.StaminaInfoPanelData) && (object)StaminaPlayerInfoData == (object)b.StaminaPlayerInfoData && object.Equals(CommonWidgetData, b.CommonWidgetData);
 		}
 

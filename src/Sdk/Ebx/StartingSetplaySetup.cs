@@ -73,7 +73,7 @@ namespace Sdk.Ebx
             {
                 return false;
             }
-            // A separately built ActorId with the same contents makes the setups unequal.
+            // The nested ActorId is compared by value through its own Equals.
             return object.Equals(SetplayTakerId, other.SetplayTakerId)
                 && StartingSetplayOverride == other.StartingSetplayOverride
                 && FieldFlagChanged0 == other.FieldFlagChanged0
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
             unchecked
             {
                 int hash = (int)2166136261;
-                // Reference-based hash of the nested id, matching Equals.
+                // The nested id's own hash, matching Equals.
                 hash = (hash * 16777619) ^ SetplayTakerId.GetHashCode();
                 hash = (hash * 16777619) ^ StartingSetplayOverride.GetHashCode();
                 hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();

@@ -778,9 +778,9 @@ namespace Sdk.Ebx
 			}
 
 			StrandHairDynamicState d = (StrandHairDynamicState)obj;
-			// The (object) casts turn these into reference comparisons. Two records whose lists
-			// hold the same items but are separate List instances compare unequal. Only sharing
-			// the same instance counts as equal.
+			// The first four members compare through their own Equals; the (object) casts make the
+			// lists and handles reference comparisons, so separate List instances with the same
+			// items compare unequal.
 			return object.Equals(BindAssetOverriddenParams, d.BindAssetOverriddenParams)
 				&& object.Equals(TriColor, d.TriColor)
 				&& object.Equals(SecColor, d.SecColor)

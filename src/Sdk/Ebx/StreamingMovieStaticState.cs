@@ -312,9 +312,9 @@ namespace Sdk.Ebx {
             if (other == null) {
                 return false;
             }
-            // The casts to object compare references, so FullScreenDefaultColor, AudioPrivateData
-            // and ParameterBlock match only when both sides share the same instance, not equal
-            // contents.
+            // FullScreenDefaultColor compares through its own Equals. The casts to object compare
+            // references, so AudioPrivateData and ParameterBlock match only when both sides share
+            // the same instance.
             return object.Equals(FullScreenDefaultColor, other.FullScreenDefaultColor)
                 && (string)Url == (string)other.Url
                 && SegmentSize == other.SegmentSize

@@ -53,8 +53,8 @@ namespace Sdk.Ebx
 				return false;
 			}
 			StringAbilityMapItem stringAbilityMapItem = (StringAbilityMapItem)obj;
-			// EntityAbilityData is compared by reference, so two items holding equal but separate
-			// ability objects are unequal; Name is compared as text after conversion to string.
+			// EntityAbilityData is compared through its own Equals; Name is compared as text after
+			// conversion to string.
 			if (!object.Equals(EntityAbilityData, stringAbilityMapItem.EntityAbilityData) || (string)Name != (string)stringAbilityMapItem.Name)
 			{
 				return false;

@@ -1391,8 +1391,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			SunFlareComponentState d = (SunFlareComponentState)obj;
-			// The Vec4 and Vec2 properties are cast to object before ==, so these comparisons use
-			// object identity rather than any equality defined on Vec4 or Vec2.
+			// The Vec4 and Vec2 properties are compared by value through their own Equals.
 			return object.Equals(Element3SizeScreenPosCurve, d.Element3SizeScreenPosCurve) &&
 				object.Equals(Element3SizeOccluderCurve, d.Element3SizeOccluderCurve) &&
 				object.Equals(Element2AlphaOccluderCurve, d.Element2AlphaOccluderCurve) &&

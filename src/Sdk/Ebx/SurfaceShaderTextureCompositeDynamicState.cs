@@ -103,8 +103,8 @@ public class SurfaceShaderTextureCompositeDynamicState
 	}
 
 	/// <summary>
-	/// The nested objects are compared with ==, which uses the nested type's operator if it defines
-	/// one.
+	/// ShaderInstanceData uses its own Equals; other nested objects use ==, with their type's
+	/// operator if defined.
 	/// </summary>
 	public override bool Equals(object obj)
 	{

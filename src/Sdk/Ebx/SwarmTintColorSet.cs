@@ -61,7 +61,7 @@ public class SwarmTintColorSet
 		}
 		
 		SwarmTintColorSet d = (SwarmTintColorSet)obj;
-		// Each colour compares through object ==, so keep this form when changing the Vec3 type.
+		// Each colour compares by value through its own Equals.
 		return object.Equals(TintColor3, d.TintColor3) && object.Equals(TintColor1, d.TintColor1) && object.Equals(TintColor2, d.TintColor2);
 	}
 	

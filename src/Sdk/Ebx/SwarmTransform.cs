@@ -30,8 +30,8 @@ namespace Sdk.Ebx {
                 return false;
             }
             SwarmTransform d = (SwarmTransform)obj;
-            // Float3 comparison uses the == operator of that type; float fields compare exactly,
-            // and NaN values never match.
+            // Float3 comparison uses that type's own Equals; float fields compare exactly, and NaN
+            // values never match.
             return object.Equals(translate, d.translate) && scale == d.scale && rotation == d.rotation;
         }
     

@@ -39,8 +39,8 @@ namespace Sdk.Ebx {
                 return false;
             }
             SwipeGesture d = (SwipeGesture)obj;
-            // Entity handle and direction compare through their own == operators, which may be by
-            // reference if those types define none.
+            // The entity handle compares through its own Equals; the direction through its ==
+            // operator, which may be by reference if its type defines none.
             return object.Equals(SourceEntity, d.SourceEntity) && SwipeDirection == d.SwipeDirection && PlayerId == d.PlayerId && GestureState == d.GestureState;
         }
     

@@ -204,9 +204,8 @@ namespace Sdk.Ebx {
             }
             SportsTSSettings o = ((SportsTSSettings)(obj))
             ;
-            // RigamateValronoGroup is compared with `!=`, not Equals. Unless that type's operator is
-            // overloaded, two separate blocks with equal thresholds count as different, while a
-            // shared instance counts as the same.
+            // RigamateValronoGroup is compared by value through its own Equals, so two separate
+            // blocks with equal thresholds count as the same.
             return (((this.ValronoGroupOverride != o.ValronoGroupOverride) 
                         || ((!object.Equals(this.RigamateValronoGroup, o.RigamateValronoGroup)) 
                         || (this.UseCustomValronoDetermination != o.UseCustomValronoDetermination))) == false);

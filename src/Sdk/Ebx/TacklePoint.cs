@@ -130,8 +130,8 @@ namespace Sdk.Ebx
 			}
 
 			var t = (TacklePoint)obj;
-			// The IKCage and the two Vec3 members are compared by object reference. The two floats
-			// are compared with ==, so a NaN angle never equals itself.
+			// The IKCage and the two Vec3 members are compared through their own Equals. The two
+			// floats are compared with ==, so a NaN angle never equals itself.
 			return object.Equals(this.IKCage, t.IKCage)
 				&& object.Equals(this.TouchPlaneNormal, t.TouchPlaneNormal)
 				&& object.Equals(this.FootVelocity, t.FootVelocity)

@@ -333,8 +333,7 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// Name and kit records compare through their own Equals; the colours are cast to object,
-		/// so == tests reference identity and equal but separate ColourDT instances compare unequal.
+		/// Name, kit and colour records compare through their own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -342,8 +341,7 @@ namespace Sdk.Ebx
 				return false;
 			var d = (TeamInfoDP)obj;
 			
-			// All but the colour fields compare by value; a copy with fresh colour records never
-			// equals the original.
+			// All fields compare by value; the records through their own Equals.
 			return object.Equals(this.TeamName, d.TeamName)
 				&& object.Equals(this.LeagueName, d.LeagueName)
 				&& (string)this.ClubRank == (string)d.ClubRank
@@ -368,8 +366,7 @@ namespace Sdk.Ebx
 				&& this.Penalties == d.Penalties;
 		}
 		/// <summary>
-		/// The hash uses each sub-record's own GetHashCode, which compares contents, so equal
-		/// hashes do not imply Equals here.
+		/// The hash uses each sub-record's own GetHashCode, matching Equals.
 		/// </summary>
 		public override int GetHashCode()
 		{

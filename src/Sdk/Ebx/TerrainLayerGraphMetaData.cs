@@ -80,8 +80,8 @@ namespace Sdk.Ebx {
             }
         }
         /// <summary>
-        /// A null argument or one of another type yields false. The Uint4 fields are compared with
-        /// their == operator, so whether the masks match by value depends on that operator.
+        /// A null argument or one of another type yields false. The Uint4 fields are compared by
+        /// value through their own Equals.
         /// </summary>
         public override bool Equals(object obj) {
             if (obj == null || !(obj is TerrainLayerGraphMetaData)) {

@@ -66,8 +66,8 @@ namespace Sdk.Ebx
 				return false;
 			}
 			TextureCompositorDecalState textureCompositorDecalState = (TextureCompositorDecalState)obj;
-			// Data, Decals and Parameters are compared by reference after the object cast, so two
-			// separately built states with equal content are not equal.
+			// Data compares through its own Equals; Decals and Parameters by reference after the
+			// object cast, so two separately built states with equal lists are not equal.
 			if (object.Equals(Data, textureCompositorDecalState.Data) && (object)Decals == textureCompositorDecalState.Decals && (object)Parameters == textureCompositorDecalState.Parameters)
 			{
 				return true;

@@ -68,8 +68,8 @@ namespace Sdk.Ebx
 				return false;
 			}
 			TextureCompositorParameterEntry textureCompositorParameterEntry = (TextureCompositorParameterEntry)obj;
-			// ParameterKey is compared by reference after the object cast; InputType and
-			// InputHash are compared by value.
+			// ParameterKey is compared through its own Equals; InputType and InputHash are
+			// compared by value.
 			if (InputType == textureCompositorParameterEntry.InputType && object.Equals(ParameterKey, textureCompositorParameterEntry.ParameterKey) && InputHash == textureCompositorParameterEntry.InputHash)
 			{
 				return true;

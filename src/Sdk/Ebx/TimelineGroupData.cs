@@ -40,8 +40,7 @@ namespace Sdk.Ebx
                 return false;
             }
             var val = (TimelineGroupData)obj;
-            // GroupColour equality is by reference, so two equal-valued but separate Vec3
-            // instances make the objects unequal.
+            // GroupColour is compared by value through its own Equals.
             return object.Equals(GroupColour, val.GroupColour) && (string)GroupName == (string)val.GroupName && TrackType == val.TrackType && InUse == val.InUse;
         }
         public override int GetHashCode()

@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         public bool InUse { get => _InUse; set => _InUse = value; }
         protected bool _InUse = default;
         /// <summary>
-        /// Colour is compared by reference while name, type and flag are compared by value.
+        /// Colour is compared through its own Equals, and name, type and flag by value.
         /// </summary>
         public override bool Equals(object obj)
         {

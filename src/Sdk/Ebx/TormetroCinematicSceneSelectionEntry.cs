@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// The type test also rejects null. The sequence is compared by reference, not by content.
+        /// The type test also rejects null. The sequence is compared through its own Equals.
         /// </summary>
         public override bool Equals(object obj) {
             if (obj == null || !(obj is TormetroCinematicSceneSelectionEntry)) {

@@ -80,9 +80,8 @@ namespace Sdk.Ebx
 				return false;
 			}
 			UIElementGradient uIElementGradient = (UIElementGradient)obj;
-			// Each colour is cast to object before ==, so this is reference equality: two
-			// gradients with equal but separate UIElementColor instances compare unequal, while
-			// GetHashCode uses the colours' own hashes.
+			// Each colour is compared by value through its own Equals, matching GetHashCode's use
+			// of the colours' own hashes.
 			return object.Equals(BottomRightColor, uIElementGradient.BottomRightColor) && object.Equals(TopLeftColor, uIElementGradient.TopLeftColor) && object.Equals(TopRightColor, uIElementGradient.TopRightColor) && object.Equals(BottomLeftColor, uIElementGradient.BottomLeftColor);
 		}
 

@@ -260,8 +260,8 @@ namespace Sdk.Ebx
 
             UIMeasureTextCommandStaticState val = (UIMeasureTextCommandStaticState)obj;
 
-            // Config and MeasureHandle are compared by reference, so two states holding distinct
-            // but identical nested objects are unequal. GetHashCode below hashes those same
+            // Config compares through its own Equals, MeasureHandle by reference, so states holding
+            // distinct but identical handles are unequal. GetHashCode below hashes those same
             // members through their own GetHashCode, and the two must agree for equal objects.
             return (
                  object.Equals(this.Config, val.Config) && 
@@ -416,9 +416,8 @@ namespace Sdk.Ebx
 
             UIMouseInputCommandDynamicState val = (UIMouseInputCommandDynamicState)obj;
 
-            // Transform, plane and rectangle are matched by reference, so equality holds only when
-            // both states share those instances, while Tag, mask and flag byte are matched by
-            // value.
+            // Transform, plane and rectangle are matched through their own Equals, and Tag, mask
+            // and flag byte by value.
             return (
                  object.Equals(this.ScreenLocalTransform, val.ScreenLocalTransform) && 
                  object.Equals(this.Plane, val.Plane) && 
@@ -530,8 +529,7 @@ namespace Sdk.Ebx
 
             UIMovieCommandDynamicState val = (UIMovieCommandDynamicState)obj;
 
-            // Rect is matched by reference, so a copied Vec4 with the same components is not
-            // equal.
+            // Rect is matched by value through its own Equals.
             return (
                  object.Equals(this.Rect, val.Rect) && 
                 (this.FieldFlagChanged0 == val.FieldFlagChanged0));

@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         public int RarityType { get { return _RarityType; } set { _RarityType = value; } }
 
         /// <summary>
-        /// Equality requires the same nested CommonWidgetData under == and the same RarityType.
+        /// Equality requires CommonWidgetData equal under its own Equals and the same RarityType.
         /// </summary>
         public override bool Equals(object obj)
         {

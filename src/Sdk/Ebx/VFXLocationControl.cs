@@ -80,8 +80,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			VFXLocationControl other = (VFXLocationControl)obj;
-			// The transform is compared by reference, so equal values in separate objects make the
-			// controls unequal.
+			// The transform is compared by value through its own Equals.
 			return object.Equals(this.Offset, other.Offset) 
 				&& this.Attachment == other.Attachment 
 				&& this.OffsetFromCharacterForward == other.OffsetFromCharacterForward 

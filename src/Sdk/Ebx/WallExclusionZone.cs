@@ -42,8 +42,7 @@ public class WallExclusionZone
         if (obj is null || !(obj is WallExclusionZone d)) {
             return false;
         }
-        // Casting the right side to object makes these == checks compare references, not Vec3
-        // values.
+        // Min and Max are compared by value through their own Equals.
         return object.Equals(Min, d.Min) && object.Equals(Max, d.Max) && FieldFlagChanged0 == d.FieldFlagChanged0;
     }
 

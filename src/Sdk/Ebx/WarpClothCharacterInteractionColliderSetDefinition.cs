@@ -26,7 +26,7 @@ public class WarpClothCharacterInteractionColliderSetDefinition
     }
 
     /// <summary>
-    /// Both comparisons go through object, so they check reference identity of the nested objects.
+    /// Colliders compares through its own Equals; ModelHandle through object, by reference.
     /// </summary>
     public override bool Equals(object obj)
     {

@@ -76,8 +76,7 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			ZallenixZone c = (ZallenixZone)obj;
-			// The centre is compared through object casts, so this is a reference comparison, not
-			// a component-wise one.
+			// The centre is compared by value through its own Equals.
 			if (!(((string)this.ZoneName == (string)c.ZoneName)
 				&& (object.Equals(this.ZoneCenterUV, c.ZoneCenterUV))
 				&& (this.ZoneIndexOverall == c.ZoneIndexOverall)

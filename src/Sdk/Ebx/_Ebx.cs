@@ -255,7 +255,7 @@ namespace Sdk.Ebx
                 return false;
             }
             StreamingMovieError type = (StreamingMovieError)obj;
-            // Comparison relies on EcsEntityHandle's == together with the error code. The hash
+            // Comparison relies on EcsEntityHandle's Equals together with the error code. The hash
             // below must use the same two members.
             return (object.Equals(this.EntityHandle, type.EntityHandle)) && ErrorCode == type.ErrorCode;
         }

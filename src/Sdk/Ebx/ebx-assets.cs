@@ -397,9 +397,7 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			var tObj = (PlayerItemWidgetData)obj;
-			// CommonWidgetData is compared with != , which for a class without an operator
-			// overload is reference comparison; two separately built but identical widgets may
-			// then compare unequal.
+			// CommonWidgetData is compared by value through its own Equals.
 			if ((!object.Equals(this.CommonWidgetData, tObj.CommonWidgetData))) {
 				return false;
 			}

@@ -327,9 +327,8 @@ namespace Sdk.Ebx {
         return false;
       }
       var v = (Widget)obj;
-      // For position, size, properties and widgetHandle, == is the operator of those types. For
-      // the list and for classes that do not overload it, that means reference identity rather
-      // than the overridden Equals. name is compared through its string conversion.
+      // position, size and widgetHandle use their own Equals. properties, a list, uses ==, which
+      // means reference identity. name is compared through its string conversion.
       return object.Equals(this.position, v.position) &&
         object.Equals(this.size, v.size) &&
         this.id == v.id &&

@@ -513,8 +513,7 @@ namespace Sdk.Ebx
 
             LocalInputContainer o = (LocalInputContainer)obj;
 
-            // State is compared by reference, so two containers holding equal but separate
-            // GamePad_State objects are not equal.
+            // State is compared by value through GamePad_State's own Equals.
             if (!object.Equals(this.State, o.State)) return false;
 
             return true;

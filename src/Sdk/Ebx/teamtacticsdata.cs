@@ -134,9 +134,7 @@ namespace Sdk.Ebx {
 		}
 
 		/// <summary>
-		/// The nested records are compared with ==, which tests reference identity because no
-		/// operator is defined for them here. Two tactics with separate but equal nested records
-		/// are unequal.
+		/// The nested records are compared by value through their own Equals.
 		/// </summary>
 		public override bool Equals(object obj) {
 			if (obj == null || !(obj is TeamTacticsData)) {
@@ -148,9 +146,8 @@ namespace Sdk.Ebx {
 		}
 
 		/// <summary>
-		/// The nested records are hashed by value through their own GetHashCode, yet Equals
-		/// compares them by reference. Equal tactics still hash alike, but equal hashes do not
-		/// imply equal tactics. A null nested record throws here.
+		/// The nested records are hashed by value through their own GetHashCode, like Equals.
+		/// A null nested record throws here.
 		/// </summary>
 		public override int GetHashCode() {
 			int hash = unchecked(((int)(2166136261)));
