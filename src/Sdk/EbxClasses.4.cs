@@ -1015,7 +1015,7 @@ namespace Sdk
                 // The shader struct is a class, so == compares references here unless an operator
                 // is defined; two passes with equal but separate shader structs may not match.
                 return
-                    Shader == t.Shader &&
+                    object.Equals(Shader, t.Shader) &&
                     PassFrequency == t.PassFrequency;
             }
 

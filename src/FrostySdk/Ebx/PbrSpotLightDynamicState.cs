@@ -771,9 +771,9 @@ namespace FrostySdk.Ebx
             // Members are compared in the same order as they are hashed. The && chain stops at the
             // first difference. Float fields use ==, so NaN never equals NaN and 0.0f equals
             // -0.0f.
-            return ((Object)Color == (Object)cls.Color) && 
-                   ((Object)RadiosityColorScale == (Object)cls.RadiosityColorScale) && 
-                   ((Object)ParticleColorScale == (Object)cls.ParticleColorScale) && 
+            return (object.Equals(Color, cls.Color)) && 
+                   (object.Equals(RadiosityColorScale, cls.RadiosityColorScale)) && 
+                   (object.Equals(ParticleColorScale, cls.ParticleColorScale)) && 
                    (IESProfile == cls.IESProfile) && 
                    (InnerAngle == cls.InnerAngle) && 
                    (CullScreenArea == cls.CullScreenArea) && 

@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 			RemnantObjectInteractionText ObjRemnantObjectInteractionText = (RemnantObjectInteractionText)obj; 
 			// LocalizedStringReference is compared with ==, so equality depends on how that type
 			// defines the operator, not on this class.
-			return this.Text == ObjRemnantObjectInteractionText.Text && this.HackState == ObjRemnantObjectInteractionText.HackState;
+			return object.Equals(this.Text, ObjRemnantObjectInteractionText.Text) && this.HackState == ObjRemnantObjectInteractionText.HackState;
 		}
         public override int GetHashCode() 
 		{ 

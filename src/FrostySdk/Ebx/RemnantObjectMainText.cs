@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 			RemnantObjectMainText ObjRemnantObjectMainText = (RemnantObjectMainText)obj; 
 			// Text equality uses ==, so the result follows LocalizedStringReference's operator
 			// rather than a field-by-field check here.
-			return this.Text == ObjRemnantObjectMainText.Text && this.State == ObjRemnantObjectMainText.State;
+			return object.Equals(this.Text, ObjRemnantObjectMainText.Text) && this.State == ObjRemnantObjectMainText.State;
 		}
         public override int GetHashCode() 
 		{ 

@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 			RemnantObjectStatusText ObjRemnantObjectStatusText = (RemnantObjectStatusText)obj; 
 			// Equality uses Text == and HackState ==, so it follows LocalizedStringReference's own
 			// operator.
-			return this.Text == ObjRemnantObjectStatusText.Text && this.HackState == ObjRemnantObjectStatusText.HackState;
+			return object.Equals(this.Text, ObjRemnantObjectStatusText.Text) && this.HackState == ObjRemnantObjectStatusText.HackState;
 		}
         public override int GetHashCode() 
 		{ 

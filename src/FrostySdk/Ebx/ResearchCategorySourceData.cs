@@ -105,7 +105,7 @@ namespace FrostySdk.Ebx
 			ResearchCategorySourceData ObjResearchCategorySourceData = (ResearchCategorySourceData)obj; 
 			// ItemTypes is compared by list reference and MoodImage with ==, so equal-looking data
 			// in separate list instances is not equal.
-			return this.ItemTypes == ObjResearchCategorySourceData.ItemTypes && this.DisplayName == ObjResearchCategorySourceData.DisplayName && this.Description == ObjResearchCategorySourceData.Description && this.MoodImage == ObjResearchCategorySourceData.MoodImage && this.SubItemsArePurchasable == ObjResearchCategorySourceData.SubItemsArePurchasable;
+			return this.ItemTypes == ObjResearchCategorySourceData.ItemTypes && object.Equals(this.DisplayName, ObjResearchCategorySourceData.DisplayName) && object.Equals(this.Description, ObjResearchCategorySourceData.Description) && this.MoodImage == ObjResearchCategorySourceData.MoodImage && this.SubItemsArePurchasable == ObjResearchCategorySourceData.SubItemsArePurchasable;
 		}
         public override int GetHashCode() 
 		{ 

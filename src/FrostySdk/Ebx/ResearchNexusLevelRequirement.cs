@@ -67,7 +67,7 @@ namespace FrostySdk.Ebx
 			ResearchNexusLevelRequirement Other = (ResearchNexusLevelRequirement)obj;
 			// Uses == on each field; whether that compares values or references depends on each
 			// field's type.
-			return (NexusLevelPlotFlag == Other.NexusLevelPlotFlag && Level == Other.Level && DisplayName == Other.DisplayName && Description == Other.Description && NexusIcon == Other.NexusIcon);
+			return (object.Equals(NexusLevelPlotFlag, Other.NexusLevelPlotFlag) && Level == Other.Level && object.Equals(DisplayName, Other.DisplayName) && object.Equals(Description, Other.Description) && NexusIcon == Other.NexusIcon);
 		}
 
 		/// <summary>

@@ -149,7 +149,7 @@ namespace FrostySdk.Ebx
 			if (obj == null) return false;
 			if (!(obj is FrostySdk.Ebx.RimeBlendedVectorShapeElementDataDynamicState)) return false;
 			FrostySdk.Ebx.RimeBlendedVectorShapeElementDataDynamicState casted = (FrostySdk.Ebx.RimeBlendedVectorShapeElementDataDynamicState)(obj);
-			return (BaseLayoutData == casted.BaseLayoutData && Frames == casted.Frames && BlendValue == casted.BlendValue && ResizeMode == casted.ResizeMode && ExtraGeometry == casted.ExtraGeometry && GlowSize == casted.GlowSize && ScaleLineWidths == casted.ScaleLineWidths && FieldFlagChanged0 == casted.FieldFlagChanged0);
+			return (object.Equals(BaseLayoutData, casted.BaseLayoutData) && Frames == casted.Frames && BlendValue == casted.BlendValue && ResizeMode == casted.ResizeMode && ExtraGeometry == casted.ExtraGeometry && GlowSize == casted.GlowSize && ScaleLineWidths == casted.ScaleLineWidths && FieldFlagChanged0 == casted.FieldFlagChanged0);
 		}
 
 		/// <summary>

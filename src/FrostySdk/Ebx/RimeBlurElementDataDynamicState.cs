@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
 			if (obj == null) return false;
 			if (!(obj is FrostySdk.Ebx.RimeBlurElementDataDynamicState)) return false;
 			FrostySdk.Ebx.RimeBlurElementDataDynamicState casted = (FrostySdk.Ebx.RimeBlurElementDataDynamicState)(obj);
-			return (BaseLayoutData == casted.BaseLayoutData && FieldFlagChanged0 == casted.FieldFlagChanged0);
+			return (object.Equals(BaseLayoutData, casted.BaseLayoutData) && FieldFlagChanged0 == casted.FieldFlagChanged0);
 		}
 
 		/// <summary>

@@ -191,7 +191,7 @@ namespace FrostySdk.Ebx
 			if (obj == null) return false;
 			if (!(obj is FrostySdk.Ebx.RimeBorderElementDataDynamicState)) return false;
 			FrostySdk.Ebx.RimeBorderElementDataDynamicState casted = (FrostySdk.Ebx.RimeBorderElementDataDynamicState)(obj);
-			return (BaseLayoutData == casted.BaseLayoutData && StartColor == casted.StartColor && EndColor == casted.EndColor && Offset == casted.Offset && Thickness == casted.Thickness && Alignment == casted.Alignment && Direction == casted.Direction && Expand == casted.Expand && FieldFlagChanged0 == casted.FieldFlagChanged0 && FieldFlagTeleported0 == casted.FieldFlagTeleported0 && Smooth == casted.Smooth);
+			return (object.Equals(BaseLayoutData, casted.BaseLayoutData) && StartColor == casted.StartColor && EndColor == casted.EndColor && Offset == casted.Offset && Thickness == casted.Thickness && Alignment == casted.Alignment && Direction == casted.Direction && Expand == casted.Expand && FieldFlagChanged0 == casted.FieldFlagChanged0 && FieldFlagTeleported0 == casted.FieldFlagTeleported0 && Smooth == casted.Smooth);
 		}
 
 		/// <summary>

@@ -82,7 +82,7 @@ namespace FrostySdk.Ebx
 			if (obj == null) return false;
 			if (!(obj is FrostySdk.Ebx.RimeContainerElementDataDynamicState)) return false;
 			FrostySdk.Ebx.RimeContainerElementDataDynamicState casted = (FrostySdk.Ebx.RimeContainerElementDataDynamicState)(obj);
-			return (BaseLayoutData == casted.BaseLayoutData && Children == casted.Children && FlowDirection == casted.FlowDirection && FieldFlagChanged0 == casted.FieldFlagChanged0);
+			return (object.Equals(BaseLayoutData, casted.BaseLayoutData) && Children == casted.Children && FlowDirection == casted.FlowDirection && FieldFlagChanged0 == casted.FieldFlagChanged0);
 		}
 
 		/// <summary>

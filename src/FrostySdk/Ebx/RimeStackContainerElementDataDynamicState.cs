@@ -151,7 +151,7 @@ namespace FrostySdk.Ebx {
 		{
 			if (obj == null || !(obj is RimeStackContainerElementDataDynamicState)) return false;
 			RimeStackContainerElementDataDynamicState b = (RimeStackContainerElementDataDynamicState)obj;
-			return 		BaseLayoutData == b.BaseLayoutData &&
+			return 		object.Equals(BaseLayoutData, b.BaseLayoutData) &&
 			Children == b.Children &&
 			SizeDistribution == b.SizeDistribution &&
 			SpaceDistribution == b.SpaceDistribution &&

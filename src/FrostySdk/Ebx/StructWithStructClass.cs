@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
 			if (obj is StructWithStructClass)
 			{
 				var cp = (StructWithStructClass)obj;
-				return (this.StructWithClass == cp.StructWithClass);
+				return (object.Equals(this.StructWithClass, cp.StructWithClass));
 			}
 			return false;
 		}

@@ -131,7 +131,7 @@ namespace FrostySdk.Ebx
 			UIDrawVectorShapeCommandDynamicState typedObj = (UIDrawVectorShapeCommandDynamicState)obj;
 			// Nested parameter structs are compared with ==; whether that compares contents
 			// depends on how those types define it.
-			return TextureRect == typedObj.TextureRect && TexturePadding == typedObj.TexturePadding && Rect == typedObj.Rect && Color == typedObj.Color && RepeatParams == typedObj.RepeatParams && DynamicProgressParams == typedObj.DynamicProgressParams && RenderTargetId == typedObj.RenderTargetId && DynamicVectorShapeParams == typedObj.DynamicVectorShapeParams && FieldFlagChanged0 == typedObj.FieldFlagChanged0 && TextureHandle == typedObj.TextureHandle;
+			return TextureRect == typedObj.TextureRect && TexturePadding == typedObj.TexturePadding && Rect == typedObj.Rect && Color == typedObj.Color && object.Equals(RepeatParams, typedObj.RepeatParams) && object.Equals(DynamicProgressParams, typedObj.DynamicProgressParams) && RenderTargetId == typedObj.RenderTargetId && object.Equals(DynamicVectorShapeParams, typedObj.DynamicVectorShapeParams) && FieldFlagChanged0 == typedObj.FieldFlagChanged0 && TextureHandle == typedObj.TextureHandle;
 		}
 
 		public override int GetHashCode()

@@ -118,7 +118,7 @@ namespace FrostySdk.Ebx
 			UIDrawVectorShapeCommandStaticState typedObj = (UIDrawVectorShapeCommandStaticState)obj;
 			// ShapeAsset is compared with ==, so equality of the shape reference follows
 			// PointerRef's own == behaviour.
-			return StaticVectorShapeParams == typedObj.StaticVectorShapeParams && ShapeAsset == typedObj.ShapeAsset && StaticProgressParams == typedObj.StaticProgressParams && TextureAlignment == typedObj.TextureAlignment && Dummy == typedObj.Dummy && FieldFlagChanged0 == typedObj.FieldFlagChanged0 && IsRepeating == typedObj.IsRepeating && UseFillTexture == typedObj.UseFillTexture && TextureIsPremultiplied == typedObj.TextureIsPremultiplied;
+			return object.Equals(StaticVectorShapeParams, typedObj.StaticVectorShapeParams) && ShapeAsset == typedObj.ShapeAsset && object.Equals(StaticProgressParams, typedObj.StaticProgressParams) && TextureAlignment == typedObj.TextureAlignment && Dummy == typedObj.Dummy && FieldFlagChanged0 == typedObj.FieldFlagChanged0 && IsRepeating == typedObj.IsRepeating && UseFillTexture == typedObj.UseFillTexture && TextureIsPremultiplied == typedObj.TextureIsPremultiplied;
 		}
 
 		public override int GetHashCode()

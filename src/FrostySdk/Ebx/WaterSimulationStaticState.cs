@@ -129,7 +129,7 @@ public class WaterSimulationStaticState
 			if (obj == null || !(obj is WaterSimulationStaticState))
 				return false;
 			WaterSimulationStaticState val = (WaterSimulationStaticState)obj;
-			return (WindDistribution == val.WindDistribution && Resolution == val.Resolution && TileDimension == val.TileDimension && WaveAmplitude == val.WaveAmplitude && WindSpeed == val.WindSpeed && WindAngle == val.WindAngle && LowPassFilter == val.LowPassFilter && HighPassFilter == val.HighPassFilter && FoamHalfLife == val.FoamHalfLife && FoamThreshold == val.FoamThreshold && FoamMaxValue == val.FoamMaxValue && PhysicsSimulationEnabled == val.PhysicsSimulationEnabled);
+			return (object.Equals(WindDistribution, val.WindDistribution) && object.Equals(Resolution, val.Resolution) && TileDimension == val.TileDimension && WaveAmplitude == val.WaveAmplitude && WindSpeed == val.WindSpeed && WindAngle == val.WindAngle && LowPassFilter == val.LowPassFilter && HighPassFilter == val.HighPassFilter && FoamHalfLife == val.FoamHalfLife && FoamThreshold == val.FoamThreshold && FoamMaxValue == val.FoamMaxValue && PhysicsSimulationEnabled == val.PhysicsSimulationEnabled);
 		}
 
 		/// <summary>

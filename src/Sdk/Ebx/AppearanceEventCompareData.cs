@@ -142,7 +142,7 @@ namespace Sdk.Ebx {
             global::Sdk.Ebx.AppearanceItemExpectedData a = (global::Sdk.Ebx.AppearanceItemExpectedData)obj;
             // ExpectedType is compared by reference here but hashed with its own GetHashCode, so
             // equal instances do not necessarily share that comparison.
-            return (object)ExpectedType == (object)a.ExpectedType && (string)ExpectedName == (string)a.ExpectedName;
+            return object.Equals(ExpectedType, a.ExpectedType) && (string)ExpectedName == (string)a.ExpectedName;
         }
         public override int GetHashCode() {
             // A null ExpectedName throws during hashing.

@@ -435,7 +435,7 @@ namespace Sdk.Ebx
 			// The == on class-typed members (layout data, list, virtualization data, padding,
 			// vectors) is reference equality unless those types overload the operator, so two
 			// states built from separate but equal objects can compare unequal.
-			return this.BaseLayoutData == d.BaseLayoutData && this.Children == d.Children && this.ScrollAnimationStyle == d.ScrollAnimationStyle && this.VirtualizationData == d.VirtualizationData && this.InputPadding == d.InputPadding && this.MaxOverscroll == d.MaxOverscroll && this.DesiredScrollPosition == d.DesiredScrollPosition && this.FocusLockBehavior == d.FocusLockBehavior && this.ScrollGotoAction == d.ScrollGotoAction && this.Flags == d.Flags && this.ItemRenderOrder == d.ItemRenderOrder && this.OldFocusedIndex == d.OldFocusedIndex && this.FocusedIndex == d.FocusedIndex && this.HoveredIndex == d.HoveredIndex && this.ShouldDesiredScrollPositionLerp == d.ShouldDesiredScrollPositionLerp;
+			return object.Equals(this.BaseLayoutData, d.BaseLayoutData) && this.Children == d.Children && this.ScrollAnimationStyle == d.ScrollAnimationStyle && object.Equals(this.VirtualizationData, d.VirtualizationData) && object.Equals(this.InputPadding, d.InputPadding) && this.MaxOverscroll == d.MaxOverscroll && this.DesiredScrollPosition == d.DesiredScrollPosition && this.FocusLockBehavior == d.FocusLockBehavior && this.ScrollGotoAction == d.ScrollGotoAction && this.Flags == d.Flags && this.ItemRenderOrder == d.ItemRenderOrder && this.OldFocusedIndex == d.OldFocusedIndex && this.FocusedIndex == d.FocusedIndex && this.HoveredIndex == d.HoveredIndex && this.ShouldDesiredScrollPositionLerp == d.ShouldDesiredScrollPositionLerp;
 		}
 
 		public override Int32 GetHashCode()

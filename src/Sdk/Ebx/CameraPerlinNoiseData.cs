@@ -82,8 +82,8 @@ namespace Sdk.Ebx
                 return false;
             }
             global::Sdk.Ebx.CameraPerlinNoiseData d = ((global::Sdk.Ebx.CameraPerlinNoiseData)(obj));
-            return ((((this.Frequency == d.Frequency) 
-                        && (this.Magnitude == d.Magnitude)) 
+            return ((((object.Equals(this.Frequency, d.Frequency)) 
+                        && (object.Equals(this.Magnitude, d.Magnitude))) 
                         && (this.Enabled == d.Enabled)));
         }
 

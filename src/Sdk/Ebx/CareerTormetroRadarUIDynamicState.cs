@@ -142,7 +142,7 @@ namespace Sdk.Ebx
                 return false;
             CareerTormetroRadarUIDynamicState rhs = (CareerTormetroRadarUIDynamicState)obj;
             // Every field takes part in equality, including the flag word and the frame pointer.
-            return BaseLayoutData == rhs.BaseLayoutData && CareerRadarFrameData == rhs.CareerRadarFrameData && PenaltyBallColorSuccess == rhs.PenaltyBallColorSuccess && PenaltyViewColor == rhs.PenaltyViewColor && FrameDataCounter == rhs.FrameDataCounter && PitchColor == rhs.PitchColor && PrimaryUserSide == rhs.PrimaryUserSide && ThemeId == rhs.ThemeId && BackingColor == rhs.BackingColor && GoalColor == rhs.GoalColor && PenaltyBallColorFail == rhs.PenaltyBallColorFail && FieldFlagChanged0 == rhs.FieldFlagChanged0;
+            return object.Equals(BaseLayoutData, rhs.BaseLayoutData) && CareerRadarFrameData == rhs.CareerRadarFrameData && PenaltyBallColorSuccess == rhs.PenaltyBallColorSuccess && PenaltyViewColor == rhs.PenaltyViewColor && FrameDataCounter == rhs.FrameDataCounter && PitchColor == rhs.PitchColor && PrimaryUserSide == rhs.PrimaryUserSide && ThemeId == rhs.ThemeId && BackingColor == rhs.BackingColor && GoalColor == rhs.GoalColor && PenaltyBallColorFail == rhs.PenaltyBallColorFail && FieldFlagChanged0 == rhs.FieldFlagChanged0;
         }
 
         public override int GetHashCode()

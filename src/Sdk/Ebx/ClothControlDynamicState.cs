@@ -897,9 +897,9 @@ namespace Sdk.Ebx {
             // Float properties are compared with ==, so a NaN in any of them makes Equals return
             // false, even when an instance is compared with itself. Positive and negative zero
             // compare equal.
-            return object.ReferenceEquals(GroundPlaneTransform, d.GroundPlaneTransform) &&
-                object.ReferenceEquals(Gravity, d.Gravity) &&
-                object.ReferenceEquals(AnchorPointsOffset, d.AnchorPointsOffset) &&
+            return object.Equals(GroundPlaneTransform, d.GroundPlaneTransform) &&
+                object.Equals(Gravity, d.Gravity) &&
+                object.Equals(AnchorPointsOffset, d.AnchorPointsOffset) &&
                 object.ReferenceEquals(AuthoredColliderEnabled, d.AuthoredColliderEnabled) &&
                 object.ReferenceEquals(AnchorPoints, d.AnchorPoints) &&
                 object.ReferenceEquals(ExternalColliders, d.ExternalColliders) &&

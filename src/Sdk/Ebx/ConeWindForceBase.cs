@@ -267,7 +267,7 @@ namespace Sdk.Ebx
             }
             global::Sdk.Ebx.ConeWindForceBase from__ = (global::Sdk.Ebx.ConeWindForceBase)obj;
             // Float members use ==, so a NaN in any float makes a record unequal to itself.
-            return object.ReferenceEquals(this.Position, from__.Position) && object.ReferenceEquals(this.Direction, from__.Direction) && this.CosOuterAngle == from__.CosOuterAngle && this.Groups == from__.Groups && this.Id == from__.Id && this.Hardness == from__.Hardness && this.MicroVariation == from__.MicroVariation && this.OuterRadius == from__.OuterRadius && this.VariationRate == from__.VariationRate && this.Variation == from__.Variation && this.InnerRadius == from__.InnerRadius && this.CosInnerAngle == from__.CosInnerAngle && this.Strength == from__.Strength && this.FieldFlagChanged0 == from__.FieldFlagChanged0;
+            return object.Equals(this.Position, from__.Position) && object.Equals(this.Direction, from__.Direction) && this.CosOuterAngle == from__.CosOuterAngle && this.Groups == from__.Groups && this.Id == from__.Id && this.Hardness == from__.Hardness && this.MicroVariation == from__.MicroVariation && this.OuterRadius == from__.OuterRadius && this.VariationRate == from__.VariationRate && this.Variation == from__.Variation && this.InnerRadius == from__.InnerRadius && this.CosInnerAngle == from__.CosInnerAngle && this.Strength == from__.Strength && this.FieldFlagChanged0 == from__.FieldFlagChanged0;
         }
 
         /// <summary>

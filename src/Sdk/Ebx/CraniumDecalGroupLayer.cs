@@ -95,10 +95,10 @@ namespace Sdk.Ebx
         
             // Uses == on members, so each struct type needs its own operator; otherwise it falls
             // back to reference equality.
-            return Adjustments == val.Adjustments &&
+            return object.Equals(Adjustments, val.Adjustments) &&
                    Decal == val.Decal &&
-                   BlendAdjustments == val.BlendAdjustments &&
-                   Transform == val.Transform;
+                   object.Equals(BlendAdjustments, val.BlendAdjustments) &&
+                   object.Equals(Transform, val.Transform);
         }
         /// <summary>
         /// Same fold as the popup event, one step per field; changing the field order changes the

@@ -121,7 +121,7 @@ namespace Sdk.Ebx
                     (System.Object)this.TargetTrackingFocalPoint == (System.Object)val.TargetTrackingFocalPoint &&
                     (System.Object)this.MorphWeightStreams == (System.Object)val.MorphWeightStreams &&
                     (System.Object)this.AnimationStreams == (System.Object)val.AnimationStreams &&
-                    (System.Object)this.OffsetManagement == (System.Object)val.OffsetManagement &&
+                    object.Equals(this.OffsetManagement, val.OffsetManagement) &&
                     this.GlobalAnimationTime == val.GlobalAnimationTime &&
                     this.TickUpdateScale == val.TickUpdateScale &&
                     this.ResetAnimationOffsetTimeCount == val.ResetAnimationOffsetTimeCount &&

@@ -69,9 +69,9 @@ namespace Sdk.Ebx {
                 return false;
             }
             CrowdDynamicVec4Param val = ((CrowdDynamicVec4Param)(obj));
-            return ((((object)this.ParamValue == (object)val.ParamValue)
+            return (((object.Equals(this.ParamValue, val.ParamValue))
                         && ((string)this.ParamName == (string)val.ParamName))
-                        && ((object)this.EsParamKey == (object)val.EsParamKey));
+                        && (object.Equals(this.EsParamKey, val.EsParamKey)));
         }
 
         /// <summary>

@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         {
             if (obj == null || !(obj is CrowdFlagDistributionTunables)) return false;
             CrowdFlagDistributionTunables o = (CrowdFlagDistributionTunables)obj;
-            return ((object)DoubleFlag == (object)o.DoubleFlag) && ((object)OversizeFlag == (object)o.OversizeFlag) && ((object)LargeFlag == (object)o.LargeFlag) && ((object)StandardFlag == (object)o.StandardFlag);
+            return (object.Equals(DoubleFlag, o.DoubleFlag)) && (object.Equals(OversizeFlag, o.OversizeFlag)) && (object.Equals(LargeFlag, o.LargeFlag)) && (object.Equals(StandardFlag, o.StandardFlag));
         }
 
         /// <summary>

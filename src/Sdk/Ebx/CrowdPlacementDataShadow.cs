@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             global::Sdk.Ebx.CrowdPlacementDataShadow d = (global::Sdk.Ebx.CrowdPlacementDataShadow)obj;
-            return (object)PosRotationHalfScaleHalf == (object)d.PosRotationHalfScaleHalf;
+            return object.Equals(PosRotationHalfScaleHalf, d.PosRotationHalfScaleHalf);
         }
 
         /// <summary>

@@ -65,9 +65,9 @@ namespace Sdk.Ebx
 			}
 			CryoTextureCompositeStaticState o = (CryoTextureCompositeStaticState)obj;
 			return
-				this.MipMapCount == o.MipMapCount &&
-				this.Width == o.Width &&
-				this.Height == o.Height &&
+				object.Equals(this.MipMapCount, o.MipMapCount) &&
+				object.Equals(this.Width, o.Width) &&
+				object.Equals(this.Height, o.Height) &&
 				this.ColorEncoding == o.ColorEncoding &&
 				this.FieldFlagChanged0 == o.FieldFlagChanged0 &&
 				this.GeneratedTexture == o.GeneratedTexture;

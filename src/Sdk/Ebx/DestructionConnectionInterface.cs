@@ -67,7 +67,7 @@ namespace Sdk.Ebx
                 return false;
             }
             global::Sdk.Ebx.DestructionConnectionInterface from__ = (global::Sdk.Ebx.DestructionConnectionInterface)obj;
-            return object.ReferenceEquals(this.Position, from__.Position) && object.ReferenceEquals(this.Normal, from__.Normal) && this.Area == from__.Area;
+            return object.Equals(this.Position, from__.Position) && object.Equals(this.Normal, from__.Normal) && this.Area == from__.Area;
         }
 
         /// <summary>

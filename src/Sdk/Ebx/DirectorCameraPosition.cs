@@ -203,7 +203,7 @@ namespace Sdk.Ebx
 
 			// Float fields use ==, so two NaN values never compare equal and the positions then
 			// differ.
-			return (Constrain == p.Constrain) && (Position == p.Position)
+			return (object.Equals(Constrain, p.Constrain)) && (Position == p.Position)
 				&& (MaxVelocity == p.MaxVelocity) && (ConstrainEaseIn == p.ConstrainEaseIn)
 				&& (ConstrainEaseOut == p.ConstrainEaseOut) && (EaseOut == p.EaseOut)
 				&& (EaseIn == p.EaseIn) && (ConstrainMaxVelocity == p.ConstrainMaxVelocity)

@@ -897,7 +897,7 @@ namespace Sdk.Ebx {
 			// The two nested quality objects are matched by reference, not by content. Two states
 			// holding separately built but identical nested objects therefore compare unequal.
 			// Only a shared instance satisfies this line.
-			return ReferenceEquals(OverrideAoMethods, src.OverrideAoMethods)
+			return object.Equals(OverrideAoMethods, src.OverrideAoMethods)
 			    && HbaoRadius == src.HbaoRadius
 			    && SsaoBiasClipFadeDistance == src.SsaoBiasClipFadeDistance
 			    && GtaoSteps == src.GtaoSteps

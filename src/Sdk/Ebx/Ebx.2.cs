@@ -480,7 +480,7 @@ namespace Sdk.Ebx
             EcsRuntimeComponentEdit d = (EcsRuntimeComponentEdit)obj;
 
             // ReadonlyEdits and DynamicEdits are compared with == on their class type.
-            return ComponentType == d.ComponentType && ReadonlyEdits == d.ReadonlyEdits && DynamicEdits == d.DynamicEdits && TargetEntity == d.TargetEntity && ComponentTypeGuid == d.ComponentTypeGuid && EditType == d.EditType && IsImplicit == d.IsImplicit && IsNetworked == d.IsNetworked;
+            return ComponentType == d.ComponentType && object.Equals(ReadonlyEdits, d.ReadonlyEdits) && object.Equals(DynamicEdits, d.DynamicEdits) && TargetEntity == d.TargetEntity && ComponentTypeGuid == d.ComponentTypeGuid && EditType == d.EditType && IsImplicit == d.IsImplicit && IsNetworked == d.IsNetworked;
         }
 
         public override int GetHashCode()

@@ -1141,7 +1141,7 @@ namespace Sdk.Ebx
             // Value is compared as object, which is reference identity on the nested
             // DynamicCameraBoolean even though that class overrides Equals. A copied Value with
             // identical contents makes the overrides unequal.
-            return (object)this.Value == (object)tmp.Value && this.PropertyId == tmp.PropertyId;
+            return object.Equals(this.Value, tmp.Value) && this.PropertyId == tmp.PropertyId;
         }
 
         public override int GetHashCode()

@@ -393,7 +393,7 @@ namespace Sdk.Ebx {
             // Compares BaseLayoutData with ==, which follows whatever equality RimeBaseLayoutData
             // defines for ==. GlowSize and ExtraGeometry are compared exactly with float ==, so
             // values that differ only by rounding count as different, and NaN never matches.
-            return (((((((((((BaseLayoutData == d.BaseLayoutData) && (Shape == d.Shape)) && (GlowSize == d.GlowSize)) && (HorizontalAlignment == d.HorizontalAlignment)) && (ResizeMode == d.ResizeMode)) && (ExtraGeometry == d.ExtraGeometry)) && (VerticalAlignment == d.VerticalAlignment)) && (FieldFlagChanged0 == d.FieldFlagChanged0)) && (UseLayoutSpaceGlowSize == d.UseLayoutSpaceGlowSize)) && (IsRightToLeftLanguage == d.IsRightToLeftLanguage)) && (ScaleLineWidths == d.ScaleLineWidths));
+            return (((((((((((object.Equals(BaseLayoutData, d.BaseLayoutData)) && (Shape == d.Shape)) && (GlowSize == d.GlowSize)) && (HorizontalAlignment == d.HorizontalAlignment)) && (ResizeMode == d.ResizeMode)) && (ExtraGeometry == d.ExtraGeometry)) && (VerticalAlignment == d.VerticalAlignment)) && (FieldFlagChanged0 == d.FieldFlagChanged0)) && (UseLayoutSpaceGlowSize == d.UseLayoutSpaceGlowSize)) && (IsRightToLeftLanguage == d.IsRightToLeftLanguage)) && (ScaleLineWidths == d.ScaleLineWidths));
         }
 
         /// <span class='label label-red2 font-bold'>EBX FIELD HASHING METHOD</span>

@@ -166,7 +166,7 @@ namespace Sdk.Ebx {
             if (BodyState != typedObj.BodyState) return false;
             // The object cast forces reference comparison even if the type defines its own
             // equality operator.
-            if ((object)UnitMassInertia != (object)typedObj.UnitMassInertia) return false;
+            if (!object.Equals(UnitMassInertia, typedObj.UnitMassInertia)) return false;
             if (MaxLinearVelocity != typedObj.MaxLinearVelocity) return false;
             if (MaxAngularVelocity != typedObj.MaxAngularVelocity) return false;
             if (LinearDragRate != typedObj.LinearDragRate) return false;
@@ -177,7 +177,7 @@ namespace Sdk.Ebx {
             // The list is compared by reference, not by element, so a copied list with the same
             // VolumeDefs is unequal.
             if ((object)VolumeDefList != (object)typedObj.VolumeDefList) return false;
-            if ((object)InverseBodyLTM != (object)typedObj.InverseBodyLTM) return false;
+            if (!object.Equals(InverseBodyLTM, typedObj.InverseBodyLTM)) return false;
             return true;
         }
 
@@ -271,7 +271,7 @@ namespace Sdk.Ebx {
             if ((string)PresetName != (string)typedObj.PresetName) return false;
             // QueryCategories compares by reference, so a separate set with the same categories is
             // unequal.
-            if ((object)QueryCategories != (object)typedObj.QueryCategories) return false;
+            if (!object.Equals(QueryCategories, typedObj.QueryCategories)) return false;
             return true;
         }
 
@@ -321,9 +321,9 @@ namespace Sdk.Ebx {
             if ((object)obj == null || !(obj is PhysicsShapePresetDefinition)) return false;
             PhysicsShapePresetDefinition typedObj = (PhysicsShapePresetDefinition)obj;
             // Both category sets compare by reference, while the name compares by text.
-            if ((object)CollidesWithCategories != (object)typedObj.CollidesWithCategories) return false;
+            if (!object.Equals(CollidesWithCategories, typedObj.CollidesWithCategories)) return false;
             if ((string)PresetName != (string)typedObj.PresetName) return false;
-            if ((object)InCategories != (object)typedObj.InCategories) return false;
+            if (!object.Equals(InCategories, typedObj.InCategories)) return false;
             return true;
         }
 

@@ -915,7 +915,7 @@ namespace Sdk.Ebx
                 return false;
             }
             AssetInterfaceData other = (AssetInterfaceData)obj;
-            return (object)this.FBAntAssetsInterface == (object)other.FBAntAssetsInterface && (object)this.RandomChooserPolicyAssets == (object)other.RandomChooserPolicyAssets;
+            return object.Equals(this.FBAntAssetsInterface, other.FBAntAssetsInterface) && (object)this.RandomChooserPolicyAssets == (object)other.RandomChooserPolicyAssets;
         }
 
         /// <summary>

@@ -334,7 +334,7 @@ namespace Sdk.Ebx
             // numbers compares unequal. RangeBuffer uses float ==, so NaN never equals itself and
             // 0.0 equals -0.0.
             return
-                object.ReferenceEquals(Range, o.Range) &&
+                object.Equals(Range, o.Range) &&
                 RangeBuffer == o.RangeBuffer;
         }
 

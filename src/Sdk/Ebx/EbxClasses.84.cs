@@ -223,7 +223,7 @@ namespace Sdk.Ebx {
             // the same text count as equal.
             if((string)HomeTeamName != (string)d.HomeTeamName) return false;
             if((string)AwayTeamName != (string)d.AwayTeamName) return false;
-            if(this.CommonWidgetData != d.CommonWidgetData) return false;
+            if(!object.Equals(this.CommonWidgetData, d.CommonWidgetData)) return false;
             if(StatTypeToTrigger != d.StatTypeToTrigger) return false;
             if(HomeCrestID != d.HomeCrestID) return false;
             if(AwayCrestID != d.AwayCrestID) return false;
@@ -351,9 +351,9 @@ namespace Sdk.Ebx {
             var d = (PlayerStatWidgetData)obj;
             // Nested panel data is compared by reference; matching contents in separate instances
             // still make the widgets unequal.
-            if(this.PlayerStatInfoPanelData != d.PlayerStatInfoPanelData) return false;
+            if(!object.Equals(this.PlayerStatInfoPanelData, d.PlayerStatInfoPanelData)) return false;
             if(this.PlayerStatPlayerInfoData != d.PlayerStatPlayerInfoData) return false;
-            if(this.CommonWidgetData != d.CommonWidgetData) return false;
+            if(!object.Equals(this.CommonWidgetData, d.CommonWidgetData)) return false;
             if(StatType != d.StatType) return false;
             return true;
         }
@@ -457,7 +457,7 @@ namespace Sdk.Ebx {
             // Both shot lists are compared by reference, not element by element.
             if(this.AwayShots != d.AwayShots) return false;
             if(this.HomeShots != d.HomeShots) return false;
-            if(this.CommonWidgetData != d.CommonWidgetData) return false;
+            if(!object.Equals(this.CommonWidgetData, d.CommonWidgetData)) return false;
             if(Goals != d.Goals) return false;
             if(OffTarget != d.OffTarget) return false;
             if(CrestID != d.CrestID) return false;
@@ -529,7 +529,7 @@ namespace Sdk.Ebx {
             if(obj == null) return false;
             if(!(obj is MatchJournalWidgetData)) return false;
             var d = (MatchJournalWidgetData)obj;
-            if(this.CommonWidgetData != d.CommonWidgetData) return false;
+            if(!object.Equals(this.CommonWidgetData, d.CommonWidgetData)) return false;
             if(BroadcastStoryType != d.BroadcastStoryType) return false;
             if(PlayerDBId != d.PlayerDBId) return false;
             if(Side != d.Side) return false;

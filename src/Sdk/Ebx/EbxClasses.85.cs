@@ -166,7 +166,7 @@ namespace Sdk.Ebx {
 			// Key is compared as object references, so two parameters with equal but separate
 			// ParamDbKeySerialized instances are unequal, while GetHashCode still hashes Key by
 			// its own GetHashCode. ParameterName is compared through its string conversion.
-			return (string)ParameterName == (string)d.ParameterName && (object)Key == (object)d.Key && Handle == d.Handle;
+			return (string)ParameterName == (string)d.ParameterName && object.Equals(Key, d.Key) && Handle == d.Handle;
 		}
 
 		public override int GetHashCode()

@@ -686,7 +686,7 @@ namespace Sdk.Ebx
 			// are compared by value. Two indicators with the same points in separate Vec3
 			// instances therefore compare unequal, and callers that dedupe or look up indicators
 			// see them as different.
-			return (object)Start == (object)d.Start && (object)End == (object)d.End && Material == d.Material && Style == d.Style && Colour == d.Colour;
+			return object.Equals(Start, d.Start) && object.Equals(End, d.End) && Material == d.Material && Style == d.Style && Colour == d.Colour;
 		}
 		public override int GetHashCode()
 		{

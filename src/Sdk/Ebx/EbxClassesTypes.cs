@@ -85,7 +85,7 @@ namespace Sdk.Ebx
 			// Properties is compared by reference, so two instances holding equal but separate
 			// property bags are unequal. Material and Shader go through the == operator of
 			// PointerRef.
-			return (object)Properties == d.Properties && (Material == d.Material && Shader == d.Shader);
+			return object.Equals(Properties, d.Properties) && (Material == d.Material && Shader == d.Shader);
 		}
 
 		public override int GetHashCode ()
@@ -789,7 +789,7 @@ namespace Sdk.Ebx
 			var d = (EcsRenderRuntimeParameter)obj;
 			// Key is compared by reference, while the three value fields are compared by value, so
 			// a copied Key makes otherwise identical parameters unequal.
-			return (object)Key == (object)d.Key && FieldFlag == d.FieldFlag && PropertyHash == d.PropertyHash && Exposed == d.Exposed;
+			return object.Equals(Key, d.Key) && FieldFlag == d.FieldFlag && PropertyHash == d.PropertyHash && Exposed == d.Exposed;
 		}
 
 		public override int GetHashCode ()

@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
 
 			EcsComponentAndFieldRef d = (EcsComponentAndFieldRef)obj;
 			// FieldRef is compared with ==, while the Guid compares by value.
-			return FieldRef == d.FieldRef && ComponentGuid == d.ComponentGuid;
+			return object.Equals(FieldRef, d.FieldRef) && ComponentGuid == d.ComponentGuid;
 		}
 
 		public override int GetHashCode()

@@ -38,7 +38,7 @@ namespace Sdk.Ebx
                 return false;
             }
             global::Sdk.Ebx.EcsComponentsWithNativeResolved o = (global::Sdk.Ebx.EcsComponentsWithNativeResolved)obj;
-            if ((object)this.TypeInfoRef != (object)o.TypeInfoRef) return false;
+            if (!object.Equals(this.TypeInfoRef, o.TypeInfoRef)) return false;
             return true;
         }
 

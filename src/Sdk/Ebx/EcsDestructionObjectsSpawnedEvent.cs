@@ -86,7 +86,7 @@ namespace Sdk.Ebx {
 		public override bool Equals(object obj) {
 			if (obj == null || !(obj is EcsDestructionObjectsSpawnedEvent)) return false;
 			EcsDestructionObjectsSpawnedEvent data = (EcsDestructionObjectsSpawnedEvent)obj;
-			return (object) this.OriginalBodyAngularVelocity == data.OriginalBodyAngularVelocity && (object) this.OriginalBodyLinearVelocity == data.OriginalBodyLinearVelocity && this.DamageDone == data.DamageDone && (object) this.SpawnedEntities == data.SpawnedEntities && (object) this.OldPartState == data.OldPartState;
+			return object.Equals(this.OriginalBodyAngularVelocity, data.OriginalBodyAngularVelocity) && object.Equals(this.OriginalBodyLinearVelocity, data.OriginalBodyLinearVelocity) && this.DamageDone == data.DamageDone && (object) this.SpawnedEntities == data.SpawnedEntities && object.Equals(this.OldPartState, data.OldPartState);
 		}
 
 		public override int GetHashCode() {

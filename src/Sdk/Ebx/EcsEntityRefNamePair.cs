@@ -32,7 +32,7 @@ namespace Sdk.Ebx
             EcsEntityRefNamePair t = (EcsEntityRefNamePair)obj;
             // Two pairs are equal only when they share the same Ref instance and their names
             // compare equal as strings.
-            return object.ReferenceEquals(Ref, t.Ref) && (string)Name == (string)t.Name;
+            return object.Equals(Ref, t.Ref) && (string)Name == (string)t.Name;
         }
         public override int GetHashCode()
         {

@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
 			EcsEsValuePair other = (EcsEsValuePair)obj;
 			// Value is compared by value and Key by reference, so pairs with equal but separate
 			// Key objects are unequal.
-			return this.Value == other.Value && (object)this.Key == (object)other.Key;
+			return this.Value == other.Value && object.Equals(this.Key, other.Key);
 		}
 
 		public override int GetHashCode()

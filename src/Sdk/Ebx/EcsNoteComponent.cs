@@ -191,7 +191,7 @@ namespace Sdk.Ebx {
             // DamageDone is a PointerRef, so this compares whatever equality PointerRef defines,
             // not the contents of the EcsComputedDamage it points to.
             return ((this.DamageDone == tempObj.DamageDone) 
-                        && (this.DamagedEntity == tempObj.DamagedEntity));
+                        && (object.Equals(this.DamagedEntity, tempObj.DamagedEntity)));
         }
         
         /// <inheritdoc/>

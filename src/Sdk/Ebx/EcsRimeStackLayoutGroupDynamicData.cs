@@ -150,7 +150,7 @@ namespace Sdk.Ebx
             EcsRimeStackLayoutGroupDynamicData d = (EcsRimeStackLayoutGroupDynamicData)obj; 
             // Padding compares by reference and everything else by value. Records with equal but
             // separate padding objects are unequal.
-            return Object.ReferenceEquals(this.Padding, d.Padding) && this.FlowDirection == d.FlowDirection && this.SpaceDistribution == d.SpaceDistribution && this.HorizontalItemAlignment == d.HorizontalItemAlignment && this.Orientation == d.Orientation && this.ItemSpacing == d.ItemSpacing && this.VerticalItemAlignment == d.VerticalItemAlignment;
+            return object.Equals(this.Padding, d.Padding) && this.FlowDirection == d.FlowDirection && this.SpaceDistribution == d.SpaceDistribution && this.HorizontalItemAlignment == d.HorizontalItemAlignment && this.Orientation == d.Orientation && this.ItemSpacing == d.ItemSpacing && this.VerticalItemAlignment == d.VerticalItemAlignment;
         }
 
         public override Int32 GetHashCode()

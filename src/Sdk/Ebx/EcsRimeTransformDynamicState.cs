@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
             // Transform and TransformPivot are boxed before comparison, so they match only when
             // both refer to the same instance. Equal values held in separate objects compare
             // unequal.
-            return ((object)this.Transform==(object)d.Transform && (object)this.TransformPivot==(object)d.TransformPivot && this.FieldFlagChanged0==d.FieldFlagChanged0 && this.FieldFlagTeleported0==d.FieldFlagTeleported0);
+            return (object.Equals(this.Transform, d.Transform) && object.Equals(this.TransformPivot, d.TransformPivot) && this.FieldFlagChanged0==d.FieldFlagChanged0 && this.FieldFlagTeleported0==d.FieldFlagTeleported0);
         }
 
         public override int GetHashCode() {

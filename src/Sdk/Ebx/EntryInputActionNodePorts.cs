@@ -54,8 +54,8 @@ namespace Sdk.Ebx
             if (obj == null || (obj is EntryInputActionNodePorts) == false) return false;
 		    EntryInputActionNodePorts o = (EntryInputActionNodePorts)obj;
             return
-			    (Object)this.IsDownPort == (Object)o.IsDownPort && 
-			    (Object)this.LevelPort == (Object)o.LevelPort && 
+			    object.Equals(this.IsDownPort, o.IsDownPort) && 
+			    object.Equals(this.LevelPort, o.LevelPort) && 
 			    this.Action == o.Action;
         }
 

@@ -31,7 +31,7 @@ public class FBMorphOneWayBlend
 		FBMorphOneWayBlend other = (FBMorphOneWayBlend)obj;
 		// Delta is compared by object reference, so a copied but equal Delta makes the blends
 		// unequal.
-		return (object)Delta == (object)other.Delta && Name == other.Name;
+		return object.Equals(Delta, other.Delta) && Name == other.Name;
 	}
 	
 	public override int GetHashCode()

@@ -863,9 +863,9 @@ public class FcRimLightPbrSpotLightDynamicState
 			return false;
 		}
 		global::Sdk.Ebx.FcRimLightPbrSpotLightDynamicState inst = (global::Sdk.Ebx.FcRimLightPbrSpotLightDynamicState)obj;
-		return (object)this.Color == (object)inst.Color
-		 && (object)this.ParticleColorScale == (object)inst.ParticleColorScale
-		 && (object)this.RadiosityColorScale == (object)inst.RadiosityColorScale
+		return object.Equals(this.Color, inst.Color)
+		 && object.Equals(this.ParticleColorScale, inst.ParticleColorScale)
+		 && object.Equals(this.RadiosityColorScale, inst.RadiosityColorScale)
 		 && this.IESProfile == inst.IESProfile
 		 && this.CullScreenArea == inst.CullScreenArea
 		 && this.CastContactShadows == inst.CastContactShadows

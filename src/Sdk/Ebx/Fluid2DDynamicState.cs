@@ -177,13 +177,13 @@ namespace Sdk.Ebx
 
             Fluid2DDynamicState casted = (Fluid2DDynamicState)obj;
             return
-                (this.SolveParams == casted.SolveParams) &&
+                (object.Equals(this.SolveParams, casted.SolveParams)) &&
                 (this.Transform == casted.Transform) &&
                 (this.FluidColliders == casted.FluidColliders) &&
                 (this.FluidInitializers == casted.FluidInitializers) &&
                 (this.FluidSources == casted.FluidSources) &&
                 (this.ReinitializeEventCounter == casted.ReinitializeEventCounter) &&
-                (this.SolveParams2D == casted.SolveParams2D) &&
+                (object.Equals(this.SolveParams2D, casted.SolveParams2D)) &&
                 (this.FieldFlagChanged0 == casted.FieldFlagChanged0);
         }
 

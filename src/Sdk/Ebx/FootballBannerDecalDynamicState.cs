@@ -62,7 +62,7 @@ public class FootballBannerDecalDynamicState
         if (obj == null || !(obj is FootballBannerDecalDynamicState))
             return false;
         FootballBannerDecalDynamicState objT = (FootballBannerDecalDynamicState)obj;
-        return ReferenceEquals(BannerState, objT.BannerState) && ReferenceEquals(CommonState, objT.CommonState) && (FieldFlagChanged0 != objT.FieldFlagChanged0) == false;
+        return object.Equals(BannerState, objT.BannerState) && object.Equals(CommonState, objT.CommonState) && (FieldFlagChanged0 != objT.FieldFlagChanged0) == false;
     }
 
     public override int GetHashCode()

@@ -61,7 +61,7 @@ public class FootballBannerDecalModelDynamicState
         if (obj == null || !(obj is FootballBannerDecalModelDynamicState))
             return false;
         FootballBannerDecalModelDynamicState objT = (FootballBannerDecalModelDynamicState)obj;
-        return ReferenceEquals(CommonState, objT.CommonState) && ReferenceEquals(BannerState, objT.BannerState) && (FieldFlagChanged0 != objT.FieldFlagChanged0) == false;
+        return object.Equals(CommonState, objT.CommonState) && object.Equals(BannerState, objT.BannerState) && (FieldFlagChanged0 != objT.FieldFlagChanged0) == false;
     }
 
     public override int GetHashCode()

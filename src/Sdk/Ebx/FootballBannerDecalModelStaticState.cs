@@ -76,8 +76,8 @@ namespace Sdk.Ebx
             // The casts to Object make these reference comparisons, so two states holding equal
             // but separate Vec3 or handle instances are unequal unless they share the same
             // objects.
-            return ((Object)BoundingBoxMax == (Object)o.BoundingBoxMax &&
-                    (Object)BoundingBoxMin == (Object)o.BoundingBoxMin &&
+            return (object.Equals(BoundingBoxMax, o.BoundingBoxMax) &&
+                    object.Equals(BoundingBoxMin, o.BoundingBoxMin) &&
                     Object.Equals(FieldFlagChanged0, o.FieldFlagChanged0) &&
                     (Object)ModelHandle == (Object)o.ModelHandle &&
                     (Object)ArrowMeshDeformerHandle == (Object)o.ArrowMeshDeformerHandle &&

@@ -393,11 +393,11 @@ namespace Sdk.Ebx
             }
             global::Sdk.Ebx.JuegoScoringData o = ((global::Sdk.Ebx.JuegoScoringData)(obj));
             // The chain stops at the first field that differs, and the bool is checked last.
-            return ((this.PropPropCollisionScoring == o.PropPropCollisionScoring) 
-                        && ((this.AccuracyModifier == o.AccuracyModifier) 
-                        && ((this.NumTriesScore == o.NumTriesScore) 
-                        && ((this.TimerScore == o.TimerScore) 
-                        && ((this.MagnitudeModifier == o.MagnitudeModifier) 
+            return ((object.Equals(this.PropPropCollisionScoring, o.PropPropCollisionScoring)) 
+                        && ((object.Equals(this.AccuracyModifier, o.AccuracyModifier)) 
+                        && ((object.Equals(this.NumTriesScore, o.NumTriesScore)) 
+                        && ((object.Equals(this.TimerScore, o.TimerScore)) 
+                        && ((object.Equals(this.MagnitudeModifier, o.MagnitudeModifier)) 
                         && (this.EnablePropScoring == o.EnablePropScoring))))));
         }
         
@@ -1266,9 +1266,9 @@ namespace Sdk.Ebx
             global::Sdk.Ebx.JuegoActor o = ((global::Sdk.Ebx.JuegoActor)(obj));
             // Steps are compared with ==, the reference comparison on List, so two separate lists
             // holding the same references do not count as equal here.
-            return ((this.LaunchData == o.LaunchData) 
+            return ((object.Equals(this.LaunchData, o.LaunchData)) 
                         && ((this.Steps == o.Steps) 
-                        && (this.ActorId == o.ActorId)));
+                        && (object.Equals(this.ActorId, o.ActorId))));
         }
         
         public override int GetHashCode()

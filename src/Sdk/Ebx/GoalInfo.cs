@@ -43,9 +43,9 @@ namespace Sdk.Ebx {
 			GoalInfo o = (GoalInfo)obj;
 			// Uses == on the struct fields, which only gives value comparison if PlayerId and
 			// HalfTypeAndSecsData overload the operator.
-			return ScorerId == o.ScorerId
-				&& AssistId == o.AssistId
-				&& ClockTime == o.ClockTime
+			return object.Equals(ScorerId, o.ScorerId)
+				&& object.Equals(AssistId, o.AssistId)
+				&& object.Equals(ClockTime, o.ClockTime)
 				&& Flags == o.Flags;
 		}
 

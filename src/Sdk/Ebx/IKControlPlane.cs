@@ -61,7 +61,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             IKControlPlane d = (IKControlPlane)obj;
-            return (object)this.Range == (object)d.Range && (object)this.Center == (object)d.Center && (object)this.Offset == (object)d.Offset;
+            return object.Equals(this.Range, d.Range) && object.Equals(this.Center, d.Center) && object.Equals(this.Offset, d.Offset);
         }
 
         public override int GetHashCode() {

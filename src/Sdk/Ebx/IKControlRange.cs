@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
             IKControlRange d = (IKControlRange)obj;
             // The casts to object make each member comparison one of reference identity, not of
             // component values.
-            return (object)this.TolPos == (object)d.TolPos && (object)this.TolNeg == (object)d.TolNeg;
+            return object.Equals(this.TolPos, d.TolPos) && object.Equals(this.TolNeg, d.TolNeg);
         }
 
         public override int GetHashCode() {

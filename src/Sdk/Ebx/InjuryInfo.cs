@@ -35,8 +35,8 @@ namespace Sdk.Ebx {
 				return false;
 
 			InjuryInfo o = (InjuryInfo)obj;
-			return PlayerId == o.PlayerId
-				&& ClockTime == o.ClockTime;
+			return object.Equals(PlayerId, o.PlayerId)
+				&& object.Equals(ClockTime, o.ClockTime);
 		}
 
 		public override int GetHashCode()

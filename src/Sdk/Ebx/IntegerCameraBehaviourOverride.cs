@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 			}
 
 			global::Sdk.Ebx.IntegerCameraBehaviourOverride inst = (global::Sdk.Ebx.IntegerCameraBehaviourOverride)obj;
-			return (System.Object)Value == (System.Object)inst.Value && PropertyId == inst.PropertyId;
+			return object.Equals(Value, inst.Value) && PropertyId == inst.PropertyId;
 		}
 
 		public override System.Int32 GetHashCode()

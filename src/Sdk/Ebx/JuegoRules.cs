@@ -98,7 +98,7 @@ namespace Sdk.Ebx
                 return false;
             }
             JuegoRules d = (JuegoRules)obj;
-            return (object.ReferenceEquals(SetplaySetup, d.SetplaySetup) && object.ReferenceEquals(InPlayStateSetup, d.InPlayStateSetup) && object.ReferenceEquals(RulesSetup, d.RulesSetup) && object.ReferenceEquals(StartingSetplaySetup, d.StartingSetplaySetup));
+            return (object.Equals(SetplaySetup, d.SetplaySetup) && object.Equals(InPlayStateSetup, d.InPlayStateSetup) && object.Equals(RulesSetup, d.RulesSetup) && object.Equals(StartingSetplaySetup, d.StartingSetplaySetup));
         }
 
         public override System.Int32 GetHashCode()

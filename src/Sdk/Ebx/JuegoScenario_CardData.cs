@@ -60,7 +60,7 @@ namespace Sdk.Ebx
                 return false;
             }
             JuegoScenario_CardData d = (JuegoScenario_CardData)obj;
-            return (object.ReferenceEquals(ClockTime, d.ClockTime) && FieldFlagChanged0 == d.FieldFlagChanged0);
+            return (object.Equals(ClockTime, d.ClockTime) && FieldFlagChanged0 == d.FieldFlagChanged0);
         }
 
         public override System.Int32 GetHashCode()

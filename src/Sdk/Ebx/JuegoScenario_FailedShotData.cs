@@ -96,7 +96,7 @@ namespace Sdk.Ebx
                 return false;
             }
             JuegoScenario_FailedShotData d = (JuegoScenario_FailedShotData)obj;
-            return (object.ReferenceEquals(ShooterId, d.ShooterId) && object.ReferenceEquals(ClockTime, d.ClockTime) && Flags == d.Flags && FieldFlagChanged0 == d.FieldFlagChanged0);
+            return (object.Equals(ShooterId, d.ShooterId) && object.Equals(ClockTime, d.ClockTime) && Flags == d.Flags && FieldFlagChanged0 == d.FieldFlagChanged0);
         }
 
         public override System.Int32 GetHashCode()

@@ -112,7 +112,7 @@ namespace Sdk.Ebx
                 return false;
             }
             JuegoScenario_GoalData d = (JuegoScenario_GoalData)obj;
-            return (object.ReferenceEquals(ScorerId, d.ScorerId) && object.ReferenceEquals(AssistId, d.AssistId) && object.ReferenceEquals(ClockTime, d.ClockTime) && Flags == d.Flags && FieldFlagChanged0 == d.FieldFlagChanged0);
+            return (object.Equals(ScorerId, d.ScorerId) && object.Equals(AssistId, d.AssistId) && object.Equals(ClockTime, d.ClockTime) && Flags == d.Flags && FieldFlagChanged0 == d.FieldFlagChanged0);
         }
 
         public override System.Int32 GetHashCode()

@@ -56,7 +56,7 @@ namespace Sdk.Ebx
                 return false;
             }
             JuegoScenario_InjuryData d = (JuegoScenario_InjuryData)obj;
-            return (object.ReferenceEquals(ActorId, d.ActorId) && object.ReferenceEquals(ClockTime, d.ClockTime));
+            return (object.Equals(ActorId, d.ActorId) && object.Equals(ClockTime, d.ClockTime));
         }
 
         public override System.Int32 GetHashCode()

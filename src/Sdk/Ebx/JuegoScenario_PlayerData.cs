@@ -152,7 +152,7 @@ namespace Sdk.Ebx
                 return false;
             }
             JuegoScenario_PlayerData d = (JuegoScenario_PlayerData)obj;
-            return (object.ReferenceEquals(PlayerId, d.PlayerId) && object.ReferenceEquals(RedCard, d.RedCard) && object.ReferenceEquals(FirstYelloCard, d.FirstYelloCard) && object.ReferenceEquals(SecondYellowCard, d.SecondYellowCard) && MatchRating == d.MatchRating && FieldFlagChanged0 == d.FieldFlagChanged0 && Fatigue == d.Fatigue);
+            return (object.Equals(PlayerId, d.PlayerId) && object.Equals(RedCard, d.RedCard) && object.Equals(FirstYelloCard, d.FirstYelloCard) && object.Equals(SecondYellowCard, d.SecondYellowCard) && MatchRating == d.MatchRating && FieldFlagChanged0 == d.FieldFlagChanged0 && Fatigue == d.Fatigue);
         }
 
         public override System.Int32 GetHashCode()

@@ -115,7 +115,7 @@ namespace Sdk.Ebx
                 return false;
             }
             JuegoScenario_SubData d = (JuegoScenario_SubData)obj;
-            return (object.ReferenceEquals(ClockTime, d.ClockTime) && TeamSide == d.TeamSide && object.ReferenceEquals(SubOnDbId, d.SubOnDbId) && object.ReferenceEquals(SubOffDbId, d.SubOffDbId) && Silent == d.Silent);
+            return (object.Equals(ClockTime, d.ClockTime) && TeamSide == d.TeamSide && object.Equals(SubOnDbId, d.SubOnDbId) && object.Equals(SubOffDbId, d.SubOffDbId) && Silent == d.Silent);
         }
 
         public override System.Int32 GetHashCode()

@@ -76,7 +76,7 @@ namespace Sdk.Ebx
 			JuegoStep_Marking d = (JuegoStep_Marking)obj;
 			// GamePadState is compared with ==, so unless GamePad_State overloads that operator
 			// this is a reference comparison and two separately built equal states do not match.
-			return Urgency == d.Urgency && GamePadState == d.GamePadState && ShouldOverrideUrgency == d.ShouldOverrideUrgency && IsPressing == d.IsPressing && IsNormalHintPriority == d.IsNormalHintPriority;
+			return Urgency == d.Urgency && object.Equals(GamePadState, d.GamePadState) && ShouldOverrideUrgency == d.ShouldOverrideUrgency && IsPressing == d.IsPressing && IsNormalHintPriority == d.IsNormalHintPriority;
 		}
 
 		public override int GetHashCode()

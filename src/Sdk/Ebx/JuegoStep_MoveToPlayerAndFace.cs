@@ -137,7 +137,7 @@ namespace Sdk.Ebx
 			JuegoStep_MoveToPlayerAndFace d = (JuegoStep_MoveToPlayerAndFace)obj;
 			// Position, ActorId and GamePadState are compared with ==, which is a reference check
 			// unless their types overload it. A NaN Urgency never matches.
-			return Position == d.Position && ActorId == d.ActorId && Urgency == d.Urgency && GamePadState == d.GamePadState && AllowBlocks == d.AllowBlocks && ShouldOverrideUrgency == d.ShouldOverrideUrgency && AllowDribble == d.AllowDribble && IsNormalHintPriority == d.IsNormalHintPriority && FaceBall == d.FaceBall && StopAtTarget == d.StopAtTarget && ForceLookAtDestination == d.ForceLookAtDestination;
+			return Position == d.Position && object.Equals(ActorId, d.ActorId) && Urgency == d.Urgency && object.Equals(GamePadState, d.GamePadState) && AllowBlocks == d.AllowBlocks && ShouldOverrideUrgency == d.ShouldOverrideUrgency && AllowDribble == d.AllowDribble && IsNormalHintPriority == d.IsNormalHintPriority && FaceBall == d.FaceBall && StopAtTarget == d.StopAtTarget && ForceLookAtDestination == d.ForceLookAtDestination;
 		}
 
 		public override int GetHashCode()

@@ -46,9 +46,9 @@ namespace Sdk.Ebx {
 
 			LayerDecalVertex o = (LayerDecalVertex)obj;
 			return position == o.position
-				&& tangent == o.tangent
+				&& object.Equals(tangent, o.tangent)
 				&& texCoord == o.texCoord
-				&& userMasks == o.userMasks;
+				&& object.Equals(userMasks, o.userMasks);
 		}
 
 		/// <summary>

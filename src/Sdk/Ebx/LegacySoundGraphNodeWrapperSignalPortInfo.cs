@@ -39,7 +39,7 @@ public class LegacySoundGraphNodeWrapperSignalPortInfo
         global::Sdk.Ebx.LegacySoundGraphNodeWrapperSignalPortInfo d = (global::Sdk.Ebx.LegacySoundGraphNodeWrapperSignalPortInfo)obj;
         // Plugin is compared by reference, so equal-content plugin refs in different instances do
         // not match.
-        return (SignalFormat == d.SignalFormat) && object.ReferenceEquals(Plugin, d.Plugin);
+        return (SignalFormat == d.SignalFormat) && object.Equals(Plugin, d.Plugin);
     }
     public override int GetHashCode() {
         // Same FNV-style mixing over the two fields; a null Plugin throws.

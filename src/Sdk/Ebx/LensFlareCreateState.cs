@@ -56,7 +56,7 @@ public class LensFlareCreateState
             return false;
         }
         global::Sdk.Ebx.LensFlareCreateState d = (global::Sdk.Ebx.LensFlareCreateState)obj;
-        return (object.ReferenceEquals(Transform, d.Transform) && (IsWorldSpace == d.IsWorldSpace)) && object.ReferenceEquals(ParentTransformSpace, d.ParentTransformSpace);
+        return (object.Equals(Transform, d.Transform) && (IsWorldSpace == d.IsWorldSpace)) && object.ReferenceEquals(ParentTransformSpace, d.ParentTransformSpace);
     }
     public override int GetHashCode() {
         // FNV-style mixing; both reference fields start non-null, but setting one to null makes

@@ -95,7 +95,7 @@ public class LensFlareDynamicState
             return false;
         }
         global::Sdk.Ebx.LensFlareDynamicState d = (global::Sdk.Ebx.LensFlareDynamicState)obj;
-        return (((((object.ReferenceEquals(Color, d.Color) && (FlareDirectionMode == d.FlareDirectionMode)) && (Dimmer == d.Dimmer)) && (FieldFlagChanged0 == d.FieldFlagChanged0)) && (Visible == d.Visible)) && object.ReferenceEquals(ParameterBlock, d.ParameterBlock));
+        return (((((object.Equals(Color, d.Color) && (FlareDirectionMode == d.FlareDirectionMode)) && (Dimmer == d.Dimmer)) && (FieldFlagChanged0 == d.FieldFlagChanged0)) && (Visible == d.Visible)) && object.ReferenceEquals(ParameterBlock, d.ParameterBlock));
     }
     public override int GetHashCode() {
         // Hash mixes all six fields with the FNV prime; unchecked keeps overflow from throwing.

@@ -102,7 +102,7 @@ namespace Sdk.Ebx
             MeshScatteringBaseData c = (MeshScatteringBaseData)obj;
             // A copy with an equal but separate UserData or Definition object is therefore not
             // equal.
-            return (Object)this.UserData == (Object)c.UserData && (Object)Definition == (Object)c.Definition && Rotation == c.Rotation && Orientation == c.Orientation && HeightOffset == c.HeightOffset && OrientationVariation == c.OrientationVariation && RotationVariation == c.RotationVariation && HeightOffsetApplyScale == c.HeightOffsetApplyScale && HeightOffsetWithDisplacement == c.HeightOffsetWithDisplacement && OrientWithVirtualTextureNormal == c.OrientWithVirtualTextureNormal;
+            return object.Equals(this.UserData, c.UserData) && object.Equals(Definition, c.Definition) && Rotation == c.Rotation && Orientation == c.Orientation && HeightOffset == c.HeightOffset && OrientationVariation == c.OrientationVariation && RotationVariation == c.RotationVariation && HeightOffsetApplyScale == c.HeightOffsetApplyScale && HeightOffsetWithDisplacement == c.HeightOffsetWithDisplacement && OrientWithVirtualTextureNormal == c.OrientWithVirtualTextureNormal;
         }
 
         /// <summary>

@@ -97,7 +97,7 @@ namespace Sdk.Ebx
         {    
             if(obj == null || !(obj is MeshScatteringInstanceData)) return false;
             MeshScatteringInstanceData c = (MeshScatteringInstanceData)obj;
-            return (Object)BaseData == (Object)c.BaseData && (Object)ScaleByMaskCurve == (Object)c.ScaleByMaskCurve && (Object)DensityByMaskCurve == (Object)c.DensityByMaskCurve && (Object)MaxScale == (Object)c.MaxScale && (Object)MinScale == (Object)c.MinScale && Octaves == c.Octaves && ScaleDistribution == c.ScaleDistribution && Density == c.Density && Variation == c.Variation && SpawnMip == c.SpawnMip;
+            return object.Equals(BaseData, c.BaseData) && object.Equals(ScaleByMaskCurve, c.ScaleByMaskCurve) && object.Equals(DensityByMaskCurve, c.DensityByMaskCurve) && object.Equals(MaxScale, c.MaxScale) && object.Equals(MinScale, c.MinScale) && Octaves == c.Octaves && ScaleDistribution == c.ScaleDistribution && Density == c.Density && Variation == c.Variation && SpawnMip == c.SpawnMip;
         }
 
         /// <summary>

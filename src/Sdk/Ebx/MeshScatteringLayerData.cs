@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         {    
             if(obj == null || !(obj is MeshScatteringLayerData)) return false;
             MeshScatteringLayerData c = (MeshScatteringLayerData)obj;
-            return (Object)BaseData == (Object)c.BaseData && (Object)Scale == (Object)c.Scale;
+            return object.Equals(BaseData, c.BaseData) && object.Equals(Scale, c.Scale);
         }
 
         public override int GetHashCode()

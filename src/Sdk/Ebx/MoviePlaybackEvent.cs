@@ -14,7 +14,7 @@ namespace Sdk.Ebx
       var other = obj as MoviePlaybackEvent;
       // ReferenceEquals means two events holding separate but identical entity handles are never
       // equal.
-      return (object.ReferenceEquals(this.EntityHandle, other.EntityHandle)) && (this.MovieState == other.MovieState);
+      return (object.Equals(this.EntityHandle, other.EntityHandle)) && (this.MovieState == other.MovieState);
     }
 
     public override int GetHashCode()

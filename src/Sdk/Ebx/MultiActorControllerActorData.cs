@@ -86,8 +86,8 @@ public class MultiActorControllerActorData {
             return false;
         }
         global::Sdk.Ebx.MultiActorControllerActorData d = ((global::Sdk.Ebx.MultiActorControllerActorData)(obj));
-        return (((((object)this.ActorStartPosition == (object)d.ActorStartPosition) 
-                    && ((object)this.ActorStartRotation == (object)d.ActorStartRotation)) 
+        return ((((object.Equals(this.ActorStartPosition, d.ActorStartPosition)) 
+                    && (object.Equals(this.ActorStartRotation, d.ActorStartRotation))) 
                     && (this.SelectionEnumerationValueAsset == d.SelectionEnumerationValueAsset)) 
                     && (this.ActorControllerAsset == d.ActorControllerAsset));
     }

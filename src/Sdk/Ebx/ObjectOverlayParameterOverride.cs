@@ -53,7 +53,7 @@ public class ObjectOverlayParameterOverride
             return false;
         }
         ObjectOverlayParameterOverride objRef = (ObjectOverlayParameterOverride)obj;
-        return (Object)this.VecValue == (Object)objRef.VecValue && this.Parameter == objRef.Parameter && this.TextureValue == objRef.TextureValue;
+        return object.Equals(this.VecValue, objRef.VecValue) && this.Parameter == objRef.Parameter && this.TextureValue == objRef.TextureValue;
     }
 
     public override int GetHashCode()

@@ -21,7 +21,7 @@ namespace Sdk.Ebx
             else
             {
                 var d = (global::Sdk.Ebx.OnUiChanged)obj;
-                return UiChangedEvent == d.UiChangedEvent;
+                return object.Equals(UiChangedEvent, d.UiChangedEvent);
             }
         }
         public override int GetHashCode()

@@ -21,7 +21,7 @@ namespace Sdk.Ebx
             else
             {
                 var d = (global::Sdk.Ebx.OnUiDataChanged)obj;
-                return DataChangedEvents == d.DataChangedEvents;
+                return object.Equals(DataChangedEvents, d.DataChangedEvents);
             }
         }
         public override int GetHashCode()

@@ -42,7 +42,7 @@ namespace Sdk.Ebx {
 			}
 			PitchSizeRange d = (PitchSizeRange)obj;
 			return (
-				((object)Range == (object)d.Range)
+				(object.Equals(Range, d.Range))
 				 && (PitchSize == d.PitchSize)
 			)
 			;

@@ -43,7 +43,7 @@ namespace Sdk.Ebx
             PlayerBasicData other = (PlayerBasicData)obj;
             // Vec2 and DatabaseId are compared after casting to object, so this is reference
             // equality: two separately built but equal positions make the records unequal.
-            return (Object)FormNormPosition == (Object)other.FormNormPosition && (Object)MarkPlayerDbId == (Object)other.MarkPlayerDbId && (Object)TeamDbId == (Object)other.TeamDbId && TeamId == other.TeamId && ShirtNumber == other.ShirtNumber && IsStarPlayer == other.IsStarPlayer;
+            return object.Equals(FormNormPosition, other.FormNormPosition) && object.Equals(MarkPlayerDbId, other.MarkPlayerDbId) && object.Equals(TeamDbId, other.TeamDbId) && TeamId == other.TeamId && ShirtNumber == other.ShirtNumber && IsStarPlayer == other.IsStarPlayer;
         }
         public override int GetHashCode()
         {

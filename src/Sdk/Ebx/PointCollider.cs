@@ -120,11 +120,11 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			global::Sdk.Ebx.PointCollider other = (global::Sdk.Ebx.PointCollider)obj;
-			if (!object.ReferenceEquals(this.MotionAndStrength, other.MotionAndStrength))
+			if (!object.Equals(this.MotionAndStrength, other.MotionAndStrength))
 			{
 				return false;
 			}
-			if (!object.ReferenceEquals(this.Position, other.Position))
+			if (!object.Equals(this.Position, other.Position))
 			{
 				return false;
 			}

@@ -54,7 +54,7 @@ namespace Sdk.Ebx
             // Objects is compared with != on a reference type, so unless RigamateObjects overloads
             // the operator two states holding equal but distinct Objects instances compare
             // unequal.
-            if (Objects != d.Objects)
+            if (!object.Equals(Objects, d.Objects))
                 return false;
             if (FieldFlagChanged0 != d.FieldFlagChanged0)
                 return false;

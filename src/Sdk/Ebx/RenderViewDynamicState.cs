@@ -238,7 +238,7 @@ namespace Sdk.Ebx
 			RenderViewDynamicState d = (RenderViewDynamicState)obj;
 			return this.SecondaryStreamingViewTransform == d.SecondaryStreamingViewTransform
 				&& this.CullIds == d.CullIds
-				&& this.PhysicalCameraDesc == d.PhysicalCameraDesc
+				&& object.Equals(this.PhysicalCameraDesc, d.PhysicalCameraDesc)
 				&& this.LuminanceTextureUVScale == d.LuminanceTextureUVScale
 				&& this.ViewportOffset == d.ViewportOffset
 				&& this.HorizontalFovAsymmetry == d.HorizontalFovAsymmetry

@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 			RenderVolumeStaticState d = (RenderVolumeStaticState)obj;
 			// Equality covers all four fields, in the same set as GetHashCode.
 			return this.UserMasks == d.UserMasks
-				&& this.Shader == d.Shader
+				&& object.Equals(this.Shader, d.Shader)
 				&& this.TransformType == d.TransformType
 				&& this.FieldFlagChanged0 == d.FieldFlagChanged0;
 		}

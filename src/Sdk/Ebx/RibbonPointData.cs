@@ -61,8 +61,8 @@ namespace Sdk.Ebx
       if (obj == null || !(obj is RibbonPointData))
         return false;
       var d = (RibbonPointData)obj;
-      return Object.ReferenceEquals(UserMaskRight, d.UserMaskRight)
-        && Object.ReferenceEquals(UserMaskLeft, d.UserMaskLeft)
+      return object.Equals(UserMaskRight, d.UserMaskRight)
+        && object.Equals(UserMaskLeft, d.UserMaskLeft)
         && Left == d.Left
         && Right == d.Right
       ;

@@ -181,7 +181,7 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is RimeBorderElementDataDynamicState))
                 return false;
             RimeBorderElementDataDynamicState d = (RimeBorderElementDataDynamicState)obj;
-            return Object.ReferenceEquals(BaseLayoutData, d.BaseLayoutData) && Object.ReferenceEquals(StartColor, d.StartColor) && Object.ReferenceEquals(EndColor, d.EndColor) && Object.ReferenceEquals(Offset, d.Offset) && Alignment == d.Alignment && Expand == d.Expand && Direction == d.Direction && Thickness == d.Thickness && FieldFlagChanged0 == d.FieldFlagChanged0 && FieldFlagTeleported0 == d.FieldFlagTeleported0 && IsRightToLeftLanguage == d.IsRightToLeftLanguage && UseDpiScale == d.UseDpiScale && IsSinglePixel == d.IsSinglePixel && Smooth == d.Smooth;
+            return object.Equals(BaseLayoutData, d.BaseLayoutData) && object.Equals(StartColor, d.StartColor) && object.Equals(EndColor, d.EndColor) && object.Equals(Offset, d.Offset) && Alignment == d.Alignment && Expand == d.Expand && Direction == d.Direction && Thickness == d.Thickness && FieldFlagChanged0 == d.FieldFlagChanged0 && FieldFlagTeleported0 == d.FieldFlagTeleported0 && IsRightToLeftLanguage == d.IsRightToLeftLanguage && UseDpiScale == d.UseDpiScale && IsSinglePixel == d.IsSinglePixel && Smooth == d.Smooth;
         }
 
         /// <summary>

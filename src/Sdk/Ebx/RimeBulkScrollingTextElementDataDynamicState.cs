@@ -188,7 +188,7 @@ namespace Sdk.Ebx
             RimeBulkScrollingTextElementDataDynamicState d = (RimeBulkScrollingTextElementDataDynamicState)obj;
             // PointerRef fields are compared with ==, so their equality is whatever that operator
             // defines.
-            return Object.ReferenceEquals(BaseLayoutData, d.BaseLayoutData) && Object.ReferenceEquals(Text, d.Text) && FontEffect == d.FontEffect && FontStyle == d.FontStyle && LetterSpacing == d.LetterSpacing && ScrollSpeed == d.ScrollSpeed && VerticalAlignment == d.VerticalAlignment && ScrollPosition == d.ScrollPosition && ResetScrollPosEventCounter == d.ResetScrollPosEventCounter && HorizontalAlignment == d.HorizontalAlignment && PointSize == d.PointSize && FieldFlagChanged0 == d.FieldFlagChanged0 && SnapToPixel == d.SnapToPixel && AutoScroll == d.AutoScroll && ClipToBounds == d.ClipToBounds;
+            return object.Equals(BaseLayoutData, d.BaseLayoutData) && Object.ReferenceEquals(Text, d.Text) && FontEffect == d.FontEffect && FontStyle == d.FontStyle && LetterSpacing == d.LetterSpacing && ScrollSpeed == d.ScrollSpeed && VerticalAlignment == d.VerticalAlignment && ScrollPosition == d.ScrollPosition && ResetScrollPosEventCounter == d.ResetScrollPosEventCounter && HorizontalAlignment == d.HorizontalAlignment && PointSize == d.PointSize && FieldFlagChanged0 == d.FieldFlagChanged0 && SnapToPixel == d.SnapToPixel && AutoScroll == d.AutoScroll && ClipToBounds == d.ClipToBounds;
         }
 
         /// <summary>

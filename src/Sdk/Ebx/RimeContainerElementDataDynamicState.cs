@@ -66,7 +66,7 @@ namespace Sdk.Ebx
                 return false;
             RimeContainerElementDataDynamicState d = (RimeContainerElementDataDynamicState)obj;
             // Children is compared by list reference, not by its contents.
-            return Object.ReferenceEquals(BaseLayoutData, d.BaseLayoutData) && Object.ReferenceEquals(Children, d.Children) && FlowDirection == d.FlowDirection && FieldFlagChanged0 == d.FieldFlagChanged0;
+            return object.Equals(BaseLayoutData, d.BaseLayoutData) && Object.ReferenceEquals(Children, d.Children) && FlowDirection == d.FlowDirection && FieldFlagChanged0 == d.FieldFlagChanged0;
         }
 
         public override int GetHashCode()

@@ -495,20 +495,20 @@ namespace Sdk.Ebx {
 				this.ScrollAnimationStyle == d.ScrollAnimationStyle && 
 				(object)this.ChildPositions == (object)d.ChildPositions && 
 				(object)this.Children == (object)d.Children && 
-				(object)this.VirtualizationData == (object)d.VirtualizationData && 
+				object.Equals(this.VirtualizationData, d.VirtualizationData) && 
 				this.FocusLockBehavior == d.FocusLockBehavior && 
 				object.Equals(this.InputPadding, d.InputPadding) && 
 				object.Equals(this.ItemSize, d.ItemSize) && 
 				this.PinLocation == d.PinLocation && 
-				(object)this.MaxOverscroll == (object)d.MaxOverscroll && 
-				(object)this.FixedPinLocation == (object)d.FixedPinLocation && 
+				object.Equals(this.MaxOverscroll, d.MaxOverscroll) && 
+				object.Equals(this.FixedPinLocation, d.FixedPinLocation) && 
 				this.FocusedIndex == d.FocusedIndex && 
 				this.HoveredIndex == d.HoveredIndex && 
 				this.FieldFlagChanged0 == d.FieldFlagChanged0 && 
 				this.ItemRenderOrder == d.ItemRenderOrder && 
 				this.OldFocusedIndex == d.OldFocusedIndex && 
 				this.Flags == d.Flags && 
-				(object)this.DesiredScrollPosition == (object)d.DesiredScrollPosition && 
+				object.Equals(this.DesiredScrollPosition, d.DesiredScrollPosition) && 
 				this.ScrollGotoAction == d.ScrollGotoAction && 
 				this.VirtualizationBounds == d.VirtualizationBounds && 
 				this.FieldFlagTeleported0 == d.FieldFlagTeleported0 && 

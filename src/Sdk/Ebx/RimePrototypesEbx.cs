@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         {
             if (obj == null || !(obj is RimeBaseLayoutDataDynamicState)) return false;
             var current = (RimeBaseLayoutDataDynamicState)obj;
-            return this.BaseLayoutData == current.BaseLayoutData
+            return object.Equals(this.BaseLayoutData, current.BaseLayoutData)
                 && this.FieldFlagChanged0 == current.FieldFlagChanged0;
         }
         public override int GetHashCode()
@@ -193,7 +193,7 @@ namespace Sdk.Ebx
             // A null or a different type yields false rather than throwing.
             if (obj == null || !(obj is RimeBlurElementDataDynamicState)) return false;
             var current = (RimeBlurElementDataDynamicState)obj;
-            return this.BaseLayoutData == current.BaseLayoutData
+            return object.Equals(this.BaseLayoutData, current.BaseLayoutData)
                 && this.MaskUvRect == current.MaskUvRect
                 && this.BlurSettings == current.BlurSettings
                 && this.MaskTexture == current.MaskTexture
@@ -444,7 +444,7 @@ namespace Sdk.Ebx
         {
             if (obj == null || !(obj is RimeBlurVectorShapeElementDataDynamicState)) return false;
             var current = (RimeBlurVectorShapeElementDataDynamicState)obj;
-            return this.BaseLayoutData == current.BaseLayoutData
+            return object.Equals(this.BaseLayoutData, current.BaseLayoutData)
                 && this.Shape == current.Shape
                 && this.BlurSettings == current.BlurSettings
                 && this.Lightness == current.Lightness

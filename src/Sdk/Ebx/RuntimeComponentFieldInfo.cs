@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
             }
 
             var c = (RuntimeComponentFieldInfo)obj;
-            return object.Equals(ComponentType, c.ComponentType) && (object)Field == (object)c.Field && object.Equals(ChildRef, c.ChildRef) && HandleIndex == c.HandleIndex;
+            return object.Equals(ComponentType, c.ComponentType) && object.Equals(Field, c.Field) && object.Equals(ChildRef, c.ChildRef) && HandleIndex == c.HandleIndex;
         }
 
         public override int GetHashCode() {

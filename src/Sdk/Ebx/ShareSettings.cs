@@ -48,7 +48,7 @@ namespace Sdk.Ebx
                 return false;
             ShareSettings o = (ShareSettings)obj;
             return 
-                (object)SlackSettings == (object)o.SlackSettings &&
+                object.Equals(SlackSettings, o.SlackSettings) &&
                 (string)OpticksServiceUrl == (string)o.OpticksServiceUrl;
         }
 

@@ -349,15 +349,15 @@ namespace Sdk.Ebx
             {
                 return false;
             }
-            if ((this.LocalShapeFactor != typedObj.LocalShapeFactor))
+            if ((!object.Equals(this.LocalShapeFactor, typedObj.LocalShapeFactor)))
             {
                 return false;
             }
-            if ((this.PointRadiusScale != typedObj.PointRadiusScale))
+            if ((!object.Equals(this.PointRadiusScale, typedObj.PointRadiusScale)))
             {
                 return false;
             }
-            if ((this.AnchorConstraints != typedObj.AnchorConstraints))
+            if ((!object.Equals(this.AnchorConstraints, typedObj.AnchorConstraints)))
             {
                 return false;
             }

@@ -161,7 +161,7 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is SubLevelBundleInfo))
                 return false;
             var o = (SubLevelBundleInfo)obj;
-            return BundleSettingsInfo == o.BundleSettingsInfo && HeapInfo == o.HeapInfo && BundleType == o.BundleType && OwnerUniqueId == o.OwnerUniqueId && CompartmentIndex == o.CompartmentIndex && SubLevelNameInx == o.SubLevelNameInx && SubLevelId == o.SubLevelId && ParentSubLevelId == o.ParentSubLevelId && IsPeerFiltered == o.IsPeerFiltered && Priority == o.Priority && IsInstanced == o.IsInstanced && IsTransientLaneContent == o.IsTransientLaneContent;
+            return object.Equals(BundleSettingsInfo, o.BundleSettingsInfo) && HeapInfo == o.HeapInfo && BundleType == o.BundleType && OwnerUniqueId == o.OwnerUniqueId && CompartmentIndex == o.CompartmentIndex && SubLevelNameInx == o.SubLevelNameInx && SubLevelId == o.SubLevelId && ParentSubLevelId == o.ParentSubLevelId && IsPeerFiltered == o.IsPeerFiltered && Priority == o.Priority && IsInstanced == o.IsInstanced && IsTransientLaneContent == o.IsTransientLaneContent;
         }
 
         public override int GetHashCode()

@@ -84,14 +84,14 @@ namespace Sdk.Ebx {
             if (obj == null || !(obj is SubSurfaceScatteringComponentState)) return false;
 			SubSurfaceScatteringComponentState val = (SubSurfaceScatteringComponentState)obj;
 			return
-				this.Profile3 == val.Profile3 &&
-				this.Profile4 == val.Profile4 &&
-				this.Profile0 == val.Profile0 &&
-				this.Profile7 == val.Profile7 &&
-				this.Profile6 == val.Profile6 &&
-				this.Profile1 == val.Profile1 &&
-				this.Profile2 == val.Profile2 &&
-				this.Profile5 == val.Profile5 &&
+				object.Equals(this.Profile3, val.Profile3) &&
+				object.Equals(this.Profile4, val.Profile4) &&
+				object.Equals(this.Profile0, val.Profile0) &&
+				object.Equals(this.Profile7, val.Profile7) &&
+				object.Equals(this.Profile6, val.Profile6) &&
+				object.Equals(this.Profile1, val.Profile1) &&
+				object.Equals(this.Profile2, val.Profile2) &&
+				object.Equals(this.Profile5, val.Profile5) &&
 				this.FieldFlagOverride0 == val.FieldFlagOverride0 &&
 				this.FieldFlagChanged0 == val.FieldFlagChanged0 &&
 				this.LocalLightTranslucencyEnable == val.LocalLightTranslucencyEnable &&

@@ -78,7 +78,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			SwarmExpressionShaderMaterialVariation d = (SwarmExpressionShaderMaterialVariation)obj;
- 			return (((MaterialOverride == d.MaterialOverride) && (Material == d.Material)) && (MaterialExpressionShader == d.MaterialExpressionShader));
+ 			return (((object.Equals(MaterialOverride, d.MaterialOverride)) && (Material == d.Material)) && (object.Equals(MaterialExpressionShader, d.MaterialExpressionShader)));
 		}
 		/// <summary>
 		/// Serves as a hash function for a particular type.

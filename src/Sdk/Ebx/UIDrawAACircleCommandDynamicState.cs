@@ -72,7 +72,7 @@ namespace Sdk.Ebx {
             UIDrawAACircleCommandDynamicState s = (UIDrawAACircleCommandDynamicState)obj;
             // Color and Center compare by reference through object, so copies holding equal values
             // are unequal; only the enum, floats and flag compare by value.
-            return ((object)NonPremultipliedColor == (object)s.NonPremultipliedColor && (object)Center == (object)s.Center && this.ShaderProgram == s.ShaderProgram && Thickness == s.Thickness && Radius == s.Radius && FieldFlagChanged0 == s.FieldFlagChanged0);
+            return (object.Equals(NonPremultipliedColor, s.NonPremultipliedColor) && object.Equals(Center, s.Center) && this.ShaderProgram == s.ShaderProgram && Thickness == s.Thickness && Radius == s.Radius && FieldFlagChanged0 == s.FieldFlagChanged0);
         }
         
         public override int GetHashCode() {

@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
             // Every composite member compares by reference through object, so this equals only
             // when it shares the same GradientParams, vector and texture handle objects; just the
             // two flag bytes compare by value.
-            return ((object)GradientParams == (object)s.GradientParams && (object)UvRect2 == (object)s.UvRect2 && (object)Rect == (object)s.Rect && (object)UvRect1 == (object)s.UvRect1 && (object)NonPremultipliedColor == (object)s.NonPremultipliedColor && FieldFlagTeleported0 == s.FieldFlagTeleported0 && FieldFlagChanged0 == s.FieldFlagChanged0 && (object)Texture1 == (object)s.Texture1 && (object)Texture2 == (object)s.Texture2);
+            return (object.Equals(GradientParams, s.GradientParams) && object.Equals(UvRect2, s.UvRect2) && object.Equals(Rect, s.Rect) && object.Equals(UvRect1, s.UvRect1) && object.Equals(NonPremultipliedColor, s.NonPremultipliedColor) && FieldFlagTeleported0 == s.FieldFlagTeleported0 && FieldFlagChanged0 == s.FieldFlagChanged0 && (object)Texture1 == (object)s.Texture1 && (object)Texture2 == (object)s.Texture2);
         }
         
         public override int GetHashCode() {

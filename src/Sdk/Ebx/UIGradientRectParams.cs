@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
             UIGradientRectParams s = (UIGradientRectParams)obj;
             // Colors compare by reference through object, so two params built with the same corner
             // values are unequal.
-            return ((object)BottomRightColor == (object)s.BottomRightColor && (object)TopLeftColor == (object)s.TopLeftColor && (object)TopRightColor == (object)s.TopRightColor && (object)BottomLeftColor == (object)s.BottomLeftColor && FieldFlagTeleported0 == s.FieldFlagTeleported0);
+            return (object.Equals(BottomRightColor, s.BottomRightColor) && object.Equals(TopLeftColor, s.TopLeftColor) && object.Equals(TopRightColor, s.TopRightColor) && object.Equals(BottomLeftColor, s.BottomLeftColor) && FieldFlagTeleported0 == s.FieldFlagTeleported0);
         }
         
         public override int GetHashCode() {

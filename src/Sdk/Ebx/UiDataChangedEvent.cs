@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
             UiDataChangedEvent s = (UiDataChangedEvent)obj;
             // Strings compare by content after the string cast, but widgetHandle compares by
             // reference through object, so two events with distinct but equal handles are unequal.
-            return ((string)newValue == (string)s.newValue && (string)oldValue == (string)s.oldValue && (string)widgetName == (string)s.widgetName && widgetId == s.widgetId && (object)widgetHandle == (object)s.widgetHandle && (string)propertyName == (string)s.propertyName);
+            return ((string)newValue == (string)s.newValue && (string)oldValue == (string)s.oldValue && (string)widgetName == (string)s.widgetName && widgetId == s.widgetId && object.Equals(widgetHandle, s.widgetHandle) && (string)propertyName == (string)s.propertyName);
         }
         
         public override int GetHashCode() {

@@ -68,8 +68,8 @@ namespace Sdk.Ebx
 
             global::Sdk.Ebx.VegetationTreeBreakNodeState d = (global::Sdk.Ebx.VegetationTreeBreakNodeState)obj;
             return this.BreakNodeBit == d.BreakNodeBit &&
-                   (object)this.Trans == (object)d.Trans &&
-                   (object)this.Rotation == (object)d.Rotation;
+                   object.Equals(this.Trans, d.Trans) &&
+                   object.Equals(this.Rotation, d.Rotation);
         }
 
         public override int GetHashCode()

@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			WorldEmitterSettings d = (WorldEmitterSettings)obj;
-			return ((Object)NormalAtlasMipmapCount == (Object)d.NormalAtlasMipmapCount && (Object)NormalAtlasHeight == (Object)d.NormalAtlasHeight && (Object)BaseAtlasMipmapCount == (Object)d.BaseAtlasMipmapCount && (Object)BaseAtlasWidth == (Object)d.BaseAtlasWidth && (Object)BaseAtlasHeight == (Object)d.BaseAtlasHeight && (Object)NormalAtlasWidth == (Object)d.NormalAtlasWidth);
+			return (object.Equals(NormalAtlasMipmapCount, d.NormalAtlasMipmapCount) && object.Equals(NormalAtlasHeight, d.NormalAtlasHeight) && object.Equals(BaseAtlasMipmapCount, d.BaseAtlasMipmapCount) && object.Equals(BaseAtlasWidth, d.BaseAtlasWidth) && object.Equals(BaseAtlasHeight, d.BaseAtlasHeight) && object.Equals(NormalAtlasWidth, d.NormalAtlasWidth));
 		}
 		/// <summary>
 		/// FNV-1a style mixing over the six fields in declaration order; a null field throws here

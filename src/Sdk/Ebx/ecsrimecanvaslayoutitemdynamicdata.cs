@@ -112,7 +112,7 @@ namespace Sdk.Ebx
                 return false;
             }
             global::Sdk.Ebx.EcsRimeCanvasLayoutItemDynamicData other = (global::Sdk.Ebx.EcsRimeCanvasLayoutItemDynamicData)obj;
-            return (object)this.HorizontalAxis == (object)other.HorizontalAxis && (object)this.VerticalAxis == (object)other.VerticalAxis && (object)this.VerticalSize == (object)other.VerticalSize && (object)this.HorizontalSize == (object)other.HorizontalSize && this.Visible == other.Visible;
+            return object.Equals(this.HorizontalAxis, other.HorizontalAxis) && object.Equals(this.VerticalAxis, other.VerticalAxis) && object.Equals(this.VerticalSize, other.VerticalSize) && object.Equals(this.HorizontalSize, other.HorizontalSize) && this.Visible == other.Visible;
         }
         /// <summary>
         /// FNV-style fold over the five members in a fixed order. It starts from 2166136261, which

@@ -234,7 +234,7 @@ namespace Sdk.Ebx
                 return false;
             }
             global::Sdk.Ebx.EcsRimeDynamicVectorShapeDataDynamic other = (global::Sdk.Ebx.EcsRimeDynamicVectorShapeDataDynamic)obj;
-            return (object)this.Color == (object)other.Color && (object)this.Corners == (object)other.Corners && this.ExtraGeometry == other.ExtraGeometry && this.Thickness == other.Thickness && this.Expand == other.Expand && this.Flags == other.Flags && this.Alignment == other.Alignment && this.EndCapType == other.EndCapType && this.GlowSize == other.GlowSize && this.StartCapType == other.StartCapType && this.DrawStyle == other.DrawStyle && this.Alpha == other.Alpha && this.FieldFlagChanged0 == other.FieldFlagChanged0;
+            return object.Equals(this.Color, other.Color) && (object)this.Corners == (object)other.Corners && this.ExtraGeometry == other.ExtraGeometry && this.Thickness == other.Thickness && this.Expand == other.Expand && this.Flags == other.Flags && this.Alignment == other.Alignment && this.EndCapType == other.EndCapType && this.GlowSize == other.GlowSize && this.StartCapType == other.StartCapType && this.DrawStyle == other.DrawStyle && this.Alpha == other.Alpha && this.FieldFlagChanged0 == other.FieldFlagChanged0;
         }
         /// <summary>
         /// Same FNV-style fold as the other types, over all thirteen members in declaration order.
