@@ -1012,8 +1012,8 @@ namespace Sdk
                 if (obj == null || !(obj is EmitterPostSimPass))
                     return false;
                 EmitterPostSimPass t = (EmitterPostSimPass)obj;
-                // The shader struct is a class, so == compares references here unless an operator
-                // is defined; two passes with equal but separate shader structs may not match.
+                // The shader struct is compared by value through its own Equals, so two passes with
+                // equal but separate shader structs match.
                 return
                     object.Equals(Shader, t.Shader) &&
                     PassFrequency == t.PassFrequency;

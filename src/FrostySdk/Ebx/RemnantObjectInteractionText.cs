@@ -48,8 +48,7 @@ namespace FrostySdk.Ebx
 				return false; 
 			} 
 			RemnantObjectInteractionText ObjRemnantObjectInteractionText = (RemnantObjectInteractionText)obj; 
-			// LocalizedStringReference is compared with ==, so equality depends on how that type
-			// defines the operator, not on this class.
+			// Text is compared by value through LocalizedStringReference's own Equals.
 			return object.Equals(this.Text, ObjRemnantObjectInteractionText.Text) && this.HackState == ObjRemnantObjectInteractionText.HackState;
 		}
         public override int GetHashCode() 

@@ -48,8 +48,7 @@ namespace FrostySdk.Ebx
 				return false; 
 			} 
 			RemnantObjectMainText ObjRemnantObjectMainText = (RemnantObjectMainText)obj; 
-			// Text equality uses ==, so the result follows LocalizedStringReference's operator
-			// rather than a field-by-field check here.
+			// Text is compared by value through LocalizedStringReference's own Equals.
 			return object.Equals(this.Text, ObjRemnantObjectMainText.Text) && this.State == ObjRemnantObjectMainText.State;
 		}
         public override int GetHashCode() 

@@ -48,8 +48,7 @@ namespace FrostySdk.Ebx
 				return false; 
 			} 
 			RemnantObjectStatusText ObjRemnantObjectStatusText = (RemnantObjectStatusText)obj; 
-			// Equality uses Text == and HackState ==, so it follows LocalizedStringReference's own
-			// operator.
+			// Text is compared by value through its own Equals; HackState uses ==.
 			return object.Equals(this.Text, ObjRemnantObjectStatusText.Text) && this.HackState == ObjRemnantObjectStatusText.HackState;
 		}
         public override int GetHashCode() 

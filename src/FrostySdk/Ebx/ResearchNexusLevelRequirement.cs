@@ -65,8 +65,7 @@ namespace FrostySdk.Ebx
 				return false;
 
 			ResearchNexusLevelRequirement Other = (ResearchNexusLevelRequirement)obj;
-			// Uses == on each field; whether that compares values or references depends on each
-			// field's type.
+			// Level and NexusIcon use ==; the rest compare by value through their own Equals.
 			return (object.Equals(NexusLevelPlotFlag, Other.NexusLevelPlotFlag) && Level == Other.Level && object.Equals(DisplayName, Other.DisplayName) && object.Equals(Description, Other.Description) && NexusIcon == Other.NexusIcon);
 		}
 

@@ -140,9 +140,8 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Equals compares BaseLayoutData and Frames with ==, which is reference equality unless
-		/// their types overload it. Two states holding equal but separate lists are therefore
-		/// unequal.
+		/// BaseLayoutData is compared by value through its own Equals; Frames uses ==, a list
+		/// reference check, so two states holding equal but separate lists are unequal.
 		/// </summary>
 		public override Boolean Equals(Object obj)
 		{

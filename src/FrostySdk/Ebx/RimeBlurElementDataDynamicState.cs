@@ -40,8 +40,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// BaseLayoutData is compared with ==, so it is reference equality unless that type
-		/// overloads the operator.
+		/// BaseLayoutData is compared by value through its own Equals.
 		/// </summary>
 		public override Boolean Equals(Object obj)
 		{

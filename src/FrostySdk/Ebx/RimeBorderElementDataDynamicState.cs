@@ -183,8 +183,7 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Vec and layout fields are compared with ==, which is reference equality unless those
-		/// types overload it.
+		/// BaseLayoutData is compared by value through its own Equals; the Vec records use ==.
 		/// </summary>
 		public override Boolean Equals(Object obj)
 		{

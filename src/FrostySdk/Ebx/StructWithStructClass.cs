@@ -41,8 +41,7 @@ namespace FrostySdk.Ebx
 
 		#region -- Methods --
 		/// <summary>
-		/// Compares the nested value with ==. Because no == operator is defined for StructWithClass
-		/// here, this is a reference comparison, not a call to its Equals.
+		/// Compares the nested value by value through StructWithClass's own Equals.
 		/// </summary>
 		public override bool Equals(Object obj)
 		{

@@ -129,8 +129,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			UIDrawVectorShapeCommandDynamicState typedObj = (UIDrawVectorShapeCommandDynamicState)obj;
-			// Nested parameter structs are compared with ==; whether that compares contents
-			// depends on how those types define it.
+			// Nested parameter structs are compared by value through their own Equals.
 			return TextureRect == typedObj.TextureRect && TexturePadding == typedObj.TexturePadding && Rect == typedObj.Rect && Color == typedObj.Color && object.Equals(RepeatParams, typedObj.RepeatParams) && object.Equals(DynamicProgressParams, typedObj.DynamicProgressParams) && RenderTargetId == typedObj.RenderTargetId && object.Equals(DynamicVectorShapeParams, typedObj.DynamicVectorShapeParams) && FieldFlagChanged0 == typedObj.FieldFlagChanged0 && TextureHandle == typedObj.TextureHandle;
 		}
 

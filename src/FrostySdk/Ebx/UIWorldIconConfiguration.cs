@@ -730,9 +730,8 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Most nested configs use their own Equals; the color blind list, SoldierResupply,
-		/// Fortification and FortificationDensity are compared by reference only; floats, bools and
-		/// PointerRefs are compared by value.
+		/// Most nested configs use their own Equals; only the color blind list is compared by
+		/// reference; floats, bools and PointerRefs are compared by value.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -743,7 +742,7 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			UIWorldIconConfiguration uIWorldIconConfiguration = (UIWorldIconConfiguration)obj;
-			// Object casts still force reference comparison even if a nested type overloads ==.
+			// The object cast on the color blind list still forces a reference comparison.
 			// Floats use ==, so NaN never equals itself and an instance holding NaN is unequal to
 			// itself.
 			if (object.Equals(LockingCfg, uIWorldIconConfiguration.LockingCfg) && object.Equals(StdColors, uIWorldIconConfiguration.StdColors) && object.Equals(InteractionDistanceIcon, uIWorldIconConfiguration.InteractionDistanceIcon) && object.Equals(DakarInteractionDistanceIcon, uIWorldIconConfiguration.DakarInteractionDistanceIcon) && ClipCornerRadius == uIWorldIconConfiguration.ClipCornerRadius && object.Equals(ClipMarginsCfg, uIWorldIconConfiguration.ClipMarginsCfg) && object.Equals(Deploy3DClipMarginsCfg, uIWorldIconConfiguration.Deploy3DClipMarginsCfg) && object.Equals(SpectatorOverviewClipMarginsCfg, uIWorldIconConfiguration.SpectatorOverviewClipMarginsCfg) && object.Equals(SpectatorOverviewNoBordersClipMarginsCfg, uIWorldIconConfiguration.SpectatorOverviewNoBordersClipMarginsCfg) && DefaultNametagCfg == uIWorldIconConfiguration.DefaultNametagCfg && HardcoreNametagCfg == uIWorldIconConfiguration.HardcoreNametagCfg && CoopNametagCfg == uIWorldIconConfiguration.CoopNametagCfg && DakarNametagCfg == uIWorldIconConfiguration.DakarNametagCfg && object.Equals(ShieldIconCfg, uIWorldIconConfiguration.ShieldIconCfg) && (object)ColorBlindModes == uIWorldIconConfiguration.ColorBlindModes && object.Equals(ZoneDistanceCfg, uIWorldIconConfiguration.ZoneDistanceCfg) && object.Equals(VehicleRepairDamage, uIWorldIconConfiguration.VehicleRepairDamage) && object.Equals(VehicleResupplyAmmo, uIWorldIconConfiguration.VehicleResupplyAmmo) && object.Equals(SoldierResupply, uIWorldIconConfiguration.SoldierResupply) && object.Equals(Fortification, uIWorldIconConfiguration.Fortification) && object.Equals(FortificationDensity, uIWorldIconConfiguration.FortificationDensity) && RequestIconBlinkRate == uIWorldIconConfiguration.RequestIconBlinkRate && KitIconVisibilityTime == uIWorldIconConfiguration.KitIconVisibilityTime && OcclusionNametagAlpha == uIWorldIconConfiguration.OcclusionNametagAlpha && OcclusionResupplyAlpha == uIWorldIconConfiguration.OcclusionResupplyAlpha && OcclusionVehicleAlpha == uIWorldIconConfiguration.OcclusionVehicleAlpha && OcclusionCapturePointAlpha == uIWorldIconConfiguration.OcclusionCapturePointAlpha && OcclusionFortificationAlpha == uIWorldIconConfiguration.OcclusionFortificationAlpha && OcclusionHQAlpha == uIWorldIconConfiguration.OcclusionHQAlpha && OcclusionProjectileAlpha == uIWorldIconConfiguration.OcclusionProjectileAlpha && OcclusionBombAlpha == uIWorldIconConfiguration.OcclusionBombAlpha && OcclusionAlphaFadeSpeeed == uIWorldIconConfiguration.OcclusionAlphaFadeSpeeed && object.Equals(GrenadeCfg, uIWorldIconConfiguration.GrenadeCfg) && object.Equals(ObjectiveIconCfg, uIWorldIconConfiguration.ObjectiveIconCfg) && DefaultPingMarkerCfg == uIWorldIconConfiguration.DefaultPingMarkerCfg && DakarPingMarkerCfg == uIWorldIconConfiguration.DakarPingMarkerCfg && MapFont == uIWorldIconConfiguration.MapFont && MapEffect == uIWorldIconConfiguration.MapEffect && HudFont == uIWorldIconConfiguration.HudFont && HudEffect == uIWorldIconConfiguration.HudEffect && OcclusionFadeEnabled == uIWorldIconConfiguration.OcclusionFadeEnabled)

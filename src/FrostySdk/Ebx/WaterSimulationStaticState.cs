@@ -121,8 +121,8 @@ public class WaterSimulationStaticState
 
 
 		/// <summary>
-		/// Every field takes part; SplineCurve and PlatformScalableInt are compared with ==, so
-		/// their equality depends on how those types define that operator.
+		/// Every field takes part; SplineCurve and PlatformScalableInt are compared by value
+		/// through their own Equals.
 		/// </summary>
 		public override bool Equals(Object obj)
 		{

@@ -140,8 +140,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             global::Sdk.Ebx.AppearanceItemExpectedData a = (global::Sdk.Ebx.AppearanceItemExpectedData)obj;
-            // ExpectedType is compared by reference here but hashed with its own GetHashCode, so
-            // equal instances do not necessarily share that comparison.
+            // ExpectedType is compared by value through its own Equals, matching its hash.
             return object.Equals(ExpectedType, a.ExpectedType) && (string)ExpectedName == (string)a.ExpectedName;
         }
         public override int GetHashCode() {

@@ -432,9 +432,8 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is RimeDataListBaseDynamicState))
 				return false;
 			RimeDataListBaseDynamicState d = (RimeDataListBaseDynamicState)obj;
-			// The == on class-typed members (layout data, list, virtualization data, padding,
-			// vectors) is reference equality unless those types overload the operator, so two
-			// states built from separate but equal objects can compare unequal.
+			// Layout data, virtualization data and padding are compared by value through their own
+			// Equals, the Vec2 records with ==; Children uses ==, a list reference check.
 			return object.Equals(this.BaseLayoutData, d.BaseLayoutData) && this.Children == d.Children && this.ScrollAnimationStyle == d.ScrollAnimationStyle && object.Equals(this.VirtualizationData, d.VirtualizationData) && object.Equals(this.InputPadding, d.InputPadding) && this.MaxOverscroll == d.MaxOverscroll && this.DesiredScrollPosition == d.DesiredScrollPosition && this.FocusLockBehavior == d.FocusLockBehavior && this.ScrollGotoAction == d.ScrollGotoAction && this.Flags == d.Flags && this.ItemRenderOrder == d.ItemRenderOrder && this.OldFocusedIndex == d.OldFocusedIndex && this.FocusedIndex == d.FocusedIndex && this.HoveredIndex == d.HoveredIndex && this.ShouldDesiredScrollPositionLerp == d.ShouldDesiredScrollPositionLerp;
 		}
 

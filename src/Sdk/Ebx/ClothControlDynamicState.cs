@@ -1050,9 +1050,8 @@ namespace Sdk.Ebx {
             return hash;
         }
         /// <summary>
-        /// The ground plane transform and both vectors start as fresh instances. Two newly
-        /// constructed states therefore do not share them, and the reference comparison in Equals
-        /// sees them as different.
+        /// The ground plane transform and both vectors start as fresh instances. Equals compares
+        /// them by value, so two newly constructed states still match on them.
         /// </summary>
         protected global::Sdk.Ebx.LinearTransform _GroundPlaneTransform = new global::Sdk.Ebx.LinearTransform();
         protected global::Sdk.Ebx.Vec3 _Gravity = new global::Sdk.Ebx.Vec3();

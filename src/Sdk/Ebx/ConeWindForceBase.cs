@@ -256,8 +256,7 @@ namespace Sdk.Ebx
         protected ushort _FieldFlagChanged0;
 
         /// <summary>
-        /// Vec3 members compare by reference, so two records holding equal but separate Vec3
-        /// instances are not equal; the scalar members compare by value.
+        /// Vec3 members compare by value through their own Equals; the scalar members use ==.
         /// </summary>
         public override bool Equals(object obj)
         {

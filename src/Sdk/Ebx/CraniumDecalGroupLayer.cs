@@ -93,8 +93,7 @@ namespace Sdk.Ebx
 
             CraniumDecalGroupLayer val = (CraniumDecalGroupLayer)obj;
         
-            // Uses == on members, so each struct type needs its own operator; otherwise it falls
-            // back to reference equality.
+            // Nested structs compare by value through their own Equals; Decal uses PointerRef's ==.
             return object.Equals(Adjustments, val.Adjustments) &&
                    Decal == val.Decal &&
                    object.Equals(BlendAdjustments, val.BlendAdjustments) &&

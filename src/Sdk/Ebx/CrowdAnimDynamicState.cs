@@ -105,9 +105,9 @@ namespace Sdk.Ebx
         #region -Methods-
 
         /// <summary>
-        /// Two states are equal only if they share the same list and OffsetManagement instances.
-        /// Copies with identical contents compare unequal. The float and integer fields are
-        /// compared by value with ==.
+        /// Lists must be the same instances, so copies with identical contents compare unequal.
+        /// OffsetManagement compares by value through its own Equals; the float and integer fields
+        /// use ==.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -59,8 +59,8 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>
-        /// ParamValue and EsParamKey are cast to object, so they match only when they are the same
-        /// instance. ParamName is compared as string content.
+        /// ParamValue and EsParamKey are compared by value through their own Equals. ParamName is
+        /// compared as string content.
         /// </summary>
         public override bool Equals(object obj) {
             if (((obj == null

@@ -11,9 +11,8 @@ namespace Sdk.Ebx
     public class CrowdFlagDistributionTunables
     {
         /// <summary>
-        /// Rows are compared by reference, not by value. Two tunables holding separate rows with
-        /// identical numbers are unequal. Copying a row into a new instance breaks equality even
-        /// when no value changes.
+        /// Rows are compared by value through their own Equals, so separate rows with identical
+        /// numbers are equal.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -23,9 +22,8 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// Row hashes are value-based while Equals is reference-based. The same references always
-        /// give the same hash, so the pair stays consistent. Any row set to null makes this throw
-        /// NullReferenceException.
+        /// Row hashes are value-based, matching the value comparison in Equals. Any row set to null
+        /// makes this throw NullReferenceException.
         /// </summary>
         public override int GetHashCode()
         {

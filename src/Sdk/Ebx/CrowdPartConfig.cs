@@ -333,8 +333,8 @@ namespace Sdk.Ebx {
 		protected global::System.Collections.Generic.List<uint> _VariationHash = new global::System.Collections.Generic.List<uint>();
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdTextureArray> _DynamicTextureArrays = new global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdTextureArray>();
         /// <summary>
-        /// Lists and the texture array are compared by reference only. Two configs holding equal
-        /// but separate lists are not equal.
+        /// Lists are compared by reference only, the texture array by value through its own Equals.
+        /// Two configs holding equal but separate lists are not equal.
         /// </summary>
         public override bool Equals(object obj) {
             if (obj == null || !(obj is global::Sdk.Ebx.CrowdPartConfig)) {

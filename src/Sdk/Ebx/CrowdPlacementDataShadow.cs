@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
             }
         }
         /// <summary>
-        /// The Vec4 is compared by reference, so separately created equal vectors are not equal.
+        /// The Vec4 is compared by value through its own Equals.
         /// </summary>
         public override bool Equals(object obj) {
             if (obj == null || !(obj is global::Sdk.Ebx.CrowdPlacementDataShadow)) {

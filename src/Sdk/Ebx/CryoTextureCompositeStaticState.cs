@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 		public global::Sdk.Ebx.GeneratedTextureHandle GeneratedTexture { get { return _GeneratedTexture; } set { _GeneratedTexture = value; } }
 
 		/// <summary>
-		/// Equal only when all six properties compare equal by their own == operators.
+		/// Equal only when all six properties match; the three sizes use their own Equals.
 		/// </summary>
 		public override bool Equals(object obj)
 		{

@@ -57,8 +57,7 @@ namespace Sdk.Ebx
         protected float _Area;
 
         /// <summary>
-        /// Position and Normal compare by reference; a copy with equal vectors in separate
-        /// instances is unequal.
+        /// Position and Normal compare by value through their own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -185,8 +185,7 @@ namespace Sdk.Ebx
 			}
 		}
 		/// <summary>
-		/// Constrain is compared with ==, which resolves at compile time and so uses reference
-		/// equality, not the value-based Equals.
+		/// Constrain is compared by value through its own Equals.
 		/// </summary>
 		public override bool Equals(Object obj)
 		{

@@ -894,9 +894,7 @@ namespace Sdk.Ebx {
 			if (obj == null || obj is not DynamicAOComponentState)
 				return false;
 			DynamicAOComponentState src = (DynamicAOComponentState)obj;
-			// The two nested quality objects are matched by reference, not by content. Two states
-			// holding separately built but identical nested objects therefore compare unequal.
-			// Only a shared instance satisfies this line.
+			// The two nested quality objects are compared by value through their own Equals.
 			return object.Equals(OverrideAoMethods, src.OverrideAoMethods)
 			    && HbaoRadius == src.HbaoRadius
 			    && SsaoBiasClipFadeDistance == src.SsaoBiasClipFadeDistance
@@ -967,9 +965,8 @@ namespace Sdk.Ebx {
 				// 2166136261 does not fit in int. The cast reinterprets its bits, giving
 				// -2128831035 as the starting value.
 				int hash = (int)2166136261;
-				// This calls the nested object's own GetHashCode, while Equals uses reference
-				// identity. Equal states share the same instance, so they still produce equal
-				// hashes. If this slot holds null, this line throws.
+				// This calls the nested object's own GetHashCode, matching its Equals. If this slot
+				// holds null, this line throws.
 				hash = (hash * 16777619) ^ OverrideAoMethods.GetHashCode();
 				// Float hashes follow float.Equals, which treats 0.0f and -0.0f as different. Two
 				// states equal under == can therefore still hash differently when one holds

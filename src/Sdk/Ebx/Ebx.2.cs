@@ -479,7 +479,7 @@ namespace Sdk.Ebx
 
             EcsRuntimeComponentEdit d = (EcsRuntimeComponentEdit)obj;
 
-            // ReadonlyEdits and DynamicEdits are compared with == on their class type.
+            // ReadonlyEdits and DynamicEdits are compared by value through their own Equals.
             return ComponentType == d.ComponentType && object.Equals(ReadonlyEdits, d.ReadonlyEdits) && object.Equals(DynamicEdits, d.DynamicEdits) && TargetEntity == d.TargetEntity && ComponentTypeGuid == d.ComponentTypeGuid && EditType == d.EditType && IsImplicit == d.IsImplicit && IsNetworked == d.IsNetworked;
         }
 

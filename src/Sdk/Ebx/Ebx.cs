@@ -1138,9 +1138,7 @@ namespace Sdk.Ebx
             }
 
             global::Sdk.Ebx.BooleanCameraBehaviourOverride tmp = (global::Sdk.Ebx.BooleanCameraBehaviourOverride)obj;
-            // Value is compared as object, which is reference identity on the nested
-            // DynamicCameraBoolean even though that class overrides Equals. A copied Value with
-            // identical contents makes the overrides unequal.
+            // Value is compared by value through DynamicCameraBoolean's own Equals.
             return object.Equals(this.Value, tmp.Value) && this.PropertyId == tmp.PropertyId;
         }
 

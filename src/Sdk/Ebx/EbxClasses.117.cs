@@ -390,9 +390,9 @@ namespace Sdk.Ebx {
                 return false;
             // The cast is guaranteed to succeed because of the type test above.
             RimeVectorShapeElementDataDynamicState d = (RimeVectorShapeElementDataDynamicState)obj;
-            // Compares BaseLayoutData with ==, which follows whatever equality RimeBaseLayoutData
-            // defines for ==. GlowSize and ExtraGeometry are compared exactly with float ==, so
-            // values that differ only by rounding count as different, and NaN never matches.
+            // Compares BaseLayoutData by value through RimeBaseLayoutData's own Equals. GlowSize
+            // and ExtraGeometry are compared exactly with float ==, so values that differ only by
+            // rounding count as different, and NaN never matches.
             return (((((((((((object.Equals(BaseLayoutData, d.BaseLayoutData)) && (Shape == d.Shape)) && (GlowSize == d.GlowSize)) && (HorizontalAlignment == d.HorizontalAlignment)) && (ResizeMode == d.ResizeMode)) && (ExtraGeometry == d.ExtraGeometry)) && (VerticalAlignment == d.VerticalAlignment)) && (FieldFlagChanged0 == d.FieldFlagChanged0)) && (UseLayoutSpaceGlowSize == d.UseLayoutSpaceGlowSize)) && (IsRightToLeftLanguage == d.IsRightToLeftLanguage)) && (ScaleLineWidths == d.ScaleLineWidths));
         }
 

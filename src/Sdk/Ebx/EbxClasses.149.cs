@@ -686,8 +686,8 @@ namespace Sdk.Ebx {
 
       Fluid3DDynamicState other = ((Fluid3DDynamicState)(obj));
       // The list members are compared with ==, which for List<T> is reference identity, so two
-      // states holding separate lists with the same entries are not equal. RenderingParams and
-      // SolveParams3D use their own Equals; the other nested objects use ==.
+      // states holding separate lists with the same entries are not equal. SolveParams,
+      // RenderingParams and SolveParams3D use their own Equals; the other nested objects use ==.
       return (((((((((((object.Equals(this.SolveParams, other.SolveParams)) && (this.Transform == other.Transform)) && (object.Equals(this.RenderingParams, other.RenderingParams))) && (this.FluidEntityVelocity == other.FluidEntityVelocity)) && (this.FluidInitializers == other.FluidInitializers)) && (this.FluidSources == other.FluidSources)) && (this.LocalRefinementParams == other.LocalRefinementParams)) && (this.FluidColliders == other.FluidColliders)) && (object.Equals(this.SolveParams3D, other.SolveParams3D))) && (this.ReinitializeEventCounter == other.ReinitializeEventCounter)) && (this.FieldFlagChanged0 == other.FieldFlagChanged0));
     }
 

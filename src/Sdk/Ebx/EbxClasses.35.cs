@@ -152,9 +152,9 @@ namespace Sdk.Ebx {
         public global::Sdk.Ebx.LinearTransform InverseBodyLTM { get => _InverseBodyLTM; set => _InverseBodyLTM = value; }
 
         /// <summary>
-        /// Equality is field by field: value fields compare by value, while UnitMassInertia,
-        /// VolumeDefList and InverseBodyLTM compare by reference, so two parts holding equal but
-        /// separate vectors, lists or transforms are not equal.
+        /// Equality is field by field: value fields compare by value, UnitMassInertia and
+        /// InverseBodyLTM through their own Equals, and VolumeDefList by reference, so parts holding
+        /// equal but separate lists are not equal.
         /// </summary>
         public override bool Equals(object obj) {
             if ((object)obj == null || !(obj is PhysicsPartDef)) return false;
@@ -164,8 +164,7 @@ namespace Sdk.Ebx {
             if (Mass != typedObj.Mass) return false;
             if (Density != typedObj.Density) return false;
             if (BodyState != typedObj.BodyState) return false;
-            // The object cast forces reference comparison even if the type defines its own
-            // equality operator.
+            // UnitMassInertia is compared by value through its own Equals.
             if (!object.Equals(UnitMassInertia, typedObj.UnitMassInertia)) return false;
             if (MaxLinearVelocity != typedObj.MaxLinearVelocity) return false;
             if (MaxAngularVelocity != typedObj.MaxAngularVelocity) return false;
@@ -269,8 +268,7 @@ namespace Sdk.Ebx {
             // The preset names compare as strings, so two separate CString values with equal text
             // are equal.
             if ((string)PresetName != (string)typedObj.PresetName) return false;
-            // QueryCategories compares by reference, so a separate set with the same categories is
-            // unequal.
+            // QueryCategories is compared by value through its own Equals.
             if (!object.Equals(QueryCategories, typedObj.QueryCategories)) return false;
             return true;
         }
@@ -320,7 +318,7 @@ namespace Sdk.Ebx {
         public override bool Equals(object obj) {
             if ((object)obj == null || !(obj is PhysicsShapePresetDefinition)) return false;
             PhysicsShapePresetDefinition typedObj = (PhysicsShapePresetDefinition)obj;
-            // Both category sets compare by reference, while the name compares by text.
+            // Both category sets compare by value through their own Equals, the name by text.
             if (!object.Equals(CollidesWithCategories, typedObj.CollidesWithCategories)) return false;
             if ((string)PresetName != (string)typedObj.PresetName) return false;
             if (!object.Equals(InCategories, typedObj.InCategories)) return false;

@@ -330,9 +330,8 @@ namespace Sdk.Ebx
             if (obj == null || !(obj is DimensionRange))
                 return false;
             DimensionRange o = (DimensionRange)obj;
-            // Range must be the identical Vec2 instance, so a cloned DimensionRange with matching
-            // numbers compares unequal. RangeBuffer uses float ==, so NaN never equals itself and
-            // 0.0 equals -0.0.
+            // Range is compared by value through its own Equals. RangeBuffer uses float ==, so NaN
+            // never equals itself and 0.0 equals -0.0.
             return
                 object.Equals(Range, o.Range) &&
                 RangeBuffer == o.RangeBuffer;
@@ -340,9 +339,7 @@ namespace Sdk.Ebx
 
         public override int GetHashCode()
         {
-            // Hashes Range by its own GetHashCode while Equals compares Range by reference; a
-            // Range type that hashes by value still keeps equal objects on equal hashes, since the
-            // same instance gives the same hash.
+            // Hashes Range by its own GetHashCode, matching the value comparison in Equals.
             return unchecked(
                 (((-2128831035 * 16777619) ^ Range.GetHashCode()) * 16777619) ^
                 RangeBuffer.GetHashCode()

@@ -215,9 +215,8 @@ namespace Sdk.Ebx {
             if(obj == null) return false;
             if(!(obj is TeamVTeamWidgetData)) return false;
             var d = (TeamVTeamWidgetData)obj;
-            // Lists and nested widget data here are compared by reference, not by content, so two
-            // separately loaded frames with identical values are unequal unless they share these
-            // instances.
+            // The list is compared by reference, not by content, so separately loaded frames with
+            // identical values are unequal unless they share it; widget data compares by value.
             if(this.TeamVTeamValues != d.TeamVTeamValues) return false;
             // Names are compared through their string conversion, so two CString instances holding
             // the same text count as equal.
@@ -349,8 +348,7 @@ namespace Sdk.Ebx {
             if(obj == null) return false;
             if(!(obj is PlayerStatWidgetData)) return false;
             var d = (PlayerStatWidgetData)obj;
-            // Nested panel data is compared by reference; matching contents in separate instances
-            // still make the widgets unequal.
+            // Nested panel data is compared by value through its own Equals.
             if(!object.Equals(this.PlayerStatInfoPanelData, d.PlayerStatInfoPanelData)) return false;
             if(this.PlayerStatPlayerInfoData != d.PlayerStatPlayerInfoData) return false;
             if(!object.Equals(this.CommonWidgetData, d.CommonWidgetData)) return false;

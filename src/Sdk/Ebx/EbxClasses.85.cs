@@ -163,9 +163,8 @@ namespace Sdk.Ebx {
 		{
 			if(obj == null || !(obj is GeneratedTextureHandleParameter)) return false;
 			GeneratedTextureHandleParameter d = (GeneratedTextureHandleParameter)obj;
-			// Key is compared as object references, so two parameters with equal but separate
-			// ParamDbKeySerialized instances are unequal, while GetHashCode still hashes Key by
-			// its own GetHashCode. ParameterName is compared through its string conversion.
+			// Key is compared by value through ParamDbKeySerialized's own Equals, matching its hash.
+			// ParameterName is compared through its string conversion.
 			return (string)ParameterName == (string)d.ParameterName && object.Equals(Key, d.Key) && Handle == d.Handle;
 		}
 

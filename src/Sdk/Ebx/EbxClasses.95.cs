@@ -682,10 +682,8 @@ namespace Sdk.Ebx
 			}
 			// Safe to cast here because the check above already rejected every other type.
 			Sdk.Ebx.LineIndicator d = (Sdk.Ebx.LineIndicator)obj;
-			// Start and End are compared as object references, while Material, Style and Colour
-			// are compared by value. Two indicators with the same points in separate Vec3
-			// instances therefore compare unequal, and callers that dedupe or look up indicators
-			// see them as different.
+			// Start and End are compared by value through their own Equals, and Material, Style and
+			// Colour by value with ==.
 			return object.Equals(Start, d.Start) && object.Equals(End, d.End) && Material == d.Material && Style == d.Style && Colour == d.Colour;
 		}
 		public override int GetHashCode()

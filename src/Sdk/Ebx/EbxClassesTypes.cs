@@ -82,9 +82,8 @@ namespace Sdk.Ebx
 				return false;
 			}
 			var d = (EcsRenderMaterialData)obj;
-			// Properties is compared by reference, so two instances holding equal but separate
-			// property bags are unequal. Material and Shader go through the == operator of
-			// PointerRef.
+			// Properties is compared by value through its own Equals. Material and Shader go through
+			// the == operator of PointerRef.
 			return object.Equals(Properties, d.Properties) && (Material == d.Material && Shader == d.Shader);
 		}
 
@@ -787,8 +786,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			var d = (EcsRenderRuntimeParameter)obj;
-			// Key is compared by reference, while the three value fields are compared by value, so
-			// a copied Key makes otherwise identical parameters unequal.
+			// Key is compared by value through its own Equals; the three value fields use ==.
 			return object.Equals(Key, d.Key) && FieldFlag == d.FieldFlag && PropertyHash == d.PropertyHash && Exposed == d.Exposed;
 		}
 

@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
 			}
 
 			EcsComponentAndFieldRef d = (EcsComponentAndFieldRef)obj;
-			// FieldRef is compared with ==, while the Guid compares by value.
+			// FieldRef is compared by value through its own Equals, and the Guid by value.
 			return object.Equals(FieldRef, d.FieldRef) && ComponentGuid == d.ComponentGuid;
 		}
 

@@ -28,8 +28,7 @@ namespace Sdk.Ebx
         protected global::Sdk.Ebx.TypeInfoRef _TypeInfoRef = new global::Sdk.Ebx.TypeInfoRef();
 
         /// <summary>
-        /// TypeInfoRef is compared by reference, not by content, so two separately built refs
-        /// naming the same type are unequal.
+        /// TypeInfoRef is compared by value through its own Equals.
         /// </summary>
         public override Boolean Equals(System.Object obj)
         {
@@ -43,7 +42,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// FNV-1a style hash over the same reference used by Equals. Offset basis 2166136261 wraps
+        /// FNV-1a style hash over the same field used by Equals. Offset basis 2166136261 wraps
         /// to a negative Int32 under unchecked.
         /// </summary>
         public override Int32 GetHashCode()

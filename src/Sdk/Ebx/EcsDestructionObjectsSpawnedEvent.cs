@@ -78,10 +78,9 @@ namespace Sdk.Ebx {
 		}
 
 		/// <summary>
-		/// Compares fields with reference equality on object casts, except DamageDone, which
-		/// PointerRef's == compares by value. SpawnedEntities therefore
-		/// matches only when both events hold the same list instance, not lists with equal
-		/// contents.
+		/// The velocities and OldPartState compare by value through their own Equals, and
+		/// DamageDone by PointerRef's ==. SpawnedEntities is cast to object, so it matches only
+		/// when both events hold the same list instance, not lists with equal contents.
 		/// </summary>
 		public override bool Equals(object obj) {
 			if (obj == null || !(obj is EcsDestructionObjectsSpawnedEvent)) return false;

@@ -30,8 +30,8 @@ namespace Sdk.Ebx
                 return false;
             }
             EcsEntityRefNamePair t = (EcsEntityRefNamePair)obj;
-            // Two pairs are equal only when they share the same Ref instance and their names
-            // compare equal as strings.
+            // Two pairs are equal when their Refs are equal by value through their own Equals and
+            // their names compare equal as strings.
             return object.Equals(Ref, t.Ref) && (string)Name == (string)t.Name;
         }
         public override int GetHashCode()

@@ -46,8 +46,7 @@ namespace Sdk.Ebx {
 				return false;
 			}
 			EcsEsValuePair other = (EcsEsValuePair)obj;
-			// Value is compared by value and Key by reference, so pairs with equal but separate
-			// Key objects are unequal.
+			// Value is compared by value, and Key by value through its own Equals.
 			return this.Value == other.Value && object.Equals(this.Key, other.Key);
 		}
 

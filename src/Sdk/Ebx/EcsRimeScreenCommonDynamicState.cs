@@ -271,8 +271,8 @@ namespace Sdk.Ebx
                 return false;
             }
             EcsRimeScreenCommonDynamicState d = (EcsRimeScreenCommonDynamicState)obj; 
-            // Every object-typed member (vectors, rects, handles) compares by reference. Two
-            // states with equal values but separate instances therefore differ. Float members
+            // The Vec members compare by value through their own Equals; the viewport rects and
+            // handles compare by reference, so separate equal instances differ. Float members
             // compare with ==, so a NaN fade or scale never equals itself.
             return object.Equals(this.DisplayRect, d.DisplayRect) && object.Equals(this.PlayerViewportRectSize, d.PlayerViewportRectSize) && object.Equals(this.WidgetScaledRectSize, d.WidgetScaledRectSize) && object.Equals(this.PlayerScaledRectSize, d.PlayerScaledRectSize) && this.UpdateOrder == d.UpdateOrder && this.ScreenDisplayScale == d.ScreenDisplayScale && this.ScreenIndex == d.ScreenIndex && this.GlobalFadeValue == d.GlobalFadeValue && this.Enabled == d.Enabled && this.SkipRendering == d.SkipRendering && Object.ReferenceEquals(this.RootRenderBranchHandle, d.RootRenderBranchHandle) && Object.ReferenceEquals(this.ViewportRect, d.ViewportRect) && Object.ReferenceEquals(this.PlayerViewportRect, d.PlayerViewportRect) && Object.ReferenceEquals(this.LayoutDataHandle, d.LayoutDataHandle);
         }

@@ -148,8 +148,7 @@ namespace Sdk.Ebx
                 return false;
             }
             EcsRimeStackLayoutGroupDynamicData d = (EcsRimeStackLayoutGroupDynamicData)obj; 
-            // Padding compares by reference and everything else by value. Records with equal but
-            // separate padding objects are unequal.
+            // Padding compares by value through its own Equals; the other fields use ==.
             return object.Equals(this.Padding, d.Padding) && this.FlowDirection == d.FlowDirection && this.SpaceDistribution == d.SpaceDistribution && this.HorizontalItemAlignment == d.HorizontalItemAlignment && this.Orientation == d.Orientation && this.ItemSpacing == d.ItemSpacing && this.VerticalItemAlignment == d.VerticalItemAlignment;
         }
 

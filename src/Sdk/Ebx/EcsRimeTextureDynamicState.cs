@@ -177,9 +177,9 @@ namespace Sdk.Ebx {
             }
 
             EcsRimeTextureDynamicState d = (EcsRimeTextureDynamicState)obj;
-            // UvRect and TextureReverseHandle are compared after boxing to object, so this tests
-            // reference identity. Two states holding equal but separately created values are not
-            // equal here, and GetHashCode may still give them equal hashes.
+            // UvRect is compared by value through its own Equals. TextureReverseHandle is cast to
+            // object, a reference identity test, so two states holding separately created equal
+            // handles are unequal here, though GetHashCode may give them equal hashes.
             return (object.Equals(this.UvRect, d.UvRect) && this.Texture== d.Texture && this.ResizeMode==d.ResizeMode && this.VerticalAlignment==d.VerticalAlignment && this.AddressU==d.AddressU && this.BorderColor==d.BorderColor && this.AddressV==d.AddressV && this.HorizontalAlignment==d.HorizontalAlignment && this.FieldFlagChanged0==d.FieldFlagChanged0 && this.SmoothEdges==d.SmoothEdges && this.FlipHorizontal==d.FlipHorizontal && this.FieldFlagTeleported0==d.FieldFlagTeleported0 && this.UseLocaleDirection==d.UseLocaleDirection && this.FlipVertical==d.FlipVertical && this.ClipToBounds==d.ClipToBounds && (object)this.TextureReverseHandle== d.TextureReverseHandle);
         }
 

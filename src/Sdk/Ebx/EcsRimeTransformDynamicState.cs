@@ -60,9 +60,7 @@ namespace Sdk.Ebx {
             }
 
             EcsRimeTransformDynamicState d = (EcsRimeTransformDynamicState)obj;
-            // Transform and TransformPivot are boxed before comparison, so they match only when
-            // both refer to the same instance. Equal values held in separate objects compare
-            // unequal.
+            // Transform and TransformPivot are compared by value through their own Equals.
             return (object.Equals(this.Transform, d.Transform) && object.Equals(this.TransformPivot, d.TransformPivot) && this.FieldFlagChanged0==d.FieldFlagChanged0 && this.FieldFlagTeleported0==d.FieldFlagTeleported0);
         }
 

@@ -78,8 +78,7 @@ namespace Sdk.Ebx
 		protected global::Sdk.Ebx.EcsValuePair_CachedKeyHash _CachedKeyHash = new global::Sdk.Ebx.EcsValuePair_CachedKeyHash();
 
         /// <summary>
-        /// Value is compared by value and CachedKeyHash by reference, so two pairs holding equal but
-        /// separate hash objects are unequal.
+        /// Value is compared by value, and CachedKeyHash by value through its own Equals.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -29,8 +29,7 @@ public class FBMorphOneWayBlend
 		}
 
 		FBMorphOneWayBlend other = (FBMorphOneWayBlend)obj;
-		// Delta is compared by object reference, so a copied but equal Delta makes the blends
-		// unequal.
+		// Delta is compared by value through its own Equals.
 		return object.Equals(Delta, other.Delta) && Name == other.Name;
 	}
 	

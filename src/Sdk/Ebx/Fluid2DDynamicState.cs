@@ -164,9 +164,9 @@ namespace Sdk.Ebx
 
 
         /// <summary>
-        /// Lists and nested parameter objects compare with ==, so equality depends on how those
-        /// types define it; two separate lists with identical contents still differ unless the same
-        /// instance is shared.
+        /// Nested parameter objects compare by value through their own Equals; lists compare with
+        /// ==, so two separate lists with identical contents still differ unless the same instance
+        /// is shared.
         /// </summary>
         public override bool Equals(Object obj)
         {

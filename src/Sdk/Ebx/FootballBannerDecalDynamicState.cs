@@ -55,7 +55,7 @@ public class FootballBannerDecalDynamicState
     }
 
     /// <summary>
-    /// Sub-states compare by reference, so two separately built but identical states are unequal.
+    /// Sub-states compare by value through their own Equals.
     /// </summary>
     public override bool Equals(object obj)
     {
@@ -67,8 +67,7 @@ public class FootballBannerDecalDynamicState
 
     public override int GetHashCode()
     {
-        // Uses the sub-states' own hash codes while Equals uses identity, so equal objects still
-        // hash alike. Sub-states must be non-null.
+        // Uses the sub-states' own hash codes, matching their Equals. Sub-states must be non-null.
         return ((unchecked(((int)2166136261 * 16777619) ^ BannerState.GetHashCode())) * 16777619 ^ CommonState.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
     }
 }

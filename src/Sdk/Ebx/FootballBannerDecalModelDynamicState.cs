@@ -54,7 +54,7 @@ public class FootballBannerDecalModelDynamicState
     }
 
     /// <summary>
-    /// Sub-states compare by reference, not content.
+    /// Sub-states compare by value, not reference.
     /// </summary>
     public override bool Equals(object obj)
     {

@@ -73,9 +73,8 @@ namespace Sdk.Ebx
             }
             FootballBannerDecalModelStaticState o = (FootballBannerDecalModelStaticState)obj;
 
-            // The casts to Object make these reference comparisons, so two states holding equal
-            // but separate Vec3 or handle instances are unequal unless they share the same
-            // objects.
+            // The Vec3 bounds compare by value; the casts to Object make the handle checks
+            // reference comparisons, so equal but separate handle instances are unequal.
             return (object.Equals(BoundingBoxMax, o.BoundingBoxMax) &&
                     object.Equals(BoundingBoxMin, o.BoundingBoxMin) &&
                     Object.Equals(FieldFlagChanged0, o.FieldFlagChanged0) &&

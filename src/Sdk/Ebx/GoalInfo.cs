@@ -41,8 +41,7 @@ namespace Sdk.Ebx {
 				return false;
 
 			GoalInfo o = (GoalInfo)obj;
-			// Uses == on the struct fields, which only gives value comparison if PlayerId and
-			// HalfTypeAndSecsData overload the operator.
+			// The PlayerId and HalfTypeAndSecsData fields compare by value through their own Equals.
 			return object.Equals(ScorerId, o.ScorerId)
 				&& object.Equals(AssistId, o.AssistId)
 				&& object.Equals(ClockTime, o.ClockTime)

@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
 
         /// <summary>
         /// Null input and non-matching types return false. The member checks below then compare
-        /// references, not values.
+        /// values, not references.
         /// </summary>
         public override bool Equals(object obj) {
             if (obj == null || !(obj is IKControlPlane)) {

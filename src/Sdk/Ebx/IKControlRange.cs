@@ -44,8 +44,7 @@ namespace Sdk.Ebx {
                 return false;
             }
             IKControlRange d = (IKControlRange)obj;
-            // The casts to object make each member comparison one of reference identity, not of
-            // component values.
+            // Each member is compared by value through its own Equals, not by reference.
             return object.Equals(this.TolPos, d.TolPos) && object.Equals(this.TolNeg, d.TolNeg);
         }
 

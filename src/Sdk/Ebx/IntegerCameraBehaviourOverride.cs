@@ -37,8 +37,8 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// Value is compared by reference, so two overrides holding distinct but equal
-		/// DynamicCameraInteger objects are not equal here.
+		/// Value is compared by value, so two overrides holding distinct but equal
+		/// DynamicCameraInteger objects are equal here.
 		/// </summary>
 		public override System.Boolean Equals(System.Object obj)
 		{

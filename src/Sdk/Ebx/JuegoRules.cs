@@ -88,8 +88,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// Nested setups are compared by reference, not by content. Two JuegoRules built separately
-        /// with identical values compare unequal unless they share the same setup instances.
+        /// Nested setups are compared by value through their own Equals, not by reference.
         /// </summary>
         public override bool Equals(System.Object obj)
         {

@@ -50,8 +50,8 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// ClockTime is matched by reference, so two cards with separately built but equal clock
-        /// times are unequal. FieldFlagChanged0 is matched by value.
+        /// ClockTime is matched by value through its own Equals, so separately built but equal
+        /// clock times match. FieldFlagChanged0 is matched by value.
         /// </summary>
         public override bool Equals(System.Object obj)
         {

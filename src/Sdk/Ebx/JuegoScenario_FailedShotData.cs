@@ -86,8 +86,8 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// ShooterId and ClockTime are compared by reference; Flags and FieldFlagChanged0 by value.
-        /// A copy with new nested instances is unequal.
+        /// ShooterId and ClockTime are compared by value through their own Equals; Flags and
+        /// FieldFlagChanged0 with ==.
         /// </summary>
         public override bool Equals(System.Object obj)
         {

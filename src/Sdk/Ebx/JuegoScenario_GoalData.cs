@@ -102,8 +102,8 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// The three nested fields match only when they are the same instances as in the other
-        /// record. Flags and FieldFlagChanged0 are compared by value.
+        /// The three nested fields are compared by value through their own Equals. Flags and
+        /// FieldFlagChanged0 are compared by value.
         /// </summary>
         public override bool Equals(System.Object obj)
         {

@@ -46,8 +46,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// Both fields are compared by reference, so only records that share the same ActorId and
-        /// ClockTime instances are equal.
+        /// Both fields are compared by value through their own Equals.
         /// </summary>
         public override bool Equals(System.Object obj)
         {

@@ -142,7 +142,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// The card records and PlayerId are compared by reference. MatchRating uses float ==, so a
+        /// The card records and PlayerId are compared by value. MatchRating uses float ==, so a
         /// NaN rating makes a record unequal even to a copy of itself.
         /// </summary>
         public override bool Equals(System.Object obj)

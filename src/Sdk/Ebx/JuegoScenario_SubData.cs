@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 
         /// <summary>
         /// The substituted-on and substituted-off ids are separate instances. Equals compares them
-        /// by reference, not by the id they hold.
+        /// by the id they hold, not by reference.
         /// </summary>
         protected DatabaseId _SubOnDbId = new DatabaseId();
 
@@ -105,8 +105,8 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// TeamSide and Silent are compared by value. ClockTime and both DatabaseIds must be the
-        /// very same instances for the records to be equal.
+        /// TeamSide and Silent are compared by value. ClockTime and both DatabaseIds compare by
+        /// value through their own Equals.
         /// </summary>
         public override bool Equals(System.Object obj)
         {

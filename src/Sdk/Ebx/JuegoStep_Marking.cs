@@ -74,15 +74,15 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is JuegoStep_Marking))
 				return false;
 			JuegoStep_Marking d = (JuegoStep_Marking)obj;
-			// GamePadState is compared with ==, so unless GamePad_State overloads that operator
-			// this is a reference comparison and two separately built equal states do not match.
+			// GamePadState is compared by value through its own Equals, so two separately built
+			// equal states match.
 			return Urgency == d.Urgency && object.Equals(GamePadState, d.GamePadState) && ShouldOverrideUrgency == d.ShouldOverrideUrgency && IsPressing == d.IsPressing && IsNormalHintPriority == d.IsNormalHintPriority;
 		}
 
 		public override int GetHashCode()
 		{
-			// The gamepad state is hashed through its own GetHashCode, so it must agree with how
-			// the == above treats it.
+			// The gamepad state is hashed through its own GetHashCode, so it must agree with its
+			// own Equals used above.
 			return ((((unchecked(-2128831035 * 16777619) ^ Urgency.GetHashCode()) * 16777619 ^ GamePadState.GetHashCode()) * 16777619 ^ ShouldOverrideUrgency.GetHashCode()) * 16777619 ^ IsPressing.GetHashCode()) * 16777619 ^ IsNormalHintPriority.GetHashCode();
 		}
 	}

@@ -121,8 +121,8 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is JuegoStep_MoveAndFaceBase))
 				return false;
 			JuegoStep_MoveAndFaceBase d = (JuegoStep_MoveAndFaceBase)obj;
-			// Position and GamePadState are compared with ==, which is a reference check unless
-			// Vec3 and GamePad_State overload it. The float == also fails on a NaN Urgency.
+			// Position (a Vec3 record, ==) and GamePadState (its own Equals) compare by value. The
+			// float == also fails on a NaN Urgency.
 			return Position == d.Position && Urgency == d.Urgency && object.Equals(GamePadState, d.GamePadState) && AllowDribble == d.AllowDribble && ShouldOverrideUrgency == d.ShouldOverrideUrgency && IsNormalHintPriority == d.IsNormalHintPriority && StopAtTarget == d.StopAtTarget && FaceBall == d.FaceBall && AllowBlocks == d.AllowBlocks && ForceLookAtDestination == d.ForceLookAtDestination;
 		}
 

@@ -135,8 +135,8 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is JuegoStep_MoveToPlayerAndFace))
 				return false;
 			JuegoStep_MoveToPlayerAndFace d = (JuegoStep_MoveToPlayerAndFace)obj;
-			// Position, ActorId and GamePadState are compared with ==, which is a reference check
-			// unless their types overload it. A NaN Urgency never matches.
+			// Position (a Vec3 record, ==), ActorId and GamePadState (their own Equals) compare by
+			// value. A NaN Urgency never matches.
 			return Position == d.Position && object.Equals(ActorId, d.ActorId) && Urgency == d.Urgency && object.Equals(GamePadState, d.GamePadState) && AllowBlocks == d.AllowBlocks && ShouldOverrideUrgency == d.ShouldOverrideUrgency && AllowDribble == d.AllowDribble && IsNormalHintPriority == d.IsNormalHintPriority && FaceBall == d.FaceBall && StopAtTarget == d.StopAtTarget && ForceLookAtDestination == d.ForceLookAtDestination;
 		}
 

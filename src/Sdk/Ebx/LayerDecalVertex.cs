@@ -36,8 +36,8 @@ namespace Sdk.Ebx {
 		#region -- Equals --
 
 		/// <summary>
-		/// Compares with == on the vector types, so equality depends on those types' operator
-		/// overloads.
+		/// Vec2s compare with the record ==, Float3 and Float4 with their own Equals; all by
+		/// value.
 		/// </summary>
 		public override Boolean Equals(Object obj)
 		{

@@ -37,8 +37,7 @@ public class LegacySoundGraphNodeWrapperSignalPortInfo
             return false;
         }
         global::Sdk.Ebx.LegacySoundGraphNodeWrapperSignalPortInfo d = (global::Sdk.Ebx.LegacySoundGraphNodeWrapperSignalPortInfo)obj;
-        // Plugin is compared by reference, so equal-content plugin refs in different instances do
-        // not match.
+        // Plugin is compared by value, so equal-content plugin refs in different instances match.
         return (SignalFormat == d.SignalFormat) && object.Equals(Plugin, d.Plugin);
     }
     public override int GetHashCode() {

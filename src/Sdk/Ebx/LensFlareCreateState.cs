@@ -48,8 +48,8 @@ public class LensFlareCreateState
         }
     }
     /// <summary>
-    /// Transform and ParentTransformSpace are compared by reference, so a copy with identical
-    /// values is unequal.
+    /// Transform is compared by value, ParentTransformSpace by reference, so a copied handle
+    /// is unequal.
     /// </summary>
     public override bool Equals(object obj) {
         if ((obj == null) || !(obj is global::Sdk.Ebx.LensFlareCreateState)) {

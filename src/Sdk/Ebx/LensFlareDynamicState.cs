@@ -87,8 +87,8 @@ public class LensFlareDynamicState
     }
     protected global::Sdk.Ebx.Vec4 _Color = new global::Sdk.Ebx.Vec4();
     /// <summary>
-    /// Color and ParameterBlock compare by reference; Dimmer uses float ==, so NaN never equals
-    /// itself.
+    /// Color compares by value, ParameterBlock by reference; float Dimmer never equals itself
+    /// when NaN.
     /// </summary>
     public override bool Equals(object obj) {
         if ((obj == null) || !(obj is global::Sdk.Ebx.LensFlareDynamicState)) {

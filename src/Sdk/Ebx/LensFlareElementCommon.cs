@@ -349,9 +349,8 @@ namespace Sdk.Ebx {
                 return false;
             }
             LensFlareElementCommon d = (LensFlareElementCommon)obj;
-            // Curve, shader and vector members are compared by identity, not by content. Two
-            // elements holding equal but separate Vec4 instances are therefore unequal. Float
-            // members use ==, so a NaN value never equals itself.
+            // Curve, shader and vector members are compared by value through their own Equals,
+            // not by identity. Float members use ==, so a NaN value never equals itself.
             return object.Equals(SizeOccluderCurve, d.SizeOccluderCurve) && object.Equals(AlphaScreenPosCurve, d.AlphaScreenPosCurve) && object.Equals(SizeAngleCurve, d.SizeAngleCurve) && object.Equals(AlphaAngleCurve, d.AlphaAngleCurve) && object.Equals(SizeCamDistCurve, d.SizeCamDistCurve) && object.Equals(SizeScreenPosCurve, d.SizeScreenPosCurve) && object.Equals(RotationDistCurve, d.RotationDistCurve) && object.Equals(AlphaCamDistCurve, d.AlphaCamDistCurve) && object.Equals(AlphaOccluderCurve, d.AlphaOccluderCurve) && object.Equals(Shader, d.Shader) && object.Equals(CenterOffset, d.CenterOffset) && object.Equals(Size, d.Size) && RayDistance == d.RayDistance && RayDistanceY == d.RayDistanceY && RotationDistMultiplier == d.RotationDistMultiplier && Enable == d.Enable && SizeCamDistMax == d.SizeCamDistMax && RotationLocal == d.RotationLocal && AlphaCamDistMax == d.AlphaCamDistMax && RayDistanceX == d.RayDistanceX && EnableElement == d.EnableElement && RotationAlignedToRay == d.RotationAlignedToRay;
         }
         /// <summary>

@@ -362,8 +362,8 @@ namespace Sdk.Ebx {
                 return false;
             }
             LensFlareElementPipeline d = (LensFlareElementPipeline)obj;
-            // Reference members are compared by identity, so separate instances with equal content
-            // make the objects unequal. Float members use ==, so a NaN never compares equal.
+            // Reference members are compared by value through their own Equals. Float members use
+            // ==, so a NaN never compares equal.
             return object.Equals(AlphaScreenPosCurve, d.AlphaScreenPosCurve) && object.Equals(RotationDistCurve, d.RotationDistCurve) && object.Equals(SizeOccluderCurve, d.SizeOccluderCurve) && object.Equals(SizeAngleCurve, d.SizeAngleCurve) && object.Equals(AlphaOccluderCurve, d.AlphaOccluderCurve) && object.Equals(AlphaAngleCurve, d.AlphaAngleCurve) && object.Equals(SizeCamDistCurve, d.SizeCamDistCurve) && object.Equals(SizeScreenPosCurve, d.SizeScreenPosCurve) && object.Equals(AlphaCamDistCurve, d.AlphaCamDistCurve) && object.Equals(Shader, d.Shader) && object.Equals(ShaderExpression, d.ShaderExpression) && object.Equals(CenterOffset, d.CenterOffset) && object.Equals(Size, d.Size) && Enable == d.Enable && RotationDistMultiplier == d.RotationDistMultiplier && RotationLocal == d.RotationLocal && RayDistanceY == d.RayDistanceY && RayDistance == d.RayDistance && AlphaCamDistMax == d.AlphaCamDistMax && RayDistanceX == d.RayDistanceX && SizeCamDistMax == d.SizeCamDistMax && EnableElement == d.EnableElement && RotationAlignedToRay == d.RotationAlignedToRay;
         }
         /// <summary>

@@ -93,14 +93,14 @@ namespace Sdk.Ebx
 
 
         /// <summary>
-        /// Enums, floats and bools compare by value; UserData and Definition compare by reference
-        /// through the Object casts.
+        /// Enums, floats and bools compare by value; UserData and Definition compare by value
+        /// through their own Equals.
         /// </summary>
         public override bool Equals(Object obj)
         {    
             if(obj == null || !(obj is MeshScatteringBaseData)) return false;
             MeshScatteringBaseData c = (MeshScatteringBaseData)obj;
-            // A copy with an equal but separate UserData or Definition object is therefore not
+            // A copy with an equal but separate UserData or Definition object is therefore
             // equal.
             return object.Equals(this.UserData, c.UserData) && object.Equals(Definition, c.Definition) && Rotation == c.Rotation && Orientation == c.Orientation && HeightOffset == c.HeightOffset && OrientationVariation == c.OrientationVariation && RotationVariation == c.RotationVariation && HeightOffsetApplyScale == c.HeightOffsetApplyScale && HeightOffsetWithDisplacement == c.HeightOffsetWithDisplacement && OrientWithVirtualTextureNormal == c.OrientWithVirtualTextureNormal;
         }

@@ -90,8 +90,8 @@ namespace Sdk.Ebx
 
 
         /// <summary>
-        /// Nested records and vectors compare by reference, while Octaves, enums and floats compare
-        /// by value.
+        /// Nested records and vectors compare through their own Equals, and Octaves, enums and
+        /// floats with ==, all by value.
         /// </summary>
         public override bool Equals(Object obj)
         {    

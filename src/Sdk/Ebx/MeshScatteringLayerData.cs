@@ -30,8 +30,8 @@ namespace Sdk.Ebx
 
 
         /// <summary>
-        /// Both fields compare by reference, so two separately built layers with the same values
-        /// are unequal.
+        /// Both fields compare by value, so two separately built layers with the same values
+        /// are equal.
         /// </summary>
         public override bool Equals(Object obj)
         {    

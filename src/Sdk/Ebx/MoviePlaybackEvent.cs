@@ -1,7 +1,7 @@
 namespace Sdk.Ebx
 {
   /// <summary>
-  /// Equality needs the same EntityHandle object, not just an equal one, plus the same MovieState.
+  /// Equality needs an equal EntityHandle, not the same object, plus the same MovieState.
   /// </summary>
   [GuidAttribute("be01c410-8bb4-e645-c73c-1181cbe31edf")]
   [HashAttribute(-1679085713)]
@@ -12,8 +12,7 @@ namespace Sdk.Ebx
     {
       if (obj == null || !(obj is MoviePlaybackEvent)) return false;
       var other = obj as MoviePlaybackEvent;
-      // ReferenceEquals means two events holding separate but identical entity handles are never
-      // equal.
+      // object.Equals means two events holding separate but identical entity handles are equal.
       return (object.Equals(this.EntityHandle, other.EntityHandle)) && (this.MovieState == other.MovieState);
     }
 

@@ -11,8 +11,8 @@ namespace Sdk.Ebx
         [Hash(-549077301), EbxFieldMeta(0x22, 0, null, false, 0), FieldIndex(0)]
         public global::Sdk.Ebx.UiChangedEventEventsArray UiChangedEvent { get { return _UiChangedEvent; } set { _UiChangedEvent = value; }}protected global::Sdk.Ebx.UiChangedEventEventsArray _UiChangedEvent = new global::Sdk.Ebx.UiChangedEventEventsArray();
         /// <summary>
-        /// The wrapper class declares no == operator, so this compares references. Two events with
-        /// separate wrappers are unequal whatever they contain.
+        /// The wrapper's own Equals compares its list by reference. Two events with separate lists
+        /// are unequal whatever they contain.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
         }
         public override int GetHashCode()
         {
-            // This hashes the wrapper reference through its own GetHashCode, which in turn hashes
+            // This hashes the wrapper through its own GetHashCode, which in turn hashes
             // its list instance.
             unchecked
             {

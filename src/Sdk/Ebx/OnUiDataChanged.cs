@@ -11,8 +11,8 @@ namespace Sdk.Ebx
         [Hash(-1725719768), EbxFieldMeta(0x22, 0, null, false, 0), FieldIndex(0)]
         public global::Sdk.Ebx.UiDataChangedEventsArray DataChangedEvents { get { return _DataChangedEvents; } set { _DataChangedEvents = value; }}protected global::Sdk.Ebx.UiDataChangedEventsArray _DataChangedEvents = new global::Sdk.Ebx.UiDataChangedEventsArray();
         /// <summary>
-        /// The wrapper class declares no == operator, so this compares references. Separate
-        /// wrappers compare unequal even when their lists hold the same items.
+        /// The wrapper's own Equals compares its list by reference. Separate lists compare
+        /// unequal even when they hold the same items.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
         public override int GetHashCode()
         {
             // This hashes the wrapper through its own GetHashCode, which hashes its list instance.
-            // The result matches the reference comparison in Equals.
+            // The result matches the list reference comparison in Equals.
             unchecked
             {
                 var hash = (int)2166136261;

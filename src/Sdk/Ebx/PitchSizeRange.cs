@@ -33,8 +33,7 @@ namespace Sdk.Ebx {
 
 
 		/// <summary>
-		/// Range compares by reference through object, so two ranges built with equal bounds are
-		/// unequal.
+		/// Range compares by value, so two ranges built with equal bounds are equal.
 		/// </summary>
 		public override bool Equals(object obj) {
 			if (obj == null || !(obj is PitchSizeRange)) {
@@ -51,8 +50,7 @@ namespace Sdk.Ebx {
 		public override int GetHashCode() {
 			unchecked {
 				int hash = (int)2166136261;
-				// This hashes Range by value while Equals compares references, so unequal ranges
-				// can share a hash.
+				// This hashes Range by value, matching the value comparison in Equals.
 				hash = (hash * 16777619) ^ Range.GetHashCode();
 				hash = (hash * 16777619) ^ PitchSize.GetHashCode();
 				return hash;

@@ -41,8 +41,8 @@ namespace Sdk.Ebx
                 return false;
             }
             PlayerBasicData other = (PlayerBasicData)obj;
-            // Vec2 and DatabaseId are compared after casting to object, so this is reference
-            // equality: two separately built but equal positions make the records unequal.
+            // Vec2 and DatabaseId are compared by value through object.Equals, so two separately
+            // built but equal positions still match.
             return object.Equals(FormNormPosition, other.FormNormPosition) && object.Equals(MarkPlayerDbId, other.MarkPlayerDbId) && object.Equals(TeamDbId, other.TeamDbId) && TeamId == other.TeamId && ShirtNumber == other.ShirtNumber && IsStarPlayer == other.IsStarPlayer;
         }
         public override int GetHashCode()

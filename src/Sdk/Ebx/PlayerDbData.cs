@@ -116,9 +116,9 @@ namespace Sdk.Ebx
                 return false;
             }
             PlayerDbData other = (PlayerDbData)obj;
-            // The list fields and FormNormPos are compared by reference, so two records copied
-            // from the same data but holding separate lists count as unequal; only strings and
-            // scalars compare by value.
+            // The list fields are compared by reference, so two records copied from the same
+            // data but holding separate lists count as unequal; strings, scalars and FormNormPos
+            // compare by value.
             return (string)PlayerName == (string)other.PlayerName && Instructions == other.Instructions && Traits == other.Traits && Attributes == other.Attributes && PreferredPosition == other.PreferredPosition && UCCInfo == other.UCCInfo && WorkRate == other.WorkRate && object.Equals(FormNormPos, other.FormNormPos) && Nationality == other.Nationality && TeamDbId == other.TeamDbId && SkillMoveLikelihood == other.SkillMoveLikelihood && SaveStyle == other.SaveStyle && JerseyNumber == other.JerseyNumber && Position == other.Position && SkillMoveAbility == other.SkillMoveAbility && OverallRating == other.OverallRating && DbId == other.DbId && BodyTypeCode == other.BodyTypeCode && Weight == other.Weight && Age == other.Age && Height == other.Height && WeakFootAbility == other.WeakFootAbility && IsStar == other.IsStar && IsLeftFooted == other.IsLeftFooted;
         }
         public override int GetHashCode()

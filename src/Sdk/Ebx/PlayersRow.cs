@@ -684,11 +684,9 @@ namespace Sdk.Ebx
             }
 
             PlayersRow casted = (PlayersRow)obj;
-            // BirthDate is the only field compared by reference, not by value. Two rows with the
-            // same numbers but separate DatabaseDate instances are unequal, even if those dates
-            // hold the same day. Copying a row's BirthDate object into another row is what makes
-            // them match here. Every other member is a value type compared with ==, so it matches
-            // on content alone.
+            // BirthDate is compared by value through its own Equals, so separate DatabaseDate
+            // instances holding the same day match. Every other member is a value type compared
+            // with ==, so it matches on content alone.
             return IconTrait1 == casted.IconTrait1 && PlayerId == casted.PlayerId && Trait2 == casted.Trait2 && JerseyNameId == casted.JerseyNameId && IconTrait2 == casted.IconTrait2 && Trait1 == casted.Trait1 && BodyTypeCode == casted.BodyTypeCode && object.Equals(BirthDate, casted.BirthDate) && SkillMovesLikelihood == casted.SkillMovesLikelihood && Weight == casted.Weight && SkillMoves == casted.SkillMoves && Stamina == casted.Stamina && PreferrredFoot == casted.PreferrredFoot && GkPositioning == casted.GkPositioning && Finishing == casted.Finishing && Gender == casted.Gender && Penalties == casted.Penalties && Height == casted.Height && GkHandling == casted.GkHandling && DefensiveAwareness == casted.DefensiveAwareness && Vision == casted.Vision && PreferredPosition1 == casted.PreferredPosition1 && GkKicking == casted.GkKicking && Potential == casted.Potential && AttackingWorkRate == casted.AttackingWorkRate && Acceleration == casted.Acceleration && DefensiveWorkRate == casted.DefensiveWorkRate && LongShots == casted.LongShots && PreferredPosition5 == casted.PreferredPosition5 && GkDiving == casted.GkDiving && GkSaveType == casted.GkSaveType && PreferredPosition4 == casted.PreferredPosition4 && Jumping == casted.Jumping && PreferredPosition6 == casted.PreferredPosition6 && GkReflexes == casted.GkReflexes && Composure == casted.Composure && InternationalRep == casted.InternationalRep && PreferredPosition2 == casted.PreferredPosition2 && SprintSpeed == casted.SprintSpeed && ShotPower == casted.ShotPower && Balance == casted.Balance && SlidingTackle == casted.SlidingTackle && Volleys == casted.Volleys && BallControl == casted.BallControl && PreferredPosition7 == casted.PreferredPosition7 && Aggression == casted.Aggression && ShortPassing == casted.ShortPassing && Nationality == casted.Nationality && Crossing == casted.Crossing && FreeKickAccuracy == casted.FreeKickAccuracy && PreferredPosition3 == casted.PreferredPosition3 && WeakFootAbilityTypeCode == casted.WeakFootAbilityTypeCode && Positioning == casted.Positioning && LongPassing == casted.LongPassing && Strength == casted.Strength && GkKickStyle == casted.GkKickStyle && Agility == casted.Agility && HeadingAccuracy == casted.HeadingAccuracy && Curve == casted.Curve && Interceptions == casted.Interceptions && AnimFreeKickStartPosCode == casted.AnimFreeKickStartPosCode && StandingTackle == casted.StandingTackle && Reactions == casted.Reactions && OverallRating == casted.OverallRating && AnimPenaltiesStartPosCode == casted.AnimPenaltiesStartPosCode && Dribbling == casted.Dribbling;
         }
         /// <summary>
@@ -715,8 +713,7 @@ namespace Sdk.Ebx
                 hash = (hash * 16777619) ^ IconTrait2.GetHashCode();
                 hash = (hash * 16777619) ^ Trait1.GetHashCode();
                 hash = (hash * 16777619) ^ BodyTypeCode.GetHashCode();
-                // Unlike Equals, this uses the date's own GetHashCode rather than its identity.
-                // Rows that Equals accepts share one date instance, so their hashes still agree.
+                // Like Equals, this uses the date's own GetHashCode rather than its identity.
                 // If BirthDate has been set to null, this line throws NullReferenceException.
                 hash = (hash * 16777619) ^ BirthDate.GetHashCode();
                 hash = (hash * 16777619) ^ SkillMovesLikelihood.GetHashCode();

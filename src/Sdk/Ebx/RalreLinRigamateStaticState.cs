@@ -51,9 +51,8 @@ namespace Sdk.Ebx
             }
 
             RalreLinRigamateStaticState d = (RalreLinRigamateStaticState)obj;
-            // Objects is compared with != on a reference type, so unless RigamateObjects overloads
-            // the operator two states holding equal but distinct Objects instances compare
-            // unequal.
+            // Objects is compared by value through its own Equals, so two states holding equal but
+            // distinct Objects instances compare equal.
             if (!object.Equals(Objects, d.Objects))
                 return false;
             if (FieldFlagChanged0 != d.FieldFlagChanged0)

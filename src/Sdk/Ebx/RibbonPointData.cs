@@ -53,8 +53,8 @@ namespace Sdk.Ebx
     }
     #endregion
     /// <summary>
-    /// Vec4 masks compare by reference, so two points with equal mask values but separate Vec4
-    /// instances are unequal.
+    /// Vec4 masks compare by value, so two points with equal mask values but separate Vec4
+    /// instances are equal.
     /// </summary>
     public override bool Equals(object obj)
     {

@@ -173,8 +173,8 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// Reference types are compared by identity, not by value. Two states holding equal but
-        /// separate BaseLayoutData or color objects therefore compare unequal.
+        /// Reference types are compared by value, not by identity. Two
+        /// states holding equal but separate BaseLayoutData or color objects compare equal.
         /// </summary>
         public override bool Equals(object obj)
         {

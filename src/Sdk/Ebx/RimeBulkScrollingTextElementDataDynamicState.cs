@@ -178,7 +178,7 @@ namespace Sdk.Ebx
         }
 
         /// <summary>
-        /// BaseLayoutData and Text are compared by reference. Two separate lists with identical
+        /// BaseLayoutData is compared by value, Text by reference. Two separate lists with identical
         /// strings count as different.
         /// </summary>
         public override bool Equals(object obj)

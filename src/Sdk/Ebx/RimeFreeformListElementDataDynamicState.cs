@@ -479,8 +479,8 @@ namespace Sdk.Ebx {
 		}
 		
 		/// <summary>
-		/// BaseLayoutData, InputPadding and ItemSize use their own Equals; other nested objects and
-		/// lists compare by reference, so states loaded separately with identical data are unequal;
+		/// Nested objects use their own Equals; lists compare by reference, so states loaded
+		/// separately with identical data are unequal;
 		/// enums, numbers, flags and the ScrollAnimationStyle pointer compare by value.
 		/// </summary>
 		public override bool Equals(object obj) {

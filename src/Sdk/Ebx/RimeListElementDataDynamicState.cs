@@ -350,9 +350,9 @@ namespace Sdk.Ebx
             }
         }
         /// <summary>
-        /// Compares BaseLayoutData and InputPadding through their own Equals, the rest with ==;
-        /// the list and other reference-typed members compare by identity unless their types
-        /// overload ==. A derived type still passes the is check.
+        /// Compares BaseLayoutData, VirtualizationData and InputPadding through their own Equals,
+        /// the rest with ==; the Children list compares by identity. A derived type still passes
+        /// the is check.
         /// </summary>
         public override bool Equals(object obj)
         {

@@ -58,9 +58,7 @@ namespace Sdk.Ebx {
 
         #region Methods
         /// <summary>
-        /// ComponentType and ChildRef compare through their own Equals. Field is cast to object,
-        /// which is reference equality: two instances holding equal but distinct field objects are
-        /// not equal.
+        /// ComponentType, Field and ChildRef compare by value through their own Equals.
         /// </summary>
         public override bool Equals(object obj) {
             if(obj == null || !(obj is RuntimeComponentFieldInfo)) {
@@ -74,8 +72,7 @@ namespace Sdk.Ebx {
         public override int GetHashCode() {
             // FNV-style mix: start from the offset basis 2166136261 times the prime 16777619, then
             // for each member XOR in its hash and multiply again. Hashes come from the members'
-            // own GetHashCode, which for Field can disagree with the reference comparison in Equals
-            // if its type overrides it.
+            // own GetHashCode, matching their own Equals.
             return (((unchecked((int)2166136261 * 16777619) ^ ComponentType.GetHashCode()) * 16777619 ^ Field.GetHashCode()) * 16777619 ^ ChildRef.GetHashCode()) * 16777619 ^ HandleIndex.GetHashCode();
         }
         #endregion

@@ -39,8 +39,8 @@ namespace Sdk.Ebx
             }
         }
         /// <summary>
-        /// SlackSettings is compared by reference, not with SlackSettings.Equals. Two separate but
-        /// identical SlackSettings instances make this return false.
+        /// SlackSettings is compared with SlackSettings.Equals, not by reference. Two separate but
+        /// identical SlackSettings instances compare equal.
         /// </summary>
         public override bool Equals(Object obj)
         {
@@ -57,8 +57,8 @@ namespace Sdk.Ebx
             unchecked 
             {
                 int hash = (int)2166136261;
-                // This uses SlackSettings' value-based hash, while Equals above compares by
-                // reference. Equal objects still hash the same; only the reverse can differ.
+                // This uses SlackSettings' value-based hash, matching the value comparison in
+                // Equals above.
                 hash = (hash * 16777619) ^ (((object)SlackSettings).GetHashCode());
                 hash = (hash * 16777619) ^ (((object)OpticksServiceUrl).GetHashCode());
                 return hash;

@@ -343,8 +343,8 @@ namespace Sdk.Ebx
                 return false;
             }
             global::Sdk.Ebx.StrandSimParams typedObj = ((global::Sdk.Ebx.StrandSimParams)(obj));
-            // The four composite members are compared with the inequality operator of their own
-            // types, so their equality rules decide the result here.
+            // Gravity uses the Vec3 record's != and the other three composite members their own
+            // Equals.
             if ((this.Gravity != typedObj.Gravity))
             {
                 return false;

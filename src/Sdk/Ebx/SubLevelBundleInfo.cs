@@ -153,8 +153,8 @@ namespace Sdk.Ebx
         protected bool _IsTransientLaneContent;
 
         /// <summary>
-        /// Value equality across all twelve fields; the two nested structs compare with ==, so
-        /// their own operators decide how they match.
+        /// Value equality across all twelve fields; BundleSettingsInfo compares through its own
+        /// Equals and the HeapInfo record with ==.
         /// </summary>
         public override bool Equals(Object obj)
         {

@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
 		[FieldIndexAttribute(0)]
 		public bool LocalLightTranslucencyEnable { get => _LocalLightTranslucencyEnable; set => _LocalLightTranslucencyEnable = value; }
         /// <summary>
-        /// Equality compares all eleven fields with ==, in memory order. Two states differ if any
+        /// Equality compares all eleven fields by value, in memory order. Two states differ if any
         /// profile or flag differs.
         /// </summary>
         public override bool Equals(object obj) {

@@ -70,8 +70,8 @@ namespace Sdk.Ebx {
             if (obj == null || !(obj is UIDrawAACircleCommandDynamicState))
                 return false;
             UIDrawAACircleCommandDynamicState s = (UIDrawAACircleCommandDynamicState)obj;
-            // Color and Center compare by reference through object, so copies holding equal values
-            // are unequal; only the enum, floats and flag compare by value.
+            // Color and Center compare by value through object.Equals, as do the enum, floats and
+            // flag with ==.
             return (object.Equals(NonPremultipliedColor, s.NonPremultipliedColor) && object.Equals(Center, s.Center) && this.ShaderProgram == s.ShaderProgram && Thickness == s.Thickness && Radius == s.Radius && FieldFlagChanged0 == s.FieldFlagChanged0);
         }
         

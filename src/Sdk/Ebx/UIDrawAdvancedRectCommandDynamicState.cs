@@ -94,17 +94,17 @@ namespace Sdk.Ebx {
             if (obj == null || !(obj is UIDrawAdvancedRectCommandDynamicState))
                 return false;
             UIDrawAdvancedRectCommandDynamicState s = (UIDrawAdvancedRectCommandDynamicState)obj;
-            // Every composite member compares by reference through object, so this equals only
-            // when it shares the same GradientParams, vector and texture handle objects; just the
-            // two flag bytes compare by value.
+            // GradientParams and the vectors compare by value through their own Equals, the flag
+            // bytes with ==; the texture handles compare by reference through object, so they
+            // must be the same objects.
             return (object.Equals(GradientParams, s.GradientParams) && object.Equals(UvRect2, s.UvRect2) && object.Equals(Rect, s.Rect) && object.Equals(UvRect1, s.UvRect1) && object.Equals(NonPremultipliedColor, s.NonPremultipliedColor) && FieldFlagTeleported0 == s.FieldFlagTeleported0 && FieldFlagChanged0 == s.FieldFlagChanged0 && (object)Texture1 == (object)s.Texture1 && (object)Texture2 == (object)s.Texture2);
         }
         
         public override int GetHashCode() {
             int hash = unchecked((int)0x811c9dc5);
             unchecked {
-                // The nested hash is value-based over the gradient fields, so two states can share
-                // a hash yet be unequal by the reference test above.
+                // The nested hash is value-based over the gradient fields, matching the value
+                // comparison above.
                 hash = (hash * 0x1000193) ^ GradientParams.GetHashCode();
                 hash = (hash * 0x1000193) ^ UvRect2.GetHashCode();
                 hash = (hash * 0x1000193) ^ Rect.GetHashCode();

@@ -61,8 +61,7 @@ namespace Sdk.Ebx {
             if (obj == null || !(obj is UIGradientRectParams))
                 return false;
             UIGradientRectParams s = (UIGradientRectParams)obj;
-            // Colors compare by reference through object, so two params built with the same corner
-            // values are unequal.
+            // Colors compare by value, so two params built with the same corner values are equal.
             return (object.Equals(BottomRightColor, s.BottomRightColor) && object.Equals(TopLeftColor, s.TopLeftColor) && object.Equals(TopRightColor, s.TopRightColor) && object.Equals(BottomLeftColor, s.BottomLeftColor) && FieldFlagTeleported0 == s.FieldFlagTeleported0);
         }
         

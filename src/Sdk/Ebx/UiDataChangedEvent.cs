@@ -66,8 +66,8 @@ namespace Sdk.Ebx {
             if (obj == null || !(obj is UiDataChangedEvent))
                 return false;
             UiDataChangedEvent s = (UiDataChangedEvent)obj;
-            // Strings compare by content after the string cast, but widgetHandle compares by
-            // reference through object, so two events with distinct but equal handles are unequal.
+            // Strings compare by content after the string cast, and widgetHandle by value through
+            // its own Equals, so two events with distinct but equal handles are equal.
             return ((string)newValue == (string)s.newValue && (string)oldValue == (string)s.oldValue && (string)widgetName == (string)s.widgetName && widgetId == s.widgetId && object.Equals(widgetHandle, s.widgetHandle) && (string)propertyName == (string)s.propertyName);
         }
         

@@ -2,8 +2,8 @@ namespace Sdk.Ebx {
 	using System;
 	
 	/// <summary>
-	/// Equality here is reference identity of each scalable value, so two settings built with
-	/// separate but equal values compare unequal.
+	/// Equality here is value equality of each scalable value, so two settings built with
+	/// separate but equal values compare equal.
 	/// </summary>
 	[EbxClassMeta(0x4020,0x4,0x108,"Emitter")][Guid("3c10a030-1ffe-2817-3292-e555f435016b")]
 	[TypeInfoGuid("28171ffe-9232-55e5-f435-016b745aca3c")][Hash(-1916271439)]
@@ -51,8 +51,8 @@ namespace Sdk.Ebx {
 		}
 		
 		/// <summary>
-		/// Returns false for null or any other type; each field is compared with reference
-		/// equality, not by value.
+		/// Returns false for null or any other type; each field is compared by value, not by
+		/// reference.
 		/// </summary>
 		public override Boolean Equals(Object obj) {
 			if(obj == null || !(obj is WorldEmitterSettings)) {
