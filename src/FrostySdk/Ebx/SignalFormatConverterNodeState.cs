@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx
         }
 
         /// <summary>
-        /// Calling GetHashCode on a null SignalFormat or State throws.
+        /// Calling GetHashCode on a null State throws.
         /// </summary>
         public override int GetHashCode()
         {
