@@ -270,14 +270,14 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// Gravity and LocalShapeFactor are compared by reference, so two copies with equal
-		/// contents but separate objects are unequal. Every other field is compared by value.
+		/// Gravity and LocalShapeFactor are compared through their own Equals, so two copies with
+		/// equal contents but separate objects are equal. Every other field is compared by value.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
 			if (obj is StrandSimParams strandSimParams)
 			{
-				if (ReferenceEquals(strandSimParams.Gravity, Gravity) && ReferenceEquals(strandSimParams.LocalShapeFactor, LocalShapeFactor) && strandSimParams.IterationCount == IterationCount && strandSimParams.InternalFrictionFactor == InternalFrictionFactor && strandSimParams.WindFactor == WindFactor && strandSimParams.VolumePreservationFactor == VolumePreservationFactor && strandSimParams.TessellationPointCount == TessellationPointCount && strandSimParams.Damping == Damping && strandSimParams.LiftForceCoefficient == LiftForceCoefficient && strandSimParams.ShapeDragForceCoefficient == ShapeDragForceCoefficient && strandSimParams.LongRangeStrandLengthConstraintFactor == LongRangeStrandLengthConstraintFactor && strandSimParams.ColliderFrictionFactor == ColliderFrictionFactor && strandSimParams.HairMassMultiplier == HairMassMultiplier)
+				if (object.Equals(strandSimParams.Gravity, Gravity) && object.Equals(strandSimParams.LocalShapeFactor, LocalShapeFactor) && strandSimParams.IterationCount == IterationCount && strandSimParams.InternalFrictionFactor == InternalFrictionFactor && strandSimParams.WindFactor == WindFactor && strandSimParams.VolumePreservationFactor == VolumePreservationFactor && strandSimParams.TessellationPointCount == TessellationPointCount && strandSimParams.Damping == Damping && strandSimParams.LiftForceCoefficient == LiftForceCoefficient && strandSimParams.ShapeDragForceCoefficient == ShapeDragForceCoefficient && strandSimParams.LongRangeStrandLengthConstraintFactor == LongRangeStrandLengthConstraintFactor && strandSimParams.ColliderFrictionFactor == ColliderFrictionFactor && strandSimParams.HairMassMultiplier == HairMassMultiplier)
 				{
 					return strandSimParams.SpecifyIterationCount == SpecifyIterationCount;
 				}
@@ -287,9 +287,8 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// The hash uses the members' own GetHashCode, while Equals compares two of them by
-		/// reference. Objects that Equals calls equal share those members, so their hashes match as
-		/// well.
+		/// The hash uses the members' own GetHashCode, and Equals compares those members through
+		/// their own Equals, so objects that Equals calls equal have matching hashes as well.
 		/// </summary>
 		public override int GetHashCode()
 		{
