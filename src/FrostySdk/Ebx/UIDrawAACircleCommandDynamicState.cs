@@ -121,7 +121,7 @@ namespace FrostySdk.Ebx
 
 		/// <summary>
 		/// Compares field by field and returns false at the first mismatch. The Vec4 and Vec2
-		/// checks cast to object, so they compare references rather than components.
+		/// checks use Equals, so they compare values rather than references.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -131,12 +131,12 @@ namespace FrostySdk.Ebx
 			}
 			UIDrawAACircleCommandDynamicState uIDrawAACircleCommandDynamicState = (UIDrawAACircleCommandDynamicState)obj;
 			Vec4 nonPremultipliedColor = NonPremultipliedColor;
-			if ((object)nonPremultipliedColor != (object)uIDrawAACircleCommandDynamicState.NonPremultipliedColor)
+			if (!object.Equals(nonPremultipliedColor, uIDrawAACircleCommandDynamicState.NonPremultipliedColor))
 			{
 				return false;
 			}
 			Vec2 center = Center;
-			if ((object)center != (object)uIDrawAACircleCommandDynamicState.Center)
+			if (!object.Equals(center, uIDrawAACircleCommandDynamicState.Center))
 			{
 				return false;
 			}
