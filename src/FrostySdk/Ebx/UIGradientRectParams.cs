@@ -101,8 +101,8 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// The corner colors are compared through object casts, so two instances are equal only
-		/// when they share the same Vec4 instances and flag byte.
+		/// The corner colors are compared by value, so two instances are equal when their
+		/// Vec4 values and flag byte match.
 		/// </summary>
 		public override bool Equals(object obj)
 		{
@@ -112,22 +112,22 @@ namespace FrostySdk.Ebx
 			}
 			UIGradientRectParams o = (UIGradientRectParams)obj;
 			Vec4 bottomRightColor = BottomRightColor;
-			if ((object)bottomRightColor != (object)o.BottomRightColor)
+			if (!object.Equals(bottomRightColor, o.BottomRightColor))
 			{
 				return false;
 			}
 			Vec4 topLeftColor = TopLeftColor;
-			if ((object)topLeftColor != (object)o.TopLeftColor)
+			if (!object.Equals(topLeftColor, o.TopLeftColor))
 			{
 				return false;
 			}
 			Vec4 topRightColor = TopRightColor;
-			if ((object)topRightColor != (object)o.TopRightColor)
+			if (!object.Equals(topRightColor, o.TopRightColor))
 			{
 				return false;
 			}
 			Vec4 bottomLeftColor = BottomLeftColor;
-			if ((object)bottomLeftColor != (object)o.BottomLeftColor)
+			if (!object.Equals(bottomLeftColor, o.BottomLeftColor))
 			{
 				return false;
 			}
