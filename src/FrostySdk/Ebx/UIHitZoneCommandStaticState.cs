@@ -3,7 +3,7 @@ using FrostySdk.Attributes;
 namespace FrostySdk.Ebx
 {
     /// <summary>
-    /// MeasureHandle and the flag byte are both listed at offset 0 here.
+    /// The flag byte is listed at offset 0 and MeasureHandle at offset 2.
     /// </summary>
     [EbxClassMeta(34, 2, 2, "LegacyUIClient")]
     [GuidAttribute("199911b2-6b31-aaa7-f500-ff464701a4b1")]
