@@ -17,17 +17,17 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is ActorPhysicalData))
 				return false;
 			ActorPhysicalData clsOther = ((ActorPhysicalData)(obj));
-			// ActorId and DbId are compared through object, which is reference equality. Two
-			// separately built nested ids with equal fields therefore make the records unequal.
+			// ActorId and DbId are compared with object.Equals, so nested ids with equal fields
+			// make the records equal even when they are separate instances.
 			return
 				(string)this.Name == (string)clsOther.Name &&
-				((object)(this.ActorId)) == ((object)(clsOther.ActorId)) &&
+				object.Equals(this.ActorId, clsOther.ActorId) &&
 				this.Nationality == clsOther.Nationality &&
 				this.Age == clsOther.Age &&
 				this.BodyTypeCode == clsOther.BodyTypeCode &&
 				this.Weight == clsOther.Weight &&
 				this.Gender == clsOther.Gender &&
-				((object)(this.DbId)) == ((object)(clsOther.DbId)) &&
+				object.Equals(this.DbId, clsOther.DbId) &&
 				this.Height == clsOther.Height;
 		}
 		
