@@ -519,7 +519,7 @@ namespace FrostySdk.Ebx {
         /// Determine whether the specified object is equal to the current object.
         /// </summary>
         /// <param name="obj">The object to compare with the current object.</param>
-        public override bool Equals(object obj) => obj is NeighboringSystemInfo o && this.NeighboringSystem == o.NeighboringSystem && this.DisplayCondition == o.DisplayCondition && this.HideCondition == o.HideCondition && this.FuelCost == o.FuelCost;
+        public override bool Equals(object obj) => obj is NeighboringSystemInfo o && this.NeighboringSystem == o.NeighboringSystem && object.Equals(this.DisplayCondition, o.DisplayCondition) && object.Equals(this.HideCondition, o.HideCondition) && this.FuelCost == o.FuelCost;
 
         /// <summary>
         /// Serves as the default hash function.

@@ -447,13 +447,13 @@ namespace FrostySdk.Ebx
 			ScatterContentCategoryInfo info = (ScatterContentCategoryInfo) obj;
 			bool bIsDifferent =
 				(Category == ((ScatterContentCategoryInfo) obj).Category) &&
-				((object) MaxSimultaneous == (object) ((ScatterContentCategoryInfo) obj).MaxSimultaneous) &&
-				((object) MaxVarietySimultaneous == (object) ((ScatterContentCategoryInfo) obj).MaxVarietySimultaneous) &&
+				object.Equals(MaxSimultaneous, ((ScatterContentCategoryInfo) obj).MaxSimultaneous) &&
+				object.Equals(MaxVarietySimultaneous, ((ScatterContentCategoryInfo) obj).MaxVarietySimultaneous) &&
 				(SpawnPointProbability == ((ScatterContentCategoryInfo) obj).SpawnPointProbability) &&
 				(SpawnPointCooldown == ((ScatterContentCategoryInfo) obj).SpawnPointCooldown) &&
 				(NonPersistencePolicy == ((ScatterContentCategoryInfo) obj).NonPersistencePolicy) &&
-				((object) MaxObjectsToLightPersist == (object) ((ScatterContentCategoryInfo) obj).MaxObjectsToLightPersist) &&
-				((object) MaxObjectsToFullPersist == (object) ((ScatterContentCategoryInfo) obj).MaxObjectsToFullPersist) &&
+				object.Equals(MaxObjectsToLightPersist, ((ScatterContentCategoryInfo) obj).MaxObjectsToLightPersist) &&
+				object.Equals(MaxObjectsToFullPersist, ((ScatterContentCategoryInfo) obj).MaxObjectsToFullPersist) &&
 				(TuningOverride == ((ScatterContentCategoryInfo) obj).TuningOverride) &&
 				(AllowDisablingOfInnerRadius == ((ScatterContentCategoryInfo) obj).AllowDisablingOfInnerRadius) &&
 				(SpawnPointOccupiedBySpawns == ((ScatterContentCategoryInfo) obj).SpawnPointOccupiedBySpawns);
@@ -554,9 +554,9 @@ namespace FrostySdk.Ebx
 			}
 			ScatterContentTuning info = (ScatterContentTuning) obj;
 			bool bIsDifferent =
-				((object) SpawnOuterRange == (object) ((ScatterContentTuning) obj).SpawnOuterRange) &&
-				((object) SpawnInnerRange == (object) ((ScatterContentTuning) obj).SpawnInnerRange) &&
-				((object) DeSpawnOuterRange == (object) ((ScatterContentTuning) obj).DeSpawnOuterRange) &&
+				object.Equals(SpawnOuterRange, ((ScatterContentTuning) obj).SpawnOuterRange) &&
+				object.Equals(SpawnInnerRange, ((ScatterContentTuning) obj).SpawnInnerRange) &&
+				object.Equals(DeSpawnOuterRange, ((ScatterContentTuning) obj).DeSpawnOuterRange) &&
 				(RearRangeScale == ((ScatterContentTuning) obj).RearRangeScale);
 
 			return (bIsDifferent);

@@ -348,10 +348,10 @@ namespace FrostySdk.Ebx
 
             RimeArcProgressBarElementDataDynamicState other = (RimeArcProgressBarElementDataDynamicState)obj;
             // Comparisons use ==. For the float fields, two NaN values compare unequal, so a state
-            // holding NaN is never equal even to itself. For the two class-typed members, the
-            // result depends on how those types define ==.
+            // holding NaN is never equal even to itself. BaseLayoutData is compared through its
+            // own Equals.
             return (
-                BaseLayoutData == other.BaseLayoutData
+                object.Equals(BaseLayoutData, other.BaseLayoutData)
                 && GlowSize == other.GlowSize
                 && AngleStart == other.AngleStart
                 && AngleDist == other.AngleDist

@@ -179,30 +179,29 @@ namespace FrostySdk.Ebx
 				return false;
 			}
 			UIDrawAdvancedRectCommandDynamicState o = (UIDrawAdvancedRectCommandDynamicState)obj;
-			// GradientParams uses the != operator on a class with no operator overload, so this is
-			// a reference comparison. UIGradientRectParams.Equals is not consulted here.
+			// GradientParams and the Vec4 members are compared through their own Equals.
 			UIGradientRectParams gradientParams = GradientParams;
-			if (gradientParams != o.GradientParams)
+			if (!object.Equals(gradientParams, o.GradientParams))
 			{
 				return false;
 			}
 			Vec4 uvRect = UvRect2;
-			if ((object)uvRect != (object)o.UvRect2)
+			if (!object.Equals(uvRect, o.UvRect2))
 			{
 				return false;
 			}
 			Vec4 rect = Rect;
-			if ((object)rect != (object)o.Rect)
+			if (!object.Equals(rect, o.Rect))
 			{
 				return false;
 			}
 			Vec4 uvRect2 = UvRect1;
-			if ((object)uvRect2 != (object)o.UvRect1)
+			if (!object.Equals(uvRect2, o.UvRect1))
 			{
 				return false;
 			}
 			Vec4 nonPremultipliedColor = NonPremultipliedColor;
-			if ((object)nonPremultipliedColor != (object)o.NonPremultipliedColor)
+			if (!object.Equals(nonPremultipliedColor, o.NonPremultipliedColor))
 			{
 				return false;
 			}
@@ -221,7 +220,7 @@ namespace FrostySdk.Ebx
 			// The object casts make the texture checks reference comparisons regardless of
 			// TextureResourceHandle's own equality.
 			TextureResourceHandle texture = Texture1;
-			if ((object)texture != (object)o.Texture1)
+			if (!object.Equals(texture, o.Texture1))
 			{
 				return false;
 			}
@@ -234,8 +233,8 @@ namespace FrostySdk.Ebx
 		}
 
 		/// <summary>
-		/// GradientParams.GetHashCode runs its own member-wise mixing, while Equals compares it by
-		/// reference. Equal objects still hash equally, because the same instance hashes the same.
+		/// GradientParams.GetHashCode runs its own member-wise mixing, matching the value
+		/// comparison in Equals.
 		/// </summary>
 		public override int GetHashCode()
 		{

@@ -232,11 +232,10 @@ namespace Sdk.Ebx
         #endregion
 
         /// <summary>
-        /// Range is compared with ==, so the result depends on how DimensionRange defines equality
-        /// for that operator. Any field added to this class must be added here and in GetHashCode
+        /// Range is compared through DimensionRange's own Equals. Any field added to this class must be added here and in GetHashCode
         /// together.
         /// </summary>
-        public override bool Equals(object obj) => obj == null || !(obj is NetSizeRange other) ? false : Range == other.Range && NetSize == other.NetSize;
+        public override bool Equals(object obj) => obj == null || !(obj is NetSizeRange other) ? false : object.Equals(Range, other.Range) && NetSize == other.NetSize;
 
         /// <summary>
         /// Mixes fields with the FNV-1a prime and offset basis, so the result depends on field

@@ -443,15 +443,13 @@ namespace Sdk.Ebx
                 return false;
 
             AmplitudePannerNodeState casted = (AmplitudePannerNodeState) obj;
-            // The object-typed fields PreviousPosition, both emitter-level objects and Emitter are
-            // compared by reference. Two states built separately with equal values are therefore
-            // unequal, because each constructor creates new instances for these fields. Only the
-            // scalar, enum and bool fields are compared by value.
-            return ( ReferenceEquals( PreviousPosition, casted.PreviousPosition ) &&
-                     ReferenceEquals( PreviousEmitterLevels, casted.PreviousEmitterLevels ) &&
-                     ReferenceEquals( EmitterLevels, casted.EmitterLevels ) &&
+            // PreviousPosition, both emitter-level objects and Emitter are compared through their
+            // own Equals, so two states built separately with equal values are equal.
+            return ( object.Equals( PreviousPosition, casted.PreviousPosition ) &&
+                     object.Equals( PreviousEmitterLevels, casted.PreviousEmitterLevels ) &&
+                     object.Equals( EmitterLevels, casted.EmitterLevels ) &&
                      Pan3dKernel == casted.Pan3dKernel &&
-                     ReferenceEquals( Emitter, casted.Emitter ) &&
+                     object.Equals( Emitter, casted.Emitter ) &&
                      FadeSampleCount == casted.FadeSampleCount &&
                      OutputSignalFormat == casted.OutputSignalFormat &&
                      PreviousLfeLevel == casted.PreviousLfeLevel &&
@@ -472,10 +470,8 @@ namespace Sdk.Ebx
             unchecked
             {
                 int hash = (int) 2166136261;
-                // The nested objects hash through their own GetHashCode. For the emitter-level and
-                // emitter classes that hash is value-based, yet Equals here compares them by
-                // reference. This keeps the rule that equal objects hash equally, because
-                // reference-equal objects carry identical values. A null assigned through any of
+                // The nested objects hash through their own GetHashCode, matching the value
+                // comparison in Equals. A null assigned through any of
                 // these setters makes the matching line throw.
                 hash = (hash * 16777619) ^ PreviousPosition.GetHashCode();
                 hash = (hash * 16777619) ^ PreviousEmitterLevels.GetHashCode();

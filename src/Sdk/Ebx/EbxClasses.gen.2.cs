@@ -207,7 +207,7 @@ namespace Sdk.Ebx
             SkyCelestialMultiComponentState cls = (SkyCelestialMultiComponentState)obj;
             // Float fields are compared with ==. A NaN in any of them makes Equals return false,
             // even for the object itself.
-            return ((((object)this.Tint) == ((object)cls.Tint)) && (this.Texture == cls.Texture) && (((object)this.QuadCount) == ((object)cls.QuadCount)) && (((object)this.UVStart) == ((object)cls.UVStart)) && (((object)this.UVGrid) == ((object)cls.UVGrid)) && (((object)this.UVEnd) == ((object)cls.UVEnd)) && (this.DrawOrder == cls.DrawOrder) && (this.FieldFlagChanged0 == cls.FieldFlagChanged0) && (this.FieldFlagOverride0 == cls.FieldFlagOverride0) && (this.RandomSeed == cls.RandomSeed) && (this.NadirStop == cls.NadirStop) && (this.MinScale == cls.MinScale) && (this.ZenithStop == cls.ZenithStop) && (this.ScaleMultiplier == cls.ScaleMultiplier) && (this.MaxScale == cls.MaxScale) && (this.SkyEnvmapTintScale == cls.SkyEnvmapTintScale) && (((object)this.EnabledOnQualityLevels) == ((object)cls.EnabledOnQualityLevels)) && (((object)this.PlanarReflection) == ((object)cls.PlanarReflection)) && (this.Enable == cls.Enable) && (this.WriteAlpha == cls.WriteAlpha) && (this.RenderInSkyEnvMap == cls.RenderInSkyEnvMap));
+            return (object.Equals(this.Tint, cls.Tint) && (this.Texture == cls.Texture) && object.Equals(this.QuadCount, cls.QuadCount) && object.Equals(this.UVStart, cls.UVStart) && object.Equals(this.UVGrid, cls.UVGrid) && object.Equals(this.UVEnd, cls.UVEnd) && (this.DrawOrder == cls.DrawOrder) && (this.FieldFlagChanged0 == cls.FieldFlagChanged0) && (this.FieldFlagOverride0 == cls.FieldFlagOverride0) && (this.RandomSeed == cls.RandomSeed) && (this.NadirStop == cls.NadirStop) && (this.MinScale == cls.MinScale) && (this.ZenithStop == cls.ZenithStop) && (this.ScaleMultiplier == cls.ScaleMultiplier) && (this.MaxScale == cls.MaxScale) && (this.SkyEnvmapTintScale == cls.SkyEnvmapTintScale) && object.Equals(this.EnabledOnQualityLevels, cls.EnabledOnQualityLevels) && object.Equals(this.PlanarReflection, cls.PlanarReflection) && (this.Enable == cls.Enable) && (this.WriteAlpha == cls.WriteAlpha) && (this.RenderInSkyEnvMap == cls.RenderInSkyEnvMap));
         }
         /// <summary>
         /// Folds each field's hash with the FNV-1a 32-bit offset basis (2166136261 read as int,
@@ -334,7 +334,7 @@ namespace Sdk.Ebx
             SkyCelestialRotationComponentState cls = (SkyCelestialRotationComponentState)obj;
             // Rotation and RotationY are compared with ==, so a NaN value makes two states
             // unequal.
-            return ((((object)(this.RotationAxis)) == ((object)cls.RotationAxis)) && (this.RotationY == cls.RotationY) && (this.Rotation == cls.Rotation) && (this.FieldFlagChanged0 == cls.FieldFlagChanged0) && (this.FieldFlagOverride0 == cls.FieldFlagOverride0) && (this.Enable == cls.Enable));
+            return (object.Equals(this.RotationAxis, cls.RotationAxis) && (this.RotationY == cls.RotationY) && (this.Rotation == cls.Rotation) && (this.FieldFlagChanged0 == cls.FieldFlagChanged0) && (this.FieldFlagOverride0 == cls.FieldFlagOverride0) && (this.Enable == cls.Enable));
         }
         /// <summary>
         /// FNV-1a style fold over the six fields, in the same order Equals checks them. For
@@ -526,7 +526,7 @@ namespace Sdk.Ebx
             SkyCelestialSingleComponentState cls = (SkyCelestialSingleComponentState)obj;
             // Longitude, Latitude, Rotation and SkyEnvmapTintScale are floats compared with ==, so
             // NaN in any of them makes Equals false.
-            return ((((object)(this.Tint)) == ((object)cls.Tint)) && (this.Texture == cls.Texture) && (((object)(this.UVEnd)) == ((object)cls.UVEnd)) && (((object)(this.Scale)) == ((object)cls.Scale)) && (((object)(this.UVStart)) == ((object)cls.UVStart)) && (this.Longitude == cls.Longitude) && (this.DrawOrder == cls.DrawOrder) && (this.Rotation == cls.Rotation) && (this.Latitude == cls.Latitude) && (this.SkyEnvmapTintScale == cls.SkyEnvmapTintScale) && (this.FieldFlagChanged0 == cls.FieldFlagChanged0) && (this.FieldFlagOverride0 == cls.FieldFlagOverride0) && (((object)this.EnabledOnQualityLevels) == ((object)cls.EnabledOnQualityLevels)) && (((object)this.PlanarReflection) == ((object)cls.PlanarReflection)) && (this.Enable == cls.Enable) && (this.RenderInSkyEnvMap == cls.RenderInSkyEnvMap) && (this.WriteAlpha == cls.WriteAlpha));
+            return (object.Equals(this.Tint, cls.Tint) && (this.Texture == cls.Texture) && object.Equals(this.UVEnd, cls.UVEnd) && object.Equals(this.Scale, cls.Scale) && object.Equals(this.UVStart, cls.UVStart) && (this.Longitude == cls.Longitude) && (this.DrawOrder == cls.DrawOrder) && (this.Rotation == cls.Rotation) && (this.Latitude == cls.Latitude) && (this.SkyEnvmapTintScale == cls.SkyEnvmapTintScale) && (this.FieldFlagChanged0 == cls.FieldFlagChanged0) && (this.FieldFlagOverride0 == cls.FieldFlagOverride0) && object.Equals(this.EnabledOnQualityLevels, cls.EnabledOnQualityLevels) && object.Equals(this.PlanarReflection, cls.PlanarReflection) && (this.Enable == cls.Enable) && (this.RenderInSkyEnvMap == cls.RenderInSkyEnvMap) && (this.WriteAlpha == cls.WriteAlpha));
         }
         /// <summary>
         /// FNV-1a style fold in the same field order as Equals, with unchecked wrap-around on every

@@ -59,12 +59,11 @@ namespace Sdk.Ebx
 			if (obj == null || !(obj is EffectSettings))
 				return false;
 			EffectSettings s = (EffectSettings)obj;
-			// Struct-like members are boxed and compared with ==, which is reference equality on
-			// the boxes, so two separately boxed equal values never match here; only the plain
-			// value fields compare by content.
+			// Nested records and classes are compared through their own Equals; the Conditions
+			// list is compared by reference.
 			return
-				((object)_EnableOnPlatform as object) == ((object)s._EnableOnPlatform as object) &&
-				((object)_VelocityScale as object) == ((object)s._VelocityScale as object) &&
+				object.Equals(_EnableOnPlatform, s._EnableOnPlatform) &&
+				object.Equals(_VelocityScale, s._VelocityScale) &&
 				((object)_Conditions as object) == ((object)s._Conditions as object) &&
 				_Effect == s._Effect &&
 				_VelocitySetting == s._VelocitySetting &&
@@ -72,11 +71,11 @@ namespace Sdk.Ebx
 				_ContactTracking == s._ContactTracking &&
 				_TargetBone == s._TargetBone &&
 				_MaxVelocity == s._MaxVelocity &&
-				((object)_WeatherSettings as object) == ((object)s._WeatherSettings as object) &&
-				((object)_TouchType as object) == ((object)s._TouchType as object) &&
-				((object)_TouchPart as object) == ((object)s._TouchPart as object) &&
-				((object)_ContactObject as object) == ((object)s._ContactObject as object) &&
-				((object)_ClimateSettings as object) == ((object)s._ClimateSettings as object) &&
+				object.Equals(_WeatherSettings, s._WeatherSettings) &&
+				object.Equals(_TouchType, s._TouchType) &&
+				object.Equals(_TouchPart, s._TouchPart) &&
+				object.Equals(_ContactObject, s._ContactObject) &&
+				object.Equals(_ClimateSettings, s._ClimateSettings) &&
 				_EnableDebug == s._EnableDebug;
 		}
 		/// <summary>

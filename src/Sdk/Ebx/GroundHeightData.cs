@@ -70,10 +70,10 @@ namespace Sdk.Ebx
 				return false;
 			}
 			global::Sdk.Ebx.GroundHeightData d = (global::Sdk.Ebx.GroundHeightData)obj;
-			// Data and HeightSpan are compared by reference after a cast to object, so two values
-			// whose samples or spans match but live in separate instances are not equal. Only
-			// WorldSize is compared by value.
-			return (object)Data == (object)d.Data && (object)HeightSpan == (object)d.HeightSpan && WorldSize == d.WorldSize;
+			// Data is compared by reference after a cast to object, so two values whose samples
+			// match but live in separate lists are not equal. HeightSpan and WorldSize are
+			// compared by value.
+			return (object)Data == (object)d.Data && object.Equals(HeightSpan, d.HeightSpan) && WorldSize == d.WorldSize;
 		}
 
 		public override int GetHashCode()

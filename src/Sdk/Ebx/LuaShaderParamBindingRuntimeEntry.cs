@@ -43,9 +43,9 @@ namespace Sdk.Ebx {
                 return false;
             var item = (LuaShaderParamBindingRuntimeEntry)obj;
             // Names are compared as strings, so two distinct CString instances with the same text
-            // count as equal. Key, however, is compared by object reference, so two keys with the
-            // same contents are not equal unless they are the same instance.
-            return ((string)Name) == ((string)item.Name) && (object)(Key) == (object)(item.Key);
+            // count as equal. Key is compared through its own Equals, so two keys with the same
+            // contents are equal.
+            return ((string)Name) == ((string)item.Name) && object.Equals(Key, item.Key);
         }
 
         public override int GetHashCode()

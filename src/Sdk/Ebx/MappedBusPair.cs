@@ -41,10 +41,9 @@ namespace Sdk.Ebx {
             if (obj == null || !(obj is MappedBusPair))
                 return false;
             var item = (MappedBusPair)obj;
-            // Both handles are compared by reference, not with MappedBusHandle.Equals. Two pairs
-            // holding separate handle objects with the same indices therefore compare unequal,
-            // while their hash codes, which come from the handles' value hashes, match.
-            return (object)(First) == (object)(item.First) && (object)(Second) == (object)(item.Second);
+            // Both handles are compared with MappedBusHandle.Equals, so two pairs holding separate
+            // handle objects with the same indices are equal, as their hash codes are.
+            return object.Equals(First, item.First) && object.Equals(Second, item.Second);
         }
 
         public override int GetHashCode()

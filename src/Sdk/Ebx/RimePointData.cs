@@ -44,9 +44,8 @@ namespace Sdk.Ebx
         protected float _Alpha;
 
         /// <summary>
-        /// Colour and point are compared with == after a cast to object, which is a reference
-        /// check. Two instances holding equal components but separate Color or Point objects
-        /// compare unequal here.
+        /// Colour and point are compared through their own Equals, so two instances holding
+        /// equal components in separate Color or Point objects are equal.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -55,7 +54,7 @@ namespace Sdk.Ebx
                 return false;
             }
             RimePointData d = (RimePointData)obj;
-            return ((object)Color) == ((object)d.Color) && ((object)Point) == ((object)d.Point) && Curvature == d.Curvature && CornerType == d.CornerType && Alpha == d.Alpha;
+            return object.Equals(Color, d.Color) && object.Equals(Point, d.Point) && Curvature == d.Curvature && CornerType == d.CornerType && Alpha == d.Alpha;
         }
 
         /// <summary>

@@ -485,7 +485,7 @@ namespace Sdk.Ebx {
             }
 
             CraniumHSLRange casted = (CraniumHSLRange)obj;
-            return (object)casted.Lightness == (object)Lightness && (object)casted.Hue == (object)Hue && (object)casted.Saturation == (object)Saturation;
+            return object.Equals(casted.Lightness, Lightness) && object.Equals(casted.Hue, Hue) && object.Equals(casted.Saturation, Saturation);
         }
         
         public override int GetHashCode() {
@@ -544,7 +544,7 @@ namespace Sdk.Ebx {
             }
 
             CraniumScaleRange casted = (CraniumScaleRange)obj;
-            return (object)casted.ScaleDefault == (object)ScaleDefault && (object)casted.ScaleMin == (object)ScaleMin && (object)casted.ScaleMax == (object)ScaleMax;
+            return object.Equals(casted.ScaleDefault, ScaleDefault) && object.Equals(casted.ScaleMin, ScaleMin) && object.Equals(casted.ScaleMax, ScaleMax);
         }
         
         public override int GetHashCode() {
@@ -596,7 +596,7 @@ namespace Sdk.Ebx {
             }
 
             CraniumTranslationRange casted = (CraniumTranslationRange)obj;
-            return (object)casted.TranslationMin == (object)TranslationMin && (object)casted.TranslationMax == (object)TranslationMax;
+            return object.Equals(casted.TranslationMin, TranslationMin) && object.Equals(casted.TranslationMax, TranslationMax);
         }
         
         public override int GetHashCode() {
