@@ -79,6 +79,8 @@ namespace FrostySdk.Tests
             // Each new instance creates its own nested records, so these were unequal while nested records compared by reference.
             AssertByValue(new FrostySdk.Ebx.AimingEnvironmentTarget(), (a, b) => { }, b => b.Radius = 1);
             AssertByValue(new FrostySdk.Ebx.DiceFloatNetworkDescriptor(), (a, b) => { }, b => b.Quantization.MaxValue = 1);
+            AssertByValue(new FrostySdk.Ebx.StrandSimParams(), (a, b) => { }, b => b.LocalShapeFactor.StrandParameter = 1);
+            AssertByValue(new Sdk.Ebx.MappedBusPair(), (a, b) => { }, b => b.Second.BusIndex = 1);
         }
 
         [Fact]
