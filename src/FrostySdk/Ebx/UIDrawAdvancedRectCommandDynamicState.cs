@@ -220,7 +220,7 @@ namespace FrostySdk.Ebx
 			// The object casts make the texture checks reference comparisons regardless of
 			// TextureResourceHandle's own equality.
 			TextureResourceHandle texture = Texture1;
-			if (!object.Equals(texture, o.Texture1))
+			if ((object)texture != (object)o.Texture1)
 			{
 				return false;
 			}
