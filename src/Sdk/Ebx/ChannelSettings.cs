@@ -99,8 +99,8 @@ namespace Sdk.Ebx
         {
             int result = unchecked((int)2166136261u);
 			result = (result * 16777619) ^ ((object)Writers).GetHashCode();
-			// This throws NullReferenceException when Id was never set, because _Id starts out
-			// null.
+			// Id reads as "" when it was never set, because a default CString holds no text, so
+			// this works on a fresh object too.
 			result = (result * 16777619) ^ Id.GetHashCode();
 			result = (result * 16777619) ^ Level.GetHashCode();
 			result = (result * 16777619) ^ InheritsWriters.GetHashCode();
