@@ -42,8 +42,7 @@ namespace Sdk.Ebx
 			}
 		}
 		/// <summary>
-		/// Both operands are boxed before ==, so this compares references of fresh boxes; keep that
-		/// in mind before relying on it for value equality.
+		/// Compares both fields by value through their own Equals.
 		/// </summary>
 		public override bool Equals(global::System.Object obj)
 		{
@@ -52,7 +51,7 @@ namespace Sdk.Ebx
 				return false;
 			}
 			global::Sdk.Ebx.DamageAreaBox other = (global::Sdk.Ebx.DamageAreaBox)obj;
-			return (object)Transform == (object)other.Transform && (object)HalfExtent == (object)other.HalfExtent;
+			return global::System.Object.Equals(Transform, other.Transform) && global::System.Object.Equals(HalfExtent, other.HalfExtent);
 		}
 		public override int GetHashCode()
 		{
