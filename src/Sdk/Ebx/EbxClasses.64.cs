@@ -665,7 +665,7 @@ namespace Sdk.Ebx
 
     /// <summary>
     /// Pitch analysis record with value-style Equals and GetHashCode. The grid and colour members
-    /// are compared by reference, though (see Equals).
+    /// are compared with their own Equals (see Equals).
     /// </summary>
     [EbxClassMetaAttribute(34, 8, 48, "TORMETROGameModesShared")]
     [GuidAttribute("0de31400-debd-4b21-9676-2136593c1283")]
@@ -730,9 +730,9 @@ namespace Sdk.Ebx
         protected bool _PitchVisible;
 
         /// <summary>
-        /// The (object) casts make HexGridData and ColorArrayUHL compare by reference. Two records
-        /// whose grids or colours are separate instances with the same contents are therefore not
-        /// equal. MapName uses string equality, and the int and bool fields compare by value.
+        /// HexGridData and ColorArrayUHL are compared with object.Equals, so separate instances
+        /// with the same contents can be equal. MapName uses string equality, and the int and bool
+        /// fields compare by value.
         /// </summary>
         public override bool Equals(object? obj)
         {
@@ -741,7 +741,7 @@ namespace Sdk.Ebx
                 return false;
             }
             EcsPitchAnalysisData other = (EcsPitchAnalysisData)obj;
-            return (object)this.HexGridData == (object)other.HexGridData && (string)this.MapName == (string)other.MapName && (object)this.ColorArrayUHL == (object)other.ColorArrayUHL && this.PitchRotation == other.PitchRotation && this.PitchVisible == other.PitchVisible;
+            return object.Equals(this.HexGridData, other.HexGridData) && (string)this.MapName == (string)other.MapName && object.Equals(this.ColorArrayUHL, other.ColorArrayUHL) && this.PitchRotation == other.PitchRotation && this.PitchVisible == other.PitchVisible;
         }
         /// <summary>
         /// Hashes the same five fields that Equals checks, in declaration order. It calls
