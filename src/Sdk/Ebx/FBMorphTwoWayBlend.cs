@@ -32,9 +32,9 @@ namespace Sdk.Ebx
                 return false;
             }
             FBMorphTwoWayBlend d = (FBMorphTwoWayBlend)obj;
-            // Right and Left are compared by reference, so two blends with separate but equal
-            // delta objects are unequal.
-            return (object)Right == (object)d.Right && (object)Left == (object)d.Left && Name == d.Name;
+            // Right and Left are compared by value, so two blends with separate but equal
+            // delta objects are equal.
+            return object.Equals(Right, d.Right) && object.Equals(Left, d.Left) && Name == d.Name;
         }
         public override int GetHashCode()
         {
