@@ -27,7 +27,7 @@ namespace Sdk.Ebx
 		{
 		}
 		/// <summary>
-		/// Equal only when both objects share the same TypeInfoRef instance and have the same
+		/// Equal only when both objects have equal EventToSend values and the same
 		/// StartDelay.
 		/// </summary>
 		public override bool Equals(object obj)

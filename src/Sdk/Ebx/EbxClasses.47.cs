@@ -499,8 +499,7 @@ namespace Sdk.Ebx
 
         /// <summary>
         /// These four fields are created non-null so that Equals and GetHashCode can run on a fresh
-        /// object. Replacing one through its setter makes the state compare unequal to any state
-        /// that does not share that same instance.
+        /// object. Equals compares them through their own Equals methods.
         /// </summary>
         protected Vec3                             _PreviousPosition = new Vec3();
         protected AmplitudePannerNodeEmitterLevels _PreviousEmitterLevels = new AmplitudePannerNodeEmitterLevels();

@@ -79,7 +79,7 @@ namespace Sdk.Ebx {
         #region -- Equals --
 
         /// <summary>
-        /// Name compares as a string and Color by instance. The floats use ==, so NaN never equals
+        /// Name compares as a string and Color by value. The floats use ==, so NaN never equals
         /// NaN.
         /// </summary>
         public override bool Equals(object obj)
