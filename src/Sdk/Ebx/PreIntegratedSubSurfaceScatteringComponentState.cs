@@ -112,7 +112,7 @@ public class PreIntegratedSubSurfaceScatteringComponentState
   }
 
   /// <summary>
-  /// Profiles are compared by reference and flags by value. The comparison follows the offset
+  /// Profiles are compared through their own Equals and flags by value. The comparison follows the offset
   /// order.
   /// </summary>
   public override bool Equals(object? obj)
@@ -120,7 +120,7 @@ public class PreIntegratedSubSurfaceScatteringComponentState
     if (obj == null || !(obj is PreIntegratedSubSurfaceScatteringComponentState))
       return false;
     PreIntegratedSubSurfaceScatteringComponentState scatteringComponentState = (PreIntegratedSubSurfaceScatteringComponentState) obj;
-    return (object) this.Profile3 == (object) scatteringComponentState.Profile3 && (object) this.Profile0 == (object) scatteringComponentState.Profile0 && (object) this.Profile6 == (object) scatteringComponentState.Profile6 && (object) this.Profile4 == (object) scatteringComponentState.Profile4 && (object) this.Profile1 == (object) scatteringComponentState.Profile1 && (object) this.Profile2 == (object) scatteringComponentState.Profile2 && (object) this.Profile5 == (object) scatteringComponentState.Profile5 && this.FieldFlagOverride0 == scatteringComponentState.FieldFlagOverride0 && this.FieldFlagChanged0 == scatteringComponentState.FieldFlagChanged0;
+    return object.Equals(this.Profile3, scatteringComponentState.Profile3) && object.Equals(this.Profile0, scatteringComponentState.Profile0) && object.Equals(this.Profile6, scatteringComponentState.Profile6) && object.Equals(this.Profile4, scatteringComponentState.Profile4) && object.Equals(this.Profile1, scatteringComponentState.Profile1) && object.Equals(this.Profile2, scatteringComponentState.Profile2) && object.Equals(this.Profile5, scatteringComponentState.Profile5) && this.FieldFlagOverride0 == scatteringComponentState.FieldFlagOverride0 && this.FieldFlagChanged0 == scatteringComponentState.FieldFlagChanged0;
   }
 
   /// <summary>

@@ -36,14 +36,14 @@ public class PrefetchedProbesConfigurationDynamicState
   }
 
   /// <summary>
-  /// MaxProbeCount is compared by reference, while the flag is compared by value.
+  /// MaxProbeCount is compared through its own Equals, and the flag by value.
   /// </summary>
   public override bool Equals(object? obj)
   {
     if (obj == null || !(obj is PrefetchedProbesConfigurationDynamicState))
       return false;
     PrefetchedProbesConfigurationDynamicState node = (PrefetchedProbesConfigurationDynamicState) obj;
-    return (object) this.MaxProbeCount == (object) node.MaxProbeCount && this.FieldFlagChanged0 == node.FieldFlagChanged0;
+    return object.Equals(this.MaxProbeCount, node.MaxProbeCount) && this.FieldFlagChanged0 == node.FieldFlagChanged0;
   }
 
   /// <summary>

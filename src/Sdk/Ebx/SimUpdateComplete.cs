@@ -39,9 +39,8 @@ public class SimUpdateComplete
 	{
 		if (obj is null || !(obj is SimUpdateComplete)) return false;
 		SimUpdateComplete s = (SimUpdateComplete)obj;
-		// CameraViewInfo is compared with ==, which for a class is reference equality unless that
-		// type overloads the operator.
-		return (this.CameraViewInfo == s.CameraViewInfo && this.IsUnlocked == s.IsUnlocked && this.IsPaused == s.IsPaused);
+		// CameraViewInfo is compared through its own Equals.
+		return (object.Equals(this.CameraViewInfo, s.CameraViewInfo) && this.IsUnlocked == s.IsUnlocked && this.IsPaused == s.IsPaused);
 	}
 
 	public override int GetHashCode()
