@@ -114,8 +114,7 @@ public class MainMenuTileData
 		int result = unchecked((int)0x811C9DC5);
 		unchecked
 		{
-			// Any field left at its null default makes this call fail, so all seven strings must
-			// be set before hashing.
+			// A field left at its null default reads as "", so it hashes as the empty string.
 			result = (result * 0x1000193) ^ IntroMovie.GetHashCode();
 			result = (result * 0x1000193) ^ Display.GetHashCode();
 			result = (result * 0x1000193) ^ RenderType.GetHashCode();
