@@ -592,8 +592,8 @@ namespace Sdk.Ebx
 		}
 
 		/// <summary>
-		/// In Equals this member is cast to object before ==, which picks the == operator defined
-		/// on object instead of any operator AntRef might declare.
+		/// In Equals this member is compared through object.Equals, which calls the Equals
+		/// override of AntRef rather than testing identity.
 		/// </summary>
 		[Hash(-1115398363)]
 		[EbxFieldMeta(34, 1848, null, false, 0)]
@@ -1063,8 +1063,8 @@ namespace Sdk.Ebx
 				hash = (hash * 16777619) ^ SbaPath.GetHashCode();
 				hash = (hash * 16777619) ^ DecisionWheelPrefab.GetHashCode();
 				hash = (hash * 16777619) ^ StartPointDsubBasePrefab.GetHashCode();
-				// The AntRef members are hashed with their own GetHashCode, but Equals compares
-				// them through object. Any change to how AntRef is compared should keep the two
+				// The AntRef members are hashed with their own GetHashCode, and Equals compares
+				// them with their own Equals. Any change to how AntRef is compared should keep the two
 				// methods agreeing.
 				hash = (hash * 16777619) ^ SceneOpMatrix.GetHashCode();
 				hash = (hash * 16777619) ^ CharacterInitDataPath.GetHashCode();

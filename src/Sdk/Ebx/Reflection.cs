@@ -604,7 +604,7 @@ namespace Sdk.Ebx {
     }
 
     /// <summary>
-    /// Equality compares each ColourDT field by reference, through the object casts, while the hash
+    /// Equality compares each ColourDT field by value, through object.Equals, while the hash
     /// combines each ColourDT's own GetHashCode.
     /// </summary>
     [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)92, "TormetroBroadcastingShared")]

@@ -9,8 +9,8 @@ namespace Sdk.Ebx {
     public class ShaderParamsComponentState {
         protected Vec4 _Vec4Value = new Vec4();
         /// <summary>
-        /// Vec4 is created on construction. Equality compares it by reference, so two states
-        /// holding separate but equal vectors are unequal.
+        /// Vec4 is created on construction. Equality compares it by value, so two states
+        /// holding separate but equal vectors are equal.
         /// </summary>
         [HashAttribute(-1961503504), EbxFieldMetaAttribute(16418, 0u, null, false, (ushort)(0)), FieldIndexAttribute(1)]
         public Vec4 Vec4Value {
