@@ -68,8 +68,7 @@ namespace Sdk.Ebx
         /// </summary>
         public override int GetHashCode()
         {
-            // This calls ThemeAffixName.GetHashCode directly, so it relies on the affix being set
-            // whenever hashing happens.
+            // An affix that was never set hashes as "", since a default CString reads as "".
             return unchecked(((int)2166136261u * 16777619 ^ ThemeAffixName.GetHashCode()) * 16777619 ^ MatchThemeType.GetHashCode());
         }
     }
