@@ -13,8 +13,8 @@ namespace Sdk.Ebx {
                 return false;
             }
             UIHitZoneCommandStaticState data = ((UIHitZoneCommandStaticState)(obj));
-            // Compares the flag byte and the handle by value. Any other object type compares
-            // unequal.
+            // Compares the flag byte by value and the handle by reference. Any other object type
+            // compares unequal.
             return ((this.FieldFlagChanged0 == data.FieldFlagChanged0) 
                         && (this.MeasureHandle == data.MeasureHandle));
         }
