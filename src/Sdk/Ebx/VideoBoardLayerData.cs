@@ -74,10 +74,10 @@ namespace Sdk.Ebx
 
 			VideoBoardLayerData other = (VideoBoardLayerData)obj;
 
-			// == on the nested layers compares references, because those classes override Equals
+			// The nested layers are compared with Equals, because those classes override Equals
 			// but not ==.
-			return (ImageLayer == other.ImageLayer)
-			    && (MovieLayer == other.MovieLayer)
+			return Object.Equals(ImageLayer, other.ImageLayer)
+			    && Object.Equals(MovieLayer, other.MovieLayer)
 			    && (IsLeftVideoBoard == other.IsLeftVideoBoard);
 		}
 
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
 				Int32 result = (Int32)2166136261;
 
 				// Uses the nested layers' own value-based hashes, so equal contents hash alike
-				// even though Equals above compares references.
+				// and match Equals above.
 				result = (result * 16777619) ^ ImageLayer.GetHashCode();
 				result = (result * 16777619) ^ MovieLayer.GetHashCode();
 				result = (result * 16777619) ^ IsLeftVideoBoard.GetHashCode();
