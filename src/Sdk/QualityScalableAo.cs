@@ -11,8 +11,8 @@ namespace Sdk {
             protected DynamicAOMethod _High;
             #endregion
             /// <summary>
-            /// Ultra is declared first but is field index 3 at offset 12. Serialization order
-            /// follows FieldIndex and the byte offset, not declaration order. Each method value
+            /// Ultra is declared first and is field index 3, at offset 0. Declaration order
+            /// follows the byte offsets, not FieldIndex. Each method value
             /// takes 4 bytes.
             /// </summary>
             [Hash(984798019), FieldIndex(3), EbxFieldMeta((ushort)16517, (uint)0, null, false, (ushort)0)]
@@ -25,7 +25,7 @@ namespace Sdk {
                 }
             }
             /// <summary>
-            /// Low is field index 0 at offset 0, the first field in the serialized layout.
+            /// Low is field index 0, at offset 4.
             /// </summary>
             [Hash(298118192), FieldIndex(0), EbxFieldMeta((ushort)16517, (uint)4, null, false, (ushort)0)]
             public DynamicAOMethod Low { 
