@@ -82,6 +82,7 @@ namespace FrostySdk.Tests
             AssertByValue(new FrostySdk.Ebx.StrandSimParams(), (a, b) => { }, b => b.LocalShapeFactor.StrandParameter = 1);
             AssertByValue(new Sdk.Ebx.MappedBusPair(), (a, b) => { }, b => b.Second.BusIndex = 1);
             AssertByValue(new Sdk.Ebx.EcsPitchAnalysisData(), (a, b) => b.HexGridData.VectorShapeData = a.HexGridData.VectorShapeData, b => b.ColorArrayUHL.R = 1);
+            AssertByValue(new Sdk.Ebx.VideoBoardLayerData(), (a, b) => { }, b => b.MovieLayer.ShouldLoop = true);
         }
 
         [Fact]
